@@ -1,0 +1,7 @@
+namespace Telbelio.Forms.Admin.Admin
+{
+    /// <summary>
+    /// Parameterless notification delegate, local to this namespace.
+    /// </summary>
+    internal delegate void _e_DeleMsg();
+}

@@ -1,0 +1,949 @@
+namespace Telbelio.Forms.Report1.Riz {
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+    using CrystalDecisions.Windows.Forms;
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+
+    public partial class FrRizHesab_Ayar2 : Form {
+        #region _f_FondCollection
+
+        /// <summary>
+        /// Rebuilds _o_ds from _a_P_Code, the date range and _a_P_sal, then applies the
+        /// document-number and coin filters and the column formatting. A fresh DataSet is created
+        /// on each call, so earlier filtering never carries over.
+        /// </summary>
+        private void _f_setData4PrnData() {
+            this._o_DaftarDb = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db();
+            this._o_ds = new Telbelio.Classes.Public.Db.DataSet();
+            // Accounts whose first two characters match the value _a_G_GetKolNoKala returns for
+            // "145" use the KhFr ledger query, and all others use the plain one. Both strings need
+            // at least two characters, or Substring throws.
+            if (new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_GetKolNoKala("145").Substring(0, 2) == this._a_P_Code.Substring(0, 2)) {
+                new WelriBex.BelvaTro()._a_G_setTables(this._o_ds._a_C_RizHesab, new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_RizFactorMoeinKhFr(this._a_P_Code, this._a_P_Date1, this._a_P_Date2, this._answerIsMande, this._a_P_sal));
+            } else {
+                new WelriBex.BelvaTro()._a_G_setTables(this._o_ds._a_C_RizHesab, new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_RizFactorMoein(this._a_P_Code, this._a_P_Date1, this._a_P_Date2, this._answerIsMande, this._a_P_sal));
+            }
+            // With the box unchecked, no document-number filtering is done.
+            if (this._o_chkSanadNo1.Checked) {
+                this._f_setSanadNoFilter(this._o_ds, this._a_P_SanadNo1, this._a_P_SanadNo2);
+            }
+            // The coin filter runs only when at least one of _o_chkGeram to _o_chkEmam is checked
+            // and _o_chkAll is not. With All checked, every row is kept.
+            bool flag6 = (this._o_chkGeram.Checked || this._o_chkRob.Checked || this._o_chkNim.Checked || this._o_chkAzad.Checked || this._o_chkEmam.Checked) && !this._o_chkAll.Checked;
+            if (flag6) {
+                // Slots for unchecked boxes stay null and never equal a cell string, so only
+                // chosen codes keep rows. _o_chkEmam fills two slots, 150 and 115, so both codes
+                // are kept for it. The array size must stay in step with the inner loop bound of
+                // 6.
+                string[] strArray2 = new string[6] { null, null, null, null, null, null };
+                if (this._o_chkGeram.Checked) {
+                    strArray2[0] = "157";
+                }
+                if (this._o_chkRob.Checked) {
+                    strArray2[1] = "153";
+                }
+                if (this._o_chkNim.Checked) {
+                    strArray2[2] = "152";
+                }
+                if (this._o_chkAzad.Checked) {
+                    strArray2[3] = "151";
+                }
+                if (this._o_chkEmam.Checked) {
+                    strArray2[4] = "150";
+                    strArray2[5] = "115";
+                }
+                bool flag8 = false;
+                // This removes rows whose trimmed column 6 value matches none of the chosen codes.
+                // After RemoveAt, the next row shifts into the same index, and num-- makes the
+                // loop look at it. Without it, the row after each removed one would be skipped.
+                // Example: with 157 and 153 chosen, rows 157, 150, 151, 153 leave 157 and 153.
+                for (int num = 0; num < this._o_ds._a_C_RizHesab.Rows.Count; num++) {
+                    flag8 = true;
+                    for (int i = 0; i < 6; i++) {
+                        if (strArray2[i] == this._o_ds._a_C_RizHesab.Rows[num][6].ToString().Trim()) {
+                            flag8 = false;
+                            break;
+                        }
+                    }
+                    if (flag8) {
+                        this._o_ds._a_C_RizHesab.Rows.RemoveAt(num);
+                        num--;
+                    }
+                }
+                // Rows may have been removed, so _a_G_SetSumRiz runs again on what is left. On
+                // columns 23, 24 and 26 it is bracketed by _a_g_DeleteKama before and
+                // _a_g_SeprateColmn after. Keep these three steps in this order.
+                new WelriBex.AriaFormat()._a_g_DeleteKama(this._o_ds._a_C_RizHesab, 23);
+                new WelriBex.AriaFormat()._a_g_DeleteKama(this._o_ds._a_C_RizHesab, 24);
+                new WelriBex.AriaFormat()._a_g_DeleteKama(this._o_ds._a_C_RizHesab, 26);
+                new WelriBex.BelvaTro()._a_G_SetSumRiz(this._o_ds._a_C_RizHesab);
+                new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 23 });
+                new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 24 });
+                new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 26 });
+            }
+            new WelriBex.AriaFormat()._a_G_RoundingMablagh(this._o_ds._a_C_RizHesab, 9, true, false);
+            new WelriBex.AriaFormat()._a_G_ChangeDotToFloatPoint(this._o_ds._a_C_RizHesab, new int[] { 10 });
+            new WelriBex.AriaFormat()._a_G_ChangeDotToFloatPoint(this._o_ds._a_C_RizHesab, new int[] { 11 });
+            new WelriBex.AriaFormat()._a_G_ChangeDotToFloatPoint(this._o_ds._a_C_RizHesab, new int[] { 14 });
+            new WelriBex.AriaFormat()._a_G_ChangeDotToFloatPoint(this._o_ds._a_C_RizHesab, new int[] { 17 });
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 13 });
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 14 });
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 23 });
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 24 });
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 26 });
+            bool flag = Telbelio.Menu.Utils.FrParameters._isPrnNotHavaleName;
+            if (flag) {
+                // The second button is the default, so Enter takes the No branch and
+                // _a_G_SetSharhHavaleRiz runs. Yes leaves the rows as they are.
+                bool flag2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "آیا نام طرف حساب در حواله ها آورده شود؟", " آوردن نام طرف حساب ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No;
+                if (flag2) {
+                    new WelriBex.BelvaTro()._a_G_SetSharhHavaleRiz(this._o_ds._a_C_RizHesab);
+                }
+            }
+            // Runs last, after all rounding and column formatting, and is given columns 6, 4, 15,
+            // 16, 23 and 24 in that order.
+            new WelriBex.AriaFormat()._a_G_setDaryaftPardakhtHavale(this._o_ds._a_C_RizHesab, 6, 4, 15, 16, 23, 24);
+        }
+
+        /// <summary>
+        /// Opens the account picker and, when a code comes back, makes it the current account. With
+        /// _isJozBJoz the list spans from کل to تفصیل; otherwise it covers only تفصیل.
+        /// </summary>
+        private void _f_getTafzil()
+        {
+            string[] array = new string[2];
+            bool isJozBJoz = Telbelio.Menu.Utils.FrParameters._isJozBJoz;
+            if (isJozBJoz)
+            {
+                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.کل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
+            }
+            else
+            {
+                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
+            }
+            // A blank code means the picker returned nothing, so the current code and title are
+            // kept.
+            bool flag = array[0].Trim() != "";
+            if (flag)
+            {
+                this._a_P_Code = array[0];
+                this._a_P_Onvan = array[1];
+            }
+        }
+
+        /// <summary>
+        /// Reads the document number from column 2 of the current grid row into _shoSanad.
+        /// </summary>
+        private void _f_getVar()
+        {
+            try
+            {
+                // A null cell leaves _shoSanad at its previous value. Only a parse failure or
+                // other exception sets it to -1.
+                bool flag = this._o_grid[2, this._o_grid._a_P_CurrentRow].Value != null;
+                if (flag)
+                {
+                    this._shoSanad = int.Parse(this._o_grid[2, this._o_grid._a_P_CurrentRow].Value.ToString().Trim());
+                }
+            }
+            catch
+            {
+                this._shoSanad = -1;
+            }
+        }
+
+        /// <summary>
+        /// TypeReport 0 gives "moein"; every other value, negatives included, gives "kol".
+        /// </summary>
+        private string _f_setTypeDaftar(int TypeReport, string TypeDaftar)
+        {
+            bool flag = TypeReport == 0;
+            string result;
+            if (flag)
+            {
+                result = "moein";
+            }
+            else
+            {
+                result = "kol";
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Resets the form to its opening state: zero totals, first tab, full date and
+        /// document-number range, and the filter text boxes disabled.
+        /// </summary>
+        private void _f_initCtrl()
+        {
+            this._a_P_Code = "0";
+            this._a_P_Onvan = "";
+            this._o_lblMandeTala.Text = "0";
+            this._o_lblMandeRial.Text = "0";
+            this._o_lblSumBedRial.Text = "0";
+            this._o_lblSumBesRial.Text = "0";
+            this._o_lblSumBedTala.Text = "0";
+            this._o_lblSumBesTala.Text = "0";
+            this._a_C_Tab1.SelectedIndex = 0;
+            string[] array = new string[2];
+            // _a_G_MIN_MAX returns two strings that become the first and last date, so the default
+            // range spans everything it reports.
+            array = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
+            this._a_P_Date1 = array[0];
+            this._a_P_Date2 = array[1];
+            this._isMande = true;
+            this._isConfirmationCall = false;
+            this._o_TxTCodeKala.Enabled = false;
+            this._o_TxTSanadNo1.Enabled = false;
+            this._o_TxTSanadNo2.Enabled = false;
+            this._a_P_SanadNo1 = 0;
+            // 0 to 999999 is the range held while the document-number filter is off.
+            this._a_P_SanadNo2 = 999999;
+            this._o_TxTTafNo.Focus();
+        }
+
+        private void _f_escGrid()
+        {
+            string[] array = new string[2];
+            array = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
+            this._a_P_Date1 = array[0];
+            this._a_P_Date2 = array[1];
+            // Binding a new, empty table clears the grid without touching _o_ds.
+            this._o_grid.DataSource = new Telbelio.Classes.Public.Db.DataSet()._a_C_RizHesab;
+            this._f_initCtrl();
+        }
+
+        /// <summary>
+        /// Restores the column boxes from RIZ.txt, one character per box: '0' unchecks and any
+        /// other character checks. The file must hold at least ten characters, or indexing throws.
+        /// Example: "1100000001" checks only _o_ChkMadrak, _o_ChkTavasot and _o_ChkFee.
+        /// </summary>
+        private void _f_ReadSelect()
+        {
+            string array = new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt");
+            bool flag = array[0].ToString() == "0";
+            if (flag)
+            {
+                this._o_ChkMadrak.Checked = false;
+            }
+            else
+            {
+                this._o_ChkMadrak.Checked = true;
+            }
+            bool flag2 = array[1].ToString() == "0";
+            if (flag2)
+            {
+                this._o_ChkTavasot.Checked = false;
+            }
+            else
+            {
+                this._o_ChkTavasot.Checked = true;
+            }
+            bool flag3 = array[2].ToString() == "0";
+            if (flag3)
+            {
+                this._o_ChkCodeKala.Checked = false;
+            }
+            else
+            {
+                this._o_ChkCodeKala.Checked = true;
+            }
+            bool flag4 = array[3].ToString() == "0";
+            if (flag4)
+            {
+                this._o_ChkSharh.Checked = false;
+            }
+            else
+            {
+                this._o_ChkSharh.Checked = true;
+            }
+            bool flag5 = array[4].ToString() == "0";
+            if (flag5)
+            {
+                this._o_ChkTedad.Checked = false;
+            }
+            else
+            {
+                this._o_ChkTedad.Checked = true;
+            }
+            bool flag6 = array[5].ToString() == "0";
+            if (flag6)
+            {
+                this._o_ChkDarsad.Checked = false;
+            }
+            else
+            {
+                this._o_ChkDarsad.Checked = true;
+            }
+            bool flag7 = array[6].ToString() == "0";
+            if (flag7)
+            {
+                this._o_ChkVazn.Checked = false;
+            }
+            else
+            {
+                this._o_ChkVazn.Checked = true;
+            }
+            bool flag8 = array[7].ToString() == "0";
+            if (flag8)
+            {
+                this._o_ChkAyar.Checked = false;
+            }
+            else
+            {
+                this._o_ChkAyar.Checked = true;
+            }
+            bool flag9 = array[8].ToString() == "0";
+            if (flag9)
+            {
+                this._o_ChkOjrat.Checked = false;
+            }
+            else
+            {
+                this._o_ChkOjrat.Checked = true;
+            }
+            bool flag10 = array[9].ToString() == "0";
+            if (flag10)
+            {
+                this._o_ChkFee.Checked = false;
+            }
+            else
+            {
+                this._o_ChkFee.Checked = true;
+            }
+        }
+
+        /// <summary>
+        /// Saves the boxes to RIZ.txt as ten '0'/'1' characters, in the same order _f_ReadSelect
+        /// reads them. Adding or moving a box means changing both methods together. Appending an
+        /// int adds its digit, so all boxes checked gives "1111111111".
+        /// </summary>
+        private void _f_WriteSelect()
+        {
+            string str = "";
+            bool flag = this._o_ChkMadrak.Checked;
+            if (flag)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag2 = this._o_ChkTavasot.Checked;
+            if (flag2)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag3 = this._o_ChkCodeKala.Checked;
+            if (flag3)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag4 = this._o_ChkSharh.Checked;
+            if (flag4)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag5 = this._o_ChkTedad.Checked;
+            if (flag5)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag6 = this._o_ChkDarsad.Checked;
+            if (flag6)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag7 = this._o_ChkVazn.Checked;
+            if (flag7)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag8 = this._o_ChkAyar.Checked;
+            if (flag8)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag9 = this._o_ChkOjrat.Checked;
+            if (flag9)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            bool flag10 = this._o_ChkFee.Checked;
+            if (flag10)
+            {
+                str += 1;
+            }
+            else
+            {
+                str += 0;
+            }
+            new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_writeFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt", str);
+        }
+
+        #endregion
+
+        #region _o_FondCollection
+
+        private void _o_BtnPrn_Click(object sender, EventArgs e) {
+            this._f_set4Prn();
+        }
+
+        /// <summary>
+        /// The answer picks the layout: Yes prints _a_C_rptRiz1, No prints _a_C_rptRiz2, and any
+        /// other result prints the full layout. Data is rebuilt after the choice, just before each
+        /// report receives it.
+        /// </summary>
+        private void _f_set4Prn()
+        {
+            string text = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            bool flag = text == "Yes";
+            if (flag)
+            {
+                Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
+                this._f_setData4Prn();
+                rptRiz1.SetDataSource(this._o_ds);
+                CrystalReportViewer crystalReportViewer2 = new CrystalReportViewer();
+                crystalReportViewer2.ReportSource = rptRiz1;
+                // The viewer is not added to any form; it is used only to call PrintReport.
+                crystalReportViewer2.PrintReport();
+            }
+            else
+            {
+                bool flag2 = text == "No";
+                if (flag2)
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
+                    this._f_setData4Prn();
+                    rptRiz2.SetDataSource(this._o_ds);
+                    CrystalReportViewer crystalReportViewer3 = new CrystalReportViewer();
+                    crystalReportViewer3.ReportSource = rptRiz2;
+                    crystalReportViewer3.PrintReport();
+                }
+                else
+                {
+                    // Only direct printing chooses between _a_C_rptRiz11 and _a_C_rptRiz111 by
+                    // _isNotKhFr. The PDF, email, messaging and spreadsheet exports always use
+                    // _a_C_rptRiz11 for the third choice.
+                    bool flag3 = Telbelio.Menu.Utils.FrParameters._isNotKhFr;
+                    if (flag3)
+                    {
+                        Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
+                        this._f_setData4Prn();
+                        rptRiz11.SetDataSource(this._o_ds);
+                        // This prints one copy, collated. A start and end page of 0 print all
+                        // pages.
+                        rptRiz11.PrintToPrinter(1, true, 0, 0);
+                    }
+                    else
+                    {
+                        Telbelio.Classes.Db.Print._a_C_rptRiz111 rptRiz111 = new Telbelio.Classes.Db.Print._a_C_rptRiz111();
+                        this._f_setData4Prn();
+                        rptRiz111.SetDataSource(this._o_ds);
+                        rptRiz111.PrintToPrinter(1, true, 0, 0);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Exports to PDF. On a local install the user picks a name and ".pdf" is appended to it.
+        /// In cloud mode the file goes to MyDesktopUrl with a date and time stamp in its name.
+        /// </summary>
+        private void _f_set4PDF()
+        {
+            string text = "";
+            bool flag = !Program.IsCloud;
+            if (flag)
+            {
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.ShowDialog();
+                // An empty name means the dialog was cancelled. Return before asking for a layout,
+                // so nothing is written.
+                bool flag2 = saveFileDialog.FileName != "";
+                if (flag2)
+                {
+                    text = saveFileDialog.FileName + ".pdf";
+                }
+                else
+                {
+                    return;
+                }
+            }
+            else
+            {
+                text = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+            }
+            // Here the second button is the default, so Enter picks _a_C_rptRiz2. _f_set4Prn
+            // defaults to the first.
+            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
+            bool flag3 = text2 == "Yes";
+            if (flag3)
+            {
+                Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
+                this._f_setData4Prn();
+                rptRiz1.SetDataSource(this._o_ds);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+            }
+            else
+            {
+                bool flag4 = text2 == "No";
+                if (flag4)
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
+                    this._f_setData4Prn();
+                    rptRiz2.SetDataSource(this._o_ds);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+                else
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
+                    this._f_setData4Prn();
+                    rptRiz11.SetDataSource(this._o_ds);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the chosen layout as PDF into _ServerTempSendFile for sending by email. The name
+        /// is "RIZ", the code, "D", the date, "T" and the time.
+        /// </summary>
+        private bool _f_set4PDFEmail()
+        {
+            string text = "";
+            try
+            {
+                text = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+            }
+            catch
+            {
+                // No file is written when the name cannot be built, and false is the only failure
+                // signal.
+                bool flag = false;
+                return flag;
+            }
+            // The path is stored before the layout is chosen, and callers read the file name from
+            // _FileNamePdfEmail.
+            this._FileNamePdfEmail = text;
+            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
+            bool flag2 = text2 == "Yes";
+            if (flag2)
+            {
+                Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
+                this._f_setData4Prn();
+                rptRiz1.SetDataSource(this._o_ds);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+            }
+            else
+            {
+                bool flag3 = text2 == "No";
+                if (flag3)
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
+                    this._f_setData4Prn();
+                    rptRiz2.SetDataSource(this._o_ds);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+                else
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
+                    this._f_setData4Prn();
+                    rptRiz11.SetDataSource(this._o_ds);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+            }
+            // Returns true for every layout choice, because the third answer exports the full
+            // layout rather than cancelling.
+            return true;
+        }
+
+        /// <summary>
+        /// Same export as _f_set4PDFEmail with a "TELE_RIZ" prefix; the file is then handed to
+        /// FrPopTELEGRAM for sending.
+        /// </summary>
+        private bool _f_set4PDF_TELEGRAM()
+        {
+            string text = "";
+            try
+            {
+                text = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\TELE_RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+            }
+            catch
+            {
+                bool flag = false;
+                return flag;
+            }
+            this._FileNamePdfEmail = text;
+            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            bool flag2 = text2 == "Yes";
+            if (flag2)
+            {
+                Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
+                this._f_setData4Prn();
+                rptRiz1.SetDataSource(this._o_ds);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+            }
+            else
+            {
+                bool flag3 = text2 == "No";
+                if (flag3)
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
+                    this._f_setData4Prn();
+                    rptRiz2.SetDataSource(this._o_ds);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+                else
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
+                    this._f_setData4Prn();
+                    rptRiz11.SetDataSource(this._o_ds);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                }
+            }
+            // Without a token the form is not opened and a message is shown instead. The exported
+            // file stays on disk, and the method still returns true.
+            bool flag4 = Telbelio.Menu.Utils.FrParameters._TOKEN_TELEGRAM != "";
+            if (flag4)
+            {
+                this._o_frmTelegram = new Telbelio.Menu.Editor.OnvanKala.FrPopTELEGRAM();
+                this._o_frmTelegram._a_P_Sharh = "ریز حساب\n" + this._a_P_Onvan + this._a_P_Code + "\n" + this._a_P_Date1 + " - " + this._a_P_Date2;
+                this._o_frmTelegram._a_P_FILE = text;
+                this._o_frmTelegram._a_P_KOLNO = this._a_P_Code;
+                this._o_frmTelegram._a_P_myTel = Telbelio.Menu.Utils.FrParameters._TELE_TELEGRAM;
+                this._o_frmTelegram._a_P_ONV_SENDER = Telbelio.Menu.Utils.FrParameters._moasese + " " + Telbelio.Menu.Utils.FrParameters._mark;
+                this._o_frmTelegram._a_P_ONVAN = this._a_P_Code + " " + this._a_P_Onvan;
+                this._o_frmTelegram._a_P_Tele = "";
+                this._o_frmTelegram._a_P_TOKEN = Telbelio.Menu.Utils.FrParameters._TOKEN_TELEGRAM;
+                this._o_frmTelegram.ShowDialog();
+                // The temp file is deleted once the modal form closes. A failed delete is ignored
+                // and leaves the file behind.
+                try
+                {
+                    System.IO.File.Delete(text);
+                }
+                catch
+                {
+                }
+            }
+            else
+            {
+                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "لطفا جهت ارسال در تلگرام توکن را وارد نمایید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Same flow as _f_set4PDF, but exports with ExportFormatType.Excel and appends ".xls".
+        /// Here the first layout button is the default.
+        /// </summary>
+        private void _f_set4Excel()
+        {
+            string text = "";
+            bool flag = !Program.IsCloud;
+            if (flag)
+            {
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.ShowDialog();
+                bool flag2 = saveFileDialog.FileName != "";
+                if (flag2)
+                {
+                    text = saveFileDialog.FileName + ".xls";
+                }
+                else
+                {
+                    return;
+                }
+            }
+            else
+            {
+                text = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".xls";
+            }
+            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            bool flag3 = text2 == "Yes";
+            if (flag3)
+            {
+                Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
+                this._f_setData4Prn();
+                rptRiz1.SetDataSource(this._o_ds);
+                rptRiz1.ExportToDisk(ExportFormatType.Excel, text);
+            }
+            else
+            {
+                bool flag4 = text2 == "No";
+                if (flag4)
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
+                    this._f_setData4Prn();
+                    rptRiz2.SetDataSource(this._o_ds);
+                    rptRiz2.ExportToDisk(ExportFormatType.Excel, text);
+                }
+                else
+                {
+                    Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
+                    this._f_setData4Prn();
+                    rptRiz11.SetDataSource(this._o_ds);
+                    rptRiz11.ExportToDisk(ExportFormatType.Excel, text);
+                }
+            }
+        }
+
+        #endregion
+
+        #region _o_EventsCollection
+
+        /// <summary>
+        /// Each box maps to a fixed grid column: Madrak 3, Tavasot 5, CodeKala 6, Sharh 7, Tedad 9,
+        /// Darsad 10, Vazn 11, Ayar 12, Ojrat 13, Fee 14. Every change is written straight to
+        /// RIZ.txt so _f_ReadSelect can restore it.
+        /// </summary>
+        private void ChkChange(object sender, EventArgs e) {
+            bool isChecked = this._o_ChkMadrak.Checked;
+            if (isChecked) {
+                this._o_grid.Columns[3].Visible = true;
+            } else {
+                this._o_grid.Columns[3].Visible = false;
+            }
+            bool flag = this._o_ChkTavasot.Checked;
+            if (flag) {
+                this._o_grid.Columns[5].Visible = true;
+            } else {
+                this._o_grid.Columns[5].Visible = false;
+            }
+            bool flag2 = this._o_ChkCodeKala.Checked;
+            if (flag2) {
+                this._o_grid.Columns[6].Visible = true;
+            } else {
+                this._o_grid.Columns[6].Visible = false;
+            }
+            bool flag3 = this._o_ChkSharh.Checked;
+            if (flag3) {
+                this._o_grid.Columns[7].Visible = true;
+            } else {
+                this._o_grid.Columns[7].Visible = false;
+            }
+            bool flag4 = this._o_ChkTedad.Checked;
+            if (flag4) {
+                this._o_grid.Columns[9].Visible = true;
+            } else {
+                this._o_grid.Columns[9].Visible = false;
+            }
+            bool flag5 = this._o_ChkDarsad.Checked;
+            if (flag5) {
+                this._o_grid.Columns[10].Visible = true;
+            } else {
+                this._o_grid.Columns[10].Visible = false;
+            }
+            bool flag6 = this._o_ChkVazn.Checked;
+            if (flag6) {
+                this._o_grid.Columns[11].Visible = true;
+            } else {
+                this._o_grid.Columns[11].Visible = false;
+            }
+            bool flag7 = this._o_ChkAyar.Checked;
+            if (flag7) {
+                this._o_grid.Columns[12].Visible = true;
+            } else {
+                this._o_grid.Columns[12].Visible = false;
+            }
+            bool flag8 = this._o_ChkOjrat.Checked;
+            if (flag8) {
+                this._o_grid.Columns[13].Visible = true;
+            } else {
+                this._o_grid.Columns[13].Visible = false;
+            }
+            bool flag9 = this._o_ChkFee.Checked;
+            if (flag9) {
+                this._o_grid.Columns[14].Visible = true;
+            } else {
+                this._o_grid.Columns[14].Visible = false;
+            }
+            this._f_WriteSelect();
+            this._o_grid.Focus();
+        }
+
+        private void FrRizHesab_Shown(object sender, EventArgs e) {
+        }
+
+        private void FrRizHesab_Load(object sender, EventArgs e) {
+        }
+
+        private void _a_C_Lbl2_Click(object sender, EventArgs e) {
+        }
+
+        private void _o_chkAll_CheckedChanged(object sender, EventArgs e) {
+            // _chkChange blocks re-entry. Each Checked assignment below raises CheckedChanged, and
+            // handlers that test the flag, such as _f_chekSeke, return at once. That way
+            // _f_setData runs only once for the whole batch.
+            bool flag = !this._chkChange;
+            if (flag) {
+                this._chkChange = true;
+                bool isChecked = this._o_chkAll.Checked;
+                if (isChecked) {
+                    // Checking All still leaves _o_chkKhFr and _o_chkCode unchecked. Neither
+                    // branch touches _o_chkHavale or _o_chkNaghdi.
+                    this._o_chkKhFr.Checked = false;
+                    this._o_chkTala.Checked = true;
+                    this._o_chkGeram.Checked = true;
+                    this._o_chkRob.Checked = true;
+                    this._o_chkNim.Checked = true;
+                    this._o_chkAzad.Checked = true;
+                    this._o_chkEmam.Checked = true;
+                    this._o_chk154.Checked = true;
+                    this._o_chk155.Checked = true;
+                    this._o_chk156.Checked = true;
+                    this._o_chk158.Checked = true;
+                    this._o_chk159.Checked = true;
+                    this._o_chk160.Checked = true;
+                    this._o_chk100.Checked = true;
+                    this._o_chk2000.Checked = true;
+                    this._o_chkCode.Checked = false;
+                } else {
+                    this._o_chkKhFr.Checked = false;
+                    this._o_chkTala.Checked = false;
+                    this._o_chkGeram.Checked = false;
+                    this._o_chkRob.Checked = false;
+                    this._o_chkNim.Checked = false;
+                    this._o_chkAzad.Checked = false;
+                    this._o_chkEmam.Checked = false;
+                    this._o_chk154.Checked = false;
+                    this._o_chk155.Checked = false;
+                    this._o_chk156.Checked = false;
+                    this._o_chk158.Checked = false;
+                    this._o_chk159.Checked = false;
+                    this._o_chk160.Checked = false;
+                    this._o_chk100.Checked = false;
+                    this._o_chk2000.Checked = false;
+                    this._o_chkCode.Checked = false;
+                }
+                this._f_setData();
+                this._chkChange = false;
+            }
+        }
+
+        private void _f_chekSeke(object sender, EventArgs e) {
+            bool flag = !this._chkChange;
+            if (flag) {
+                this._chkChange = true;
+                // _o_chkAll is cleared unless every box listed is checked, including _o_chkKhFr,
+                // _o_chkCode, _o_chkHavale and _o_chkNaghdi. _chkChange is already true here, so
+                // clearing _o_chkAll does not run the uncheck-everything branch of its handler.
+                // Checking All leaves _o_chkKhFr and _o_chkCode unchecked, so the next change to
+                // any single box clears All again.
+                bool flag2 = !(this._o_chkKhFr.Checked && this._o_chkGeram.Checked && this._o_chkRob.Checked && this._o_chkNim.Checked && this._o_chkAzad.Checked && this._o_chkEmam.Checked && this._o_chkTala.Checked && this._o_chk154.Checked && this._o_chk155.Checked && this._o_chk156.Checked && this._o_chk158.Checked && this._o_chk159.Checked && this._o_chk160.Checked && this._o_chk2000.Checked && this._o_chk100.Checked && this._o_chkCode.Checked && this._o_chkHavale.Checked) || !this._o_chkNaghdi.Checked;
+                if (flag2) {
+                    this._o_chkAll.Checked = false;
+                }
+                this._f_setData();
+                this._chkChange = false;
+            }
+        }
+
+        private void _o_lblSumMandeSeke153_Click(object sender, EventArgs e) {
+        }
+
+        private void _o_chkCode_CheckedChanged(object sender, EventArgs e) {
+            bool isChecked = this._o_chkCode.Checked;
+            if (isChecked) {
+                this._o_TxTCodeKala.Enabled = true;
+            } else {
+                this._o_TxTCodeKala.Enabled = false;
+            }
+            this._o_TxTCodeKala.Focus();
+        }
+
+        private void _o_chkSanadNo1_CheckedChanged(object sender, EventArgs e) {
+            bool isChecked = this._o_chkSanadNo1.Checked;
+            if (isChecked) {
+                this._o_TxTSanadNo1.Enabled = true;
+                this._o_TxTSanadNo2.Enabled = true;
+            } else {
+                this._o_TxTSanadNo1.Enabled = false;
+                this._o_TxTSanadNo2.Enabled = false;
+            }
+            this._o_TxTSanadNo1.Focus();
+        }
+
+        private void _o_TxTSanadNo2_KeyDown(object sender, KeyEventArgs e) {
+            bool flag = e.KeyCode == Keys.Return;
+            if (flag) {
+                // Enter in the second number box runs the display with null sender and args.
+                this._o_btnDisplay_Click(null, null);
+            }
+        }
+
+        private void _o_TxTCodeKala_KeyDown(object sender, KeyEventArgs e) {
+            bool flag = e.KeyCode == Keys.Return;
+            if (flag) {
+                string[] array = new string[2];
+                // The lookup is limited to the کالا1 to کالا3 range and seeded with the typed
+                // text. The returned code replaces the typed one.
+                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListKala(Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا1, Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا3, this._o_TxTCodeKala.Text.Trim(), false, 2);
+                this._o_TxTCodeKala.Text = array[0].Trim();
+                bool flag2 = new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_isKala(array[0]);
+                // A valid item shows its title and refreshes through _f_chekSeke under the same
+                // _chkChange guard. Otherwise focus stays here for another try.
+                if (flag2) {
+                    this._o_TxTSharh.Text = array[1].Trim();
+                    this._f_chekSeke(null, null);
+                } else {
+                    this._o_TxTCodeKala.Focus();
+                }
+            } else {
+                bool flag3 = e.KeyCode == Keys.Escape;
+                if (flag3) {
+                    // Escape resets the whole form through _f_initCtrl, not just this box.
+                    this._f_initCtrl();
+                }
+            }
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            bool flag = disposing && this.components != null;
+            if (flag)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

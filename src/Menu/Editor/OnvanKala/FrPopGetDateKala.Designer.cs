@@ -1,0 +1,187 @@
+namespace Telbelio.Menu.Editor.OnvanKala
+{
+    partial class FrPopGetDateKala
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this._o_TxTDate2 = new Telbelio.Classes.PUB.CTRL._a_C_TxT();
+            this._o_lblDate2 = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
+            this._o_btnGet = new Telbelio.Classes.PUB.CTRL._a_C_Btn();
+            this._o_TxTDate1 = new Telbelio.Classes.PUB.CTRL._a_C_TxT();
+            this._o_lblDate1 = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
+            this._o_btnCancel = new Telbelio.Classes.PUB.CTRL._a_C_Btn();
+            this.SuspendLayout();
+
+            // 
+            // _o_TxTDate2
+            // 
+            this._o_TxTDate2._a_p_float = 0;
+            this._o_TxTDate2._a_p_int = 0;
+            this._o_TxTDate2._a_P_isDateMiladi = true;
+            this._o_TxTDate2._a_P_isEnterNextTab = true;
+            this._o_TxTDate2._a_P_isFullSelectText = false;
+            this._o_TxTDate2._a_P_isNot0Digit = false;
+            this._o_TxTDate2._a_P_isNullTxt = false;
+            this._o_TxTDate2._a_P_isPassCtrl = false;
+            this._o_TxTDate2._a_P_isTitleTxt = false;
+            this._o_TxTDate2._a_p_lblvalue = false;
+            this._o_TxTDate2._a_p_MaxLength = 10;
+            this._o_TxTDate2._a_p_StateTxt = "تاریخ";
+            this._o_TxTDate2._a_P_ValueTitleTxT = "";
+            this._o_TxTDate2.BackColor = System.Drawing.SystemColors.Window;
+            this._o_TxTDate2.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_TxTDate2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
+            this._o_TxTDate2.Location = new System.Drawing.Point(55, 69);
+            this._o_TxTDate2.Mask = "0000/00/00";
+            this._o_TxTDate2.Name = "_o_TxTDate2";
+            this._o_TxTDate2.PromptChar = ' ';
+            this._o_TxTDate2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this._o_TxTDate2.Size = new System.Drawing.Size(242, 40);
+            this._o_TxTDate2.TabIndex = 1;
+            this._o_TxTDate2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this._o_TxTDate2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDownCtrls);
+            // 
+            // _o_lblDate2
+            // 
+            this._o_lblDate2.AutoSize = true;
+            this._o_lblDate2.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_lblDate2.Location = new System.Drawing.Point(296, 73);
+            this._o_lblDate2.Name = "_o_lblDate2";
+            this._o_lblDate2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this._o_lblDate2.Size = new System.Drawing.Size(72, 33);
+            this._o_lblDate2.TabIndex = 6;
+            this._o_lblDate2.Text = "تا تاریخ :";
+
+            // 
+            // _o_btnGet
+            // 
+            this._o_btnGet._a_P_isNextTab = true;
+            this._o_btnGet.BackColor = System.Drawing.Color.White;
+            this._o_btnGet.BackgroundImage = global::Telbelio.Properties.Resources.tik_icon;
+            this._o_btnGet.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this._o_btnGet.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_btnGet.Location = new System.Drawing.Point(4, 67);
+            this._o_btnGet.Name = "_o_btnGet";
+            this._o_btnGet.Size = new System.Drawing.Size(45, 45);
+            this._o_btnGet.TabIndex = 3;
+            this._o_btnGet.UseVisualStyleBackColor = false;
+            this._o_btnGet.Click += new System.EventHandler(this._o_btnSabt_Click);
+            this._o_btnGet.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDownCtrls);
+
+            // 
+            // _o_TxTDate1
+            // 
+            this._o_TxTDate1._a_p_float = 0;
+            this._o_TxTDate1._a_p_int = 0;
+            this._o_TxTDate1._a_P_isDateMiladi = true;
+            this._o_TxTDate1._a_P_isEnterNextTab = true;
+            this._o_TxTDate1._a_P_isFullSelectText = false;
+            this._o_TxTDate1._a_P_isNot0Digit = false;
+            this._o_TxTDate1._a_P_isNullTxt = false;
+            this._o_TxTDate1._a_P_isPassCtrl = false;
+            this._o_TxTDate1._a_P_isTitleTxt = false;
+            this._o_TxTDate1._a_p_lblvalue = false;
+            this._o_TxTDate1._a_p_MaxLength = 10;
+            this._o_TxTDate1._a_p_StateTxt = "تاریخ";
+            this._o_TxTDate1._a_P_ValueTitleTxT = "";
+            this._o_TxTDate1.BackColor = System.Drawing.SystemColors.Window;
+            this._o_TxTDate1.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_TxTDate1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
+            this._o_TxTDate1.Location = new System.Drawing.Point(56, 9);
+            this._o_TxTDate1.Mask = "0000/00/00";
+            this._o_TxTDate1.Name = "_o_TxTDate1";
+            this._o_TxTDate1.PromptChar = ' ';
+            this._o_TxTDate1.Size = new System.Drawing.Size(242, 40);
+            this._o_TxTDate1.TabIndex = 0;
+            this._o_TxTDate1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDownCtrls);
+            // 
+            // _o_lblDate1
+            // 
+            this._o_lblDate1.AutoSize = true;
+            this._o_lblDate1.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_lblDate1.Location = new System.Drawing.Point(296, 13);
+            this._o_lblDate1.Name = "_o_lblDate1";
+            this._o_lblDate1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this._o_lblDate1.Size = new System.Drawing.Size(73, 33);
+            this._o_lblDate1.TabIndex = 3;
+            this._o_lblDate1.Text = "از تاریخ :";
+            this._o_lblDate1.Click += new System.EventHandler(this._o_lblCode_Click);
+
+            // 
+            // _o_btnCancel
+            // 
+            this._o_btnCancel._a_P_isNextTab = true;
+            this._o_btnCancel.BackColor = System.Drawing.Color.White;
+            this._o_btnCancel.BackgroundImage = global::Telbelio.Properties.Resources.remove_icon;
+            this._o_btnCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this._o_btnCancel.Font = new System.Drawing.Font("B Koodak", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._o_btnCancel.Location = new System.Drawing.Point(4, 6);
+            this._o_btnCancel.Name = "_o_btnCancel";
+            this._o_btnCancel.Size = new System.Drawing.Size(45, 45);
+            this._o_btnCancel.TabIndex = 7;
+            this._o_btnCancel.UseVisualStyleBackColor = false;
+            this._o_btnCancel.Click += new System.EventHandler(this._o_btnCancel_Click_1);
+            // 
+            // FrPopGetDateKala
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(365, 125);
+            this.Controls.Add(this._o_btnCancel);
+            this.Controls.Add(this._o_TxTDate2);
+            this.Controls.Add(this._o_lblDate2);
+            this.Controls.Add(this._o_btnGet);
+            this.Controls.Add(this._o_TxTDate1);
+            this.Controls.Add(this._o_lblDate1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "FrPopGetDateKala";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "FrTypeChek";
+            this.Load += new System.EventHandler(this.FrFilterPop_Load);
+            this.Shown += new System.EventHandler(this.FrPopGetDateKala_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+
+        #endregion
+
+
+
+        #region V|14000929|
+
+        private Classes.PUB.CTRL._a_C_Lbl _o_lblDate1;
+        private Classes.PUB.CTRL._a_C_TxT _o_TxTDate1;
+        private Classes.PUB.CTRL._a_C_Btn _o_btnGet;
+        private Classes.PUB.CTRL._a_C_Lbl _o_lblDate2;
+        private Classes.PUB.CTRL._a_C_TxT _o_TxTDate2;
+        private Classes.PUB.CTRL._a_C_Btn _o_btnCancel;
+
+        #endregion
+    }
+}

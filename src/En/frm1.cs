@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using WelriBex;
-using ZomoroD24;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Classes.PUB.DB;
 using Telbelio.Classes.PUB.FILE;

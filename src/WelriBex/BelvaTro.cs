@@ -1,26 +1,11 @@
 namespace WelriBex
 {
     using Telbelio;
-    using Telbelio.Classes.Db.ActionDB;
-    using Telbelio.Classes.Db.Baran;
-    using Telbelio.Classes.Db.Buy;
-    using Telbelio.Classes.Db.Kardex;
-    using Telbelio.Classes.Db.Moien;
-    using Telbelio.Classes.Db.Mojodi;
-    using Telbelio.Classes.Db.Onvan.Anbar;
     using Telbelio.Classes.Db.Onvan.Kala;
-    using Telbelio.Classes.Db.Onvan.Meli;
-    using Telbelio.Classes.Db.Onvan.Project;
-    using Telbelio.Classes.Db.Onvan.Sanad;
-    using Telbelio.Classes.Db.P3;
-    using Telbelio.Classes.Db.P4;
     using Telbelio.Classes.Db.Print;
     using Telbelio.Classes.Db.Reports;
-    using Telbelio.Classes.Db.Sefaresh;
-    using Telbelio.Classes.Db.Tolid;
     using Telbelio.Classes.PUB;
     using Telbelio.Classes.PUB.CTRL;
-    using Telbelio.Classes.PUB.Print;
     using Telbelio.Menu;
     using Telbelio.Menu.Utils;
     using System;

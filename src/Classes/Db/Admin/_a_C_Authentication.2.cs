@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using Telbelio.Classes;
 using Telbelio.Classes.PUB.DB;
 using System.Data.SqlClient;
-using Telbelio.Classes.Db.Customeri.Customer;
-using Telbelio.Classes.Public.Db.DataSet;
-using Telbelio.Classes.Db.Watcher;
+using static Telbelio.Classes.Public.Db.DataSet;
 using Microsoft.Win32;
-using Telbelio.Classes.Global;
 
 namespace Telbelio.Classes.Db.Admin
 {

@@ -5,7 +5,7 @@ using Telbelio.Classes.Db.Admin.Users;
 
 namespace Telbelio.Classes.Db.Admin
 {
-    public class _a_C_Authentication
+    public partial class _a_C_Authentication
     {
         Telbelio.Classes.PUB.DB._a_C_mydb _o_cmd;
 

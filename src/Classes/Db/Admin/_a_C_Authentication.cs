@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using WelriBex;
-using Telbelio.Classes.Public.Db.DataSetTableAdapters;
 using Telbelio.Classes.PUB.CTRL;
 
 namespace Telbelio.Classes.Db.Admin

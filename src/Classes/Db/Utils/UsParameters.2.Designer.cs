@@ -5,11 +5,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Telbelio.Properties;
-using Telbelio.Classes.Utils;
 using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Telbelio.Classes.Db.Config.Details;
 
 namespace Telbelio.Classes.Db.Utils
 {

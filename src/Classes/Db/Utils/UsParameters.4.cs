@@ -13,7 +13,6 @@ using Telbelio.Classes.Db.Cheks.Cheques;
 using Telbelio.Classes.Db.ZMD.Mobile;
 using Telbelio.Forms.Admin.Login;
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.Db.Cash;
 
 namespace Telbelio.Classes.Db.Utils
 {

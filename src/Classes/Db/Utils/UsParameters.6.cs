@@ -1,9 +1,4 @@
-using Telbelio.Classes.Db.RaCmd;
-using Telbelio.Classes.Managers;
 using System.Windows.Forms;
-using PublicFnc;
-using Telbelio.Controles;
-using Telbelio.Classes.SalonSetting;
 
 namespace Telbelio.Classes.Db.Utils
 {

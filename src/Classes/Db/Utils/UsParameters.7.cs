@@ -2,7 +2,6 @@
 
 using Telbelio.Classes.Db.Utils;
 using AForge.Video.DirectShow;
-using Telbelio.Classes.Sandogh;
 using System.Data.SqlClient;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -13,7 +12,6 @@ namespace Telbelio.Classes.Db.Utils;
 using System.Drawing;
 using System.Windows.Forms;
 using Classes;
-using Telbelio.Classes.ProductGozaresh;
 
 public partial class UsParameters : UserControl {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Telbelio.Classes.PUB.Func.FileUtils;
-using static Telbelio.Classes.PUB.Func._a_C_Functions; using Telbelio.Classes.PUB.Func.dialogs;
 
 namespace Telbelio.Classes.Db.Utils 
 {

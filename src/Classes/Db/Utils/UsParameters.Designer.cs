@@ -1,12 +1,8 @@
-using WelriBex.NormeLix.AriaObj;
 using WelriBex.NormeLix.Editor;
-using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using WelriBex.Enumerators;
 
 namespace Telbelio.Classes.Db.Utils
 {

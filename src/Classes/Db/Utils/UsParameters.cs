@@ -1,9 +1,4 @@
-using WelriBex.Control;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Classes.PUB.DB.xy_Class;
-using Telbelio.Classes.PUB.Utils;
-using Telbelio.Classes.Qs.RFIDqs;
-using Telbelio.Classes.SMS;
 using System.Data;
 using System.Net.Http;
 using System.Runtime.ConstrainedExecution;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Telbelio.Classes.Db.Datatables;
-using Telbelio.Forms.OBJ;
 
 namespace Telbelio.Classes.Db.Utils
 {

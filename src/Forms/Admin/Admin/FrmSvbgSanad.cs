@@ -7,7 +7,6 @@ using System.Text;
 using System.Drawing;
 using Telbelio.Classes.Db.Admin.Users;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.MSG;
 using Telbelio.Properties;
 using Telbelio.Forms;
 using Telbelio.Classes.PUB;

@@ -5,15 +5,11 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using Telbelio.Classes.Log;
 using WelriBex;
 using System.Threading;
 using System.Net;
-using Telbelio.Classes.pro;
 using Telbelio.Classes.Db.Admin.Users;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Forms.Admin.Users;
-using Telbelio.Forms.Reports.Sanad;
 using Telbelio.Menu.Editor.OnvanKala;
 
 namespace Telbelio.Forms.Admin.Admin

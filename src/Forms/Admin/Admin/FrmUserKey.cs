@@ -1,9 +1,7 @@
 using WelriBex;
 using Telbelio.Classes.Db.Admin.Users;
-using Telbelio.Classes.Macros;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Forms.Sanad.Edit;
 using Newtonsoft.Json;
 using System;
 using System.Data;

@@ -14,7 +14,7 @@ using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Admin;
 using Telbelio.Classes.Db.Admin.Users;
-using Telbelio.Classes.Public.Db.DataSet;
+using static Telbelio.Classes.Public.Db.DataSet;
 
 
 namespace Telbelio.Forms.Admin.Admin

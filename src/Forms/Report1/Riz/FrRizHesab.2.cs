@@ -2,28 +2,17 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ClassDataGridView;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data;
-using Telbelio.Classes.Db.Choose;
-using Telbelio.Classes.Db.Basic;
 using Telbelio.Classes.Db.Daftar;
 using Telbelio.Classes.Db.Daftar.Taraz;
-using Telbelio.Classes.Db.GHabz;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Report;
-using Telbelio.Classes.Db.Sanad.Tanzil;
-using Telbelio.Classes.Db.Security;
-using Telbelio.Classes.Db.Taraz;
 using Telbelio.Classes.Db.Sanad.Vam;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.Public.Nm;
 using Stimulsoft.Report;
-using Telbelio.Classes.Db.Onvan.Tafzili;
 using WelriBex;
 
-using Telbelio.Classes.Db.Menu;
-using Telbelio.Classes.Db.Onvan.Kol;
 using Telbelio.Menu.Utils;
 namespace Telbelio.Forms.Report1.Riz
 {

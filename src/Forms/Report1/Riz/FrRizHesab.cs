@@ -4,17 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using System.Web.Services;
 using System.Net;
 using System.Net.Sockets;
 using System.Linq;
 using Telbelio.Classes.Db;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Utils;
-using Telbelio.Classes.Db.Amalkard;
 using Telbelio.Classes.Db.Daftar;
 using Telbelio.Classes.Db.Sanad;
-using Telbelio.Grids;
 using Telbelio.Menu;
 using Telbelio.Menu.Utils;
 

@@ -4,13 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.SYS._Class;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Menu.Utils;
 using System.Drawing.Printing;
-using Telbelio.Forms.Onvan.Kala.Code;
-using Telbelio.Classes.MSG.Aria;
-using Tspd.Kernel.Classes.Format;
 using WelriBex;
 using Telbelio.Classes.Db.Sanad.Vam;
 

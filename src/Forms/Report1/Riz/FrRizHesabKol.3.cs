@@ -6,7 +6,6 @@ using Telbelio.Menu.Utils;
 using Telbelio.Classes.PUB.List;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.PUB.FILE;
-using Telbelio.Classes.PUB.Msg;
 using Telbelio.Classes.Db.Print;
 using CrystalDecisions.CrystalReports.Engine;
 using Telbelio.Menu.Editor.OnvanKala;

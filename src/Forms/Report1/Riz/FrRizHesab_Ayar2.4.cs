@@ -1,22 +1,12 @@
-using Telbelio.Classes.Tools.ToolForms;
 using System;
 using Telbelio.Classes;
-using Telbelio.Classes.Reports;
-using Telbelio.Classes.Reports.Riz;
-using Telbelio.Classes.Enums.Moeen;
 using Telbelio.Classes.PUB;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Telbelio.Classes.Tools.ToolLbl;
-using Telbelio.Classes.Tools.ToolTxtDate;
-using Telbelio.Classes.DS;
-using Telbelio.Classes.DT;
 using CrystalDecisions.CrystalReports.Engine;
-using Telbelio.FRMReport.Sheets.DailyReports;
-using Telbelio.FRMReport.Codes.Moeen;
 namespace Telbelio.Forms.Report1.Riz
 {
 

@@ -11,21 +11,15 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 
 using WelriBex;
-using Telbelio.Classes.Ali;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Sanad.UsArz;
-using Telbelio.Classes.Db.Users;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Forms.Report1.Fac.Material;
 using Telbelio.Menu.Editor.OnvanKala;
 using Telbelio.Menu.Editor.Sanad;
 
-using Telbelio.Menu.Report1.Sanad.UsArz;
-using Telbelio.Menu.Security;
 using Telbelio.Menu.Utils;
 
 

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using Telbelio.Classes.Db.Report.Kardex;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.Comp;
-using Telbelio.Classes.PUB.CONFIG;
 
 using System.Net.Sockets;
 using System.Threading;

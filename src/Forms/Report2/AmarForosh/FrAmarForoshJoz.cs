@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net;
 using System.Threading;
-using Telbelio.Classes.Db.Report.Public;
 using Telbelio.Menu.Utils;
 using WelriBex;
 using Telbelio.Classes.Db.Report.Kardex;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Format;
 namespace Telbelio.Forms.Report2.AmarForosh
 {
     public partial class FrAmarForoshJoz : Form

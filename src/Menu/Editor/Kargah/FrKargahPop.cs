@@ -5,17 +5,12 @@ using System.Windows.Forms;
 using Telbelio.Classes.Db.Onvan;
 using Telbelio.Classes.PUB.List;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.SetDll;
 
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Onvan.Moshakhase;
 using WelriBex;
 
-using Telbelio.Classes.Db.Group.Order;
-using Telbelio.Classes.PUB.ToolFormat;
-using Telbelio.Classes.Db.Group.Fact;
 
 using Telbelio.Classes.Public;
 using Telbelio.Classes.Db.Order;

@@ -5,14 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Telbelio.Classes.Db.Onvan;
-using Telbelio.Classes.Db.Person;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.Db.Sanad.Malgardani;
 
 using Telbelio.Classes.PUB.List;
 using Telbelio.Classes.PUB.CTRL;
 
-using Telbelio.Menu.Base;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Menu.Utils;
 

@@ -6,8 +6,6 @@ using Telbelio.Classes;
 using WelriBex;
 using Stimulsoft.Report;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Stg;
-using Telbelio.Classes.Db.Tanzim;
 using Telbelio.Classes.Db.Utils;
 using Telbelio.Classes.Db.Utils.TELEG;
 using Telbelio.Classes.PUB.CTRL;

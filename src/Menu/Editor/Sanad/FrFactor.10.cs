@@ -1,6 +1,4 @@
-using Telbelio.Utils.Funcs;
 using CrystalDecisions.CrystalReports.Engine;
-using Telbelio.Menu.Editor.Receive;
 using Telbelio.Menu.Utils;
 using System;
 using System.Data;
@@ -8,21 +6,12 @@ using System.Data.SqlClient;
 using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
-using Telbelio.Utils.Db;
 using WelriBex;
-using Telbelio.Classes.Db.Misc;
-using Telbelio.Classes.Db.Store;
 using Telbelio.Classes.Db.Sanad;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan;
-using Telbelio.Classes.Db.Account;
-using Telbelio.Menu.Printer;
-using Telbelio.Menu.Utils.DataEntry;
 using Telbelio.Classes.Public;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.Public.Db.MethodClasses;
-using Telbelio.Classes.Excel;
-using Telbelio.Menu.Utils.BusinessMethod;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

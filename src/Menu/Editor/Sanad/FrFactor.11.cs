@@ -4,17 +4,11 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using CrystalDecisions.Shared.Json;
 using Newtonsoft.Json;
 using WelriBex;
 using Telbelio.Classes.Db.Print;
-using Telbelio.Control;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
-using Telbelio.Classes.Globals;
 using Telbelio.Classes.Db;
-using Telbelio.Classes.Utils;
-using Telbelio.Menu.Reports;
 using Telbelio.Menu.Utils;
 
 namespace Telbelio.Menu.Editor.Sanad

@@ -8,11 +8,7 @@ using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Menu.Utils;
 using Telbelio.Classes.PUB.DB;
 using WelriBex;
-using Telbelio.Classes.PUB.DS;
-using Telbelio.Classes.Db.Sanad.DB;
-using Telbelio.Classes.Db.FSC;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Class;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Compression;
-using Telbelio.Classes.Obj;
 using System.Runtime.CompilerServices;
 
 namespace Telbelio.Menu.Editor.Sanad

@@ -5,22 +5,14 @@ using System.Data;
 using System.Windows.Forms;
 using WelriBex;
 using Telbelio;
-using Telbelio.Classes.Db.Onvan._1_Besaz._1_Group;
-using Telbelio.Classes.Db.Onvan.Bank;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Onvan.Jaryan;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Report;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.Db.Sanad.Sanad;
-using Telbelio.Classes.Db.Seting;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.Public.Label;
-using Telbelio.Menu.Editor.Mojodi;
-using Telbelio.Menu.Editor.Onvan;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Menu.Utils;
-using Utils;
 
 #endregion
 

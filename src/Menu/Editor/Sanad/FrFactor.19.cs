@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Menu.Editor.Anbar;
 
 
 namespace Telbelio.Menu.Editor.Sanad

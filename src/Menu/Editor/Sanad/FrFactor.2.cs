@@ -1,23 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telbelio.Menu.Editor.Ctl._a_F_treeViewSortC;
-using Telbelio.Menu.Searchs;
-using Telbelio.Menu.Editor._a_Form;
-using Telbelio.Menu.Reports;
-using Telbelio.Menu._a_Form;
-using Telbelio.Menu._a_Class;
-using Telbelio.Menu._a_Class._data;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Employee.ChangeBarcode;
-using Telbelio.Classes.Db.Dolat.TabligMaliat;
-using Telbelio.Classes.Db.Tanzimat;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Menu.Utils;
 using Telbelio.Classes.Db.Cheks.Cheques;
-using Telbelio.Classes.Db.Cheks.Settlement;
-using Telbelio.Menu.Editor.Ctl;
-using Telbelio.Classes.Db.Employee.KasrAndezeh;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

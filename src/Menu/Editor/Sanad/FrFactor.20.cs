@@ -2,38 +2,22 @@ using System;
 using System.Windows.Forms;
 
 
-using Telbelio.Utils.General;
 using WelriBex;
-using Ikar;
 
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.CTRL.Font;
 
 using Telbelio;
 
-using Telbelio.Utils.global;
 using Telbelio.Menu.Utils;
-using Telbelio.webservice;
-using Telbelio.Classes.PUB.CTRL.Font;
 
 using Stimulsoft.Report;
 
 using System.Net.Http;
-using Telbelio.Classes.PUB.PDF;
 
-using Telbelio.Classes.PUB.Block;
-using Telbelio.Classes.Db.TablesSchema;
-using Telbelio.Classes.Db.Madarek;
-using Telbelio.Classes.Db.Factor;
 using Telbelio.Classes.Db.Sanad;
 
-using Telbelio.Classes.Db.Madarek.DTO;
-using Telbelio.Classes.Db.Gholbe;
-using Telbelio.Classes.PUB.JSON;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Database;
-using Telbelio.Classes.PUB.PDF.Models;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

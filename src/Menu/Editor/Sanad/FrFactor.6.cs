@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 
 using System.Management;
-using System.ServiceProcess;
 
 using System.IO.Ports;
 
@@ -16,53 +15,26 @@ using Telbelio.Classes.PUB.CTRL;
 
 
 using Stimulsoft;
-using Stimulsoft.Base;
-using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Engine;
 using Telbelio.Menu.Report;
 
 using System.Web;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Web.Services.Protocols;
 using Newtonsoft.Json;
 
-using Telbelio.Classes.PUB.Garbadge;
-using Telbelio.Classes.PUB.FileFunction;
-using Telbelio.Classes.PUB.DateFunction;
-using Telbelio.Classes.PUB.NumberFonction;
 
 
-using Telbelio.Classes.Db.World;
-using Telbelio.Classes.Db.Category;
 using Telbelio.Classes.Db.Onvan;
-using Telbelio.Classes.Db.Config;
-using Telbelio.Classes.Db.Language;
-using Telbelio.Classes.Db.Khadamat;
 
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Sanad.Sanad;
-using Telbelio.Classes.Db.Sanad.Bank;
-using Telbelio.Classes.Db.Sanad.Bank.Cheque;
-using Telbelio.Classes.Db.Sanad.Bank.Pos;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Sanad.Cash;
-using Telbelio.Classes.Db.Sanad.Other;
 
-using Telbelio.Classes.Db.Store.Inventory;
-using Telbelio.Classes.Db.Store.Sajam;
-using Telbelio.Classes.Db.Store.Kala;
-using Telbelio.Classes.Db.Store.Sanad;
 
 using Telbelio.Classes.Db.Utils;
-using Telbelio.Classes.Db.Utils.Permission;
 using Telbelio.Classes.Db.Utils.Ghimat;
-using Classes.Telbelio.Classes.PUB.TabletSeller;
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.PUB.PrinterFunction;
-using Telbelio.Menu.Base.CTRL;
 using WelriBex;
 using System.Runtime.InteropServices.ComTypes;
 namespace Telbelio.Menu.Editor.Sanad

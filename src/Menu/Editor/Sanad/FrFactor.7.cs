@@ -1,7 +1,6 @@
 namespace Telbelio.Menu.Editor.Sanad
 {
     using WelriBex;
-    using Telbelio.Classes.Conv;
     using Telbelio.Classes.Db.Cheks.Cheques;
     using Telbelio.Classes.Db.Daftar.Taraz;
     using Telbelio.Classes.Db.Onvan.Hesab;
@@ -9,45 +8,23 @@ namespace Telbelio.Menu.Editor.Sanad
     using Telbelio.Classes.Db.Sanad.Factor;
     using Telbelio.Classes.Db.Sanad.Sanad;
     using Telbelio.Classes.Db.Sanad.Vam;
-    using Telbelio.Classes.Db.Swich;
-    using Telbelio.Classes.Db.Utils.Kala;
     using Telbelio.Classes.PUB.CTRL;
     using Telbelio.Classes.Public.Db;
     using Telbelio.Forms.Admin.Utils;
-    using Telbelio.Forms.Plastic;
-    using Telbelio.Forms.Public.UI.PopForm;
     using Telbelio.Forms.Report1.Daftar.Arz.Moein;
     using Telbelio.Forms.Report1.Daftar.Rial.Moein;
     using Telbelio.Forms.Report1.Riz;
     using Telbelio.Forms.Report1.Taraz.Rial.Factor;
     using Telbelio.Forms.Report1.Taraz.Rial.Moein;
-    using Telbelio.Forms.Sanad.Show;
-    using Telbelio.Logic.LogicShop.Purchases.Sport.Models;
-    using Telbelio.Logic.LogicShop.Sales.Invoice.Classes;
-    using Telbelio.Menu.Editor.CashFlow;
-    using Telbelio.Menu.Editor.Vam;
-    using Telbelio.Menu.Ent.Jary;
-    using Telbelio.Menu.Sanad.Factor;
-    using Telbelio.Menu.Setting;
     using Telbelio.Menu.Utils;
-    using Telbelio.Menu.Utils.FrTools;
-    using Logic.LogicShop.CashFlow;
-    using Logic.LogicShop.CashFlow.Models;
-    using Logic.LogicShop.Sales.Invoice.Model;
     using System;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
 
-    using Telbelio.Classes.Db.Report.Kala;
-    using Telbelio.Classes.Db.Report.Cheks;
-    using Telbelio.Classes.Db.Report.Cheks.ReceiveVosol;
-    using NumToWord1;
     using System.Resources;
     using System.Net.Http;
     using Stimulsoft.Report;
-    using Telbelio.Forms.Sanad.Factor;
-    using Telbelio.Forms.Pish.Factor;
     using System.Net.NetworkInformation;
 
     public partial class FrFactor : Form

@@ -10,36 +10,19 @@ using AForge.Video;
 using AForge.Video.DirectShow;
 using WelriBex;
 using Telbelio.Classes;
-using Telbelio.Classes.Action;
 using Telbelio.Classes.Db.Admin;
 using Telbelio.Classes.Db.Cheks.Cheques;
-using Telbelio.Classes.Db.Daftar.MimMes;
 using Telbelio.Classes.Db.Daftar.Taraz;
-using Telbelio.Classes.Db.Finance;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.Pouring;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.MsgBox;
-using Telbelio.Classes.PrintClass;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Public.DayLocker;
-using Telbelio.Classes.Public.PrintCls;
-using Telbelio.Classes.Public.ProgressBarCls;
-using Telbelio.Classes.Web.Service;
-using Telbelio.Classes.Xml;
-using Telbelio.Controls;
 using Telbelio.Properties;
-using Telbelio.UC;
-using Telbelio.Menu.Editor.Help;
 using Telbelio.Menu.Editor.OnvanHes;
-using Telbelio.Menu.Editor.ToolBox;
-using Telbelio.Menu.Editor.Visit;
 using Telbelio.Menu.Utils;
 using Newtonsoft.Json.Linq;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using DataSet = Telbelio.Classes.Public.Db.DataSet;
-using Panel = Telbelio.Controls.Panel;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

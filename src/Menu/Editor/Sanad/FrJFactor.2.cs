@@ -1,9 +1,4 @@
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.DGV;
-using Telbelio.Menu.Editor.CustomerD24;
-using Telbelio.Menu.Editor.Set;
-using Telbelio.Menu.Editor.VahedD24;
-using Telbelio.Menu.Editor.Video;
 using Telbelio.Menu.Utils;
 using System;
 using System.ComponentModel;
@@ -12,7 +7,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows;
 using System.Windows.Forms;
-using Stimulsoft.Base;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using System.IO;

@@ -16,23 +16,15 @@ using AForge.Video.DirectShow;
 
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Sanad.Jense;
 using Telbelio.Classes.Db.Utils.RFID;
 using Telbelio.Classes.Db.Utils.Ghimat;
 
-using Telbelio.Classes.User;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.Public.Connection;
-using Telbelio.Classes.Reports;
-using Telbelio.Classes.Reports.Sanad;
-using Telbelio.Classes.TermDates;
 using System.Drawing.Printing;
-using QuadaBex.Classes.Utils.File;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.Grids.Sanad;
 
 
 namespace Telbelio.Menu.Editor.Sanad

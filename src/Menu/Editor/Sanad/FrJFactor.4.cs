@@ -2,15 +2,9 @@ using System;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.Shared;
-using Telbelio.Classes.Db.ARZSarmayeh;
-using Telbelio.Menu.Database.PRG;
 using Telbelio.Menu.Utils;
 using WelriBex;
 using WelriBex.NormeLix.Editor;
-using Telbelio.Classes.PUB.Shared.Share;
-using Telbelio.Classes.PUB.Shared;
-using Telbelio.Classes.Db.Shared.Share;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Telbelio.DBManager;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

@@ -1,6 +1,5 @@
 using WelriBex;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.PUB.Printer;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -2,26 +2,14 @@ using System;
 using System.CodeDom;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Telbelio.Classes.PUB.Year;
-using Telbelio.Classes.PUB.MSG;
-using Telbelio.Err;
 using Telbelio.Classes.Db.Onvan.Kala;
-using TeltazoDataCs;
-using TeltazoClassSystem.PUB.Helper;
 using Telbelio.Classes.Db.Cheks.Cheques;
-using Telbelio.Classes.Db.Query.SQL;
-using System.Resources.Tools;
 using WelriBex;
 using System.Net.Http;
 using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
-using Telbelio.Menu.Editor.Sanad.GolduzSanadList;
 using System.Linq.Expressions;
 using System.Net.Http.Headers;
-using Telbelio.ECR;
-using Telbelio.Classes.Db.Onvan.Party;
-using Telbelio.Menu.Editor.Sanad.VoucherFacForms.AddingPartyInVoucher;
-using Telbelio.Menu.Org.Kala.AddKalaInfo;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

@@ -8,7 +8,6 @@ using Telbelio.Menu.Editor.OnvanHes;
 using Telbelio.Menu.Editor.OnvanKala;
 
 using Telbelio.Menu.Report;
-using Telbelio.Menu.Report.Sanad;
 using Telbelio.Menu.Report.Kardex;
 
 using Telbelio.Menu.Utils;
@@ -16,16 +15,13 @@ using Telbelio.Menu.Utils;
 using Telbelio.Forms.Admin.Utils;
 
 using Telbelio.Classes;
-using Telbelio.Classes.Db.Utils.Worker;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.Db.Utils.Ghimat;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.Timing;
 using Telbelio.Classes.Db.Onvan.Kala;
 
-using AccessDataBase;
 
 using WelriBex;
 using Telbelio.Classes.Db.Onvan;

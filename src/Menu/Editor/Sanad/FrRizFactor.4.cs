@@ -6,8 +6,6 @@ using System.Drawing;
 
 using WelriBex;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.Public.List;
-using Telbelio.Menu.Sanad.Hwl;
 using Telbelio.Classes.PUB.CTRL;
 
 using Telbelio.Classes.Db.Onvan;
@@ -19,10 +17,7 @@ using Telbelio.Classes.Db.Cheks;
 using Telbelio.Classes.PUB.List;
 
 using Telbelio.Classes.Db.Sanad;
-using Telbelio.Classes.Db.Sanad.BarghRizFactor;
-using Telbelio.Classes.Public.Sanad;
 using Telbelio.Menu.Utils;
-using Telbelio.Menu.Editor.Codification.KalaBarcode;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

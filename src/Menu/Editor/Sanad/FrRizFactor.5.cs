@@ -10,10 +10,8 @@ using Telbelio.Classes.PUB.List;
 using WelriBex;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.Db.Onvan.Odat;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Menu.Report.Kardex;
-using Telbelio.Classes.Db.Sanad.Cheque;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.Db.Onvan.Hesab;
 

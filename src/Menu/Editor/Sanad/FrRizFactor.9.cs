@@ -1,10 +1,4 @@
 using WelriBex;
-using Telbelio.Classes.ENG;
-using Telbelio.Menu.BaseInformation.PersonsManage;
-using Telbelio.Menu.Data.Sanad;
-using Telbelio.Menu.Financial.EchequeManage;
-using Telbelio.Menu.QR__Manage.User;
-using Telbelio.Menu.Report.UserReport;
 using Telbelio.Menu.Utils;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using System.Net.Sockets;
 
 using Telbelio.Classes.Db.Onvan;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.Moshtarian.Hesab;
 
 using Telbelio.Classes.Db.Sanad;
 using Telbelio.Classes.Db.Sanad.Factor;
@@ -22,7 +21,6 @@ using Telbelio.Classes.Public.Db;
 using Telbelio.Menu.Utils;
 using System.Net;
 using System.Text;
-using Telbelio.Classes.PUB.TOOLS;
 
 namespace Telbelio.Menu.Editor.Sanad
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Net;
 using System.Text;
 using WelriBex;
-using Telbelio.Classes.RPT.Instrument;
-using Telbelio.Classes.RPT.Kala;
 using Telbelio.Classes.Db.Sanad.Havale;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.Db.Onvan.Kala;
@@ -17,11 +15,8 @@ using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.PUB.List;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.Db.Sanad.Sanad;
-using Telbelio.Menu.Editor.Search;
-using Telbelio.Classes.Db.Mande;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using Telbelio.Classes.Digital;
 
 namespace Telbelio.Menu.Editor.Tasvieh
 {

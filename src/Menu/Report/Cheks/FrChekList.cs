@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.Cls;
 using Telbelio.Classes.Public.Db;
 
 namespace Telbelio.Menu.Report.Cheks

@@ -1,8 +1,6 @@
 using Telbelio.Classes.Db.Cheks;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Menu.Editor.Trans.Customer;
-using Telbelio.Menu.Report.Cheks.PopUp;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -22,20 +20,13 @@ using _a_C_OnvJoz_db = Telbelio.Classes.Db.Onvan.Hesab._a_C_OnvJoz_db;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using ConnectionGame;
 using WelriBex;
-using Telbelio.Menu.Jam;
 using Telbelio.Classes.Db.Onvan;
 using Telbelio.Menu.Editor.OnvanKala;
-using Obdeto.Printer.Lib;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.Db.Sanad.Sanad;
-using Telbelio.Classes.Db.Sanad.Cost;
 using Telbelio.Classes.Db.Print;
-using Telbelio.Classes.Db.Print.PrintOrSend.Classes;
-using Telbelio.Classes.Db.Print.PrintOrSend.Classes.Public;
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.Db.Run;
 
 namespace Telbelio.Menu.Report.Cheks
 {

@@ -9,17 +9,12 @@ using System.Windows.Forms;
 using WelriBex;
 using System.Net.Sockets;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.CLS;
-using Telbelio.Classes.Encrypt;
 using Telbelio.Classes.Db.Cheks;
 using Telbelio.Classes.Db.Cheks.Cheques;
 using Telbelio.Classes.Db.Sanad;
 using Telbelio.Classes.Db.Onvan;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Decode;
 using Telbelio.Classes.PUB.List;
-using Telbelio.Classes.Tafzili;
-using Telbelio.Classes.HrdCode;
 using Telbelio.Classes.Db.Print;
 using Telbelio.Menu.Utils;
 

@@ -1,12 +1,4 @@
-using Telbelio.Classes.AC;
-using Telbelio.Classes.Config;
-using Telbelio.Classes.CtrlTeltazoSanad;
-using Telbelio.Classes.CtrlRFID;
-using Telbelio.Classes.POS.Classes;
 using Telbelio.Classes.PUB;
-using Telbelio.Classes.Valid;
-using Telbelio.Classes.SERVER;
-using Telbelio.Public.TOOL;
 using System;
 using System.CodeDom;
 using System.ComponentModel;
@@ -18,12 +10,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using Telbelio.Properties;
 using System.Net.NetworkInformation;
-using Telbelio.Classes.Calendar;
-using Telbelio.Classes.Dadehbar;
-using _oREC2 = Telbelio.Classes.PUB.CTRL._oRecSearch2;
-using _oREC = Telbelio.Classes.PUB.CTRL._oRecSearch;
-using Telbelio.Classes.Security;
-using Telbelio.Class;
 using System.Media;
 using System.Collections.Generic;
 

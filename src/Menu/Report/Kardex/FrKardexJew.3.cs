@@ -1,4 +1,3 @@
-using Telbelio.Class;
 using Stimulsoft.Report;
 using System.Net.Http;
 using System.Windows.Forms;

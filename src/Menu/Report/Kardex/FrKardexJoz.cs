@@ -7,7 +7,6 @@ using System.Threading;
 using System.Data;
 using Telbelio.Classes.Db.Print;
 using Telbelio.Menu;
-using Telbelio.Classes.PUB.FNC;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Classes.Db.Report.Kardex;
 using Telbelio.Classes.Public.Db;

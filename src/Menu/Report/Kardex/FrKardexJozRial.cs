@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Telbelio.Classes.Db.Print;
 using Telbelio.Classes.Db.Report.Kardex;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.PUB.CLS;
 
-using Telbelio.Classes.Db.Setting;
 using Telbelio.Menu.Editor.Sanad;
 using Telbelio.Menu.Utils;
 

@@ -1,7 +1,5 @@
 using System.Data;
-using Desinning.Class;
 using Telbelio.Classes.Db.Report.Kardex;
-using Telbelio.Classes.General.C3;
 using Telbelio.Classes.Public.Db;
 using System;
 using System.Drawing;
@@ -11,9 +9,6 @@ using System.Text;
 using System.Net;
 using System.Net.Sockets;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.accounting.Gam._3._haraj._1._daryaft;
-using Telbelio.Classes.Public.Public;
-using Telbelio.Classes.Db.pub;
 using Telbelio.Classes.Public;
 
 namespace Telbelio.Menu.Report.Kardex

@@ -14,7 +14,6 @@ using WelriBex;
 using Telbelio.Classes.Db.Utils.RFID.Reader;
 using Telbelio.Classes.PUB.FILE;
 using Telbelio.Menu.Utils;
-using Telbelio.Classes.Db.Doc.Keys;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Classes.Public.Db;
 using DataSet = Telbelio.Classes.Public.Db.DataSet;

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Data;
-using QuadaBex;
-using WelriBex.BelvaTro;
 
 namespace WelriBex.AriaSnd.Insert
 {

@@ -1,7 +1,6 @@
 using Telbelio.Classes.Db;
 using Telbelio.Classes;
 using Telbelio.Classes.PUB;
-using Telbelio.Classes.PUB.DG;
 using Telbelio.Classes.PUB.DB;
 using System.Windows.Forms;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using Telbelio.Classes.PUB.DB;
 using System.Data;
 using System.Windows.Forms;
-using Telbelio.Classes.DataBAse.Admin;
 
 namespace Telbelio.Classes.Db.Admin.Upgrade
 {

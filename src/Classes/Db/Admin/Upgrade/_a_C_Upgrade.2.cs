@@ -4,7 +4,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
     /// <summary>
     /// Holds the schema upgrade step that redefines the vRIZ_FACTOR2 reporting view.
     /// </summary>
-    public class _a_C_Upgrade 
+    public partial class _a_C_Upgrade 
     {
         PUB.DB._a_C_mydb _o_cmd;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Classes.Db.Monem;
 
 namespace Telbelio.Classes.Db.Admin.Upgrade
 {

@@ -1,8 +1,6 @@
 using Telbelio.Classes.PUB.DB;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Telbelio.Classes.Db.Main;
-using Telbelio.Classes.PUB.General.PR;
 using CrystalDecisions.Windows.Forms;
 
 namespace Telbelio.Classes.Db.Admin.Upgrade

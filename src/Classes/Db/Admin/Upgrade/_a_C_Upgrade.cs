@@ -6,7 +6,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
     /// Each public method applies one schema change. A failure in most of them sets _isAllCommit to
     /// false instead of throwing, so one failed step never stops the steps after it.
     /// </summary>
-    public class _a_C_Upgrade
+    public partial class _a_C_Upgrade
     {
         private _a_C_mydb _o_cmd;
         /// <summary>

@@ -1,14 +1,5 @@
-using Telbelio.Classes.Kala.Taeed;
 using Telbelio.Classes.PUB.DB;
 using System.Data.SqlClient;
-using Telbelio.Classes.HSAB.DOC.FRM;
-using Telbelio.Classes.Admin.PUB;
-using Telbelio.Classes.HSAB.OJVA.FRM;
-using Telbelio.Classes.Kala.User;
-using Telbelio.Classes.FACTOR.USR.STP;
-using Telbelio.Classes.FACTOR.USR.PUB.DB;
-using Telbelio.Classes.FACTOR.USR.EGHDAM;
-using Telbelio.Classes.Anbar.User;
 
 namespace Telbelio.Classes.Db.Admin.Upgrade
 {

@@ -12,7 +12,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Classes.Class._C_View;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {
-    public class _a_C_Cheques_db
+    public partial class _a_C_Cheques_db
     {
         private PUB.DB._a_C_mydb _o_cmd;
 

@@ -2,7 +2,7 @@ using System.Data;
 using Telbelio.Classes.PUB.DB;
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {
-    public class _a_C_Cheques_db
+    public partial class _a_C_Cheques_db
     {
         private _a_C_mydb _o_cmd;
         private static string _a_G_Sql(string value)

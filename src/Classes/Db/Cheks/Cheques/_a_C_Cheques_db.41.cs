@@ -8,17 +8,9 @@
  * kol_no, its first two characters or no account at all, and optionally by cheque number, bank or
  * Jari. Calls need no particular order, because each one builds its own _a_C_mydb before use.
  */
-using Telbelio.Classes.Pub;
 using Telbelio.Classes.PUB.DB;
 using System;
 using System.Data;
-using Telbelio.Classes.Db.Accounting.Accounting3;
-using static Telbelio.Classes.Class_grid_Var;
-using Telbelio.Classes.PUB.Excel;
-using DataGridViewAutoFilter;
-using Telbelio.Classes.Db.Cheks.Cheks;
-using Telbelio.Classes.Db.Accounting.Kol2;
-using Telbelio.Classes.Db.Kol;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {

@@ -6,7 +6,7 @@ using Telbelio.Classes.PUB.DB;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {
-    public class _a_C_Cheques_db
+    public partial class _a_C_Cheques_db
     {
         _a_C_mydb _o_cmd;
 

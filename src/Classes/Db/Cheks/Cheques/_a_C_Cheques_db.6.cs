@@ -22,7 +22,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
     /// CodeGroup for a two-character kol_no prefix, then AllChek, ShoChek, Bank or Jari for the
     /// extra filter.
     /// </summary>
-    public class _a_C_Cheques_db
+    public partial class _a_C_Cheques_db
     {
         /// <summary>
         /// Holds the _a_C_mydb of the call in progress. Each query method overwrites it at its

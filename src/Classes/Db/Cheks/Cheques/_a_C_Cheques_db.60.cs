@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {
-    public class _a_C_Cheques_db
+    public partial class _a_C_Cheques_db
     {
 
 

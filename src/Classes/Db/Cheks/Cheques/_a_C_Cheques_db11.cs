@@ -2,7 +2,6 @@ using System.Data;
 using System.Web;
 using Telbelio.Classes.PUB;
 using System.Data.SqlClient;
-using Telbelio.Classes.Db.SandTaf.Anbar;
 using System.Windows.Forms;
 
 namespace Telbelio.Classes.Db.Cheks.Cheques

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using WelriBex;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Menu.Utils;
-using Telbelio.Menu.MDI;
-using Telbelio.Menu.Modules.Gozaresh;
 using Telbelio.Forms;
-using Telbelio.Module.Calender;
 using DataSet = Telbelio.Classes.Public.Db.DataSet;
 
 namespace Telbelio.Classes.Db.Daftar.Taraz

@@ -1,17 +1,10 @@
 using WelriBex;
-using AriaControl;
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Telbelio.Classes.Aria;
-using Telbelio.Classes.Fr.Daftar.Taraz;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Public.Setting;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Ebzar.FR.Daftar.Guzareshat;
-using Telbelio.FR.Basic.Warnings;
 using Telbelio.Menu.Utils;
-using static Telbelio.Classes.SW._a_C_FontString_sw;
 
 namespace Telbelio.Classes.Db.Daftar.Taraz
 {

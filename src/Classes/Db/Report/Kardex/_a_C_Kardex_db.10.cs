@@ -1,5 +1,4 @@
 using WelriBex;
-using Telbelio.Classes.Db.DataBase;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Public.Db;
 using Telbelio.Menu.Utils;

@@ -5,7 +5,7 @@ using DataSet = Telbelio.Classes.Public.Db.DataSet;
 using _a_C_mydb = Telbelio.Classes.PUB.DB._a_C_mydb;
 
 namespace Telbelio.Classes.Db.Report.Kardex {
-    public class _a_C_Kardex_db{
+    public partial class _a_C_Kardex_db{
         _a_C_mydb _o_cmd;
 
         private static string _a_G_SqlText(string value)

@@ -8,7 +8,7 @@ using Telbelio.Menu.Utils;
 
 namespace Telbelio.Classes.Db.Report.Kardex
 {
-    public class _a_C_Kardex_db
+    public partial class _a_C_Kardex_db
     {
         _a_C_mydb _o_cmd;
 

@@ -2,7 +2,7 @@ using Telbelio.Classes.Db.Onvan.Kala;
 
 namespace Telbelio.Classes.Db.Report.Kardex
 {
-    public class _a_C_Kardex_db
+    public partial class _a_C_Kardex_db
     {
         private Classes.PUB.DB._a_C_mydb _o_cmd;
 

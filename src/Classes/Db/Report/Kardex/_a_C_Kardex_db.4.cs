@@ -3,7 +3,6 @@ using System.Data;
 
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.UI.Report._uc_kardex;
 using Telbelio.Classes.Db.Onvan.Kala;
 namespace Telbelio.Classes.Db.Report.Kardex
 {

@@ -3,7 +3,7 @@ using System.Data;
 using Telbelio.Classes.PUB.DB;
 namespace Telbelio.Classes.Db.Report.Kardex
 {
-   public  class _a_C_Kardex_db
+   public  partial class _a_C_Kardex_db
     {
 
         _a_C_mydb _o_cmd;

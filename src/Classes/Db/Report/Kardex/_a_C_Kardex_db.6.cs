@@ -10,7 +10,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
     /// Each query method opens its own connection in _o_cmd and closes it before returning, so one
     /// instance must not run two queries at the same time.
     /// </summary>
-    public class _a_C_Kardex_db
+    public partial class _a_C_Kardex_db
     {
         /// <summary>
         /// Replaced on every call; it holds only the connection of the query currently running.

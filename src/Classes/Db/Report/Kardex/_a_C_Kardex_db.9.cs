@@ -4,7 +4,7 @@ using System.Data;
 
 namespace Telbelio.Classes.Db.Report.Kardex
 {
-    public class _a_C_Kardex_db
+    public partial class _a_C_Kardex_db
     {
         //=======================================================
         private Classes.PUB.DB._a_C_mydb _o_cmd;

@@ -6,7 +6,7 @@ using System.Data;
 
 namespace Telbelio.Classes.Db.Report.Kardex
 {
-    public class _a_C_Kardex_db
+    public partial class _a_C_Kardex_db
     {
         //--------------------------------------------
 

@@ -2,22 +2,11 @@ using System;
 using System.Data;
 using WelriBex;
 using System.Windows.Forms;
-using Telbelio.Classes.Public.Db.DataSet;
+using static Telbelio.Classes.Public.Db.DataSet;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Classes.PUB.Format;
-using AriaLibrary.UserManager;
-using Telbelio.Classes.Db.Chart._a_C_Chart_db;
-using Telbelio.Classes.Db.Tbl._a_C_Bank_db;
 using Telbelio.Classes.Db.Sanad.Vam;
-using Telbelio.Classes.Db.Tbl.Kala._a_C_KalaMoghayeseh_db;
-using Telbelio.Classes.Classes.Rpt;
-using Telbelio.Classes.Db.Tbl.Kala._a_C_SellPrice_db;
-using Telbelio.Classes.Db.Sanad.Hesab._a_C_Faktor_db;
-using Telbelio.Classes.Classes.Rpt.Ktlt.Hesab;
 using Telbelio.Classes.Db.Admin.Users;
 using Telbelio.Menu.Utils;
-using Telbelio.Base;
-using Telbelio.Classes.Db.Tbl.Kala._a_C_Kala_db;
 namespace Telbelio.Classes.Db.Sanad.Factor
 {
     /// <summary>

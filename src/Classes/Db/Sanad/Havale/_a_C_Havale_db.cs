@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Web;
 using Telbelio.Classes.Db.Admin.Users;
 using WelriBex;
-using WelriBex.Ctrl;
 using WelriBex.NormeLix.List;
 using Telbelio;
 using Telbelio.Menu.Utils;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Utils.Ghimat;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.__Functions;
 
 namespace Telbelio.Classes.Db.Utils.Ghimat
 {

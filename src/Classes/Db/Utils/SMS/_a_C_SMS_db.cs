@@ -1,14 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static Telbelio.Classes.PUB.DB._a_C_DB_Interface;
-using static Telbelio.Classes.PUB.Func._a_C_Functions;
-using static Telbelio.Classes.PUB.DB._a_C_DB_CellChanged_active;
-using static Telbelio.Classes.PUB.Func.CLASS.Data_Set;
-using static Telbelio.Classes.PUB.DB._a_C_DB_Notice_show;
-using static Telbelio.Classes.PUB.Func.CLASS.DG_DATA;
 using Telbelio.Classes.PUB.DB;
-using Telbelio.Classes.PUB.Func.dialogs;
 
 namespace Telbelio.Classes.Db.Utils.SMS
 {

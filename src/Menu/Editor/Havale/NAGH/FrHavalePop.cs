@@ -5,16 +5,12 @@ using Telbelio.Classes.PUB.List;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.PUB.Ctrl.Keshavarzi;
 using Telbelio.Classes.Db.Sanad.Factor;
 
-using Telbelio.Menu.Editor.Hesab;
 using Telbelio.Menu.Editor.OnvanKala;
 
 using WelriBex;
-using WelriBex.Basic;
 using Telbelio.Classes.Db.Onvan;
-using WelriBex.DataBase.Driver;
 using Telbelio.Menu.Utils;
 using WelriBex.NormeLix.Editor;
 

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Ctrl;
 using System.Data;
-using Telbelio.Classes.Db.Onvan.Osoul;
-using Telbelio.Classes.Public.Setting;
-using QuadaBex.Action.NetEngine;
 
 namespace Telbelio.Menu.Editor.Sanad.En
 {

@@ -5,22 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.CTRL;
-using Finder = Telbelio.Classes.PUB.CTRL.Finder;
-using Telbelio.DataSet.ENG;
 using Telbelio.Classes.Db;
-using Telbelio.Classes.Db.Onvan.UserGroup;
-using Telbelio.Classes.PUB.CTRL.Box;
-using Telbelio.Classes.Card;
-using Telbelio.Classes.PRO;
-using Telbelio.Classes.Db.Onvan.General;
-using Telbelio.Classes.BL;
-using Telbelio.Menu.Settings;
-using Telbelio.Classes.Db.Onvan.User;
-using Telbelio.Classes.Db.Onvan.Chek;
-using Telbelio.Classes.Db.Onvan.Tanzim;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.Onvan.Moein;
-using Telbelio.Classes.Db.Onvan.Tanzim.Setting;
 
 namespace Telbelio.Menu.Editor.Sanad.En
 {

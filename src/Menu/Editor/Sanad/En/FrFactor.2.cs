@@ -6,11 +6,9 @@ using WelriBex;
 using Telbelio.Classes.Db.Sanad.Factor;
 
 using Stimulsoft.Report;
-using Telbelio.Classes.Db.Onvan.Taraf;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan.Hesab;
 
-using Telbelio.Classes.Db.Onvan.Poosheshha;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;

@@ -6,18 +6,13 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Web.Services.Description;
 using System.Windows.Forms;
 using AForge;
 using AForge.Video.DirectShow;
 using WelriBex;
-using Telbelio.Classes.Db.Admin.Menu;
 using Telbelio.Classes.Db.Admin.Users;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Voroodi.Acc;
-using Telbelio.Classes.Report.Profile.Masraf;
-using Telbelio.Classes.Report.Taraz.MahBe;
 using Telbelio.Menu.Utils;
 
 namespace Telbelio.Menu.Editor.Sanad.En

@@ -8,30 +8,12 @@ using System.Windows.Forms;
 using WelriBex;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Onvan.Moaref;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.Onvan.Vaznkardan;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.PUB.CTRL;
 using Telbelio.Classes.PUB.FILE;
-using Telbelio.Classes.PUB.GRD;
 using Telbelio.Classes.Public.Db;
-using Telbelio.Classes.PUB.DATA;
-using Telbelio.Classes.PUB.DESIGN;
-using Telbelio.Classes.PUB.MSG;
-using Telbelio.Classes.PUB.SQL;
-using Telbelio.Classes.PUB.SYSTEM;
-using Telbelio.Classes.PUB.Trans;
-using Telbelio.Classes.PUB.Trans.DB;
-using Telbelio.Classes.PUB.VLD;
-using Telbelio.Classes.Public.Data;
 using Telbelio.Menu.Utils;
-using Telbelio.Reports.Onvan.Kala;
-using Telbelio.Reports.Public.DataSet;
-using Telbelio.Reports.Sanad.Factor;
-using Telbelio.Reports.Sanad.Factor.Kama;
-using Telbelio.Reports.Sanad.Factor.Shabake;
-using Telbelio.Reports.Sanad.Factor.Zam;
 
 #endregion
 

@@ -1,10 +1,5 @@
 using WelriBex;
 using Telbelio.Classes.Db.Print;
-using Telbelio.Layers.Bs;
-using Telbelio.Layers.Dl;
-using Telbelio.Menu.Base;
-using Telbelio.Menu.BaseSp;
-using Telbelio.Menu.ProgressForm;
 using Telbelio.Menu.Utils;
 using System;
 using System.Windows.Forms;

@@ -5,18 +5,13 @@ using System.Data;
 using System.Windows.Forms;
 using Telbelio.Menu.Utils;
 using System.Drawing;
-using _a_P_controller.Factor;
-using _a_P_controller.Sanad;
-using _a_P_controller.Kardex;
 using System.IO.Ports;
 using System.Net.Sockets;
 using Stimulsoft.Report;
 using Telbelio.Classes.Db.Sanad.Sanad;
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.SharhKol;
 using System.Threading;
-using Telbelio.Classes.PUB.MSG;
 using Telbelio.Classes.Db.Report.Kardex;
 
 namespace Telbelio.Menu.Editor.Sanad.En

@@ -5,38 +5,20 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
-using Telbelio.Classes.Db.Utils.Hesab;
-using Telbelio.Classes.Public.Report.En;
 using Telbelio.Classes.PUB.List;
-using Telbelio.Classes.User;
 using Telbelio.Forms.Admin.Utils;
-using Stimulsoft.Base.Design;
 using Stimulsoft.Report;
 using WelriBex;
 using Telbelio.Classes;
 using Telbelio.Classes.Db;
-using Telbelio.Classes.Db.Account;
-using Telbelio.Classes.Db.Account.Signature;
-using Telbelio.Classes.Db.BankCheck;
-using Telbelio.Classes.Db.Check.Signature;
-using Telbelio.Classes.Db.Inventory;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Sanad.Factor.Details;
 using Telbelio.Classes.Db.Utils.Ghimat;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Report;
-using Telbelio.Classes.Sanad.Factor;
-using Telbelio.Classes.User.Amoozeshi;
-using Telbelio.DataSet1;
 using Telbelio.Menu.Report.Kardex;
 using Telbelio.Menu.Utils;
-using TelbelioX;
 using static Telbelio.Classes.PUB.List.En._a_C_showList;
-using static Telbelio.Classes.Report.Kardex;
-using Telbelio.Classes._a_class;
-using Stimulsoft.Base;
 
 namespace Telbelio.Menu.Editor.Sanad.En
 {

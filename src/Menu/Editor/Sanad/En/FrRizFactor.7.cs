@@ -1,14 +1,10 @@
 using WelriBex;
-using Telbelio.Classes.Db.Onvan.BUser;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Sanad.Factor;
-using Telbelio.Classes.Db.Tatilat;
 using Telbelio.Classes.Db.Utils;
 using Telbelio.Classes.Db.Utils.Ghimat;
-using Telbelio.Classes.Db.Utils.Log;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Menu.Listview;
 using Telbelio.Menu.Utils;
 using System;
 using System.Collections.Generic;

@@ -4,22 +4,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Telbelio.Classes.BUS.Bank;
-using Telbelio.Classes.BUS.Buy;
-using Telbelio.Classes.BUS.Check.DrChequing;
-using Telbelio.Classes.BUS.KalaDet;
-using Telbelio.Classes.BUS.KalaDet.Type;
-using Telbelio.Classes.BUS.KalaDet.Type.Kala;
-using Telbelio.Classes.BUS.Person;
-using Telbelio.Classes.BUS.Sanad;
-using Telbelio.Classes.DAO;
-using Telbelio.Classes.DAO.TableAdapters.Buy;
-using Telbelio.Classes.DAO.TableAdapters.KalaDet.TypeDataSetTableAdapters;
-using Telbelio.Classes.DAO.TableAdapters.Setting.Ebtal;
-using Telbelio.Classes.DAO.TableAdapters.Setting.Sanad;
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Print;
 using Telbelio.Classes.Public;
 
 namespace Telbelio.Menu.Editor.Sanad.En

@@ -1,11 +1,6 @@
 using WelriBex;
-using Telbelio.Classes.Db.BuySell;
-using Telbelio.Classes.Db.Onvan.Abzar;
-using Telbelio.Classes.Db.Onvan.Factor;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
-using Telbelio.Classes.Db.Onvan.Moshtari;
-using Telbelio.Classes.Db.Onvan.Pricing;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Menu.Utils;
 using System;

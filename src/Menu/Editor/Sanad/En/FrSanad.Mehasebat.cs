@@ -1,20 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Telbelio.Menu.Common;
-using Telbelio.Entities.Sanad.Factor;
-using Telbelio.Entities.Sanad;
-using Telbelio.Entities.Onvan.Kala;
-using Telbelio.Entities.Onvan.Hesab;
-using Telbelio.Entities.Sanad.Chek;
 using WelriBex;
 using Telbelio.Classes.Db.Sanad.Factor;
 using Telbelio.Classes.Db.Sanad;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Classes.Db.Onvan.Hesab;
- using Telbelio.Entities.Baray;
-using Telbelio.Entities.Baray.Khoraki;
-using Telbelio.Classes.Db.Baray.Khoraki;
-using Telbelio.Classes.Db.Onvan.Karbar;
 using Telbelio.Menu.Utils;
 
 

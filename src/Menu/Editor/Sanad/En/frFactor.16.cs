@@ -4,12 +4,7 @@ using System.Windows.Forms;
 
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.Etebar;
-using Telbelio.Classes.Char;
 using Telbelio.Classes.Public;
-using Telbelio.Classes.Db.KalaEnbar;
-using Telbelio.Menu.Editor.Kala;
-using Telbelio.Menu.Editor.KalaHayeAmani;
 using Telbelio.Menu.Utils;
 using WelriBex;
 

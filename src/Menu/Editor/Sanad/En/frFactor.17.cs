@@ -2,23 +2,12 @@ namespace Telbelio.Menu.Editor.Sanad.En
 {
     using System;
     using WelriBex;
-    using WelriBex.NormeLix.Public;
-    using WelriBex.NormeLix.Public.Arz;
-    using WelriBex.NormeLix.Public.Tafzil;
-    using Classes.Admin.Project.Tafzil;
-    using Classes.Db.Admin.Anbar;
     using Classes.Db.Admin.Users;
-    using Classes.Db.Menu;
     using Classes.Db.Onvan.Hesab;
     using Classes.Db.Onvan.Kala;
-    using Classes.Db.Public.Tafzil;
     using Classes.Db.Sanad.Factor;
     using Classes.Db.Sanad.Sanad;
     using Classes.Public.Db;
-    using Classes.Public.Fn;
-    using Editor.Public;
-    using Keyboard24;
-    using Library.Classes.Db.Sanad;
     using Menu.Utils;
     using Newtonsoft.Json;
     using System.Collections.Generic;

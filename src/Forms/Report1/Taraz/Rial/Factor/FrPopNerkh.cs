@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WelriBex;
-using Telbelio.Classes.DTA;
-using ADOConnection;
 namespace Telbelio.Forms.Report1.Taraz.Rial.Factor
 {
     public partial class FrPopNerkh : System.Windows.Forms.Form

@@ -11,9 +11,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Telbelio.Classes.Db.Sanad.Factor;
 using WelriBex;
 using Telbelio.Classes.PUB.CTRL;
-using Telbelio.Classes.Db.Sanad.CodeSanad;
-using Telbelio.Classes.Db.Sanad.CodeSanad.Setting.Tbl.Type_Setting;
-using Telbelio.Classes.Db.Poruant;
 
 namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
 {

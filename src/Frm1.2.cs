@@ -9,6 +9,7 @@ using Telbelio.Classes.PUB.DB;
 using Telbelio.Forms.Admin.Backup;
 using Telbelio.Forms.Admin.Login;
 using Telbelio.Menu.Utils;
+using Telbelio.Menu.Editor.OnvanKala;
 
 namespace Telbelio
 {

@@ -198,7 +198,7 @@ namespace Telbelio
         }
         private void لیستقیمتکارساختهمشتریToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _o_frm = new Forms.Report1.Amar.Ghimat.FrListGhimat();
+            Telbelio.Utils.Ghimat.FrListGhimat _o_frm = new Telbelio.Utils.Ghimat.FrListGhimat();
             _o_frm._a_P_id = this._a_P_id;
             _o_frm.Location = new Point(0, 0);
             _o_frm._a_P_TypeForm = false;
@@ -425,7 +425,7 @@ namespace Telbelio
 
         private void لیستقیمتکارساختهسالقبلToolStripMenuItem_Click(object sender,EventArgs e)
         {
-            Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _o_frm = new Forms.Report1.Amar.Ghimat.FrListGhimat();
+            Telbelio.Utils.Ghimat.FrListGhimat _o_frm = new Telbelio.Utils.Ghimat.FrListGhimat();
             _o_frm._a_P_id = this._a_P_id;
             _o_frm._a_P_IsOldSal = true;
             _o_frm.Location = new Point(0,0);
@@ -469,12 +469,12 @@ namespace Telbelio
                         _a_P_TypeID = "SYS";
                         try
                         {
-                            System.IO.Directory.Delete(Menu.Utils.FrParameters._BkupURL, true);
+                            System.IO.Directory.Delete(Telbelio.Menu.Utils.FrParameters._BkupURL, true);
                         }
                         catch { }
                         try
                         {
-                            System.IO.Directory.CreateDirectory(Menu.Utils.FrParameters._BkupURL);
+                            System.IO.Directory.CreateDirectory(Telbelio.Menu.Utils.FrParameters._BkupURL);
                         }
                         catch { }
                         _f_setMenuUserType();

@@ -302,7 +302,7 @@ namespace Telbelio.En
        
         private void toolFactor_Click(object sender, EventArgs e)
         {
-            FrFactor _o_frm = new FrFactor();
+            Telbelio.Menu.Editor.Sanad.En.FrFactor _o_frm = new Telbelio.Menu.Editor.Sanad.En.FrFactor();
             _o_frm._a_P_id=_a_P_id;
             _o_frm._a_P_TypeUsID = _a_P_TypeID;
             _o_frm.Location = new Point(0, 0);
@@ -335,7 +335,7 @@ namespace Telbelio.En
             _o_frm._a_P_isFactorList = true;
             _o_frm._a_P_TypeForm = true;
             _o_frm._a_P_TypeArz = "ريال";
-            _o_frm._a_e_escForm += new FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
+            _o_frm._a_e_escForm += new Telbelio.Menu.Editor.Sanad.En.FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
            
             _a_P_LastMenu = 0;
             _a_P_LastSubMenu1 = 0;
@@ -1677,7 +1677,7 @@ namespace Telbelio.En
 
         private void لیستقیمتکارساختهمشتریToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _o_frm = new Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat();
+            Telbelio.Utils.Ghimat.FrListGhimat _o_frm = new Telbelio.Utils.Ghimat.FrListGhimat();
             _o_frm._a_P_id = _a_P_id;
             _o_frm.Location = new Point(0, 0);
             _o_frm._a_P_TypeForm = false;
@@ -1915,7 +1915,7 @@ namespace Telbelio.En
 
         private void لیستقیمتکارساختهسالقبلToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _frm = new Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat();
+            Telbelio.Utils.Ghimat.FrListGhimat _frm = new Telbelio.Utils.Ghimat.FrListGhimat();
             _frm._a_P_id = _a_P_id;
             _frm._a_P_IsOldSal = true;
             _frm.Location = new Point(0, 0);

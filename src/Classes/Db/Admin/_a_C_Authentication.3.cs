@@ -7,7 +7,6 @@ namespace Telbelio.Classes.Db.Admin
 {
     public partial class _a_C_Authentication
     {
-        Telbelio.Classes.PUB.DB._a_C_mydb _o_cmd;
 
         /// <summary>
         /// Doubles each single quote so the value can sit inside a quoted SQL string literal; null

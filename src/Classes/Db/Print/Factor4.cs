@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Resources;
 using System.Drawing;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;

@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
-using System.Runtime.Serialization;
 namespace Telbelio.Classes.Db.Print{
     /// <summary>
     /// Companion that builds Factor5 reports on request; it holds no report of its own.

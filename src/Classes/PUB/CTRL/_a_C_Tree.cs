@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
+using WelriBex;
 
 namespace Telbelio.Classes.PUB.CTRL
 {

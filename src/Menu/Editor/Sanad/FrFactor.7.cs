@@ -1126,7 +1126,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 else if (e.Control && e.KeyCode == Keys.F11)
                 {
                     if (_a_P_TypeUsID == "اپراتور") return;
-                    Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _o_frm = new Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat();
+                    Telbelio.Utils.Ghimat.FrListGhimat _o_frm = new Telbelio.Utils.Ghimat.FrListGhimat();
                     _o_frm._a_P_id = _a_P_id;
                     _o_frm._a_P_IsFactShow = true;
                     _o_frm.Location = new Point(0, 0);
@@ -1144,7 +1144,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 else if (e.KeyCode == Keys.F11)
                 {
                     if (_a_P_TypeUsID == "اپراتور") return;
-                    Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat _o_frm = new Telbelio.Forms.Report1.Amar.Ghimat.FrListGhimat();
+                    Telbelio.Utils.Ghimat.FrListGhimat _o_frm = new Telbelio.Utils.Ghimat.FrListGhimat();
                     _o_frm._a_P_id = _a_P_id;
                     _o_frm._a_P_IsFactShow = true;
                     _o_frm.Location = new Point(0, 0);

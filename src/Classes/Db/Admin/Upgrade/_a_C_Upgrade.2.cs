@@ -6,7 +6,6 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
     /// </summary>
     public partial class _a_C_Upgrade 
     {
-        PUB.DB._a_C_mydb _o_cmd;
 
         /// <summary>
         /// Redefines vRIZ_FACTOR2 over FACTOR, TALA and GTALA. This step changes only the view and

@@ -39,7 +39,7 @@ namespace Telbelio.Forms.Admin.Login.En
         private string _us_id = "1";
         private int _isEnterKey = 0;
         private Thread _o_Th;
-        private Frm1 _o_frmMain;
+        private Telbelio.En.Frm1 _o_frmMain;
         private string s1 = "";
         private bool _isTrans = true;
         private double _zaribX = 1.0;
@@ -215,7 +215,7 @@ namespace Telbelio.Forms.Admin.Login.En
             string name;
             if (!this._a_P_isDialogForm)
             {
-                this._o_frmMain = new Frm1();
+                this._o_frmMain = new Telbelio.En.Frm1();
                 // The year database name is "tala" plus the selected ID, e.g. ID 5 gives "tala5".
                 this._o_frmMain._a_P_DbName = "tala" + this._o_CmbSal._a_P_CurrentID;
                 // A previous-year database is named only when there is more than one year and the

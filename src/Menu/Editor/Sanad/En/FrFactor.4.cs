@@ -12,7 +12,7 @@ using System;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Menu.Utils;
-using Telbelio.Forms.Report1.Amar.Ghimat;
+using Telbelio.Utils.Ghimat;
 using Telbelio.Forms.Report1.Taraz.Rial.Factor;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Forms.Report1.Daftar;

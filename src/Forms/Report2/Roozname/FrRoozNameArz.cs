@@ -1,0 +1,33 @@
+using System;
+using System.Data;
+using Telbelio.Classes.Db.Daftar.Taraz;
+using Telbelio.Classes.Db.Onvan.Kala;
+
+namespace Telbelio.Forms.Report2.Roozname
+{
+    /// <summary>
+    /// The daily currency day book: the days with lines in the chosen currency (_a_G_ListRoozArz)
+    /// and the chosen day's journal in it (_a_G_DaftarRoozARZ).
+    /// </summary>
+    public class FrRoozNameArz : FrRoozName
+    {
+        public FrRoozNameArz()
+        {
+            Name = "FrRoozNameArz";
+            Text = "دفتر روزنامه ارزی روزانه";
+            _o_cmbType.Items.Clear();
+            _o_cmbType.Items.AddRange(new _a_C_Tala_db()._a_G_GetArzListArrayeString());
+            _o_cmbType.SelectedIndex = 0;
+        }
+
+        protected override DataTable _f_getDays()
+        {
+            return new _a_C_Daftar_db()._a_G_ListRoozArz(_a_P_Date1, _a_P_Date2, _o_cmbType.Text);
+        }
+
+        protected override DataTable _f_getDay(string Date)
+        {
+            return new _a_C_Daftar_db()._a_G_DaftarRoozARZ(Date, "ARZ", _o_cmbType.Text);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Data;
+using Telbelio.Classes.Db.Print;
+using Telbelio.Classes.Db.Sanad.Vam;
+
+namespace Telbelio.Forms.Report2.Vam
+{
+    /// <summary>
+    /// Instalment debtors (لیست بدهکاران اقساطی): each loan account's balance and the instalments
+    /// due up to the date (_a_G_ListDirkardVamBed), printed with the rial list layout.
+    /// </summary>
+    public class FrDirkardDaryaftVamRial : FrReport2
+    {
+        public FrDirkardDaryaftVamRial()
+        {
+            Name = "FrDirkardDaryaftVamRial";
+            Text = "لیست بدهکاران اقساطی";
+            _o_lbldate1.Visible = false;
+            _o_txtDate1.Visible = false;
+            _o_BtnPrn.Visible = true;
+        }
+
+        protected override DataTable _f_getData()
+        {
+            _o_ds = new Telbelio.Classes.Public.Db.DataSet();
+            return new _a_C_Vam_db()._a_G_ListDirkardVamBed(_o_ds._a_C_Dirkard, _a_P_Date2, false);
+        }
+
+        protected override void _f_print()
+        {
+            _f_setData();
+            _f_prn(new _a_C_rptDirkardRial(), Text + " " + _a_P_Date2);
+        }
+    }
+}

@@ -851,5 +851,28 @@ namespace Telbelio
         {
             _o_lblDate.Text = new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5) + "  " + new WelriBex.AriaDate().roozHafte();
         }
+
+        // Splits the automatic backup times of the settings ("hh:mm-hh:mm-...") into _time4Bkup.
+        void _f_setDateAutoBkup()
+        {
+            if (Telbelio.Menu.Utils.FrParameters._timeAutoBkup != null && Telbelio.Menu.Utils.FrParameters._timeAutoBkup != "")
+            {
+                _time4Bkup = Telbelio.Menu.Utils.FrParameters._timeAutoBkup.Split('-');
+            }
+        }
+
+        // True when a paid cheque falls due within the next three days without enough balance.
+        bool _f_CtrlCheks()
+        {
+            _myDateCheks = new WelriBex.AriaDate().DateMbeSh(DateTime.Now.AddDays(3), 5);
+            return new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isNotMablaghPardakhtiMojodAllHesabAllChek("0000/00/00", "9999/99/99", "0000/00/00", _myDateCheks);
+        }
+
+        // The same check for received cheques.
+        bool _f_CtrlCheks101()
+        {
+            _myDateCheks = new WelriBex.AriaDate().DateMbeSh(DateTime.Now.AddDays(3), 5);
+            return new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isNotMablaghDaryaftiMojodAllHesabAllChek("0000/00/00", "9999/99/99", "0000/00/00", _myDateCheks);
+        }
     }
 }

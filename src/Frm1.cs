@@ -486,6 +486,20 @@ namespace Telbelio
             __LastMenu = 2; __LastSubMenu1 = 0; __LastSubMenu2 = -1;
             _o_frmKargah.Show();
         }
+        private void toolMalgardani_Click(object sender, EventArgs e)
+        {
+            Telbelio.Menu.Editor.MalGardani.FrMalgardani _o_frm = new Telbelio.Menu.Editor.MalGardani.FrMalgardani();
+            _o_frm._a_P_id = _a_P_id;
+            _o_frm.Location = new System.Drawing.Point(0, 0);
+            _o_frm.Show();
+        }
+        private void toolKardexKargah_Click(object sender, EventArgs e)
+        {
+            Telbelio.Menu.Report.Kardex.KardexKargah.FrKardexKargah _o_frm = new Telbelio.Menu.Report.Kardex.KardexKargah.FrKardexKargah();
+            _o_frm._a_P_id = _a_P_id;
+            _o_frm.Location = new System.Drawing.Point(0, 0);
+            _o_frm.Show();
+        }
         #endregion
 
         #region Menu Report

@@ -63,7 +63,7 @@ namespace Telbelio.Menu.Report.Cheks
 
         private Thread _o_Th;
 
-        Cheques._a_C_Cheques_db _o_ChekDb;
+        Classes.Db.Cheks.Cheques._a_C_Cheques_db _o_ChekDb;
 
         Telbelio.Classes.Public.Db.DataSet _o_ds;
 
@@ -448,7 +448,7 @@ namespace Telbelio.Menu.Report.Cheks
             }
             catch { _ix = 0; }
 
-            _o_ChekDb = new Cheques._a_C_Cheques_db();
+            _o_ChekDb = new Classes.Db.Cheks.Cheques._a_C_Cheques_db();
             _o_ds = new Telbelio.Classes.Public.Db.DataSet();
 
             // A fresh dataset is created on every load, so the print header table gets exactly one
@@ -618,7 +618,7 @@ namespace Telbelio.Menu.Report.Cheks
         {
             // The cheque counts as found when either lookup succeeds. Otherwise focus returns to
             // the box so the user must correct it.
-            if (!new Cheques._a_C_Cheques_db()._a_G_isChek101(_a_P_ChekNo) && !new Cheques._a_C_Cheques_db()._a_G_isChek102(_a_P_ChekNo))
+            if (!new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isChek101(_a_P_ChekNo) && !new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isChek102(_a_P_ChekNo))
             {
                 new MsgBox().ShowMessage(this.Handle.ToInt32(), " شماره چک جاری یافت نشد", "! شماره چک  ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 _o_TxTChekNo.Focus();
@@ -627,7 +627,7 @@ namespace Telbelio.Menu.Report.Cheks
             {
 
                 _o_ds = new Telbelio.Classes.Public.Db.DataSet();
-                new Cheques._a_C_Cheques_db()._a_G_ListChek(_a_P_ChekNo, _o_ds._a_C_Cheks1);
+                new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_ListChek(_a_P_ChekNo, _o_ds._a_C_Cheks1);
 
                 // The row columns are read by position: 1 bank, 2 branch, 3 account, 4 due date, 5
                 // amount.

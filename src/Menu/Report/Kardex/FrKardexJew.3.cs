@@ -1,4 +1,4 @@
-using Stimulsoft.Report;
+﻿using Stimulsoft.Report;
 using System.Net.Http;
 using System.Windows.Forms;
 
@@ -6,9 +6,5 @@ namespace Telbelio.Menu.Report.Kardex
 {
     public partial class FrKardexJew : Form
     {
-        /// <summary>
-        /// Handlers receive no arguments and return nothing; listeners get no data.
-        /// </summary>
-        public delegate void _a_E_OnvEvents();
     }
 }

@@ -301,16 +301,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         }
         #endregion
 
-        /// <summary>
-        /// Doubles every single quote so the value stays inside the quoted literal it is pasted
-        /// into: a'b becomes a''b, which the server reads back as a'b. Only the text arguments pass
-        /// through it; Mablagh is a double and is inserted without it.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // A null argument returns null instead of letting Replace throw. C# string
-            // concatenation then adds nothing between the surrounding quotes.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

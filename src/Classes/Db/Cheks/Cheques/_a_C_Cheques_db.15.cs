@@ -18,17 +18,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Prepares a text argument to be pasted between single quotes in the SQL built below by
-        /// doubling each quote. For example, O'Brien becomes O''Brien, which the server reads back
-        /// as the original text. Every other character passes through unchanged.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // A null argument stays null, and C# string concatenation treats null as no text, so
-            // the condition it feeds becomes a comparison with ''.
-            return value == null ? null : value.Replace("'", "''");
-        }
         /////////mojodkolno
         /// notmablaghpardakhti
         /// mojod

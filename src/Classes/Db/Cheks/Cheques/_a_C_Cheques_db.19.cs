@@ -6,10 +6,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
     public partial class _a_C_Cheques_db
     {
         _a_C_mydb _o_cmd;
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         public DataTable _a_G_MojodKolNoMablaghPardakhtiEnteghaliCodeGroupAllChek(
             string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable,
             string CheksKolNo, double Mablagh, string KolNo)

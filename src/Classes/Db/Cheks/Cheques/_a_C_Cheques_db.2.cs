@@ -18,17 +18,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Makes a value fit inside a single-quoted SQL literal by doubling each apostrophe, so
-        /// ab'c becomes ab''c. Every text argument in this class goes through it before
-        /// concatenation.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // A null value comes back as null. String concatenation then treats it as empty, so
-            // the SQL gets '' in that position.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Returns the amount-weighted average of the per-row day counts: the sum of days times

@@ -5,12 +5,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        private PUB.DB._a_C_mydb _o_cmd;
 
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiVosoliCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {

@@ -18,19 +18,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Makes a caller value fit inside a single-quoted SQL literal by doubling every
-        /// apostrophe. For example, ab'c becomes ab''c, so the literal still ends at the quote the
-        /// query builder placed after it. Every string argument spliced into the queries below
-        /// passes through here first.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            // A null argument is passed on as null. C# string concatenation treats null as empty
-            // text, so the spliced condition then compares the column with a literal that has
-            // nothing between its quotes, and no exception is raised here.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region موجودی چک های مشتری گروه معین خاص
         #region حساب خاص

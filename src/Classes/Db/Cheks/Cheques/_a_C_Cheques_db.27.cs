@@ -5,10 +5,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiVosoliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {

@@ -14,16 +14,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so a value can sit inside a quoted SQL literal without ending
-        /// it early; for example O'Neil becomes O''Neil. A null argument comes back as null, and C#
-        /// string concatenation inserts null as nothing, so the query then compares against an
-        /// empty literal such as BETWEEN '' AND ''.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region _a_G_MojodAllKolNotMablaghDaryaftiEnteghaliAllHesab
         //-----------------------------------------------

@@ -4,7 +4,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        private _a_C_mydb _o_cmd;
         private static string _a_G_Sql(string value)
         {
             return value == null ? null : value.Replace("'", "''");

@@ -15,16 +15,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so the value cannot end the surrounding '...' literal early.
-        /// For example, O'Neil becomes O''Neil, which the database reads back as O'Neil. A null
-        /// argument stays null, and C# concatenation turns null into an empty string, so the query
-        /// then holds '' and compares against an empty value.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
 
         /// <summary>

@@ -598,15 +598,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         #endregion
         #endregion
 
-        /// <summary>
-        /// Lets a caller value sit inside a single-quoted SQL literal by doubling every apostrophe:
-        /// O'B becomes O''B, which the database reads back as O'B. Null comes back as null, and any
-        /// other text is returned unchanged apart from the doubled quotes. Every value concatenated
-        /// into the queries above passes through here.
-        /// </summary>
-        static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -16,19 +16,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so the value stays inside the quoted SQL literal it is placed
-        /// in: a'b becomes a''b. A null input returns null, and C# string concatenation turns null
-        /// into an empty string, so a null argument ends up as '' in the query and only matches
-        /// empty column values.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            // Only the quote character is changed, so this helps only for values written between
-            // single quotes. It is never applied to Mablagh, which is placed in the SQL without
-            // quotes.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region داری چک های دریافت و انتقالیعدم موجودیمبلغ کل
 

@@ -7,10 +7,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         //--------------------مانده |عودت | عودت خورده
         //--------------مشترک

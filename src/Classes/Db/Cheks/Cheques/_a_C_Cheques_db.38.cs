@@ -19,18 +19,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
    public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so that a value placed between quotes in the SQL text cannot
-        /// end the literal early. For example, it's becomes it''s, which SQL Server reads back as
-        /// it's. No other character is changed.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // Null comes back as null rather than as an empty string. When C# concatenates null
-            // into the query it adds nothing, so a null filter argument produces a test such as
-            // kol_no='' that matches only empty values and does not widen the search to all rows.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         //----------------------------------دریافتی وصول
         //کل کدها

@@ -14,17 +14,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so that a value stays inside the surrounding '...' literal in
-        /// the SQL text. For example, 12'3 becomes 12''3, which the database reads back as 12'3. No
-        /// other character is changed. A null input returns null, and C# string concatenation
-        /// treats null as empty, so the query then holds an empty literal ('') for that filter
-        /// rather than dropping the filter.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region Entghal-Mojodi>=_a_I_mablagh-Bank-Jari
 

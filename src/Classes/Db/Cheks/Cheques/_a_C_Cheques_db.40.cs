@@ -6,10 +6,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region Not Mojod
         public DataTable _a_G_NotMojodAllKolMablaghPardakhtiOdatCodeHesabBank(string DateSnd1, string DateSnd2,string DateSarresid1,string DateSarresid2,  DataTable myTable, double Mablagh,  string KolNo, string Bank)

@@ -16,18 +16,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
    public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Makes a text argument fit inside a single-quoted SQL literal by doubling each
-        /// apostrophe, so a'b becomes a''b and the quote does not end the literal early. Every
-        /// string argument of the queries below passes through here; the numeric Mablagh does not.
-        /// </summary>
-        private static string _a_G_EscapeSql(string value)
-        {
-            // Null is returned as null, and C# string concatenation adds nothing for a null, so
-            // the caller's clause still appears with nothing between its quotes rather than being
-            // left out of the query.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Lists type_chek=1 cheques with an exact amount, both status columns holding the same

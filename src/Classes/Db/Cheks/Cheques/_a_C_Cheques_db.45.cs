@@ -523,16 +523,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             return myTable;
         }
 
-        /// <summary>
-        /// Doubles every single quote so the value stays inside its quoted SQL literal: O'B becomes
-        /// O''B. Only single quotes change, and every other character passes through as given.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            // The null check comes first because calling Replace on a null string would throw
-            // NullReferenceException. A null input is returned as null, which the concatenations
-            // above render as an empty literal.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

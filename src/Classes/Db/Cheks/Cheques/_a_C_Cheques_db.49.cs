@@ -11,18 +11,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so an input stays inside the quotes it is placed between:
-        /// O'Neil becomes O''Neil, which the server reads back as O'Neil. No other character is
-        /// changed. A null input returns null, and C# string concatenation adds a null as no
-        /// characters, so the quoted value in the SQL is then two adjacent quotes.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            // The null test comes first because calling Replace on a null string would throw a
-            // NullReferenceException.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Odat set, every account, one bank. Returns received cheques whose status is 'عودت' in

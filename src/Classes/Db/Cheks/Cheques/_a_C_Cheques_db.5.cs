@@ -395,15 +395,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             return myTable;
         }
 
-        /// <summary>
-        /// Makes a value fit inside a single-quoted SQL literal by doubling each apostrophe, e.g.
-        /// Bank's becomes Bank''s. A null input returns null, and C# concatenation then puts
-        /// nothing between the quotes, so the condition compares the column with ''. The method is
-        /// static and reads no instance state.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

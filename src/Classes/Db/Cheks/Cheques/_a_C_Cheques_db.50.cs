@@ -8,12 +8,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        _a_C_mydb _o_cmd;
 
-        private static string SqlText(string Value)
-        {
-            return Value == null ? null : Value.Replace("'", "''");
-        }
 
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiVosoliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string ShoChek)
         {

@@ -15,16 +15,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so that a value such as 12'A becomes 12''A and stays inside
-        /// the quoted SQL literal it is placed in. Null comes back as null, and C# string
-        /// concatenation treats null as empty, so a null argument produces the literal '' in the
-        /// query and matches only empty stored values.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Returns rows where status_chek equals 'صدور' in both cheks and cheques, and both

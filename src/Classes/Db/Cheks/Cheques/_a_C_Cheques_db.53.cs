@@ -17,18 +17,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Prepares a caller value to sit between single quotes in the query by doubling each
-        /// quote, so a bank name such as O'Hara becomes O''Hara and the literal still ends where
-        /// the concatenation means it to. Null is returned as null, and C# string concatenation
-        /// then inserts no characters for it. Only quotes are changed. Characters such as % and _
-        /// pass through as written, and they carry no wildcard meaning here because every
-        /// comparison uses = or BETWEEN, never LIKE.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         #region مانده چک ها و فهرست شماره حسابهای جاری
         /// <summary>
         /// Lists in-process cheques for one exact account code and one Jari value. kol_no must

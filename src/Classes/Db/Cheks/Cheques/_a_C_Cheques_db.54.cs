@@ -406,18 +406,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             return myTable;
         }
 
-        /// <summary>
-        /// Used by every query builder in this class to prepare an argument for use inside a
-        /// single-quoted SQL literal. Each single quote is doubled, so a quote inside the value is
-        /// read as part of the literal rather than as its end. For example, "ab'c" becomes "ab''c",
-        /// which the database reads back as ab'c.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            // A null argument comes back as null, and string concatenation then places nothing
-            // between the quotes, giving the literal ''. Every other character is returned
-            // unchanged.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -6,10 +6,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
     public partial class _a_C_Cheques_db
     {
         #region CheQues _a_G_Not Apa_Chek 
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiMojodCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1,
               string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {

@@ -14,17 +14,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so a value can sit inside a quoted SQL literal without ending
-        /// it. For example, O'Brien becomes O''Brien and the spliced literal reads 'O''Brien'. A
-        /// null argument returns null, and concatenating null in C# adds no characters, so a null
-        /// filter is sent as a literal with nothing between its quotes. Every caller value in the
-        /// queries below passes through this method before it is spliced in.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region PardakhtDarjaryan
 

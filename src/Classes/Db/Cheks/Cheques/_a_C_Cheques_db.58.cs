@@ -10,6 +10,7 @@
  * ordered by sarresid, then date_sanad.
  */
 using System;
+using DB = Telbelio.Classes.PUB.DB;
 using System.Data;
 using Telbelio.Classes.PUB;
 
@@ -19,19 +20,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
     {
         #region DbCommand
-        /// <summary>
-        /// Escapes a value so it can sit between single quotes in the query text by doubling every
-        /// apostrophe. For example a'b becomes a''b, which the database reads as one quote
-        /// character inside the literal rather than the end of the string. A null argument returns
-        /// null. Only string arguments pass through this helper; the double amount is concatenated
-        /// directly.
-        /// </summary>
-        private static string _a_G_Sql(string value)
-        {
-            // The null check comes first because calling Replace on a null string would throw
-            // NullReferenceException.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region این برگشتی
         #region بدون شعبه

@@ -935,17 +935,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         #endregion
         #endregion
 
-        /// <summary>
-        /// Makes a text value fit inside a single-quoted SQL literal by doubling every apostrophe.
-        /// For example, a'b becomes a''b, which the database reads back as a'b. Every string
-        /// argument in this file passes through it. Mablagh does not, because it is a double and
-        /// goes in unquoted.
-        /// </summary>
-        private static string _a_G_SqlText(string Value)
-        {
-            // A null input returns null instead of throwing. When that null is concatenated into
-            // the SQL, C# treats it as empty text, so the filter compares its column with ''.
-            return Value == null ? null : Value.Replace("'", "''");
-        }
     }
 }

@@ -29,7 +29,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         /// start and calls _a_G_Close on it before returning, so nothing read through it carries
         /// over to the next call.
         /// </summary>
-        private PUB.DB._a_C_mydb _o_cmd;
         //********************************************انتقال
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiEnteghaliCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
@@ -444,15 +443,5 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             return myTable;
         }
 
-        /// <summary>
-        /// Makes a value fit inside a single-quoted SQL literal by doubling each apostrophe, so the
-        /// literal cannot end early. Every method applies it to each argument before concatenation.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            // For example, "Ali's" becomes "Ali''s", which the database reads back as Ali's. Null
-            // stays null, and a string without apostrophes comes back unchanged.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

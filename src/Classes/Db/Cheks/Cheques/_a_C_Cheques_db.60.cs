@@ -11,13 +11,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
     {
 
 
-        Telbelio.Classes.PUB.DB._a_C_mydb _o_cmd;
 
 
-        private static string _a_G_SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
 
         #region Cheks Report For Auto Find

@@ -16,16 +16,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db
     {
-        /// <summary>
-        /// Doubles every single quote so the value can sit inside a quoted SQL literal: Ab'c
-        /// becomes Ab''c, which the server reads back as Ab'c. A null input comes back as null.
-        /// Only the text parameters pass through here; the numeric amount in the other methods is
-        /// concatenated directly.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         //مبلغ پرداختی و وصولی
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiVosoliCodeGroupShoChek(string DateSnd1, string DateSnd2,

@@ -23,7 +23,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         /// class must therefore create its own instance after the nested call returns, as
         /// _a_G_DeleteGardesh and _a_G_UpdateStatus do.
         /// </summary>
-        private _a_C_mydb _o_cmd;
 
         public int _a_P_HesabNo
         {
@@ -49,15 +48,6 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             }
         }
 
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal, e.g. ab'c
-        /// becomes ab''c. Null stays null, and concatenating null yields an empty string, so a null
-        /// argument ends up as ''.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Removes the history rows that carry the given serial_factor, writes a full-deletion

@@ -10,16 +10,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
 {
     public partial class _a_C_Kardex_db
     {
-        _a_C_mydb _o_cmd;
 
-        /// <summary>
-        /// Doubles every single quote so the value can sit inside a '...' SQL literal without
-        /// closing it early. A null value becomes an empty literal.
-        /// </summary>
-        private static string _a_G_SqlText(string value)
-        {
-            return (value ?? "").Replace("'", "''");
-        }
 
         public DataTable _a_G_GetKardexKalaSanad2(int IndexTypeSanad, string Date1, string Date2)
         {

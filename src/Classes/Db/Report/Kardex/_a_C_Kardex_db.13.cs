@@ -4,18 +4,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
 {
     public partial class _a_C_Kardex_db
     {
-        private Classes.PUB.DB._a_C_mydb _o_cmd;
 
-        /// <summary>
-        /// Returns null for null input; otherwise every single quote is doubled so the value can
-        /// sit inside a SQL string literal.
-        /// </summary>
-        private static string _a_G_SqlText(string Value)
-        {
-            if (Value == null)
-                return null;
-            return Value.Replace("'", "''");
-        }
 
         /// <summary>
         /// TypeTala picks which rows are summed: "KAR", "TALA" and "SANG" filter by product type,

@@ -6,7 +6,6 @@ namespace Telbelio.Classes.Db.Report.Kardex
    public  partial class _a_C_Kardex_db
     {
 
-        _a_C_mydb _o_cmd;
 
         private static string EscapeSql(string value)
         {

@@ -15,17 +15,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
         /// <summary>
         /// Replaced on every call; it holds only the connection of the query currently running.
         /// </summary>
-        private _a_C_mydb _o_cmd;
 
-        /// <summary>
-        /// Doubles each single quote so the value stays one literal inside the '...' it is pasted
-        /// into. For example, O'Neil becomes O''Neil. A null passes through as null, and C#
-        /// concatenation then inserts it as an empty string.
-        /// </summary>
-        private static string _a_G_SqlText(string Value)
-        {
-            return Value?.Replace("'", "''");
-        }
 
         #region << Telbelio.Classes.Db.Kardex._a_M_Kardex_db._a_M_Pro >>
 

@@ -7,7 +7,6 @@ namespace Telbelio.Classes.Db.Report.Kardex
     public partial class _a_C_Kardex_db
     {
         //=======================================================
-        private Classes.PUB.DB._a_C_mydb _o_cmd;
         //=======================================================
         private static string _f_Sql(string value)
         {

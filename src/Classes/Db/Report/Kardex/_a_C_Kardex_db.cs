@@ -10,7 +10,6 @@ namespace Telbelio.Classes.Db.Report.Kardex
     {
         //--------------------------------------------
 
-        private _a_C_mydb _o_cmd;
         //--------------------------------------------
         private int _code;
 

@@ -425,7 +425,7 @@ namespace Telbelio
         }
         private void ToolNaghdiSabt_Click(object sender, EventArgs e)
         {
-            Menu.Editor.Havale.NAGH.FrHavale _o_frmNaghdi = new Menu.Editor.Havale.NAGH.FrHavale();
+            Menu.Editor.Havale.NAGH.Mobile.FrHavale _o_frmNaghdi = new Menu.Editor.Havale.NAGH.Mobile.FrHavale();
             _o_frmNaghdi._a_P_id = _a_P_id;
             _o_frmNaghdi._a_P_TypeUsID = _a_P_TypeID;
             _o_frmNaghdi.Location = new System.Drawing.Point(0, 0);

@@ -1,0 +1,51 @@
+using System.Data;
+using Telbelio.Classes.Db.Onvan;
+using Telbelio.Classes.Db.Onvan.Kala;
+
+namespace Telbelio.Menu.Editor.OnvanKala.En
+{
+    /// <summary>
+    /// Goods groups of GTALA (two-digit code, name, type). Picking a row hands the group to the
+    /// caller, which opens its items.
+    /// </summary>
+    public partial class FrGrp : _a_C_FrOnvList
+    {
+        public delegate void _a_E_OnvEvents();
+        public event _a_E_OnvEvents _a_e_enterKey;
+        public event _a_E_OnvEvents _a_e_escKey;
+        private int _typeList = 1;
+
+        public FrGrp()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>1 opens the list in code order (editor), 2 in name order (picker).</summary>
+        public int _a_P_TypeListKala { get { return _typeList; } set { _typeList = value; } }
+
+        protected override bool _a_P_isEn { get { return true; } }
+
+        protected override DataTable _f_List()
+        {
+            return new _a_C_Grp_db()._a_G_ListAll(_typeList == 2 ? _a_C_Grp_db._OrderBy.نام : _a_C_Grp_db._OrderBy.کد);
+        }
+        protected override string[] _f_Captions() { return new string[] { "Code", "Group", "Type" }; }
+        protected override void _f_RaiseEnter() { if (_a_e_enterKey != null) _a_e_enterKey(); }
+        protected override void _f_RaiseEsc() { if (_a_e_escKey != null) _a_e_escKey(); else Close(); }
+        protected override void _f_CodeRule(out int Length, out string Code1, out string Code2, out string Grp)
+        {
+            Length = 2; Code1 = "-1"; Code2 = "-1"; Grp = "-1";
+        }
+        protected override string _f_NewCode() { return new _a_C_Grp_db()._a_G_getID().ToString(); }
+        protected override bool _f_Exists(string Code) { return new _a_C_Grp_db()._a_G_isGrp(Code); }
+        protected override string _f_CanDelete(string Code)
+        {
+            if (new _a_C_Grp_db()._a_G_isGrp_Kala(Code)) return "Items use this group";
+            return "";
+        }
+        /// <summary>A new group takes the gold type (طلا); the type of an existing one is kept.</summary>
+        protected override void _f_Insert(string Code, string Name) { new _a_C_Grp_db()._a_G_Insert(Code, Name, "طلا", _a_P_id); }
+        protected override void _f_Update(string Code, string Name) { new _a_C_Grp_db()._a_G_Update(Code, Name, new _a_C_Grp_db()._a_G_GetGrpType(Code), _a_P_id); }
+        protected override void _f_Delete(string Code, string Name) { new _a_C_Grp_db()._a_G_Delete(Code, Name, _a_P_id); }
+    }
+}

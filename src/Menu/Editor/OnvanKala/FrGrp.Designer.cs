@@ -1,0 +1,24 @@
+namespace Telbelio.Menu.Editor.OnvanKala
+{
+    partial class FrGrp
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(460, 420);
+            this.Name = "FrGrp";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "گروه های کالا";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -23,6 +23,32 @@ namespace Telbelio.Classes.Db.Admin
             _f_InsertPermission(myDataUser, myUsername, us_id);
         }
 
+        /// <summary>
+        /// The default rights of a new user: one row per code of _a_G_SetMenuID, with the flags of
+        /// the role chosen in FrmUserPop (0 system manager, 1 financial manager, 2 head of
+        /// accounting, 3 operator, 4 report user, 5 SYS, 6 workshop).
+        /// </summary>
+        public Classes.Public.Db.DataSet._a_C_UserPermisionDataTable _a_G_SetMenuTypeUserPermision(string myUsername, int IndexTypeUser, Classes.Public.Db.DataSet._a_C_UserPermisionDataTable myDataUser)
+        {
+            bool isAll = IndexTypeUser == 0 || IndexTypeUser == 1 || IndexTypeUser == 5;
+            bool isInsert = isAll || IndexTypeUser == 2 || IndexTypeUser == 3 || IndexTypeUser == 6;
+            bool isEdit = isAll || IndexTypeUser == 2;
+            Classes.Public.Db.DataSet._a_C_MenuUserDataTable myTableMenu = _a_G_SetMenuID(null);
+            for (int i = 0; i < myTableMenu.Rows.Count; i++)
+            {
+                DataRow myRow = myDataUser.New_a_C_UserPermisionRow();
+                myRow[0] = myUsername;
+                myRow[1] = myTableMenu.Rows[i][0].ToString().Trim();
+                myRow[2] = true.ToString();
+                myRow[3] = isInsert.ToString();
+                myRow[4] = isEdit.ToString();
+                myRow[5] = isAll.ToString();
+                myRow[6] = true.ToString();
+                myDataUser.Rows.Add(myRow);
+            }
+            return myDataUser;
+        }
+
         public Boolean _a_G_is4AuthenZMD()
         {
 

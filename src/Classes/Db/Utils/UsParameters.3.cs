@@ -351,10 +351,6 @@ namespace Telbelio.Classes.Db.Utils {
         
         #region Save
 
-        private string _f_sqlText(string myValue) {
-            return myValue == null ? null : myValue.Replace("'", "''");
-        }
-
         private bool _f_insMoasese()
         {
             _o_cmd = new PUB.DB._a_C_mydb();

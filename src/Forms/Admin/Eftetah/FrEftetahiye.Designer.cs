@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Telbelio.Forms.Admin.Eftetah
 {
-    public class FrEftetahiye : Form
+    public partial class FrEftetahiye : Form
 
     {
         private Classes.Db.Admin.Backup._a_C_bkup _o_cmd;
@@ -173,6 +173,7 @@ namespace Telbelio.Forms.Admin.Eftetah
             this._o_btnDelete.TabIndex = 30;
             this._o_btnDelete.Text = "انصراف";
             this._o_btnDelete.UseVisualStyleBackColor = true;
+            this._o_btnDelete.Click += new System.EventHandler(this._o_btnDelete_Click);
             // 
             // _o_btnInsert
             // 
@@ -184,6 +185,7 @@ namespace Telbelio.Forms.Admin.Eftetah
             this._o_btnInsert.TabIndex = 29;
             this._o_btnInsert.Text = "ثبت";
             this._o_btnInsert.UseVisualStyleBackColor = true;
+            this._o_btnInsert.Click += new System.EventHandler(this._o_btnInsert_Click);
             // 
             // FrEftetahiye
             // 

@@ -69,6 +69,20 @@ namespace WelriBex
             }
             return _o_myResultMSg;
         }
+        public DialogResult ShowMessage(int hParent, string Prompt,
+            string Title, string Caption1, string Caption2)
+        {
+            return ShowMessage(hParent, Prompt, Title, Caption1, Caption2, "",
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
+        public DialogResult ShowMessage(int hParent, string Prompt,
+            string Title, string Caption1, string Caption2, string Caption3,
+            System.Windows.Forms.MessageBoxButtons buttons,
+            System.Windows.Forms.MessageBoxIcon icon)
+        {
+            return ShowMessage(hParent, Prompt, Title, Caption1, Caption2, Caption3, buttons, icon,
+                MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+        }
         private void _o_frmMsg__a_e_dialogSelect(System.Windows.Forms.DialogResult myResult)
         {
             _o_myResultMSg = myResult;

@@ -10,15 +10,6 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
     public partial class _a_C_Taraz_db
     {
         /// <summary>
-        /// Doubles every single quote so the value stays inside the quoted SQL literal it is pasted
-        /// into. A null input comes back as null.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value?.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Builds one trial-balance row per account over date_sanad in [date1, date2], both ends
         /// inclusive. It fills the caller's table and returns it. On an exception the table is
         /// returned as far as it was filled.

@@ -16,7 +16,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
         public string _a_G_SetDirkardTalaBesSTR(string myDate, string myKolNo, int myRooz, bool isTajmiei)
         {
             Public.Db.DataSet ds = new Public.Db.DataSet();
-            _a_G_Taraz2(new Daftar._a_C_Daftar_db()._a_G_MIN_MAX()[0], myDate, "moein", ds._a_C_Taraz2, "118");
+            _a_G_Taraz2(new _a_C_Daftar_db()._a_G_MIN_MAX()[0], myDate, "moein", ds._a_C_Taraz2, "118");
             // tmp dirkard,weight1,date1,weight2,date2,...data12
             string DirkardSTR = ""; double[] NewArr; string kolNo = ""; string kolShsh = ""; double newWeght = 0; double newWeght2 = 0; double ArzSum = 0; double ArzSum2 = 0; double MowjoodyKolAval = 0; int dirkardAmel = -1; string CDShsh = ""; int DirkardInCurKol = -1; int i2 = 0; int i26; int i27; int i28;
             for (int i = 0; i < ds._a_C_Taraz2.Rows.Count; i++)
@@ -42,7 +42,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
 
                     //--------------------- create from mohasebat dt -----------------------------------
                     try { ds._a_C_Daftar.Rows.Clear(); } catch { ds._a_C_Daftar.Rows.Clear(); }
-                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new Daftar._a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, new Daftar._a_C_Daftar_db()._a_G_MIN_MAX()[0], myDate, true, "TALA", isTajmiei));
+                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new _a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, new _a_C_Daftar_db()._a_G_MIN_MAX()[0], myDate, true, "TALA", isTajmiei));
                     // Both directions are applied, 5 against 4 and then 4 against 5, before the
                     // weights in column 5 are read below.
                     _a_G_SetMarjoeiMinusFactor(ds._a_C_Daftar, 5, 4);
@@ -302,7 +302,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                     if (newWeght2 == 0 && Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(ds._a_C_Taraz2[i][3].ToString().Trim())) != 0) newWeght2 = Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(ds._a_C_Taraz2[i][3].ToString().Trim())) * (-1);
                     //--------------------- create from mohasebat dt -----------------------------------
                     try { ds._a_C_Daftar.Rows.Clear(); } catch { ds._a_C_Daftar.Rows.Clear(); }
-                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new Daftar._a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, "0000/00/00", myDate, true, "RIAL", isTajmiei));
+                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new _a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, "0000/00/00", myDate, true, "RIAL", isTajmiei));
                     _a_G_SetMarjoeiMinusFactor(ds._a_C_Daftar, 4, 5);
                     _a_G_SetMarjoeiMinusFactor(ds._a_C_Daftar, 5, 4);
                     NewArr = new double[ds._a_C_Daftar.Rows.Count * 2];// 0=> zahire 1=> rooz,2=>zahire,3=>rooz,4=>zahire,5=>rooz,...
@@ -402,7 +402,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                     if (newWeght2 == 0 && Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(ds._a_C_Taraz2[i][3].ToString().Trim())) != 0) newWeght2 = Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(ds._a_C_Taraz2[i][3].ToString().Trim())) * (-1);
                     //--------------------- create from mohasebat dt -----------------------------------
                     try { ds._a_C_Daftar.Rows.Clear(); } catch { ds._a_C_Daftar.Rows.Clear(); }
-                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new Daftar._a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, "0000/00/00", myDate, true, "RIAL", isTajmiei));
+                    new WelriBex.BelvaTro()._a_G_setTables(ds._a_C_Daftar, new _a_C_Daftar_db()._a_G_DaftarKolMoein(kolNo, "0000/00/00", myDate, true, "RIAL", isTajmiei));
                     _a_G_SetMarjoeiMinusFactor(ds._a_C_Daftar, 4, 5);
                     _a_G_SetMarjoeiMinusFactor(ds._a_C_Daftar, 5, 4);
                     NewArr = new double[ds._a_C_Daftar.Rows.Count * 2];// 0=> zahire 1=> rooz,2=>zahire,3=>rooz,4=>zahire,5=>rooz,...

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Utils;
 
@@ -95,6 +95,7 @@ namespace Telbelio.Menu.Utils
         public static bool _isNotCtrlEftetah;
         public static bool _isNotReqRound;
         public static bool _isNotSepEnterExit;
+        public static bool _isNullFee, _isNotGetAyar2, _isCtrlTakhfifLowerArzesh, _isCtrlKarmozdForosh;
         public static bool _isNotKhFrHava;
         public static bool _isNotQuickFact;
         public static bool _isShamsiDate;
@@ -225,6 +226,9 @@ namespace Telbelio.Menu.Utils
             _isNotCtrlEftetah = p._a_P_isNotCtrlEftetah;
             _isNotReqRound = p._a_P_isNotReqRound;
             _isNotSepEnterExit = p._a_P_isNotSepEnterExit;
+            _isNullFee = p._a_P_isNullFee;
+            _isNotGetAyar2 = p._a_P_isNotGetAyar2;
+            _isCtrlTakhfifLowerArzesh = p._a_P_isTakhfifLowerArzesh;
             _isNotKhFrHava = p._a_P_isNotKhFrHava;
             _isNotQuickFact = p._a_P_isNotQuickFact;
             _isShamsiDate = p._a_P_isShamsiDate;

@@ -16,36 +16,6 @@ namespace Telbelio.Menu.Editor.Sanad
 {
     public partial class FrJFactor : Form
     {
-        public bool _a_P_TypeForm { get; set; }
-        public string _a_P_id { get; set; }
-        public string _a_P_TypeKala { get; set; }
-        public string _a_P_RFID { get; set; }
-        public bool _a_P_isBarcodeKala { get; set; }
-        public int _a_P_NoeFactorIndex { get; set; }
-        public string _a_P_JewCode { get; set; }
-        public double _a_P_SerialCode { get; set; }
-        public string _a_P_AX { get; set; }
-
-
-        public string _a_P_codeKala1 { get; set; }
-        public string _a_P_OnvKala1 { get; set; }
-
-        public string _a_P_TypeArzKh { get; set; }
-        public string _a_P_TypeArzFr { get; set; }
-
-        public double _a_P_Vazn1 { get; set; }
-        public double _a_P_Ayar1 { get; set; }
-        public double _a_P_Vazn750_1 { get; set; }
-
-        public double _a_P_KarmozdKharid_01 { get; set; }
-        public double _a_P_DarsadKharidBarcode01 { get; set; }
-
-        public double _a_P_DarsadKharid01 { get; set; }
-        public double _a_P_DarsadKhroj01 { get; set; }
-
-
-        public double _a_P_KarmozdKhroj01 { get; set; }
-        public double _a_P_KarmozdKharid2_01 { get; set; }
 
         /// <summary>
         /// Reading parses the textbox, not the backing field, so a value typed by the user is seen
@@ -183,8 +153,6 @@ namespace Telbelio.Menu.Editor.Sanad
                 _o_TxTJamForo01.Text = new WelriBex.AriaFormat()._a_g_SetSeprator(_jamForo1.ToString());
             }
         }
-
-
 
         /// <summary>
         /// These profit values are kept only in fields and are not shown in any textbox, unlike the
@@ -348,11 +316,6 @@ namespace Telbelio.Menu.Editor.Sanad
             return _results;
         }
 
-        /// <summary>
-        /// Shows which purchase-side field last had focus: 100–105 for the six purchase and sale
-        /// commission and percent boxes. Down and Insert in KeyDownCtrls branch on this value.
-        /// </summary>
-        int _currentIndexFactor = 0;
         private void KeyDownCtrls(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -422,11 +385,6 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
             }
         }
-        /// <summary>
-        /// Shows which sale-side box last had focus (200–206). This is separate from
-        /// _currentIndexFactor, so entering a sale box does not change the purchase-side index.
-        /// </summary>
-        int _currentIndex = 0;
         private void _o_TxTKarmozdForo_Enter(object sender, EventArgs e)
         {
             _currentIndex = 200;
@@ -446,7 +404,6 @@ namespace Telbelio.Menu.Editor.Sanad
         {
             _currentIndex = 205;
         }
-        double _oldJam1 = 0;
         private void _o_TxTJamForo_Enter(object sender, EventArgs e)
         {
             _currentIndex = 206;
@@ -456,7 +413,6 @@ namespace Telbelio.Menu.Editor.Sanad
             _oldJam1 = _a_P_JamForo01;
         }
 
-        bool _isNewForosh = false;
         private void _o_TxTJewCode_KeyDown(object sender, KeyEventArgs e)
         {
             // Up and Down step to the previous or next code through _f_getPreNexCode. Insert opens
@@ -770,7 +726,6 @@ namespace Telbelio.Menu.Editor.Sanad
             _a_P_JewCode = _o_frmPopListJew._a_P_CurrentJew;
 
         }
-        bool _isCancelList = false;
 
         private void FrJFactor_Shown(object sender, EventArgs e)
         {
@@ -860,39 +815,6 @@ namespace Telbelio.Menu.Editor.Sanad
             _a_P_RFID = RFID;
 
         }
-        _a_C_TxT _o_TxTJewCode;
-        _a_C_TxT _o_TxTKarmozdKhar01;
-        _a_C_TxT _o_TxTJamKhar01;
-        _a_C_TxT _o_TxTJamForo01;
-        _a_C_TxT _o_TxTFeeForo01;
-        _a_C_TxT _o_TxTKarmozdForo01;
-        _a_C_TxT _o_GetBarcode;
-        _a_C_TxT _o_TxTKarmozdKhroj01;
-        _a_C_TxT _o_TxTDarsadKhroj01;
-        _a_C_TxT _o_TxTName;
-        _a_C_TxT _o_TxTRFID;
-        _a_C_TxT _o_TxTFeeArzFr;
-        _a_C_TxT _o_TxTKarmozdArzFr;
-
-        FrPopListJew _o_frmPopListJew;
-        FrViewBarcode2 _o_frmVBarcode2;
-
-        string _jewCode;
-        double _jamKharid_1 = 0;
-        double _karmozdForo1 = 0;
-        double _karmozdForoArz = 0;
-        double _feeForoArz = 0;
-        double _feeForo1 = 0;
-        double _jamForo1 = 0;
-
-        double _soodKarmozd = 0;
-        double _soodFee = 0;
-        double _soodJam = 0;
-
-        Thread _o_Th;
-        UdpClient _o_udp2;
-        bool _isNetwork = false;
-
 
         private void FrTafzil_FormClosed(object sender, FormClosedEventArgs e)
         {

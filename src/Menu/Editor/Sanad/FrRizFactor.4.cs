@@ -23,55 +23,6 @@ namespace Telbelio.Menu.Editor.Sanad
 {
     public partial class FrRizFactor : Form
     {
-        Telbelio.Classes.Public.Db.DataSet _o_ds = null;
-        Telbelio.Classes.Public.Db.DataSet._a_C_UserPermisionDataTable _o_dtUserPermisions = null;
-
-        private _a_C_Btn _o_btnSabt;
-        private _a_C_TxT _o_TxTSharh, _o_TxTJari, _o_TxTShobe;
-        private _a_C_Cmb _o_cmbTypeSnd, _o_CmbBank;
-        private _a_C_TxT _o_TxTDateSarresid, _o_TxTAyar, _o_TxTVazn, _o_TxTCodeTaraf, _o_TxTJam, _o_TxTFee;
-        private _a_C_TxTNum _o_TxTShoChek;
-        private _a_C_Cmb _o_cmbRey;
-        private _a_C_Lbl _o_lblBackSanad;
-        private _a_C_UsListOnv2 _o_usCtrlList = null;
-
-        bool _isEditSharhKala = false, _isAcessThisHesab = false, _isSrchNameKala = false;
-        int _cuurentTabIndex = 0;
-        bool _isMojod;
-        string _oldTarafNo = "", _oldSharhEnter = "", _oldRey = "", _oldReygiri = "";
-        double _oldValueEnter = 0;
-        int _LastColumn;
-
-        public bool _a_P_showMande { get; set; }
-        public bool _a_P_isRial { get; set; }
-        public string _a_P_ReygiriTalaCode { get; set; }
-        public string _a_P_KolNo { get; set; }
-        public string _a_P_KolOnv { get; set; }
-        public double _a_P_SerialFactNo { get; set; }
-        public bool _a_P_TypeTransaction { get; set; }
-        public int _a_P_typeFactorIndex { get; set; }
-        public string _a_P_typeKala { get; set; }
-        public string _a_P_codeKala { get; set; }
-        public string _a_P_sharhKala { get; set; }
-        public string _a_P_Taraf { get; set; }
-        public string _a_P_TarafOnv { get; set; }
-        public string _a_P_ShoChek { get; set; }
-        public string _a_P_TypeChek { get; set; }
-        public string _a_P_BankTitle { get; set; }
-        public string _a_P_BankCode { get; set; }
-        public string _a_P_Shobe { get; set; }
-        public string _a_P_Jari { get; set; }
-        public string _a_P_Sarresid { get; set; }
-        public string _a_P_TalaRey { get; set; }
-        public double _a_P_Tedad { get; set; }
-        public double _a_P_Vazn { get; set; }
-        public double _a_P_Ayar { get; set; }
-        public double _a_P_Vazn750 { get; set; }
-        public double _a_P_Arz { get; set; }
-        public double _a_P_Karmozd { get; set; }
-        public double _a_P_Fee { get; set; }
-        public double _a_P_Jam { get; set; }
-        public string _a_P_OldSharhKala { get; set; }
 
         //---------------------- performace of text box --------------
         #region Events

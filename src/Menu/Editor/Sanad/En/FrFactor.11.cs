@@ -15,69 +15,6 @@ namespace Telbelio.Menu.Editor.Sanad.En
 {
     public partial class FrFactor : Form
     {
-        private _a_C_Factor_db _o_FactorDb;
-        private Telbelio.Classes.Public.Db.DataSet _o_ds;
-        private FrPopTELEGRAM _o_frmTelegram;
-
-        private bool _Y_N;
-        private string _us_id;
-        public string _a_P_id { get; set; }
-        public string _a_P_RFID { get; set; }
-        public string _a_P_TypeArzSanad { get; set; }
-        /// <summary>
-        /// Counts as rial when the item code is 101 or 102, when no invoice currency is chosen
-        /// (empty string), or when either the invoice or line currency is the literal "ريال". So an
-        /// empty currency is treated as rial here even before _f_INS asks the user.
-        /// </summary>
-        public bool _a_P_isRial => _a_P_CodeKala == "101" || _a_P_CodeKala == "102" || _a_P_TypeArzSanad == "" || _a_P_TypeArzSanad == "ريال" || _a_P_TypeArz == "ريال";
-
-        public string _a_P_TypeArz { get; set; }
-        public double _a_P_VamNo { get; set; }
-        public string _a_P_OnvTala { get; set; }
-        public string _a_P_ReygiriTala { get; set; }
-        public string _a_P_ReyTala { get; set; }
-        public double _a_P_SerialCode { get; set; }
-        public string _a_P_SerialTala { get; set; }
-        public double _a_P_RecordNo { get; set; }
-        public int _a_P_NoeReadWriteBarcode { get; set; }
-
-        public int _a_P_CurrentSanad { get; set; }
-        public string _a_P_Date { get; set; }
-        public string _a_P_Date2 { get; set; }
-        public string _a_P_Madrak { get; set; }
-        public string _a_P_Sharh { get; set; }
-        public string _a_P_NoeSanad { get; set; }
-        public string _a_P_NoeSanadTitle { get; set; }
-        public string _a_P_KolNo { get; set; }
-        public string _a_P_OnvanHesab { get; set; }
-        public string _a_P_CodeKala { get; set; }
-        public string _a_P_SharhKala { get; set; }
-        public string _a_P_Taraf { get; set; }
-        public string _a_P_NoeFactor { get; set; }
-
-        public double _a_P_Tedad { get; set; }
-        public double _a_P_Vazn { get; set; }
-        public double _a_P_Ayar { get; set; }
-        public double _a_P_Ayar2 { get; set; }
-        public double _a_P_Vazn750 { get; set; }
-        public double _a_P_Vazn750_2 { get; set; }
-        public double _a_P_Arz { get; set; }
-        public double _a_P_Karmozd { get; set; }
-        public double _a_P_Fee { get; set; }
-        public double _a_P_Jam { get; set; }
-        public double _a_P_Darsad { get; set; }
-        public double _a_P_KarmozdBarcode { get; set; }
-        public double _a_P_FeeBarcode { get; set; }
-        public int _a_P_Marjoei { get; set; }
-        public double _a_P_VaznSang { get; set; }
-        public double _a_P_VaznKol { get; }
-        public string _a_P_DateHavale { get; set; }
-        public string _a_P_ShoChek { get; set; }
-        public double _a_P_SumJam { get; set; }
-        public double _a_P_SumVazn { get; set; }
-        private bool _isNetwork;
-        private bool _isTrans;
-
         /// <summary>
         /// Renders the current invoice to a temporary PDF in the configured layout and hands it to
         /// the Telegram dialog. Sanad types 2 and 3 use the sales layout setting _typeFactorForosh;

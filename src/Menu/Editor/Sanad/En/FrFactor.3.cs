@@ -10,6 +10,7 @@ using Telbelio.Forms.Report1.Daftar;
 using Telbelio.Forms.Report1.Daftar.Arz.Moein;
 using Telbelio.Forms.Report1.Daftar.Rial.Moein;
 using Telbelio.Forms.Report1.Taraz.Rial.Factor;
+using Telbelio.Forms.Report1.Riz;
 using Telbelio.Menu.Utils;
 using Stimulsoft.Report;
 using System;

@@ -14,6 +14,7 @@ using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Menu.Utils;
 using Telbelio.Utils.Ghimat;
 using Telbelio.Forms.Report1.Taraz.Rial.Factor;
+using Telbelio.Forms.Report1.Riz;
 using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Forms.Report1.Daftar;
 using Telbelio.Classes.Db.Sanad.Vam;

@@ -169,10 +169,10 @@ CREATE TABLE ONVJOZ (
     crd_nag numeric(18, 2) NULL,
     crd_rooz numeric(5, 0) NULL,
     vazn numeric(5, 2) NULL,
-    tel1 nvarchar(50) NULL,
-    mobile nvarchar(50) NULL,
-    tel2 nvarchar(50) NULL,
     sharh_hesab nvarchar(100) NULL,
+    tel1 nvarchar(50) NULL,
+    tel2 nvarchar(50) NULL,
+    tel3 nvarchar(50) NULL,
     prn_mande bit NULL,
     karmozd_mazad numeric(12, 0) NULL,
     onv_n12 numeric(18, 3) NULL,
@@ -283,7 +283,15 @@ CREATE TABLE SVBG (
     svbg_date nchar(10) NULL,
     username nvarchar(20) NULL,
     svbg_sharh nvarchar(500) NULL,
-    svbg_time nchar(8) NULL
+    svbg_time nchar(8) NULL,
+    date_log nchar(10) NULL,
+    time_log nchar(10) NULL,
+    sho_sanad_2 numeric(18, 0) NULL,
+    sho_sanad numeric(18, 0) NULL,
+    onvan_hes nvarchar(50) NULL,
+    prn_log nchar(10) NULL,
+    trans_log nchar(10) NULL,
+    user_code nchar(8) NULL
 )
 GO
 

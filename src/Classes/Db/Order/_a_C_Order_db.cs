@@ -1357,7 +1357,7 @@ namespace Telbelio.Classes.Db.Order
             string myCmd = "SELECT " +
                 "   sho_sanad,sho_madrak,kol_no,user_code,taraf,date_sanad,tavasot,code_kala,sharh,tedad,vazn,ayar,vazn750,fee,jam,noe,marjoei,serial_factor,joft_raft,joft_barg" +
                 ",karmozd,darsad,mahal,montagh,code_sang,jew_code,time_factor,arz,once,sho_chek,ax,karmozd_barcode,fee_barcode,noe_factor,vazn_sang,vazn_kol,tala_rey,tala_reygiri,daryaft_tala,daryaft_tala_onv" +
-                " FROM FACTOR WHERE serial_no=" + SerialNo;
+                " FROM FACTOR WHERE serial_factor=" + SerialNo;
             _o_cmd._a_G_selectReader(myCmd, myTable);
             _o_cmd._a_G_Close();
             return myTable;

@@ -40,13 +40,13 @@ namespace Telbelio.Classes.Db.Admin.Backup
             return result;
         }
         /// <summary>
-        /// Runs on its own connection to master with integrated security, because the target
-        /// database cannot be in use while it is being restored.
+        /// Runs on its own connection to master, with the login of the other connections, because
+        /// the target database cannot be in use while it is being restored.
         /// </summary>
         public bool _f_RESTORE(string command)
         {
             bool result = false;
-            _o_cnn2 = new SqlConnection("server=" + new PUB.DB._a_C_mydb()._a_G_GetServerDb() +";database=master;integrated security=true");
+            _o_cnn2 = new SqlConnection("server=" + new PUB.DB._a_C_mydb()._a_G_GetServerDb() +";database=master;" + new PUB.DB._a_C_mydb()._a_G_GetServerSqlDb());
             _o_cnn2.Open();
 
             _o_cmd2 = new SqlCommand(command, _o_cnn2);

@@ -954,7 +954,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             {
                 // The non-currency path reads VMOEIN without a currency filter and fills the cash
                 // table.
-                sql = "SELECT sho_sanad,VMOEIN_ARZ2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_nag)'bed_nag',SUM(bes_gnd)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,date_sanad,sharh) AS VMOEIN_ARZ2 , ONVJOZ WHERE VMOEIN_ARZ2.kol_no=ONVJOZ.kol_no  AND  date_sanad='" + _a_G_SqlValue(Date) + "' AND NOT(bed_nag=0 AND bes_nag=0)  ORDER BY sho_sanad,bes_nag";
+                sql = "SELECT sho_sanad,VMOEIN_ARZ2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_nag)'bed_nag',SUM(bes_nag)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,date_sanad,sharh) AS VMOEIN_ARZ2 , ONVJOZ WHERE VMOEIN_ARZ2.kol_no=ONVJOZ.kol_no  AND  date_sanad='" + _a_G_SqlValue(Date) + "' AND NOT(bed_nag=0 AND bes_nag=0)  ORDER BY sho_sanad,bes_nag";
             }
             if (TypeDaftar != "ARZ")
             {
@@ -984,7 +984,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             }
             else
             {
-                sql = "SELECT sho_sanad,date_sanad,VMOEIN_ARZ2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_nag)'bed_nag',SUM(bes_gnd)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,date_sanad,sharh) AS VMOEIN_ARZ2 , ONVJOZ WHERE VMOEIN_ARZ2.kol_no=ONVJOZ.kol_no  AND  date_sanad BETWEEN '" + _a_G_SqlValue(Date1) + "' AND '" + _a_G_SqlValue(Date2) + "' AND NOT(bed_nag=0 AND bes_nag=0)  ORDER BY date_sanad,sho_sanad,bes_nag";
+                sql = "SELECT sho_sanad,date_sanad,VMOEIN_ARZ2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_nag)'bed_nag',SUM(bes_nag)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,date_sanad,sharh) AS VMOEIN_ARZ2 , ONVJOZ WHERE VMOEIN_ARZ2.kol_no=ONVJOZ.kol_no  AND  date_sanad BETWEEN '" + _a_G_SqlValue(Date1) + "' AND '" + _a_G_SqlValue(Date2) + "' AND NOT(bed_nag=0 AND bes_nag=0)  ORDER BY date_sanad,sho_sanad,bes_nag";
             }
             if (TypeDaftar != "ARZ")
             {

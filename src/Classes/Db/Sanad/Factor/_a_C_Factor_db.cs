@@ -44,7 +44,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
             }
         }
 
-        private const string _cols = "sho_sanad,sho_madrak,kol_no,user_code,taraf,date_sanad,code_kala,sharh,tedad,vazn,ayar,vazn750,fee,jam,noe_sanad,marjoei,karmozd,darsad,time_sanad,arz,sho_chek,karmozd_barcode,fee_barcode,noe_factor,vazn_sang,vazn_kol,tala_rey,tala_reygiri,radif,serial_tala,onv_tala,noe_arz,vam_no,date_havale,date2,type_arz_sanad,karmozd_fr,darsad_fr,type_fee,ayar2,vazn750_2,serial_code,TID_RF_ID,jew_code,tik_factor,tik_kardex";
+        private const string _cols = "sho_sanad,sho_madrak,kol_no,user_code,taraf,date_sanad,code_kala,sharh,tedad,vazn,ayar,vazn750,fee,jam,noe,marjoei,karmozd,darsad,time_factor,arz,sho_chek,karmozd_barcode,fee_barcode,noe_factor,vazn_sang,vazn_kol,tala_rey,tala_reygiri,radif,daryaft_tala,daryaft_tala_onv,noe_arz,vam_no,date_havale,date2,type_arz_sanad,karmozd_fr,darsad_fr,type_fee,ayar2,vazn750_2,serial_code,TID_RF_ID,jew_code,tik_factor,tik_kardex";
 
         private static SqlCommand _f_cmd(string sql, params object[] values)
         {
@@ -148,7 +148,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
             _f_exec("UPDATE FACTOR SET sho_sanad=@p1,sho_madrak=@p2,kol_no=@p3,user_code=@p4,taraf=@p5,date_sanad=@p6,code_kala=@p7,sharh=@p8," +
                 "tedad=@p9,vazn=@p10,ayar=@p11,vazn750=@p12,fee=@p13,jam=@p14,marjoei=@p15,karmozd=@p16,darsad=@p17,arz=@p18,sho_chek=@p19," +
                 "karmozd_barcode=@p20,fee_barcode=@p21,noe_factor=@p22,vazn_sang=@p23,vazn_kol=@p24,tala_rey=@p25,tala_reygiri=@p26," +
-                "serial_tala=@p27,onv_tala=@p28,noe_arz=@p29,vam_no=@p30,date_havale=@p31,date2=@p32,type_arz_sanad=@p33,karmozd_fr=@p34," +
+                "daryaft_tala=@p27,daryaft_tala_onv=@p28,noe_arz=@p29,vam_no=@p30,date_havale=@p31,date2=@p32,type_arz_sanad=@p33,karmozd_fr=@p34," +
                 "darsad_fr=@p35,type_fee=@p36,ayar2=@p37,vazn750_2=@p38,serial_code=@p39,TID_RF_ID=@p40 WHERE serial_factor=@p0",
                 SerialFactor, SanadNo, Madrak, KolNo, id, Taraf, Date, CodeKala, SharhKala, Tedad, Vazn, Ayar, Vazn750, Fee, Jam, Marjoei,
                 Karmozd, Darsad, Arz, ShoChek, KarmozdBarcode, FeeBarcode, NoeFactor, VaznSang, VaznKol, TalaRey, TalaReygiri,
@@ -302,15 +302,15 @@ namespace Telbelio.Classes.Db.Sanad.Factor
         {
             myTable.Clear();
             return _f_select(myTable, "SELECT serial_factor,sho_sanad,sho_madrak,kol_no,taraf,date_sanad,'' AS sharh_sanad,code_kala,sharh,tedad,vazn,ayar,vazn750,fee,jam," +
-                "noe_sanad,marjoei,0,0,karmozd,darsad,'0',0,'','',time_sanad,0,arz,0,sho_chek,karmozd_barcode,fee_barcode,noe_factor,vazn_sang,vazn_kol," +
-                "tala_rey,tala_reygiri,radif,0,serial_tala,onv_tala,user_code,noe_arz,vam_no,date2,type_arz_sanad,date_havale,type_fee,ayar2,vazn750_2," +
+                "noe,marjoei,0,0,karmozd,darsad,'0',0,'','',time_factor,0,arz,0,sho_chek,karmozd_barcode,fee_barcode,noe_factor,vazn_sang,vazn_kol," +
+                "tala_rey,tala_reygiri,radif,0,daryaft_tala,daryaft_tala_onv,user_code,noe_arz,vam_no,date2,type_arz_sanad,date_havale,type_fee,ayar2,vazn750_2," +
                 "karmozd_fr,darsad_fr,serial_code,jew_code,TID_RF_ID FROM FACTOR WHERE sho_sanad=@p0 ORDER BY radif,serial_factor", SanadNo);
         }
 
         public void _a_G_ListTopFactor(int SanadNo, DataTable myTable)
         {
             myTable.Clear();
-            _f_select(myTable, "SELECT TOP(1) sho_sanad,sho_madrak,kol_no,date_sanad,date2,type_arz_sanad,user_code,time_sanad,noe_sanad,taraf FROM FACTOR WHERE sho_sanad=@p0", SanadNo);
+            _f_select(myTable, "SELECT TOP(1) sho_sanad,sho_madrak,kol_no,date_sanad,date2,type_arz_sanad,user_code,time_factor,noe,taraf FROM FACTOR WHERE sho_sanad=@p0", SanadNo);
         }
 
         public void _a_G_ListTopFactorLog(int LogNo, DataTable myTable)
@@ -324,7 +324,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
         /// </summary>
         public DataTable _a_G_ListNullFactor(string NoeSanad)
         {
-            return _f_select(new DataTable(), "SELECT " + _gridCols + " FROM FACTOR WHERE 1=0 AND noe_sanad=@p0", NoeSanad);
+            return _f_select(new DataTable(), "SELECT " + _gridCols + " FROM FACTOR WHERE 1=0 AND noe=@p0", NoeSanad);
         }
 
         public DataTable _a_G_ListAllFactorSerialCode(double SerialCode, DataTable myTable)
@@ -487,7 +487,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
 
         public string _a_G_getTimeRizFactor(double SerialFactor)
         {
-            return _f_value("SELECT time_sanad FROM FACTOR WHERE serial_factor=@p0", SerialFactor);
+            return _f_value("SELECT time_factor FROM FACTOR WHERE serial_factor=@p0", SerialFactor);
         }
 
         public double _a_G_getVamNo(double SerialFactor)
@@ -652,12 +652,12 @@ namespace Telbelio.Classes.Db.Sanad.Factor
 
         public string _a_G_GetSerialTalaRey(string TalaRey)
         {
-            return _f_value("SELECT TOP(1) serial_tala FROM FACTOR WHERE tala_rey=@p0 ORDER BY serial_factor", TalaRey);
+            return _f_value("SELECT TOP(1) daryaft_tala FROM FACTOR WHERE tala_rey=@p0 ORDER BY serial_factor", TalaRey);
         }
 
         public string _a_G_GetHesabRey(string TalaRey, string SerialTala)
         {
-            return _f_value("SELECT TOP(1) onv_tala FROM FACTOR WHERE tala_rey=@p0 AND serial_tala=@p1 ORDER BY serial_factor", TalaRey, SerialTala);
+            return _f_value("SELECT TOP(1) daryaft_tala_onv FROM FACTOR WHERE tala_rey=@p0 AND daryaft_tala=@p1 ORDER BY serial_factor", TalaRey, SerialTala);
         }
 
         public double _a_G_GetVaznRey(string TalaRey, string Reygiri, double SerialFactor)

@@ -205,7 +205,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           " ,jam2= " + Jam2 +
                           " ,darsad_foro= " + DarsadForo +
                           " ,jam_darsad_foro= " + JamDarsadForo +
-                          " ,jamkol3= " + JamKol3  +
+                          " ,jam_kol3= " + JamKol3  +
 
                           " ,sood_karmozd= " + SoodKarmozd +
                           " ,sood_fee= " + SoodFee +
@@ -251,7 +251,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           " ,jam2= " + Jam2 +
                           " ,darsad_foro= " + DarsadForo +
                           " ,jam_darsad_foro= " + JamDarsadForo +
-                          " ,jamkol3= " + JamKol3 +
+                          " ,jam_kol3= " + JamKol3 +
 
                           " ,sood_karmozd= " + SoodKarmozd +
                           " ,sood_fee= " + SoodFee +

@@ -299,6 +299,70 @@ namespace Telbelio.Menu.Report.Cheks
         void _f_getVar()
         {
         }
+
+        /// <summary>
+        /// The list comes from the _a_C_Cheques_db query named after the choices of the form:
+        /// موجود/ناموجود, صادرکننده (AllKol/KolNo/GroupNo), مبلغ, دریافتی/پرداختی, وضعیت,
+        /// طرف حساب (AllHesab/CodeHesab/CodeGroup) and چک (AllChek/ShoChek/Bank/Jari). Each
+        /// parameter of that query is filled from the field of the same name.
+        /// </summary>
+        void _f_setData()
+        {
+            _o_grid._a_P_isBinding = true;
+            int _tmpRow = 0;
+            try
+            {
+                _tmpRow = _o_grid.CurrentCell.RowIndex;
+            }
+            catch
+            {
+                _tmpRow = 0;
+            }
+            _o_ChekDb = new Telbelio.Classes.Db.Cheks.Cheques._a_C_Cheques_db();
+            _o_ds = new Telbelio.Classes.Public.Db.DataSet();
+            string[] _tmpKol = { "AllKol", "KolNo", "GroupNo" };
+            string[] _tmpStatus = { "Mojod", "Enteghali", "Darjaryan", "Odat", "Bargashti", "Vosoli" };
+            string[] _tmpHesab = { "AllHesab", "CodeHesab", "CodeGroup" };
+            string[] _tmpChek = { "AllChek", "ShoChek", "Bank", "Jari" };
+            string _tmpName = "_a_G_" + (_a_P_IsMojod ? "Mojod" : "NotMojod") + _tmpKol[Math.Max(0, _a_P_TypeReportVorod)]
+                + (_a_P_Mablagh != 0 ? "Mablagh" : "NotMablagh") + (_a_P_TypeChek == 1 ? "Pardakhti" : "Daryafti")
+                + _tmpStatus[Math.Max(0, _a_P_TypeStatus)] + _tmpHesab[Math.Max(0, _a_P_TypeReportKhroj)] + _tmpChek[Math.Max(0, _a_P_TypeReport2)];
+            System.Reflection.MethodInfo _tmpMethod = typeof(Telbelio.Classes.Db.Cheks.Cheques._a_C_Cheques_db).GetMethod(_tmpName);
+            if (_tmpMethod != null)
+            {
+                System.Reflection.ParameterInfo[] _tmpPrm = _tmpMethod.GetParameters();
+                object[] _tmpArg = new object[_tmpPrm.Length];
+                for (int i = 0; i < _tmpPrm.Length; i++)
+                {
+                    switch (_tmpPrm[i].Name)
+                    {
+                        case "DateSnd1": _tmpArg[i] = _a_P_Date1; break;
+                        case "DateSnd2": _tmpArg[i] = _a_P_Date2; break;
+                        case "DateSarresid1": _tmpArg[i] = _a_P_DateSarresid1; break;
+                        case "DateSarresid2": _tmpArg[i] = _a_P_DateSarresid2; break;
+                        case "myTable": _tmpArg[i] = _o_ds._a_C_CheksList; break;
+                        case "CheksKolNo": _tmpArg[i] = _a_P_CodeVorod; break;
+                        case "KolNo": _tmpArg[i] = _a_P_CodeKhroj; break;
+                        case "Mablagh": _tmpArg[i] = _a_P_Mablagh; break;
+                        default: _tmpArg[i] = _a_P_ShoChekBankJari.Trim(); break;
+                    }
+                }
+                _tmpMethod.Invoke(_o_ChekDb, _tmpArg);
+            }
+            new WelriBex.AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_CheksList, 4, Telbelio.Menu.Utils.FrParameters._isNotRounding, false);
+            new WelriBex.AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_CheksList, new[] { 4 });
+            _o_grid.DataSource = _o_ds._a_C_CheksList;
+            _f_setSumBedBes();
+            _f_setData4Prn();
+            try
+            {
+                _o_grid._a_g_FindRows(_tmpRow);
+            }
+            catch
+            {
+            }
+            _o_grid._a_P_isBinding = false;
+        }
         #endregion
 
         #region Events

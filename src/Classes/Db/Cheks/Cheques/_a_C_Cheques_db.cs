@@ -161,7 +161,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             }
             this._o_cmd._a_G_Close();
             sQLResult = new DataTable();
-            this._o_cmd._a_G_selectReader("SELECT status_chek,cheks_kol_onv FROM CHECKS WHERE sho_chek= '" + SqlText(ShoChek) + "' ", sQLResult);
+            this._o_cmd._a_G_selectReader("SELECT status_chek,cheks_kol_onv FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' ", sQLResult);
             if (sQLResult.Rows.Count > 0)
             {
                 Result = Result + "\nدرمشخصات چک" + ShoChek + " در لیست چکها ";

@@ -687,5 +687,58 @@ namespace Telbelio.Classes.Db.Report.Kardex
         }
 
 
+        //لیست بارکدهای شمارش شده و شمارش نشده انبار
+        public System.Data.DataTable _a_G_ListMojodOrNotMojodJewList(System.Data.DataTable DataIsSandogh, string DataIsNotSandogh, Telbelio.Classes.Public.Db.DataSet._a_C_ListBarcodeDataTable ListBarcode)
+        {
+            return _f_ListJFactorIn("jew_code", DataIsSandogh, DataIsNotSandogh, ListBarcode);
+        }
+        //لیست برچسب های RFID شمارش شده و شمارش نشده انبار
+        public System.Data.DataTable _a_G_ListMojodOrNotMojodRFIDList(System.Data.DataTable DataIsSandogh, string DataIsNotSandogh, Telbelio.Classes.Public.Db.DataSet._a_C_ListBarcodeDataTable ListBarcode)
+        {
+            return _f_ListJFactorIn("TID_RF_ID", DataIsSandogh, DataIsNotSandogh, ListBarcode);
+        }
+        //لیست کالاهای برچسب های RFID خوانده شده
+        public System.Data.DataTable _a_G_ListViewRFIDList(string DataSandogh, Telbelio.Classes.Public.Db.DataSet._a_C_ListBarcodeDataTable ListBarcode)
+        {
+            return _f_ListJFactorIn("TID_RF_ID", null, DataSandogh, ListBarcode);
+        }
+        /// <summary>
+        /// Rows of JFACTOR whose Column is one of the codes in the first column of DataTbl or in
+        /// the quoted list ('A','B') of DataList. Every code also goes into ListBarcode.
+        /// </summary>
+        private System.Data.DataTable _f_ListJFactorIn(string Column, System.Data.DataTable DataTbl, string DataList, Telbelio.Classes.Public.Db.DataSet._a_C_ListBarcodeDataTable ListBarcode)
+        {
+            System.Collections.Generic.List<string> _codes = new System.Collections.Generic.List<string>();
+            if (DataTbl != null)
+                foreach (System.Data.DataRow _r in DataTbl.Rows)
+                    _codes.Add(_r[0].ToString().Trim());
+            foreach (System.Text.RegularExpressions.Match _m in System.Text.RegularExpressions.Regex.Matches(DataList ?? "", "'((?:[^']|'')*)'"))
+                _codes.Add(_m.Groups[1].Value.Replace("''", "'").Trim());
+            System.Data.DataTable myTable = new System.Data.DataTable();
+            if (_codes.Count == 0)
+                return myTable;
+            string _in = "";
+            for (int i = 0; i < _codes.Count; i++)
+            {
+                _in += (i == 0 ? "" : ",") + "@p" + i;
+                try
+                {
+                    System.Data.DataRow _l = ListBarcode.NewRow();
+                    _l[0] = _codes[i];
+                    ListBarcode.Rows.Add(_l);
+                }
+                catch { }
+            }
+            _o_cmd = new Classes.PUB.DB._a_C_mydb();
+            System.Data.SqlClient.SqlDataAdapter _adp = _o_cmd._a_G_selectAdapterOld(
+                "SELECT jew_code,code_kala,sharh_kala,tedad,vazn,ayar,vazn750,code_sang,vaziat,sho_sanad1,madrak_sanad1,date_sanad1,kol_no1,kol_onv1,darsad,karmozd11 'karmozd1',fee1,jam1,sho_sanad2,madrak_sanad2,date_sanad2,kol_no2,kol_onv2,karmozd2,darsad2,fee2,jam2,sood_karmozd,sood_fee,sood_jam," +
+                "marjoei,darsad_barcode,darsad_forosh,darsad_khroj,karmozd_khroj,type_arz_fr,serial_code,taraf,TID_RF_ID,sharh1,sharh2,fee_arz_fr,karmozd_arz_fr " +
+                " FROM JFACTOR WHERE " + Column + " IN (" + _in + ") ORDER BY jew_code");
+            for (int i = 0; i < _codes.Count; i++)
+                _adp.SelectCommand.Parameters.AddWithValue("@p" + i, _codes[i]);
+            _adp.Fill(myTable);
+            _o_cmd._a_G_Close();
+            return myTable;
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
 {
     public partial class _a_C_Kardex_db
     {
+        public enum _OrderBy { نام, کد }
         //--------------------------------------------
 
         //--------------------------------------------

@@ -927,7 +927,7 @@ namespace Telbelio.Forms.Report2.Dirkard
 
 			if (!Program.IsCloud)
 			{
-				SaveFileDialog fldlg = new SaveFileDialog();
+				System.Windows.Forms.SaveFileDialog fldlg = new System.Windows.Forms.SaveFileDialog();
 				fldlg.ShowDialog();
 				// ".pdf" is appended to whatever name was chosen. An empty name, as from a
 				// cancelled dialog, ends the export.

@@ -287,6 +287,36 @@ namespace Telbelio.Classes.Db.Onvan.Hesab
             new Admin.Users._a_C_Users_db()._a_G_InsertSvbg(us_id, " اصلاح عنوان تفصیل" + KolNo + " با نام " + Onvan);
         }
 
+        /// <summary>
+        /// Saves every field of the account editor (FrPopInsertOnv) on the account's ONVJOZ row:
+        /// title, credit limits, days, percent, phones, comment, print-balance flag, fee, current
+        /// and support accounts, types, e-mail, national and zip codes, address, status, picture,
+        /// serial, dates and the partner's account, percent and fee.
+        /// </summary>
+        public void _a_G_UpdateHesab(string KolNo, string Onvan, double CrdGns, double CrdNag, int Rooz, double Darsad,
+            string Comment, string TelMobile, string TelOffice, string TelHome, bool PrnMande, double Karmozd,
+            double CrdGnsKol, double CrdNagKol, string JaryanNo, string TypeHesab, string Email, string TypeHesabKar,
+            string SupportNo, string MeliNo, string ZipCode, string Address, int Status, string Pic, string Serial,
+            string DateBirth, string DateMarrage, string PartnerNo, double PartnerPercent, double PartnerKarmozd, string us_id)
+        {
+            new _a_C_mydb()._a_G_Trans(_a_C_mydbPrm._a_G_Cmd(
+                "UPDATE ONVJOZ SET onvan_hes=@onv,crd_gns=@gns,crd_nag=@nag,crd_rooz=@rooz,vazn=@darsad,sharh_hesab=@sharh," +
+                "tel1=@mob,tel2=@office,tel3=@home,prn_mande=@prn,karmozd_mazad=@karmozd,crd_gns_kol=@gnskol,crd_nag_kol=@nagkol," +
+                "jaryan_no=@jaryan,type_hesab=@type,EMAIL=@email,noe_hesab_kar=@noe,kol_no_support=@support,ir_code=@meli," +
+                "zip_code=@zip,address=@address,status_hesab=@status,pic_hesab=@pic,serial_user=@serial,date_birth=@birth," +
+                "date_marrage=@marrage,partner_acount_no=@partner,partner_percent=@ppercent,partner_karmozd=@pkarmozd WHERE kol_no=@kol",
+                "@onv", (Onvan ?? "").Trim(), "@gns", CrdGns, "@nag", CrdNag, "@rooz", Rooz, "@darsad", Darsad,
+                "@sharh", (Comment ?? "").Trim(), "@mob", (TelMobile ?? "").Trim(), "@office", (TelOffice ?? "").Trim(),
+                "@home", (TelHome ?? "").Trim(), "@prn", PrnMande, "@karmozd", Karmozd, "@gnskol", CrdGnsKol, "@nagkol", CrdNagKol,
+                "@jaryan", (JaryanNo ?? "").Trim(), "@type", (TypeHesab ?? "").Trim(), "@email", (Email ?? "").Trim(),
+                "@noe", (TypeHesabKar ?? "").Trim(), "@support", (SupportNo ?? "").Trim(), "@meli", (MeliNo ?? "").Trim(),
+                "@zip", (ZipCode ?? "").Trim(), "@address", (Address ?? "").Trim(), "@status", Status, "@pic", (Pic ?? "").Trim(),
+                "@serial", (Serial ?? "").Trim(), "@birth", (DateBirth ?? "").Trim(), "@marrage", (DateMarrage ?? "").Trim(),
+                "@partner", (PartnerNo ?? "").Trim(), "@ppercent", PartnerPercent, "@pkarmozd", PartnerKarmozd,
+                "@kol", (KolNo ?? "").Trim()));
+            new Admin.Users._a_C_Users_db()._a_G_InsertSvbg(us_id, " اصلاح مشخصات حساب تفصیل" + KolNo + " با نام " + Onvan);
+        }
+
         public void _a_G_Delete(string KolNo, string Onvan, string us_id)
         {
             new _a_C_mydb()._a_G_Trans(_a_C_mydbPrm._a_G_Cmd("DELETE FROM ONVJOZ WHERE kol_no=@kol", "@kol", (KolNo ?? "").Trim()));

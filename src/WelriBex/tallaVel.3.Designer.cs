@@ -15,10 +15,7 @@ namespace WelriBex {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class _dtRizFacRow : global::System.Data.DataRow {
-            
-            private _dtRizFacDataTable table_dtRizFac;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setnum_snd_riz_facNull() {

@@ -9,6 +9,9 @@ namespace Telbelio
     // strip of shortcuts and the timer. Each item's Name is the key of the user menu permissions.
     public partial class Frm1
     {
+        // The fee check has a handler in Frm1.4.cs but no field among Frm1.cs's controls.
+        private ToolStripMenuItem toolBaresiFee;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WelriBex;
 using Telbelio.Classes.Db.Admin.Users;
+using Telbelio.Classes.Db.Cheks.Cheques;
 using Telbelio.Classes.Db.Daftar.Taraz;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Onvan.Kala;
@@ -1130,7 +1131,7 @@ namespace Telbelio.Menu.Editor.Sanad
             // matches first.
             if ((myTypeFactor == "100") || (myTypeFactor.Substring(0, 1) == "0") || (myTypeFactor == "1") ||
                 (myTypeFactor == "4") || (myTypeFactor.Substring(0, 1) == "5") || (myTypeFactor == "6") ||
-                (myTypeFactor == "7") || (myTypeFactor == "8") || (myTypeFactor == "88")) _f_setValue4SharhFactor();
+                (myTypeFactor == "7") || (myTypeFactor == "8") || (myTypeFactor == "88")) _f_setValue4SharhFactor(false, false);
 
             if ((_o_cmbTypeSnd.SelectedIndex == 2 || _o_cmbTypeSnd.SelectedIndex == 3) &&
                 (myTypeFactor == "1" || myTypeFactor == "2")) _f_setSumOjratFactor(_o_ds._a_C_FactGrid);
@@ -3601,7 +3602,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 _o_udp2.Close();
             }
 
-            _a_e_escForm.Invoke();
+            _a_e_escForm.Invoke(false);
             // Releases this user's lock on the invoice so other users can open it.
             new Classes.Db.Admin.Users._a_C_Users_db()._a_G_ExitUserSanad(_a_P_id, _a_P_CurrentSanad);
         }

@@ -156,8 +156,8 @@ GO
 
 
 CREATE TABLE ONVKOL (
-    kol_no nchar(2) NOT NULL PRIMARY KEY,
-    onvan_hes nvarchar(50) NULL
+    onvan_hes nvarchar(50) NULL,
+    kol_no nchar(2) NOT NULL PRIMARY KEY
 )
 GO
 
@@ -608,4 +608,10 @@ GO
 -- First user: the login form's default user id "1" with an empty password, stored the way
 -- _a_C_Users_db._a_G_isUserPass looks it up (BelvaTro._a_G_Encoding of "1" and of "").
 INSERT INTO PSW (pasw, username, userlevel, usercode) VALUES (N'PPK[UHX^EP', N'aPK[UHX^EP', N'مدير سيستم', N'100000')
+GO
+-- Settings: UsParameters reads the newest MOASES row into its controls at every start. This row holds what its
+-- save (_f_insMoasese) writes from the controls' defaults: flags 'False', copies 0, scale VIBRA, bank 0,
+-- base purity 750, price control 0, backup folder c:\ariaback, default invoice 0.
+INSERT INTO MOASES (mark,moasese,address,tel1,tel2,tel3,serial,tar,par1,par2,par3,par4,par5,par6,par7,par8,par9,par10,npar1,res1,res2,res3,res4,res5,res6,res7,res8,res9,res10,res11,res12,res13,res14,res15,res16,res17,res18,res19,res20,res21,res22,res23,res24,res25,res26,res27,res28,res29,res30,res31,res32,res33,res34,res35,res36,res37,res38,res39,res40,res41,res42,res43,res44,res45,res46,res47,res48,res49,res50,res51,res52,res53,res54,res55,res56,res57,res58,res59,res60,res61,res62,res63,res64,res65,res66,res67,res68,res69,res70,res71,res72,res73,res74,res75,res76,res77,res78,res79,res80,res81,res82,res83,res84,res85,res86)
+VALUES ('','','','','','','','','','0','','VIBRA','','0','750','0','c:\ariaback','',0,'False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False')
 GO

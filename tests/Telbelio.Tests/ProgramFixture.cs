@@ -26,6 +26,7 @@ namespace Telbelio.Tests
             Program.MyServerName = "127.0.0.1," + Sql.Port;
             Program.MyServerDbName = "user id=sa;password=x";
             Program.MyDesktopUrl = System.IO.Path.GetTempPath();
+            Program.arz = Program.tool = 1;
             Frm1.dbName = Frm1.currentDbName = Year;
             Ui.Run(() =>
             {

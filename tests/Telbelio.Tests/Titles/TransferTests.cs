@@ -1,0 +1,117 @@
+using System;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Telbelio.Classes.Db.Onvan.Hesab;
+using Xunit;
+
+namespace Telbelio.Tests.Titles
+{
+    [Collection(ProgramCollection.Name)]
+    public class TransferTests
+    {
+        readonly ProgramFixture _p;
+        public TransferTests(ProgramFixture p) { _p = p; Program.arz = Program.tool = 1; } // Main's scale on a 1366x768 screen
+
+        internal static object Scalar(ProgramFixture p, string sql)
+        {
+            using (var c = new SqlConnection(p.Sql.ConnectionString(ProgramFixture.Year)))
+            {
+                c.Open();
+                return new SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        internal static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+        }
+
+        internal static void Set(object o, string name, object v)
+        {
+            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, v);
+        }
+
+        internal static void Account(string code, string name)
+        {
+            if (!new _a_C_OnvJoz_db()._a_G_isOnvJoz(code)) new _a_C_OnvJoz_db()._a_G_Insert(code, name, "1");
+        }
+
+        /// <summary>Records one transfer through the one-sided pop-up's confirmation, lists it and deletes it, as the form's buttons do.</summary>
+        void RecordListDelete(Func<Form> make, string kol, string taraf, string noe)
+        {
+            Account(kol, "مشتری حواله");
+            Account(taraf, "طرف حواله");
+            int rows = 0;
+            Ui.Run(() => Ui.WithForm(make(), f =>
+            {
+                f.GetType().GetProperty("_a_P_Taraf").SetValue(f, taraf);
+                Set(f, "_TypeTrans", "INS");
+                Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "مشتری حواله", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, f.GetType().GetProperty("_a_P_Date").GetValue(f));
+                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows)
+                    if (Convert.ToString(r.Cells[2].Value).Trim() == kol) rows++;
+            }));
+            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "' AND taraf='" + taraf + "' AND noe_kh_fr=N'" + noe + "'"));
+            Assert.Equal(1, rows);
+            Ui.Run(() => Ui.WithForm(make(), f =>
+            {
+                f.GetType().GetProperty("_a_P_Taraf").SetValue(f, taraf);
+                Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+                var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
+                for (int i = 0; i < g.Rows.Count; i++)
+                    if (Convert.ToString(g.Rows[i].Cells[2].Value).Trim() == kol) { g.CurrentCell = g.Rows[i].Cells[3]; break; }
+                Call(f, "_o_btnDel_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
+        }
+
+        [Fact]
+        public void RemittanceIsRecordedListedAndDeleted()
+        {
+            RecordListDelete(() => new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830001", "830002", "حواله");
+        }
+
+        [Fact]
+        public void CashTransferIsRecordedListedAndDeleted()
+        {
+            RecordListDelete(() => new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830003", "830004", "نقدی");
+        }
+
+        [Fact]
+        public void StockTransferIsRecordedAndListed()
+        {
+            Account("830005", "صندوق مبدا");
+            Account("830006", "صندوق مقصد");
+            int rows = 0;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalgardani { _a_P_id = "1" }, f =>
+            {
+                Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, "830005", "صندوق مبدا", "", "", "", "", 7000.0, "830006", "صندوق مقصد", "انتقال آزمون", "ENT", true);
+                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows)
+                    foreach (DataGridViewCell c in r.Cells)
+                        if (Convert.ToString(c.Value).Trim() == "830006") { rows++; break; }
+            }));
+            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM MALGARDANI WHERE mal_kol_no_bed='830006' AND mal_kol_no_bes='830005'"));
+            Assert.Equal(1, rows);
+        }
+
+        [Fact]
+        public void WorkshopSendsGoldAndTheRowIsListedAndDeleted()
+        {
+            Account("830007", "کارگاه آزمون");
+            int before = (int)Scalar(_p, "SELECT COUNT(*) FROM KAR WHERE kargah_kol_no='830007'");
+            int listed = 0;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Kargah.FrKargah { _a_P_id = "1", _a_P_TypeForm = false, _a_P_KargahCode = "830007" }, f =>
+            {
+                Set(f, "_noe", "خروج");
+                Call(f, "_o_frmPop__a_e_enterKey", "", "", "", "طلای آب شده", 0.0, 1.0, 750.0, 0.0, 12.5, 12.5, 0.0, "830007", "کارگاه آزمون", "ارسال", "");
+                f._a_G_SetData();
+                var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
+                listed = g.Rows.Count;
+                g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[1];
+                Call(f, "_o_btnDelete_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal(before + 1, listed);
+            Assert.Equal(before, (int)Scalar(_p, "SELECT COUNT(*) FROM KAR WHERE kargah_kol_no='830007'"));
+        }
+    }
+}

@@ -1246,7 +1246,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_DaftarDataTable : _a_C_TableBase<_a_C_DaftarRow> {
             
-            public _a_C_DaftarDataTable() : base("_a_C_Daftar", "c0", "c1", "c2", "c3", "c4", "c5", "c6", "c7") {
+            public _a_C_DaftarDataTable() : base("_a_C_Daftar", "c0", "c1", "c2", "c3", "c4", "c5", "c6", "c7", "c8") {
             }
             
             public _a_C_DaftarRow New_a_C_DaftarRow() {

@@ -383,6 +383,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 		//Grids...
 		private void _o_grid_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
+			// Mono raises RowEnter for the binding the constructor does, before the grid is shown.
+			if (!this._o_grid.IsHandleCreated) return;
 			this._o_lblTel123.Text = new _a_C_OnvJoz_db()._a_G_GetTelHesab(this._a_P_CurrentID);
 			this._f_getLastDate();
 			this._f_setDataToGrid();

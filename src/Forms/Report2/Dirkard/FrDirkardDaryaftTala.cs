@@ -527,6 +527,8 @@ namespace Telbelio.Forms.Report2.Dirkard
         /// </summary>
         private void _o_grid_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono raises RowEnter for the binding the constructor does, before the grid is shown.
+            if (!_o_grid.IsHandleCreated) return;
             _o_lblTel123.Text = new _a_C_OnvJoz_db()._a_G_GetTelHesab(_a_P_CurrentID);
             _f_getLastDate();
             _f_setDataToGrid();

@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telbelio.Forms.Report1.Riz;
+using Telbelio.Forms.Report2;
+using Xunit;
+
+namespace Telbelio.Tests.Ledgers
+{
+    /// <summary>
+    /// The account details, ledgers and trial balances as Frm1's menu handlers open them, over
+    /// this part's own invoices and vouchers (Data).
+    /// </summary>
+    [Collection(ProgramCollection.Name)]
+    public class LedgerTests
+    {
+        public LedgerTests(ProgramFixture p) { Data.Seed(); }
+
+        static string[][] Rows(DataGridView g) =>
+            g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (c.Value ?? "").ToString().Trim()).ToArray()).ToArray();
+
+        /// <summary>The detail of Kh's account from the menu: the display button, the carry question answered.</summary>
+        static string[][] Riz(string answer = "Yes")
+        {
+            string[][] rows = null;
+            Ui.Run(() => Ui.WithForm(new FrRizHesab { _a_P_sal = ProgramFixture.Year, _a_P_TypeForm = false }, f =>
+            {
+                f._a_P_Code = Data.Kh; f._a_P_Date1 = Data.From; f._a_P_Date2 = Data.To;
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                typeof(FrRizHesab).GetMethod("_o_btnDisplay_Click", flags).Invoke(f, new object[] { null, EventArgs.Empty });
+                rows = Rows((DataGridView)typeof(FrRizHesab).GetField("_o_grid", flags).GetValue(f));
+            }), answer);
+            return rows;
+        }
+
+        /// <summary>A report on the shared report screen, with the code, the range and the type a user picks.</summary>
+        static string[][] Report(FrReport2 form, string kol, string date1, object type = null)
+        {
+            string[][] rows = null;
+            Ui.Run(() => Ui.WithForm(form, f =>
+            {
+                f._a_P_TypeForm = false;
+                f._a_P_KolNo = kol; f._a_P_Date1 = date1; f._a_P_Date2 = Data.To;
+                if (type is int i) f._o_cmbType.SelectedIndex = i;
+                else if (type is string s) f._o_cmbType.SelectedItem = s;
+                f._a_G_SetData();
+                rows = Rows(f._o_grid);
+            }));
+            return rows;
+        }
+
+        [Fact]
+        public void RizHesabBringsTheBalanceForwardAndRunsIt()
+        {
+            var r = Riz();
+            Assert.Equal(3, r.Length);
+            // 2 g and 1,000 rial before the range, then 0.5 g and 300 rial back, then 50 dollars given
+            Assert.Equal(new[] { "مانده از قبل", "2", "1,000" }, new[] { r[0][5], r[0][18], r[0][26] });
+            Assert.Equal(new[] { Data.Sanad2.ToString(), "1.5", "700" }, new[] { r[1][2], r[1][18], r[1][26] });
+            Assert.Equal(new[] { Data.Sanad3.ToString(), "50", "700" }, new[] { r[2][2], r[2][22], r[2][26] });
+        }
+
+        [Fact]
+        public void RizHesabInCurrencyShowsTheDollarRowsAndTheirBalance()
+        {
+            foreach (var f in new FrReport2[] { new FrRizHesabArzRial(), new FrRizHesabArzTala() })
+            {
+                var r = Report(f, Data.Kh, Data.From, Data.Dolar);
+                Assert.Equal("مانده از قبل", r[0][5]);
+                Assert.Equal(new[] { Data.Sanad3.ToString(), "50" }, new[] { r.Last()[2], r.Last()[22] });
+            }
+        }
+
+        [Theory]
+        [InlineData("FrMoein", 0, 7, "700")]
+        [InlineData("FrMoein", 1, 7, "1.5")]
+        [InlineData("FrMoein", 2, 11, "700")]
+        [InlineData("FrMoeinAyar2", 0, 7, "700")]
+        [InlineData("FrMoeinArz", -1, 7, "50")]
+        [InlineData("FrMoeinArzAll", -1, 15, "50")]
+        public void LedgerOfTheAccountEndsOnItsBalance(string form, int type, int column, string balance)
+        {
+            FrReport2 f;
+            switch (form)
+            {
+                case "FrMoein": f = new Forms.Report1.Daftar.Rial.Moein.FrMoein(); break;
+                case "FrMoeinAyar2": f = new Forms.Report1.Daftar.Rial.Moein.FrMoeinAyar2(); break;
+                case "FrMoeinArz": f = new Forms.Report1.Daftar.Arz.Moein.FrMoeinArz(); break;
+                default: f = new Forms.Report1.Daftar.Arz.Moein.FrMoeinArzAll(); break;
+            }
+            var r = Report(f, Data.Kh, Data.From, type >= 0 ? (object)type : Data.Dolar);
+            Assert.Equal("مانده از قبل", r[0][3]);
+            Assert.Equal(balance, r.Last()[column]);
+        }
+
+        [Fact]
+        public void LedgerOfTheMainAccountNetsItsSubsidiaries()
+        {
+            var r = Report(new Forms.Report1.Daftar.Rial.Kol.FrKol(), Data.Kol, Data.From, 0);
+            // Kh and the cash box cancel out before the range and after each voucher
+            Assert.Equal(new[] { "0", "300", "0" }, r.Select(x => x[7]).ToArray());
+        }
+
+        [Fact]
+        public void TrialBalanceBySubsidiaryAndInCurrency()
+        {
+            var t = Report(new Forms.Report1.Taraz.Rial.Moein.FrTarazMoein(), "", "1404/01/01", 0).Single(x => x[0] == Data.Kh);
+            Assert.Equal(new[] { "1,000", "300", "700" }, new[] { t[7], t[8], t[9] });
+            var a = Report(new Forms.Report1.Taraz.Dolar.Moein.FrTarazMoeinArz(), "", "1404/01/01", Data.Dolar).Single(x => x[0] == Data.Kh);
+            Assert.Equal(50, double.Parse(a[2]));
+        }
+    }
+}

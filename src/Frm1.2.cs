@@ -391,6 +391,8 @@ namespace Telbelio
                                 // restored. If extraction fails the method returns without any
                                 // message.
                                 if (!new BelvaTro()._a_G_UnZip(bkupZipFile, ref _filePath)) return;
+                                // _a_G_UnZip gives the folder it extracted into; the backup is the file in it.
+                                _filePath = new DirectoryInfo(_filePath.FullName).GetFiles()[0];
                                 bkupFile = _filePath.FullName;
                                 _o_frm = new FrProgress
                                 {

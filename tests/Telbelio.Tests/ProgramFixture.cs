@@ -27,6 +27,8 @@ namespace Telbelio.Tests
             Program.MyServerDbName = "user id=sa;password=x";
             Program.MyDesktopUrl = System.IO.Path.GetTempPath();
             Program.arz = Program.tool = 1;
+            // The login's licence check (demo mode here): it sets the edition the windows read.
+            new WelriBex.aria()._a_g_protectAria();
             Frm1.dbName = Frm1.currentDbName = Year;
             Ui.Run(() =>
             {

@@ -145,7 +145,8 @@ namespace Telbelio.Forms.Admin.Login.En
         {
             get
             {
-                return this._o_txtPass.Text;
+                // While the placeholder shows, the box counts as empty.
+                return this._o_txtPass._a_P_isNullTxt ? "" : this._o_txtPass.Text;
             }
             set
             {

@@ -1,0 +1,99 @@
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telbelio.Classes.Db.Admin.Users;
+using Telbelio.Forms.Admin.Admin;
+using Xunit;
+
+namespace Telbelio.Tests.Admin
+{
+    [Collection(ProgramCollection.Name)]
+    public class UsersTests
+    {
+        readonly ProgramFixture _p;
+        public UsersTests(ProgramFixture p) { _p = p; Screen(); }
+
+        // As Main and the login do before the main window: the screen factors and the licence check
+        // (demo mode here), which sets the pack the main window's menus follow.
+        internal static void Screen()
+        {
+            if (Program.arz == 0) Program.arz = Program.tool = 1;
+            if (Program._PackNumber == "R") new WelriBex.aria()._a_g_protectAria();
+        }
+
+        internal static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+
+        internal static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        object Scalar(string sql, string user)
+        {
+            using (var c = new SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(sql, c);
+                cmd.Parameters.AddWithValue("@u", new WelriBex.BelvaTro()._a_G_Encoding(user));
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        internal static void SaveUser(string id, string name, string psw, bool add)
+        {
+            Ui.WithForm(new FrmUserPop { _a_P_id = "1", _a_P_TypeTrans = add }, f =>
+            {
+                f._a_e_enterُSabt += () => { };
+                f._a_P_CurrentID = id; f._a_P_User_Name = name; f._a_P_UserTypeIndex = 3;
+                f._a_P_Psw = psw; f._a_P_PswConfirm = psw;
+                Call(f, "_o_btn_Click", null, null);
+            });
+        }
+
+        [Fact]
+        public void UserIsAddedEditedAndDeletedThroughItsScreens()
+        {
+            Ui.Run(() => SaveUser("9121", "Ali", "4711", true));
+            Assert.True(new _a_C_Users_db()._a_G_isUserPass("9121", "4711"));
+            Ui.Run(() => SaveUser("9121", "Reza", "", false));
+            Assert.Equal("Reza", Scalar("SELECT user_name FROM psw WHERE username=@u", "9121").ToString().Trim());
+            Ui.Run(() => Ui.WithForm(new FrmUser { _a_P_id = "1" }, f =>
+            {
+                var g = Field<DataGridView>(f, "_o_grid");
+                var row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value?.ToString().Trim() == "9121");
+                g.CurrentCell = row.Cells[0];
+                Call(f, "_f_DEL");
+            }));
+            Assert.False(new _a_C_Users_db()._a_G_isUser("9121"));
+        }
+
+        [Fact]
+        public void AddingAUserTwiceIsRefused()
+        {
+            Ui.Run(() => SaveUser("9122", "Ali", "x", true));
+            Ui.Run(() => SaveUser("9122", "Other", "y", true));
+            Assert.Contains(Ui.Messages, m => m.Contains("تکراری"));
+            Assert.True(new _a_C_Users_db()._a_G_isUserPass("9122", "x"));
+        }
+
+        [Fact]
+        public void PasswordIsChangedOnlyWithTheOldOne()
+        {
+            Ui.Run(() => SaveUser("9123", "Ali", "1111", true));
+            void Change(string old, string nw) => Ui.Run(() => Ui.WithForm(new FrmUserKey { _a_P_id = "9123" }, f =>
+            {
+                f._a_e_enterُSabt += () => { };
+                f._a_P_CurrentID = "9123";
+                Field<Control>(f, "_o_TxTPaswordOld").Text = old;
+                Field<Control>(f, "_o_TxTPasswordNew").Text = nw;
+                Field<Control>(f, "_o_TxTPswNewConfirm").Text = nw;
+                Call(f, "_o_btn_Click", null, null);
+            }));
+            Change("3333", "2222");
+            Assert.True(new _a_C_Users_db()._a_G_isUserPass("9123", "1111"));
+            Change("1111", "2222");
+            Assert.True(new _a_C_Users_db()._a_G_isUserPass("9123", "2222"));
+            Assert.False(new _a_C_Users_db()._a_G_isUserPass("9123", "1111"));
+        }
+    }
+}

@@ -103,8 +103,9 @@ public sealed partial class Executor : IDisposable
         _identity = null; _cursors.Clear();
         try
         {
-            foreach (var t in QueryValues("SELECT name FROM temp.sqlite_master WHERE type='table'"))
+            foreach (var t in QueryValues("SELECT name FROM temp.sqlite_master WHERE type='table' AND name NOT IN ('sysdatabases', 'sysaltfiles')"))
                 NonQuery("DROP TABLE temp." + Translator.Q((string)t));
+            RefreshDatabases();
         }
         catch { }
     }
@@ -157,7 +158,7 @@ public sealed partial class Executor : IDisposable
         try
         {
             var tree = Parse(sql);
-            RunStatements(AllStatements(tree), frame, batchAbort: true);
+            RunStatements(AllStatements(tree), frame, batch: true);
         }
         catch (SqlError e) { WriteError(e); }
         finally { if (!final) _depth--; }
@@ -196,8 +197,31 @@ public sealed partial class Executor : IDisposable
         LastError = true;
     }
 
-    Signal RunStatements(IEnumerable<TSqlStatement> sts, Frame fr, bool batchAbort = false)
+    /// <summary>A variable is known from its DECLARE to the end of the batch or procedure, whatever block holds
+    /// the DECLARE (one in an IF branch is known in the ELSE too): declare them all, NULL, before running.</summary>
+    static void DeclareAll(IEnumerable<TSqlStatement> sts, Frame fr)
     {
+        var v = new DeclareFinder();
+        foreach (var st in sts) st.Accept(v);
+        foreach (var d in v.Found)
+            if (fr.Lookup(d.VariableName.Value) == null) fr.Declare(d.VariableName.Value, SqlType.FromDom(d.DataType));
+    }
+
+    sealed class DeclareFinder : TSqlFragmentVisitor
+    {
+        public readonly List<DeclareVariableElement> Found = new();
+        public override void Visit(DeclareVariableStatement node) => Found.AddRange(node.Declarations);
+        public override void ExplicitVisit(CreateProcedureStatement node) { }
+        public override void ExplicitVisit(AlterProcedureStatement node) { }
+        public override void ExplicitVisit(CreateOrAlterProcedureStatement node) { }
+        public override void ExplicitVisit(CreateFunctionStatement node) { }
+        public override void ExplicitVisit(AlterFunctionStatement node) { }
+        public override void ExplicitVisit(CreateOrAlterFunctionStatement node) { }
+    }
+
+    Signal RunStatements(IEnumerable<TSqlStatement> sts, Frame fr, bool batch = false)
+    {
+        if (batch) DeclareAll(sts, fr);
         foreach (var st in sts)
         {
             var sig = Run(st, fr);
@@ -239,7 +263,9 @@ public sealed partial class Executor : IDisposable
                 foreach (var d in dv.Declarations)
                 {
                     var t = SqlType.FromDom(d.DataType);
-                    fr.Declare(d.VariableName.Value, t, d.Value != null ? Scalar(d.Value, fr) : null);
+                    // a DECLARE without a value assigns nothing (run again in a loop it keeps the value)
+                    if (d.Value == null && fr.Lookup(d.VariableName.Value) is Var known) known.Type = t;
+                    else fr.Declare(d.VariableName.Value, t, d.Value != null ? Scalar(d.Value, fr) : null);
                 }
                 return Signal.Next;
             case SetVariableStatement sv: SetVariable(sv, fr); return Signal.Next;
@@ -337,7 +363,7 @@ public sealed partial class Executor : IDisposable
         throw new SqlError(40000, "The statement " + st.GetType().Name.Replace("Statement", "") + " is not supported by this server.");
     }
 
-    Translator Tr() => new Translator(this);
+    Translator Tr(Frame fr = null) => new Translator(this, fr);
 
     void SetOption(PredicateSetStatement pss)
     {
@@ -395,13 +421,13 @@ public sealed partial class Executor : IDisposable
                     return v.Value;
                 }
         }
-        var rs = QueryRaw("SELECT " + Tr().Emit(e), fr);
+        var rs = QueryRaw("SELECT " + Tr(fr).Emit(e), fr);
         return rs.Rows.Count > 0 ? rs.Rows[0][0] : null;
     }
 
     bool Predicate(BooleanExpression p, Frame fr)
     {
-        var rs = QueryRaw("SELECT CASE WHEN " + Tr().Emit(p) + " THEN 1 ELSE 0 END", fr);
+        var rs = QueryRaw("SELECT CASE WHEN " + Tr(fr).Emit(p) + " THEN 1 ELSE 0 END", fr);
         return rs.Rows.Count > 0 && rs.Rows[0][0] is long l && l == 1;
     }
 

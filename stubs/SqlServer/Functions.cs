@@ -26,7 +26,16 @@ public static class Functions
             c.CreateFunction<object>(name, args => { LastError = null; var r = f(args.Select(N).ToArray()); return r ?? DBNull.Value; }, det);
 
         F("tsql_add", a => Add(a[0], a[1]));
-        F("tsql_div", a => Div(a[0], a[1]));
+        F("tsql_div", a => Div(a[0], a[1], a.Length > 2 ? a[2] : null));
+        F("tsql_mod", a =>
+        {
+            if (a[0] == null || a[1] == null) return null;
+            decimal y = SqlType.ToDecimal(a[1]);
+            return y == 0 ? Fail<object>(new SqlError(8134, "Divide by zero error encountered.")) : (double)(SqlType.ToDecimal(a[0]) % y);
+        });
+        F("tsql_tonum", a => a[0] is string ts ? (object)(decimal.TryParse(ts.Trim(), NumberStyles.Float, Inv, out var tv) && tv == decimal.Truncate(tv) && Math.Abs(tv) < long.MaxValue ? (long)tv : ToNumber(ts, 0.0)) : a[0]);
+        F("tsql_pad", a => a[0] is string ps && ps.Length < ToLong(a[1]) ? ps.PadRight((int)ToLong(a[1])) : a[0]);
+        F("tsql_numtext", a => a[0] is long or double ? SqlType.ToDecimal(a[0]).ToString("F" + ToLong(a[1]), Inv) : a[0]);
         F("tsql_len", a => a[0] == null ? null : (object)(long)Text(a[0]).TrimEnd(' ').Length);
         F("tsql_datalength", a => a[0] switch { null => null, byte[] b => (long)b.Length, string s => (long)s.Length * 2, _ => 8L });
         F("tsql_charindex", a =>
@@ -206,11 +215,14 @@ public static class Functions
         return Fail<double>(new SqlError(245, $"Conversion failed when converting the nvarchar value '{s}' to data type {tn}."));
     }
 
-    public static object Div(object a, object b)
+    /// <summary>T-SQL /: mode 0 = integer operands (fraction dropped), 1 = numeric/float, null = by the values.</summary>
+    public static object Div(object a, object b, object mode = null)
     {
         if (a == null || b == null) return null;
-        if (a is long la && b is long lb)
+        bool exact = mode != null && ToLong(mode) != 0;
+        if (!exact && (mode != null || (a is long && b is long)))
         {
+            long la = a is long l1 ? l1 : (long)Math.Truncate(ToNumber(a, b)), lb = b is long l2 ? l2 : (long)Math.Truncate(ToNumber(b, a));
             if (lb == 0) return Fail<object>(new SqlError(8134, "Divide by zero error encountered."));
             return la / lb;
         }

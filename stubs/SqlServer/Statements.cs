@@ -29,7 +29,7 @@ public sealed partial class Executor
         var spec = FirstSpec(q);
         if (spec != null && spec.SelectElements.Any(e => e is SelectSetVariable))
         {
-            var rs = QueryRaw(Tr().Emit(q), fr);
+            var rs = QueryRaw(Tr(fr).Emit(q), fr);
             _rowCount = rs.Rows.Count;
             if (rs.Rows.Count == 0) return;
             var last = rs.Rows[^1];
@@ -55,45 +55,34 @@ public sealed partial class Executor
     /// <summary>Runs a query and types its columns: SQLite declared types, then the T-SQL expression, then the values.</summary>
     ResultSet Query(QueryExpression q, Frame fr)
     {
-        var tr = Tr();
+        var tr = Tr(fr);
         var rs = QueryRaw(tr.Emit(q), fr);
-        var types = InferTypes(q, fr, rs.Cols.Count);
+        var types = InferTypes(q, tr, rs.Cols.Count);
         var spec = FirstSpec(q);
         for (int i = 0; i < rs.Cols.Count && types != null; i++)
         {
             if (rs.Cols[i].Type == null) rs.Cols[i].Type = types[i];
             if (spec.SelectElements[i] is SelectScalarExpression sse && sse.ColumnName == null && sse.Expression is not ColumnReferenceExpression) rs.Cols[i].Name = "";
         }
-        var scope = spec != null ? Translator.Scope(spec) : new List<(string alias, string table)>();
+        var scope = spec != null ? tr.Scope(spec) : new List<(string alias, string table)>();
         for (int i = 0; i < rs.Cols.Count; i++)
         {
             if (rs.Cols[i].Type == null)
                 foreach (var (_, table) in scope)
-                    if (TableColumn(table, rs.Cols[i].Name) is Column c) { rs.Cols[i].Type = c.Type; break; }
+                    if (tr.TableColType(table, rs.Cols[i].Name) is SqlType ct) { rs.Cols[i].Type = ct; break; }
             if (rs.Cols[i].Type == null) rs.Cols[i].Type = FromValues(rs.Rows, i);
         }
         return rs;
     }
 
-    static IEnumerable<QuerySpecification> Specs(QueryExpression q)
-    {
-        switch (q)
-        {
-            case QuerySpecification qs: yield return qs; break;
-            case BinaryQueryExpression b: foreach (var x in Specs(b.FirstQueryExpression)) yield return x; foreach (var x in Specs(b.SecondQueryExpression)) yield return x; break;
-            case QueryParenthesisExpression p: foreach (var x in Specs(p.QueryExpression)) yield return x; break;
-        }
-    }
-
     /// <summary>The SQL Server type of each result column from the T-SQL text (UNION: the dominant type), or null.</summary>
-    SqlType[] InferTypes(QueryExpression q, Frame fr, int count)
+    SqlType[] InferTypes(QueryExpression q, Translator tr, int count)
     {
-        var specs = Specs(q).ToList();
+        var specs = Translator.Specs(q).ToList();
         if (specs.Count == 0 || specs.Any(s => s.SelectElements.Count != count || s.SelectElements.Any(e => e is not SelectScalarExpression))) return null;
-        var tr = Tr();
         var result = new SqlType[count];
         for (int i = 0; i < count; i++)
-            result[i] = Translator.Dominant(specs.Select(s => tr.TypeOf(((SelectScalarExpression)s.SelectElements[i]).Expression, Translator.Scope(s), fr)));
+            result[i] = Translator.Dominant(specs.Select(s => tr.TypeOf(((SelectScalarExpression)s.SelectElements[i]).Expression, tr.Scope(s), tr.Frame)));
         return result;
     }
 
@@ -159,7 +148,7 @@ public sealed partial class Executor
     void Insert(InsertStatement ins, Frame fr)
     {
         var spec = ins.InsertSpecification;
-        var tr = Tr();
+        var tr = Tr(fr);
         string target = TargetSql(spec.Target, tr);
         string baseName = TargetName(spec.Target);
         var cols = spec.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList();
@@ -225,7 +214,8 @@ public sealed partial class Executor
     void Update(UpdateStatement up, Frame fr)
     {
         var spec = up.UpdateSpecification;
-        var tr = Tr();
+        var tr = Tr(fr);
+        tr.Enter(spec.FromClause == null ? new[] { spec.Target } : spec.FromClause.TableReferences.Prepend(spec.Target));
         var sets = new List<(string col, ScalarExpression val)>();
         foreach (var sc in spec.SetClauses)
         {
@@ -258,7 +248,8 @@ public sealed partial class Executor
     void Delete(DeleteStatement del, Frame fr)
     {
         var spec = del.DeleteSpecification;
-        var tr = Tr();
+        var tr = Tr(fr);
+        tr.Enter(spec.FromClause == null ? new[] { spec.Target } : spec.FromClause.TableReferences.Prepend(spec.Target));
         string where = spec.WhereClause != null ? tr.Emit(spec.WhereClause.SearchCondition) : null;
         string sql;
         if (spec.FromClause == null)
@@ -412,7 +403,7 @@ public sealed partial class Executor
         NonQuery("DELETE FROM __viewcols WHERE view = " + Translator.Lit(name));
         _catalog.Clear();
         var info = TableColumns(name);
-        var types = InferTypes(q, null, info.Count);
+        var types = InferTypes(q, tr, info.Count);
         for (int i = 0; i < info.Count && types != null; i++)
         {
             if (info[i].Type != null && !(q is BinaryQueryExpression)) continue;
@@ -591,7 +582,7 @@ public sealed partial class Executor
                 {
                     string sql = string.Concat(sl.Strings.Select(s => SqlType.ToText(Scalar(s, fr)) ?? ""));
                     _depth++;
-                    try { RunStatements(AllStatements(Parse(sql)), new Frame()); }
+                    try { RunStatements(AllStatements(Parse(sql)), new Frame(), batch: true); }
                     finally { _depth--; }
                     return;
                 }
@@ -634,7 +625,7 @@ public sealed partial class Executor
                     }
                     foreach (var d in decls) if (f.Lookup(d.Item1) == null) f.Declare(d.Item1, d.Item2);
                     _depth++;
-                    try { RunStatements(AllStatements(Parse(sql)), f); }
+                    try { RunStatements(AllStatements(Parse(sql)), f, batch: true); }
                     finally { _depth--; }
                     for (int i = 2; i < args.Count; i++)
                         if (args[i].OutVar != null) { var cv = caller.Lookup(args[i].OutVar); var pv = f.Lookup(args[i].Name ?? decls[i - 2].Item1); if (cv != null && pv != null) cv.Value = cv.Type?.Coerce(pv.Value) ?? pv.Value; }
@@ -681,7 +672,7 @@ public sealed partial class Executor
         _depth++;
         try
         {
-            RunStatements(body.StatementList?.Statements ?? (IEnumerable<TSqlStatement>)Array.Empty<TSqlStatement>(), fr);
+            RunStatements(body.StatementList?.Statements ?? (IEnumerable<TSqlStatement>)Array.Empty<TSqlStatement>(), fr, batch: true);
         }
         finally
         {

@@ -13,7 +13,15 @@ namespace SqlServerStub;
 public sealed class Translator
 {
     readonly Executor X;
-    public Translator(Executor x) { X = x; }
+    public Frame Frame;            // variables (and their declared types) of the statement being translated
+    public Translator(Executor x, Frame frame = null) { X = x; Frame = frame; }
+
+    // tables visible where the node being emitted stands, innermost first (for operand types)
+    List<(string alias, string table)> _scope = new();
+    readonly Dictionary<string, List<(string name, SqlType type)>> _derived = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Brings tables (a DML target, its FROM list) into scope for the expressions emitted next.</summary>
+    public void Enter(IEnumerable<TableReference> refs) => _scope = ScopeOf(refs).Concat(_scope).ToList();
 
     // ------------------------------------------------------------------ generic emission
 
@@ -122,11 +130,18 @@ public sealed class Translator
             case NullLiteral: return "NULL";
             case DefaultLiteral: return "DEFAULT";
             case BinaryExpression be when be.BinaryExpressionType == BinaryExpressionType.Add:
-                return "tsql_add(" + Emit(be.FirstExpression) + ", " + Emit(be.SecondExpression) + ")";
+                {
+                    // string + string: an nchar/char value keeps its blanks up to the declared length, as SQL Server stores it
+                    var a = TypeOf(be.FirstExpression, _scope, Frame); var b = TypeOf(be.SecondExpression, _scope, Frame);
+                    bool text = a != null && b != null && a.IsString && b.IsString;
+                    string Part(ScalarExpression x, SqlType t) => text && t.IsFixedString && t.Length > 0 ? "tsql_pad(" + Emit(x) + ", " + t.Length + ")" : Emit(x);
+                    return "tsql_add(" + Part(be.FirstExpression, a) + ", " + Part(be.SecondExpression, b) + ")";
+                }
             case BinaryExpression be when be.BinaryExpressionType == BinaryExpressionType.Divide:
-                return "tsql_div(" + Emit(be.FirstExpression) + ", " + Emit(be.SecondExpression) + ")";
+                return "tsql_div(" + Emit(be.FirstExpression) + ", " + Emit(be.SecondExpression) + DivideMode(be) + ")";
             case BinaryExpression be when be.BinaryExpressionType == BinaryExpressionType.Modulo:
-                return "(" + Emit(be.FirstExpression) + " % " + Emit(be.SecondExpression) + ")";
+                return DivideMode(be) == ", 1" ? "tsql_mod(" + Emit(be.FirstExpression) + ", " + Emit(be.SecondExpression) + ")"
+                    : "(" + Emit(be.FirstExpression) + " % " + Emit(be.SecondExpression) + ")";
             case BooleanComparisonExpression bc:
                 {
                     string op = bc.ComparisonType switch
@@ -135,7 +150,11 @@ public sealed class Translator
                         BooleanComparisonType.GreaterThan => ">", BooleanComparisonType.LessThan => "<", BooleanComparisonType.GreaterThanOrEqualTo => ">=",
                         BooleanComparisonType.LessThanOrEqualTo => "<=", BooleanComparisonType.NotLessThan => ">=", BooleanComparisonType.NotGreaterThan => "<=", _ => "="
                     };
-                    return "(" + Emit(bc.FirstExpression) + ") " + op + " (" + Emit(bc.SecondExpression) + ") COLLATE TSQL";
+                    // text against a number compares as numbers (SQL Server converts the text: nchar '0913' = 913)
+                    var a = TypeOf(bc.FirstExpression, _scope, Frame); var b = TypeOf(bc.SecondExpression, _scope, Frame);
+                    string Side(ScalarExpression x, SqlType t, SqlType other) => t != null && other != null && t.IsString && other.IsNumber && other.Name != "bit"
+                        ? "tsql_tonum(" + Emit(x) + ")" : Emit(x);
+                    return "(" + Side(bc.FirstExpression, a, b) + ") " + op + " (" + Side(bc.SecondExpression, b, a) + ") COLLATE TSQL";
                 }
             case BooleanTernaryExpression bt when bt.TernaryExpressionType is BooleanTernaryExpressionType.Between or BooleanTernaryExpressionType.NotBetween:
                 return "(" + Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") +
@@ -150,8 +169,8 @@ public sealed class Translator
                     var saved = pe.Collation; pe.Collation = null;
                     try { return "(" + Emit(pe) + ") COLLATE TSQL"; } finally { pe.Collation = saved; }
                 }
-            case CastCall cc: return "tsql_convert(" + Lit(SqlType.FromDom(cc.DataType).ToSqlite()) + ", " + Emit(cc.Parameter) + ", NULL)";
-            case ConvertCall cv: return "tsql_convert(" + Lit(SqlType.FromDom(cv.DataType).ToSqlite()) + ", " + Emit(cv.Parameter) + ", " + (cv.Style != null ? Emit(cv.Style) : "NULL") + ")";
+            case CastCall cc: return "tsql_convert(" + Lit(SqlType.FromDom(cc.DataType).ToSqlite()) + ", " + Source(cc.DataType, cc.Parameter) + ", NULL)";
+            case ConvertCall cv: return "tsql_convert(" + Lit(SqlType.FromDom(cv.DataType).ToSqlite()) + ", " + Source(cv.DataType, cv.Parameter) + ", " + (cv.Style != null ? Emit(cv.Style) : "NULL") + ")";
             case TryCastCall tc: return "tsql_tryconvert(" + Lit(SqlType.FromDom(tc.DataType).ToSqlite()) + ", " + Emit(tc.Parameter) + ", NULL)";
             case TryConvertCall tv: return "tsql_tryconvert(" + Lit(SqlType.FromDom(tv.DataType).ToSqlite()) + ", " + Emit(tv.Parameter) + ", " + (tv.Style != null ? Emit(tv.Style) : "NULL") + ")";
             case LeftFunctionCall lf: return "substr(" + Emit(lf.Parameters[0]) + ", 1, " + Emit(lf.Parameters[1]) + ")";
@@ -164,6 +183,13 @@ public sealed class Translator
             case TableHint: return "";
         }
         return Generic(f);
+    }
+
+    /// <summary>A value to convert: a numeric one turned into text keeps its scale's digits (3 as numeric(18,2) is '3.00').</summary>
+    string Source(DataTypeReference to, ScalarExpression e)
+    {
+        var t = SqlType.FromDom(to).IsString ? TypeOf(e, _scope, Frame) : null;
+        return t != null && t.IsNumeric && t.Scale > 0 ? "tsql_numtext(" + Emit(e) + ", " + t.Scale + ")" : Emit(e);
     }
 
     string TableAliasIfNeeded(SchemaObjectName son)
@@ -202,6 +228,24 @@ public sealed class Translator
     // ------------------------------------------------------------------ queries
 
     public string Query(QuerySpecification qs, bool wrapTop)
+    {
+        var saved = _scope;
+        _scope = Scope(qs).Concat(saved).ToList();
+        try { return QueryText(qs, wrapTop); } finally { _scope = saved; }
+    }
+
+    /// <summary>SQL Server divides by the operands' types, not by how SQLite stored the values: int / int
+    /// drops the fraction, anything with numeric, money or float keeps it. Unknown types: by the values.</summary>
+    string DivideMode(BinaryExpression be)
+    {
+        var a = TypeOf(be.FirstExpression, _scope, Frame); var b = TypeOf(be.SecondExpression, _scope, Frame);
+        if ((a != null && (a.IsNumeric || a.IsFloat)) || (b != null && (b.IsNumeric || b.IsFloat))) return ", 1";
+        if (a == null || b == null) return "";
+        var t = TypeOf(be, _scope, Frame);
+        return t == null ? "" : t.IsInteger ? ", 0" : t.IsNumeric || t.IsFloat ? ", 1" : "";
+    }
+
+    string QueryText(QuerySpecification qs, bool wrapTop)
     {
         var sb = new StringBuilder("SELECT ");
         if (qs.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
@@ -298,8 +342,11 @@ public sealed class Translator
 
     // ------------------------------------------------------------------ types
 
-    /// <summary>Tables in scope for a query: (alias or name, SQLite table name).</summary>
-    public static List<(string alias, string table)> Scope(TSqlFragment q)
+    /// <summary>Tables in scope for a query: (alias or name, SQLite table name or a derived table's key).</summary>
+    public List<(string alias, string table)> Scope(TSqlFragment q) =>
+        ScopeOf(q is QuerySpecification qs ? qs.FromClause?.TableReferences : q is FromClause fc ? fc.TableReferences : null);
+
+    List<(string alias, string table)> ScopeOf(IEnumerable<TableReference> refs)
     {
         var list = new List<(string, string)>();
         void Walk(TableReference t)
@@ -308,14 +355,56 @@ public sealed class Translator
             {
                 case NamedTableReference nt:
                     list.Add((nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, nt.SchemaObject.BaseIdentifier.Value)); break;
+                case QueryDerivedTable dt when dt.Alias != null:
+                    string key = "(" + dt.Alias.Value + "#" + dt.FirstTokenIndex + ")";
+                    if (!_derived.ContainsKey(key)) _derived[key] = DerivedColumns(dt);
+                    list.Add((dt.Alias.Value, key)); break;
                 case JoinTableReference j: Walk(j.FirstTableReference); Walk(j.SecondTableReference); break;
                 case JoinParenthesisTableReference jp: Walk(jp.Join); break;
             }
         }
-        if (q is QuerySpecification qs && qs.FromClause != null) foreach (var t in qs.FromClause.TableReferences) Walk(t);
-        if (q is FromClause fc) foreach (var t in fc.TableReferences) Walk(t);
+        if (refs != null) foreach (var t in refs) Walk(t);
         return list;
     }
+
+    public static IEnumerable<QuerySpecification> Specs(QueryExpression q)
+    {
+        switch (q)
+        {
+            case QuerySpecification qs: yield return qs; break;
+            case BinaryQueryExpression b: foreach (var x in Specs(b.FirstQueryExpression)) yield return x; foreach (var x in Specs(b.SecondQueryExpression)) yield return x; break;
+            case QueryParenthesisExpression p: foreach (var x in Specs(p.QueryExpression)) yield return x; break;
+        }
+    }
+
+    /// <summary>Names and SQL Server types of a derived table's columns (UNION: the dominant type).</summary>
+    List<(string name, SqlType type)> DerivedColumns(QueryDerivedTable dt)
+    {
+        var cols = new List<(string, SqlType)>();
+        var specs = Specs(dt.QueryExpression).ToList();
+        if (specs.Count == 0) return cols;
+        var scopes = specs.Select(Scope).ToList();
+        var first = specs[0];
+        for (int i = 0; i < first.SelectElements.Count; i++)
+        {
+            if (first.SelectElements[i] is SelectStarExpression star)
+            {
+                foreach (var (alias, table) in scopes[0])
+                    if (star.Qualifier == null || star.Qualifier.Identifiers.Last().Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
+                        cols.AddRange(_derived.TryGetValue(table, out var d) ? d : X.TableColumns(table).Select(c => (c.Name, c.Type)));
+                continue;
+            }
+            if (first.SelectElements[i] is not SelectScalarExpression s) continue;
+            string name = dt.Columns.Count > i ? dt.Columns[i].Value : s.ColumnName != null ? s.ColumnName.Identifier?.Value ?? s.ColumnName.Value
+                : (s.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value;
+            cols.Add((name, Dominant(specs.Select((sp, k) => sp.SelectElements.Count > i && sp.SelectElements[i] is SelectScalarExpression x ? TypeOf(x.Expression, scopes[k], Frame) : null))));
+        }
+        return cols;
+    }
+
+    /// <summary>The SQL Server type of a column of a table, view or derived table in scope.</summary>
+    public SqlType TableColType(string table, string col) =>
+        _derived.TryGetValue(table, out var d) ? d.FirstOrDefault(c => c.name != null && c.name.Equals(col, StringComparison.OrdinalIgnoreCase)).type : X.TableColumn(table, col)?.Type;
 
     public SqlType TypeOf(ScalarExpression e, List<(string alias, string table)> scope, Frame frame)
     {
@@ -466,8 +555,8 @@ public sealed class Translator
         foreach (var (alias, table) in scope)
         {
             if (qual != null && !qual.Equals(alias, StringComparison.OrdinalIgnoreCase) && !qual.Equals(table, StringComparison.OrdinalIgnoreCase)) continue;
-            var c = X.TableColumn(table, col);
-            if (c != null) return c.Type;
+            var t = TableColType(table, col);
+            if (t != null) return t;
         }
         return null;
     }

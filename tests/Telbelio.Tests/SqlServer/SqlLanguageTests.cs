@@ -36,6 +36,27 @@ namespace Telbelio.Tests.SqlServer
         }
 
         [Fact]
+        public void ArithmeticAndTextFollowDeclaredTypesNotStoredValues()
+        {
+            using (var c = Open("zt_div"))
+            {
+                Run(c, "CREATE TABLE zd (darsad numeric(5,2), vazn750 numeric(9,3), n int, code nchar(4)) INSERT INTO zd VALUES (3, 10, 7, '145')");
+                var r = Table(c, "SELECT 7/2 'i', n/2 'c', ((darsad * vazn750) / 100) 'd', CONVERT(NVARCHAR, darsad) 't', code + N'x' 'k', " +
+                    "(SELECT SUM(x) / 2 FROM (SELECT darsad * vazn750 / 100 'x' FROM zd) AS q) 's' FROM zd").Rows[0];
+                Assert.Equal(3, r["i"]);
+                Assert.Equal(3, r["c"]);
+                Assert.Equal(0.3m, r["d"]);
+                Assert.Equal("3.00", r["t"]);
+                Assert.Equal("145 x", r["k"]);
+                Assert.Equal(0.15m, r["s"]);
+                Assert.Equal(3.5m, Scalar(c, "DECLARE @b numeric(5,0) = 2 SELECT n / @b FROM zd"));
+                Assert.Equal(1, Run(c, "DELETE FROM zd WHERE code = 145.0"));
+            }
+            using (var c = Open("zt_div"))   // a pooled connection, reset: the server's catalogue stays
+                Assert.Equal(2, Scalar(c, "SELECT COUNT(*) FROM master..sysaltfiles WHERE name LIKE 'zt_div%'"));
+        }
+
+        [Fact]
         public void SchemaChangesViewsUpdateFromAndSystemViews()
         {
             using (var c = Open("zt_ddl"))

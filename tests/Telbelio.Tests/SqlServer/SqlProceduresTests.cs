@@ -21,7 +21,7 @@ namespace Telbelio.Tests.SqlServer
                        "SELECT @bed=SUM(bed) FROM zm WHERE SUBSTRING(kol_no,1,2)=@kol AND d<@d1 " +
                        "IF(@bed>0) SET @bed=@bed*1 ELSE SET @bed=0 " +
                        "SELECT @d1 'd', @sh 'sharh', @bed 'bed' UNION SELECT d, sharh, bed FROM zm WHERE SUBSTRING(kol_no,1,2)=@kol AND d>=@d1 ORDER BY d, bed DESC END " +
-                       "ELSE SELECT TOP 1 d, sharh, bed FROM zm ORDER BY d DESC");
+                       "ELSE SELECT TOP 1 d, sharh, ISNULL(@bed, bed) 'bed' FROM zm ORDER BY d DESC");
                 var cmd = new SqlCommand("EXEC zp @kol, @d1, 1", c);
                 cmd.Parameters.AddWithValue("@kol", "11");
                 cmd.Parameters.AddWithValue("@d1", "1404/02/01");

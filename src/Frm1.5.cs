@@ -852,7 +852,7 @@ namespace Telbelio
             _o_lblDate.Text = new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5) + "  " + new WelriBex.AriaDate().roozHafte();
         }
 
-        // Splits the automatic backup times of the settings ("hh:mm-hh:mm-...") into _time4Bkup.
+        // Splits the automatic backup hours of the settings ("hh-hh-...", e.g. "09-13-18") into _time4Bkup.
         void _f_setDateAutoBkup()
         {
             if (Telbelio.Menu.Utils.FrParameters._timeAutoBkup != null && Telbelio.Menu.Utils.FrParameters._timeAutoBkup != "")

@@ -11,6 +11,10 @@ namespace Telbelio
     {
         // The fee check has a handler in Frm1.4.cs but no field among Frm1.cs's controls.
         private ToolStripMenuItem toolBaresiFee;
+        // The calculator and the mid-period opening have handlers in Frm1.4.cs/Frm1.5.cs and stand in the
+        // English window's admin menu.
+        private ToolStripMenuItem toolCalc;
+        private ToolStripMenuItem toolEftetah2;
 
         protected override void Dispose(bool disposing)
         {
@@ -124,6 +128,8 @@ namespace Telbelio
             this.toolAmarForoshKar = new ToolStripMenuItem();
             this.toolSooratVaziyat = new ToolStripMenuItem();
             this.toolBaresiFee = new ToolStripMenuItem();
+            this.toolCalc = new ToolStripMenuItem();
+            this.toolEftetah2 = new ToolStripMenuItem();
             this.toolArzeshAfzode = new ToolStripMenuItem();
             this.toolArzeshKhFrMashmol = new ToolStripMenuItem();
             this.toolArzesh169 = new ToolStripMenuItem();
@@ -200,7 +206,7 @@ namespace Telbelio
             this.toolGDorei.DropDownItems.AddRange(new ToolStripItem[] { this.toolAmalKerd, this.toolArzeshAfzode, this.toolKhFr, this.toolDirkard, this.toolDirkardMoadelHesab });
             this.toolGDorei.Name = "toolGDorei";
             this.toolGDorei.Text = "گزارشات دوره ای";
-            this.toolAdmin.DropDownItems.AddRange(new ToolStripItem[] { this.toolUsMng, this.toolBkup, this.toolRst, this.toolEftetah, this.toolParam, this.toolraAsChek, this.toolChangeDoreMali, this.toolNerkhTala, this.toolAbout, this.toolForceExit });
+            this.toolAdmin.DropDownItems.AddRange(new ToolStripItem[] { this.toolUsMng, this.toolBkup, this.toolRst, this.toolEftetah, this.toolParam, this.toolCalc, this.toolraAsChek, this.toolChangeDoreMali, this.toolNerkhTala, this.toolAbout, this.toolForceExit, this.toolEftetah2 });
             this.toolAdmin.Name = "toolAdmin";
             this.toolAdmin.Text = "مدیریت";
             this.toolUtils.DropDownItems.AddRange(new ToolStripItem[] { this.toolPanelCustomer, this.toolOrder, this.toolMobile });
@@ -555,6 +561,13 @@ namespace Telbelio
             this.toolNerkhTala.Name = "toolNerkhTala";
             this.toolNerkhTala.Text = "نرخ طلا";
             this.toolNerkhTala.Click += new EventHandler(this.نرخطلاToolStripMenuItem_Click);
+            this.toolCalc.Name = "toolCalc";
+            this.toolCalc.Text = "ماشین حساب";
+            this.toolCalc.Click += new EventHandler(this.toolCalc_Click_1);
+            this.toolEftetah2.Name = "toolEftetah2";
+            this.toolEftetah2.Text = "افتتاحیه میان دوره";
+            this.toolEftetah2.Visible = false;
+            this.toolEftetah2.Click += new EventHandler(this.toolEftetah2_Click);
             this.toolAbout.Name = "toolAbout";
             this.toolAbout.Text = "درباره";
             this.toolAbout.Click += new EventHandler(this.ToolAbout_Click);

@@ -203,7 +203,8 @@ CREATE TABLE TALA (
     nerkh2 numeric(12, 0) NULL,
     vazn numeric(9, 3) NULL,
     grp nchar(2) NULL,
-    darsad numeric(3, 1) NULL
+    darsad numeric(3, 1) NULL,
+    kol_no nchar(6) NULL
 )
 GO
 
@@ -605,6 +606,34 @@ DELETE FROM taahod
 GO
 
 
+-- System items: the invoice looks their accounts up by fixed code (_a_C_Tala_db._a_G_GetKolNoKala): cash "10"
+-- (a party not under head 10 makes it a transfer), received and paid cheques "101"/"102" (a returned cheque
+-- takes the account's sixth digit 2), the rial side of gold "108", sale "140" and purchase "145" (whose first
+-- two digits head the coin and currency accounts). Group 1 is the system group (grp_type سيستم).
+INSERT INTO ONVKOL VALUES (N'صندوق', '10')
+INSERT INTO ONVKOL VALUES (N'چک', '11')
+INSERT INTO ONVKOL VALUES (N'فروش', '12')
+INSERT INTO ONVKOL VALUES (N'خرید', '16')
+INSERT INTO ONVKOL VALUES (N'مدیریت', '20')
+INSERT INTO ONVKOL VALUES (N'مشتریان', '50')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('100000', N'صندوق')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('110001', N'چک دریافتی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('110002', N'چک دریافتی برگشتی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('110011', N'چک پرداختی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('110012', N'چک پرداختی برگشتی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120000', N'فروش طلا')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120001', N'ریال خرید و فروش')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('160001', N'خرید طلا')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('200000', N'مدیریت')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('500000', N'مشتری متفرقه')
+INSERT INTO GTALA VALUES ('1', N'سيستم', N'سيستم')
+INSERT INTO TALA VALUES (N'وجه نقد', '10', 0, 0, 0, 0, '1', 0, '100000')
+INSERT INTO TALA VALUES (N'چک دریافتی', '101', 0, 0, 0, 0, '1', 0, '110001')
+INSERT INTO TALA VALUES (N'چک پرداختی', '102', 0, 0, 0, 0, '1', 0, '110011')
+INSERT INTO TALA VALUES (N'ریال خرید و فروش', '108', 0, 0, 0, 0, '1', 0, '120001')
+INSERT INTO TALA VALUES (N'فروش', '140', 0, 0, 0, 0, '1', 0, '120000')
+INSERT INTO TALA VALUES (N'خرید', '145', 0, 0, 0, 0, '1', 0, '160001')
+GO
 -- First user: the login form's default user id "1" with an empty password, stored the way
 -- _a_C_Users_db._a_G_isUserPass looks it up (BelvaTro._a_G_Encoding of "1" and of "").
 INSERT INTO PSW (pasw, username, userlevel, usercode) VALUES (N'PPK[UHX^EP', N'aPK[UHX^EP', N'مدير سيستم', N'100000')

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telbelio.Classes.Db.Admin.Users;
+using Xunit;
+
+namespace Telbelio.Tests.Start
+{
+    [Collection(ProgramCollection.Name)]
+    public class MainWindowTests
+    {
+        readonly ProgramFixture _p;
+        public MainWindowTests(ProgramFixture p) { _p = p; }
+
+        // Screens of other parts that fail today (see /work/notes/faults.md); every other entry must open.
+        static readonly string[] KnownFailing = { };
+
+        /// <summary>The main window as the login opens it, each menu entry and status link clicked in turn,
+        /// every question answered No (toolYes, the exit, ends the program and is left out).</summary>
+        [Fact]
+        public void MainWindowOpensEveryScreen()
+        {
+            var failures = new List<string>();
+            Ui.Run(() =>
+            {
+                ThreadExceptionEventHandler onError = (s, e) => failures.Add("(message loop) " + e.Exception);
+                Application.ThreadException += onError;
+                // The licence check the login runs first: no dongle here, so demo mode and its pack.
+                Assert.True(new WelriBex.aria()._a_g_protectAria());
+                Assert.Equal("#0$", Program._typeZomorodLicence);
+                var users = new _a_C_Users_db();
+                var f = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_DbNameOld = "NULL", _a_P_id = "1",
+                    _a_P_TypeID = users._a_G_chekTypeUser(users._a_G_TypeUser("1")), _a_P_LastMenu = 0, _a_P_LastSubMenu1 = 1, _a_P_LastSubMenu2 = -1 };
+                // Closing the main window ends the program (Environment.Exit): not inside the test run.
+                f.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), f, "Frm1_FormClosed");
+                // Modal screens (the support warning at start, pickers, the period change) are closed as they come.
+                var closer = new System.Windows.Forms.Timer { Interval = 300 };
+                closer.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is WelriBex.AriaMsgFrm)).ToList()) d.Close(); };
+                closer.Start();
+                f.Show();
+                Application.DoEvents();
+                CloseAllBut(f);
+                Assert.Equal(ProgramFixture.Year, Frm1.currentDbName);
+                var strips = new ToolStrip[] { Field<MenuStrip>(f, "menuStrip1"), Field<StatusStrip>(f, "statusStrip1") };
+                foreach (var item in strips.SelectMany(Items).Where(i => HasClick(i) && i.Name != "toolYes"))
+                {
+                    int before = failures.Count;
+                    try { item.PerformClick(); Application.DoEvents(); }
+                    catch (Exception ex) { failures.Add(item.Name + ": " + ex); }
+                    if (failures.Count > before && !failures[before].StartsWith(item.Name)) failures[before] = item.Name + ": " + failures[before];
+                    CloseAllBut(f);
+                }
+                closer.Stop();
+                Application.ThreadException -= onError;
+                f.Hide();
+            }, answer: "No");
+            var unexpected = failures.Where(x => !KnownFailing.Any(k => x.StartsWith(k + ":"))).ToList();
+            Assert.True(unexpected.Count == 0, string.Join("\n\n", unexpected));
+        }
+
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static IEnumerable<ToolStripItem> Items(ToolStrip s) => s.Items.Cast<ToolStripItem>().SelectMany(Tree);
+
+        static IEnumerable<ToolStripItem> Tree(ToolStripItem i) =>
+            new[] { i }.Concat(i is ToolStripDropDownItem d ? d.DropDownItems.Cast<ToolStripItem>().SelectMany(Tree) : Enumerable.Empty<ToolStripItem>());
+
+        static bool HasClick(ToolStripItem i)
+        {
+            var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component)
+                .GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(i);
+            var key = typeof(ToolStripItem).GetFields(BindingFlags.NonPublic | BindingFlags.Static)
+                .Where(x => x.Name.IndexOf("Click", StringComparison.OrdinalIgnoreCase) >= 0 && x.Name.IndexOf("Double", StringComparison.OrdinalIgnoreCase) < 0)
+                .Select(x => x.GetValue(null)).FirstOrDefault(k => k != null && events[k] != null);
+            return key != null && i.Available;
+        }
+
+        static void CloseAllBut(Form main)
+        {
+            foreach (var o in Application.OpenForms.Cast<Form>().Where(x => x != main).ToList())
+            {
+                try { o.Close(); o.Dispose(); } catch { }
+            }
+            Application.DoEvents();
+        }
+    }
+}

@@ -37,12 +37,24 @@ namespace Telbelio.Tests.Titles
             if (!new _a_C_OnvJoz_db()._a_G_isOnvJoz(code)) new _a_C_OnvJoz_db()._a_G_Insert(code, name, "1");
         }
 
-        /// <summary>Records one transfer through the one-sided pop-up's confirmation, lists it and deletes it, as the form's buttons do.</summary>
+        /// <summary>When the named pop-up opens as a dialog, fills it with the action and closes it.</summary>
+        internal static void OnDialog(string type, Action<Form> act)
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == type && f.Visible) { t.Stop(); act(f); if (!f.IsDisposed) f.Close(); return; }
+            };
+            t.Start();
+        }
+
+        /// <summary>Records one transfer through the one-sided pop-up's confirmation, lists it, edits it through its pop-up and deletes it, as the form's buttons do.</summary>
         void RecordListDelete(Func<Form> make, string kol, string taraf, string noe)
         {
             Account(kol, "مشتری حواله");
             Account(taraf, "طرف حواله");
-            int rows = 0;
+            int rows = 0; double edited = 0;
             Ui.Run(() => Ui.WithForm(make(), f =>
             {
                 f.GetType().GetProperty("_a_P_Taraf").SetValue(f, taraf);
@@ -58,27 +70,32 @@ namespace Telbelio.Tests.Titles
                 f.GetType().GetProperty("_a_P_Taraf").SetValue(f, taraf);
                 Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
                 var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
-                for (int i = 0; i < g.Rows.Count; i++)
-                    if (Convert.ToString(g.Rows[i].Cells[2].Value).Trim() == kol) { g.CurrentCell = g.Rows[i].Cells[3]; break; }
+                Action pick = () => { for (int i = 0; i < g.Rows.Count; i++) if (Convert.ToString(g.Rows[i].Cells[2].Value).Trim() == kol) { g.CurrentCell = g.Rows[i].Cells[3]; break; } };
+                pick();
+                OnDialog("FrHavalePop", p => { p.GetType().GetProperty("_a_P_Meghdar").SetValue(p, 7.0); Call(p, "_o_btnSabt_Click", null, EventArgs.Empty); });
+                Call(f, "_o_btnEdit_Click", null, EventArgs.Empty);
+                edited = Convert.ToDouble(Scalar(_p, "SELECT havale_meghdar FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
+                pick();
                 Call(f, "_o_btnDel_Click", null, EventArgs.Empty);
             }));
+            Assert.Equal(7.0, edited);
             Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
         }
 
         [Fact]
-        public void RemittanceIsRecordedListedAndDeleted()
+        public void RemittanceIsRecordedListedEditedAndDeleted()
         {
             RecordListDelete(() => new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830001", "830002", "حواله");
         }
 
         [Fact]
-        public void CashTransferIsRecordedListedAndDeleted()
+        public void CashTransferIsRecordedListedEditedAndDeleted()
         {
             RecordListDelete(() => new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830003", "830004", "نقدی");
         }
 
         [Fact]
-        public void StockTransferIsRecordedAndListed()
+        public void StockTransferIsRecordedListedAndEdited()
         {
             Account("830005", "صندوق مبدا");
             Account("830006", "صندوق مقصد");
@@ -86,12 +103,40 @@ namespace Telbelio.Tests.Titles
             Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalgardani { _a_P_id = "1" }, f =>
             {
                 Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, "830005", "صندوق مبدا", "", "", "", "", 7000.0, "830006", "صندوق مقصد", "انتقال آزمون", "ENT", true);
-                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows)
+                var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
+                DataGridViewRow row = null;
+                foreach (DataGridViewRow r in g.Rows)
                     foreach (DataGridViewCell c in r.Cells)
-                        if (Convert.ToString(c.Value).Trim() == "830006") { rows++; break; }
+                        if (Convert.ToString(c.Value).Trim() == "830006") { rows++; row = r; break; }
+                g.CurrentCell = row.Cells[3];
+                OnDialog("FrMalPop", p => { p.GetType().GetProperty("_a_P_Meghdar").SetValue(p, 9000.0); Call(p, "_o_btnSabt_Click", null, EventArgs.Empty); });
+                Call(f, "_o_btnEdit_Click", null, EventArgs.Empty);
             }));
-            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM MALGARDANI WHERE mal_kol_no_bed='830006' AND mal_kol_no_bes='830005'"));
+            Assert.Equal(9000.0, Convert.ToDouble(Scalar(_p, "SELECT mal_jam FROM MALGARDANI WHERE mal_kol_no_bed='830006' AND mal_kol_no_bes='830005'")));
             Assert.Equal(1, rows);
+        }
+
+        [Fact]
+        public void SettlementListsTheOpenBalanceAndPostsIt()
+        {
+            Account("830011", "مشتری تسویه");
+            Account("830012", "طرف تسویه");
+            string today = new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5);
+            new Telbelio.Classes.Db.Sanad.Havale._a_C_Havale_db()._a_G_Insert("830011", "مشتری تسویه", "118", "", "", 3, 0, 0, 0, 0, "", "118", 0, 0, 0, today, "830012", "حواله", "1");
+            int listed = 0;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Tasvieh.FrTasvieh { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                f._a_P_TarafCode = "830012";
+                f._a_P_FeeTasvieh = 1000;
+                Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows)
+                    if (Convert.ToString(r.Cells[3].Value).Trim() == "830011") listed++;
+                Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty);
+            }));
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1, listed);
+            // the buy side's balance is posted on the buyer's account as a type B row
+            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='830011' AND type_havale='B' AND havale_kh_fr=2 AND taraf='830012'"));
         }
 
         [Fact]

@@ -1825,6 +1825,7 @@ namespace Telbelio.Menu.Editor.Tasvieh
 
         private void _o_BtnSabt_Click(object sender, EventArgs e)
         {
+            _f_Sabt();
             _f_init();
         }
         void _f_Sabt()
@@ -1884,7 +1885,7 @@ namespace Telbelio.Menu.Editor.Tasvieh
                 }
                 if (_khFr != -1)
                 {
-                    if (_khFr == 0)
+                    if (_khFr == 2)
                     {
 
                         // Buy-side columns are 3 and 4 for the account, and 9 to 14 for the
@@ -2012,9 +2013,9 @@ namespace Telbelio.Menu.Editor.Tasvieh
         }
         void _f_MoeinFactor(string KolNo, string KolOnv, string CodeKala, string SharhKala, string Sharh, double Meghdar, double Fee, double Jam, string SharhHazine, double BlockFee, double BlockJam, double EjareFee, double EjareJam, string Noe, string NoeCode, double Shomare, int KhFr, int SanadNo, string Date, string UsID, double _id)
         {
-            // Only KhFr 0 posts with the "145" account, NoeSanad "0" and KhFr 0. Any other value,
-            // including 2 and 3, takes the second branch with "140", "1" and KhFr 1.
-            if (KhFr == 0)
+            // A buy (KhFr 2) posts with the "145" account, NoeSanad "0" and KhFr 0; a sale (KhFr 3)
+            // takes the second branch with "140", "1" and KhFr 1.
+            if (KhFr == 2)
             {
 
                 if (CodeKala == "150")

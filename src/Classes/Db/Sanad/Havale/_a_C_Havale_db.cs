@@ -112,7 +112,7 @@ namespace Telbelio.Classes.Db.Sanad.Havale
         }
         /// <summary>
         /// Inserts a type B settlement row. DateTasvieh fills havale_date, and
-        /// isTasvieh is written as True or False text straight into the SQL.
+        /// isTasvieh is written as the text 'True' or 'False', which the bit column takes.
         /// </summary>
         public double _a_G_InsertTasvieh(string HKolNo, string HKolOnv, string HCodeKala, string HKalaSharh, string HSharh, double HMeghdar, double HFee, double HJam,  string HNoe, string HCodeNoe, double HShomare, int HKhFr, int ShoSanad, string DateTasvieh,  double BlockFee, double BlockJam, double EjareFee, double EjareJam, string Taraf, bool isTasvieh, string HDate1, string HDate2, string AtiDate, string us_id)
         {
@@ -122,7 +122,7 @@ namespace Telbelio.Classes.Db.Sanad.Havale
 
             String mysql = "INSERT INTO HAVALE (havale_kol_no,havale_kol_onv,havale_code_kala,havale_kala_sharh,havale_sharh,havale_meghdar,havale_fee,havale_jam,havale_noe,havale_code_noe,havale_shomare,havale_kh_fr,sho_sanad,havale_date,block_fee,block_jam,ejare_fee,ejare_jam,taraf,type_havale,tik_tasvieh,hDate1,hDate2,aDate) " +
                "VALUES    ('" + _a_G_SqlText(HKolNo) + "','" + _a_G_SqlText(HKolOnv) + "','" + _a_G_SqlText(HCodeKala) + "','" + _a_G_SqlText(HKalaSharh) + "','" + _a_G_SqlText(HSharh) + "', " + HMeghdar + " , " + HFee + " , " + HJam + " ,'" + _a_G_SqlText(HNoe) + "','" + _a_G_SqlText(HCodeNoe) + "', " + HShomare + " , " + HKhFr + " , " + ShoSanad + ",'" +
-                  _a_G_SqlText(DateTasvieh) + "', " + BlockFee + " , " + BlockJam + " , " + EjareFee + " , " + EjareJam + " ,'" + _a_G_SqlText(Taraf) + "','B', " + isTasvieh.ToString() + ",'" + _a_G_SqlText(HDate1) + "','" + _a_G_SqlText(HDate2) + "','" + _a_G_SqlText(AtiDate) + "')  SELECT @@IDENTITY AS [@@IDENTITY]"
+                  _a_G_SqlText(DateTasvieh) + "', " + BlockFee + " , " + BlockJam + " , " + EjareFee + " , " + EjareJam + " ,'" + _a_G_SqlText(Taraf) + "','B','" + isTasvieh.ToString() + "','" + _a_G_SqlText(HDate1) + "','" + _a_G_SqlText(HDate2) + "','" + _a_G_SqlText(AtiDate) + "')  SELECT @@IDENTITY AS [@@IDENTITY]"
                   ;
 
             returnValue = _o_cmd._a_G_TransReturn(mysql);
@@ -189,7 +189,7 @@ namespace Telbelio.Classes.Db.Sanad.Havale
                  " ,havale_fee= " + HFee + " ,havale_jam= " + HJam + " ,havale_noe='" + _a_G_SqlText(HNoe) + "',havale_code_noe='" + _a_G_SqlText(HCodeNoe) + "',havale_shomare=" + HShomare +
                  ",havale_kh_fr=" + HKhFr + ",havale_date='" + _a_G_SqlText(DateTasvieh) +
                  "',block_fee = " + BlockFee + " ,block_jam = " + BlockJam + " ,ejare_fee = " + EjareFee + " ,ejare_jam = " + EjareJam + " ,taraf = '"
-                 + _a_G_SqlText(Taraf) + "',tik_tasvieh=" + isTasvieh.ToString() + ",hDate1='" + _a_G_SqlText(HDate1) + "',hDate2='" + _a_G_SqlText(HDate2) + "',aDate='" + _a_G_SqlText(AtiDate) +
+                 + _a_G_SqlText(Taraf) + "',tik_tasvieh='" + isTasvieh.ToString() + "',hDate1='" + _a_G_SqlText(HDate1) + "',hDate2='" + _a_G_SqlText(HDate2) + "',aDate='" + _a_G_SqlText(AtiDate) +
               "' WHERE havale_no=" + HNO;
 
             _o_cmd._a_G_Trans(mysql);

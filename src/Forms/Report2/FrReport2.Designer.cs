@@ -125,7 +125,6 @@ namespace Telbelio.Forms.Report2
             this._o_BtnPrn.Size = new System.Drawing.Size(45, 45);
             this._o_BtnPrn.TabIndex = 6;
             this._o_BtnPrn.UseVisualStyleBackColor = false;
-            this._o_BtnPrn.Visible = false;
             this._o_BtnPrn.Click += new System.EventHandler(this._o_BtnPrn_Click);
             // 
             // _o_grid

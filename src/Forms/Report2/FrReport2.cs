@@ -84,7 +84,26 @@ namespace Telbelio.Forms.Report2
 
         protected virtual DataTable _f_getData() { return null; }
         protected virtual void _f_openRow() { }
-        protected virtual void _f_print() { }
+        /// <summary>
+        /// Prints what the grid shows, for a report that names no layout of its own: the shown
+        /// columns in their order and each row's shown text, into the list table of the rial
+        /// list layout.
+        /// </summary>
+        protected virtual void _f_print()
+        {
+            _o_ds = new Telbelio.Classes.Public.Db.DataSet();
+            DataTable t = _o_ds._a_C_Dirkard;
+            var cols = new System.Collections.Generic.List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in _o_grid.Columns)
+                if (c.Visible) cols.Add(c);
+            cols.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            while (t.Columns.Count < cols.Count)
+                t.Columns.Add("c" + t.Columns.Count);
+            foreach (DataGridViewRow r in _o_grid.Rows)
+                if (!r.IsNewRow)
+                    t.Rows.Add(cols.ConvertAll(c => (object)Convert.ToString(r.Cells[c.Index].FormattedValue).Trim()).ToArray());
+            _f_prn(new Telbelio.Classes.Db.Print._a_C_rptDirkardRial(), Text + " " + _a_P_Date1 + " - " + _a_P_Date2);
+        }
         protected virtual void _f_listRowEnter() { }
 
         protected void _f_setData()

@@ -87,6 +87,9 @@ namespace Telbelio.Tests.Cheques
                     g._a_P_ChekNo = "P9-300";
                     Click(g, "_o_btnDisplay_Click");
                     Assert.Equal("P9-300", Grid(g)[0, 0].Value.ToString().Trim());
+                    g._a_P_ChekNo = "P9-none"; // an empty result leaves an empty list
+                    Click(g, "_o_btnDisplay_Click");
+                    Assert.Empty(Grid(g).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
                 });
                 var l = new FrChekList2 { _a_P_id = "1", _a_P_TypeChek = 0, _a_P_TypeForm = false };
                 Ui.WithForm(l, g =>

@@ -15,7 +15,7 @@ namespace Telbelio.Tests.Ledgers
     {
         public const string Kol = "77", Kh = "771001", Sandogh = "771002", Dolar = "دلار p10";
         public const string Day1 = "1404/01/05", Day2 = "1404/02/05", Day3 = "1404/03/05", From = "1404/02/01", To = "1404/12/29";
-        public const int Sanad1 = 710001, Sanad2 = 710002, Sanad3 = 710003;
+        public const int Sanad1 = 710001, Sanad2 = 710002, Sanad3 = 710003, Sanad4 = 710004;
         static bool _done;
 
         public static void Seed()
@@ -25,11 +25,9 @@ namespace Telbelio.Tests.Ledgers
             try { new _a_C_OnvanKol_db()._a_G_Insert(Kol, "حساب p10", "1"); } catch { }
             new _a_C_OnvJoz_db()._a_G_Insert(Kh, "مشتری p10", "1");
             new _a_C_OnvJoz_db()._a_G_Insert(Sandogh, "صندوق p10", "1");
-            // the currency, an item of a group of type ارز; and item 145 (the coins account) the statement reads
+            // the currency, an item of a group of type ارز
             new _a_C_Grp_db()._a_G_Insert("Q7", "ارز p10", "ارز", "1");
             new _a_C_Tala_db()._a_G_Insert(Dolar, "Q7D", 0, 0, 0, 0, "Q7", 0, Sandogh, 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
-            if (new _a_C_Tala_db()._a_G_GetKolNoKala("145") == "")
-                new _a_C_Tala_db()._a_G_Insert("سکه", "145", 0, 0, 0, 0, "", 0, "779000", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
             // before the range: 2 g (of 750) and 1,000 rial given to Kh
             Line(Sanad1, Day1, "پرداخت", 2, 1000, "ريال", 0);
             Moein(Sanad1, Day1, 1000, 2, "ريال", 0);
@@ -39,11 +37,13 @@ namespace Telbelio.Tests.Ledgers
             // inside the range: 50 dollars given
             Line(Sanad3, Day3, "پرداخت", 0, 0, Dolar, 50);
             Moein(Sanad3, Day3, 0, 0, Dolar, 50);
+            // inside the range: 3 Azadi coins (code 151, weighed by count) given, no gold of 750 nor rial
+            Line(Sanad4, Day3, "پرداخت", 0, 0, "ريال", 0, "151", 3);
         }
 
-        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount)
+        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null)
         {
-            new _a_C_Factor_db()._a_G_Insert(sanad, "", Kh, "1", Sandogh, day, "", "118", "طلا", 0, vazn750, 750, vazn750, 0, jam,
+            new _a_C_Factor_db()._a_G_Insert(sanad, "", Kh, "1", Sandogh, day, "", code, "طلا", 0, vazn ?? vazn750, 750, vazn750, 0, jam,
                 "", 0, 0, 0, 0, 0, "", 0, "", "", "10:00", arzAmount, 0, "", null, 0, 0, noe, 0, 0, "", "", 1, 0, "", "",
                 arz, 0, "", day, "ریال", 0, 0, "", 0, 0, 0, "", "1");
         }

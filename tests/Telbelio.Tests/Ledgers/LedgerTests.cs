@@ -20,16 +20,20 @@ namespace Telbelio.Tests.Ledgers
         static string[][] Rows(DataGridView g) =>
             g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (c.Value ?? "").ToString().Trim()).ToArray()).ToArray();
 
-        /// <summary>The detail of Kh's account from the menu: the display button, the carry question answered.</summary>
-        static string[][] Riz(string answer = "Yes")
+        /// <summary>An account detail from the menu (FrRizHesab and its siblings): the code and range typed, the display button, the carry question answered.</summary>
+        static string[][] Riz(string answer = "Yes", Form form = null, string code = Data.Kh, Action<Form, Type> then = null)
         {
             string[][] rows = null;
-            Ui.Run(() => Ui.WithForm(new FrRizHesab { _a_P_sal = ProgramFixture.Year, _a_P_TypeForm = false }, f =>
+            form = form ?? new FrRizHesab();
+            Ui.Run(() => Ui.WithForm(form, f =>
             {
-                f._a_P_Code = Data.Kh; f._a_P_Date1 = Data.From; f._a_P_Date2 = Data.To;
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                typeof(FrRizHesab).GetMethod("_o_btnDisplay_Click", flags).Invoke(f, new object[] { null, EventArgs.Empty });
-                rows = Rows((DataGridView)typeof(FrRizHesab).GetField("_o_grid", flags).GetValue(f));
+                var t = f.GetType(); var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                foreach (var (p, v) in new[] { ("_a_P_sal", ProgramFixture.Year), ("_a_P_Code", code), ("_a_P_Date1", Data.From), ("_a_P_Date2", Data.To) })
+                    t.GetProperty(p).SetValue(f, v);
+                t.GetProperty("_a_P_TypeForm").SetValue(f, false);
+                t.GetMethod("_o_btnDisplay_Click", flags).Invoke(f, new object[] { null, EventArgs.Empty });
+                rows = Rows((DataGridView)t.GetField("_o_grid", flags).GetValue(f));
+                then?.Invoke(f, t);
             }), answer);
             return rows;
         }
@@ -50,15 +54,88 @@ namespace Telbelio.Tests.Ledgers
             return rows;
         }
 
-        [Fact]
-        public void RizHesabBringsTheBalanceForwardAndRunsIt()
+        /// <summary>The detail in rial and gold, and the same by the second carat (no menu entry opens FrRizHesab_Ayar2: opened as Frm1 opens FrRizHesab).</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RizHesabBringsTheBalanceForwardAndRunsIt(bool ayar2)
         {
-            var r = Riz();
+            var r = Riz(form: ayar2 ? new FrRizHesab_Ayar2() : (Form)new FrRizHesab());
             Assert.Equal(3, r.Length);
             // 2 g and 1,000 rial before the range, then 0.5 g and 300 rial back, then 50 dollars given
             Assert.Equal(new[] { "مانده از قبل", "2", "1,000" }, new[] { r[0][5], r[0][18], r[0][26] });
             Assert.Equal(new[] { Data.Sanad2.ToString(), "1.5", "700" }, new[] { r[1][2], r[1][18], r[1][26] });
             Assert.Equal(new[] { Data.Sanad3.ToString(), "50", "700" }, new[] { r[2][2], r[2][22], r[2][26] });
+        }
+
+        [Fact(Skip = "SQL stand-in types vRIZ_FACTOR2's numeric columns as nvarchar: /work/notes/faults.md (p10b)")]
+        public void RizHesabWithoutCarryStartsAtTheFirstRowOfTheRange()
+        {
+            var r = Riz("No");
+            Assert.Equal(new[] { Data.Sanad2.ToString(), Data.Sanad3.ToString() }, r.Select(x => x[2]).ToArray());
+            // nothing brought forward: the 0.5 g and 300 rial taken back leave Kh a creditor
+            Assert.Equal(new[] { "بس", "0.5", "300" }, new[] { r[0][17], r[0][18], r[0][26] });
+        }
+
+        [Fact]
+        public void RizHesabPerMainAccountNetsItsSubsidiaries()
+        {
+            var r = Riz(form: new FrRizHesabKol(), code: Data.Kol);
+            // Kh and the cash box: nothing left before the range, both sides of 710002, then the dollars
+            Assert.Equal(new[] { "0", Data.Sanad2.ToString(), Data.Sanad2.ToString(), Data.Sanad3.ToString() }, r.Select(x => x[2]).ToArray());
+            Assert.Equal(new[] { "0", "0", "50" }, new[] { r[0][26], r[2][26], r[3][22] });
+        }
+
+        [Fact]
+        public void TrialBalanceByCoinCode()
+        {
+            var t = Report(new Forms.Report1.Taraz.Code.FrTarazCode(), "", "1404/01/01", "151").Single(x => x[0] == Data.Kh);
+            Assert.Equal(new[] { "151", "3", "0" }, new[] { t[2], t[3], t[4] });
+        }
+
+        /// <summary>A double-click on a row opens its invoice (FrFactor, modal) on that document.</summary>
+        [Fact]
+        public void RizHesabRowOpensItsInvoice()
+        {
+            int sanad = 0;
+            Riz(then: (f, t) =>
+            {
+                var g = (DataGridView)t.GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                g.CurrentCell = g[2, 1];
+                var closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) =>
+                {
+                    var opened = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.GetType().Name == "FrFactor");
+                    if (opened == null) return;
+                    sanad = (int)opened.GetType().GetProperty("_a_P_CurrentSanad").GetValue(opened);
+                    opened.Close();
+                };
+                closer.Start();
+                t.GetMethod("_o_grid_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                closer.Stop();
+            });
+            Assert.Equal(Data.Sanad2, sanad);
+        }
+
+        [Fact]
+        public void RizHesabPrintsAndExportsToExcel()
+        {
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p10-prn-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            bool cloud = Program.IsCloud; string desk = Program.MyDesktopUrl;
+            Program.IsCloud = true; Program.MyDesktopUrl = dir;
+            try
+            {
+                Riz(then: (f, t) =>
+                {
+                    t.GetMethod("_o_BtnPrn_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    t.GetMethod("_f_set4Excel", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                });
+            }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); Program.IsCloud = cloud; Program.MyDesktopUrl = desk; }
+            // the print question answered Yes: the rate layout, to the printer and to an Excel file
+            foreach (var file in new[] { "_a_C_rptRiz1_*", "RIZ*.xls" })
+                Assert.Contains(Data.Sanad3.ToString(), System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir, file).Single()));
         }
 
         [Fact]

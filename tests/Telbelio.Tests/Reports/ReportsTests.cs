@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,7 +20,7 @@ namespace Telbelio.Tests.Reports
         public ReportsTests(ProgramFixture p)
         {
             Program.arz = Program.tool = 1; // Main's factors for a 1366x768 screen
-            Data.Seed();
+            Ui.Run(Data.Seed);
         }
 
         static object Call(object o, string m)
@@ -43,6 +44,14 @@ namespace Telbelio.Tests.Reports
             return null;
         }
 
+        /// <summary>A cell's text; a decimal number as its plain value (4.000 as 4).</summary>
+        static string Cell(object v)
+        {
+            double d;
+            string t = Convert.ToString(v, CultureInfo.InvariantCulture).Trim();
+            return t.Contains(".") && double.TryParse(t, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? d.ToString(CultureInfo.InvariantCulture) : t;
+        }
+
         /// <summary>The grid's rows as "a;b;c" texts, after the given action on the shown form.</summary>
         static string[] Rows<T>(T form, Action<T> act) where T : Form
         {
@@ -54,7 +63,7 @@ namespace Telbelio.Tests.Reports
                 Application.DoEvents();
                 var g = Grid(f);
                 rows = Enumerable.Range(0, g.RowCount).Select(r => string.Join(";",
-                    Enumerable.Range(0, g.ColumnCount).Select(c => Convert.ToString(g[c, r].Value).Trim()))).ToArray();
+                    Enumerable.Range(0, g.ColumnCount).Select(c => Cell(g[c, r].Value)))).ToArray();
             }));
             return rows;
         }
@@ -66,7 +75,8 @@ namespace Telbelio.Tests.Reports
         {
             var sum = Rows(Day(new Forms.Report2.Bilan.FrBilanKoli()), f => Call(f, "_o_btnDisplay_Click"));
             Assert.StartsWith("03;دریافت طلا;4;750;4;150000", sum.Single(r => r.StartsWith("03;")));
-            Assert.StartsWith("04;پرداخت طلا;10;750;10;150000", sum.Single(r => r.StartsWith("04;")));
+            // 11 g paid, 10 g of it with 3%: 0.3 g
+            Assert.StartsWith("04;پرداخت طلا;11;750;11;136364;0.3;", sum.Single(r => r.StartsWith("04;")));
             Assert.StartsWith("06;پرداخت کار ساخته;3;", sum.Single(r => r.StartsWith("06;")));
 
             var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = Data.Day, _a_P_Date2 = Data.Day, _a_P_TypeForm = false };
@@ -81,7 +91,7 @@ namespace Telbelio.Tests.Reports
             Assert.Equal("500000", sood.Single(r => r.StartsWith(Data.Kar + ";")).Split(';')[7]);
 
             var amar = Rows(Day(new Forms.Report2.AmarForosh.FrAmarForosh()), f => Call(f, "_o_btnDisplay_Click"));
-            Assert.StartsWith(Data.Kh + ";خریدار p11;3.000;0;500,000", amar.Single(r => r.StartsWith(Data.Kh)));
+            Assert.StartsWith(Data.Kh + ";خریدار p11;3;0;500,000", amar.Single(r => r.StartsWith(Data.Kh)));
 
             var joz = new Forms.Report2.AmarForosh.FrAmarForoshJoz { _a_P_TypeForm = false };
             var items = Rows(joz, f => f._a_G_SetData(Data.Kh, Data.Day, Data.Day, true));
@@ -89,7 +99,41 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
-        public void DayBooksListTheDaysVouchersRialAndOfficial()
+        public void ProfitAndLossSumsTheDaysDebtors()
+        {
+            string debtors = null;
+            Ui.Run(() => Ui.WithForm(new Forms.Report2.Sood.Koli.FrTarazName(), f =>
+            {
+                f._a_P_Date1 = f._a_P_Date2 = Data.Day;
+                f._a_P_Fee = 1000000;
+                Call(f, "_f_setData");
+                debtors = ((Control)f.GetType().GetField("_o_lblSumBedRial", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text;
+            }));
+            Assert.Equal("2,120,000", debtors);
+        }
+
+        [Fact]
+        public void BuyersSellersAndTheFeeCheckShowTheDaysPieces()
+        {
+            var sold = Rows(Day(new Forms.Report2.AmarForosh.FrAmarKhFr1 { _a_P_KolNo = Data.Fr }), f => Call(f, "_o_btnDisplay_Click"));
+            Assert.StartsWith(Data.Jew + ";" + Data.Kar + ";انگشتر p11;1;2", sold.Single());
+            var bought = Rows(Day(new Forms.Report2.AmarForosh.FrAmarKhFr2 { _a_P_KolNo = Data.Fr }), f => Call(f, "_o_btnDisplay_Click"));
+            Assert.StartsWith(Data.Jew + ";" + Data.Kar + ";", bought.Single());
+
+            var fee = Rows(Day(new Forms.Report2.Baresi.FrBaresiFee()), f => { f._o_cmbType.SelectedIndex = 1; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Contains(fee, r => r.StartsWith(Data.Kar + ";"));
+        }
+
+        [Fact]
+        public void GoldDueTodayListsTheDebtorWithADayLimit()
+        {
+            var rows = Rows(new Forms.Report2.Dirkard.FrDirkardDaryaftTalaRooz { _a_P_TypeDirkard = true, _a_P_TypeForm = false }, f => f._a_G_SetData());
+            // 10 g owed since Day, due after one day
+            Assert.StartsWith(Data.Kh + ";خریدار p11;10;", rows.Single(r => r.StartsWith(Data.Kh)));
+        }
+
+        [Fact]
+        public void DayBooksListTheDaysVouchersRialOfficialAndInCurrency()
         {
             var daily = Rows(Day(new Forms.Report2.Roozname.FrRoozName()), f => Call(f, "_o_btnDisplay_Click"));
             Assert.Equal(new[] { "611001;" + Data.Kh + ";خریدار p11;فاکتور 611001;2,000,000;0", "611001;" + Data.Kala + ";کالای p11;فاکتور 611001;0;2,000,000" },
@@ -97,32 +141,50 @@ namespace Telbelio.Tests.Reports
 
             var official = Rows(Day(new Forms.Report2.Roozname.FrRoozNameAll()), f => Call(f, "_o_btnDisplay_Click"));
             Assert.Contains("611002;" + Data.Day + ";" + Data.Fr + ";فروشنده p11;فاکتور 611002;0;600,000", official);
+
+            var arz = Rows(Day(new Forms.Report2.Roozname.FrRoozNameArz()), f => { f._o_cmbType.SelectedItem = Data.Arz; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Equal(new[] { "611003;" + Data.Kh + ";خریدار p11;ارز 611003;30;0", "611003;" + Data.Sandogh + ";صندوق p11;ارز 611003;0;30" }, arz);
+            var arzAll = Rows(Day(new Forms.Report2.Roozname.FrRoozNameArz_All()), f => { f._o_cmbType.SelectedItem = Data.Arz; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Equal(2, arzAll.Length);
         }
 
         [Fact]
-        public void InvoiceDiscrepanciesListLinesWhoseVoucherHasNoCurrency()
+        public void DiscrepancyReportsListTheLinesThatDisagree()
         {
             // Data's vouchers carry no type_arz_sanad, so each of their invoice lines is listed.
             var m = Rows(new Forms.Report2.Moghayerat.FrMFactor(), f => { });
-            Assert.Equal(3, m.Count(r => r.StartsWith("61100")));
+            Assert.Equal(7, m.Count(r => r.StartsWith("61100")));
             Assert.Empty(Rows(new Forms.Report2.Moghayerat.FrMRoozName(), f => Call(f, "_o_btnDisplay_Click")).Where(r => r.StartsWith("61100")));
+            // the received cheque line with no cheque record, and the line with no counter account
+            Assert.Contains("611003;" + Data.Kh + ";خریدار p11;101;70000", Rows(new Forms.Report2.Moghayerat.FrMCheks(), f => { }));
+            Assert.Single(Rows(new Forms.Report2.Moghayerat.FrMKardex(), f => { }), r => r.StartsWith("611003;" + Data.Kh + ";;"));
         }
 
         [Fact]
-        public void ReceiptListsOpenWithoutDataAndPrintToTheStandInPrinter()
+        public void LoanDebtorsListTheDueInstalmentAndEveryReportPrintsItsGrid()
         {
             var dir = Path.Combine(Path.GetTempPath(), "p11-prn-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
             try
             {
-                // Constructed as Frm1 does: the rial and gold lists bind an empty table before they are shown.
-                Rows(new Forms.Report2.Dirkard.FrDirkardDaryaftRial { _a_P_TypeDirkard = true, _a_P_TypeForm = false }, f => { });
-                Rows(new Forms.Report2.Dirkard.FrDirkardDaryaftTala { _a_P_TypeDirkard = true, _a_P_TypeForm = false }, f => { });
-                Rows(new Forms.Report2.Vam.FrDirkardDaryaftVamRial(), f => Call(f, "_o_BtnPrn_Click"));
-                Assert.Single(Directory.GetFiles(dir));
-                Assert.Contains("لیست بدهکاران اقساطی", File.ReadAllText(Directory.GetFiles(dir)[0]));
+                var vam = Rows(Day(new Forms.Report2.Vam.FrDirkardDaryaftVamRial()), f => Call(f, "_o_BtnPrn_Click"));
+                Assert.Equal(Data.Kh + ";خریدار p11;0;2,020,000;20000;" + Data.Day + ";;;;;;;;;;", vam.Single(r => r.StartsWith(Data.Kh)));
+                // each debtor's own instalments only, whatever the order of the debtors
+                Assert.Equal(Data.Vam2 + ";وام گیرنده p11;0;100,000;50000;" + Data.Day + ";;;;;;;;;;", vam.Single(r => r.StartsWith(Data.Vam2)));
+                Rows(Day(new Forms.Report2.AmarForosh.FrAmarKhFr2 { _a_P_KolNo = Data.Fr }), f => { Call(f, "_o_btnDisplay_Click"); Call(f, "_o_BtnPrn_Click"); });
+                var files = Directory.GetFiles(dir).Select(File.ReadAllText).ToArray();
+                Assert.Contains(files, t => t.Contains("لیست بدهکاران اقساطی") && t.Contains(Data.Kh));
+                Assert.Contains(files, t => t.Contains("آمار") && t.Contains(Data.Jew + "\t" + Data.Kar + "\tانگشتر p11"));
             }
             finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
+        }
+
+        [Fact]
+        public void ReceiptListsOpenWithoutData()
+        {
+            // Constructed as Frm1 does: the rial and gold lists bind an empty table before they are shown.
+            Rows(new Forms.Report2.Dirkard.FrDirkardDaryaftRial { _a_P_TypeDirkard = true, _a_P_TypeForm = false }, f => { });
+            Rows(new Forms.Report2.Dirkard.FrDirkardDaryaftTala { _a_P_TypeDirkard = true, _a_P_TypeForm = false }, f => { });
         }
     }
 }

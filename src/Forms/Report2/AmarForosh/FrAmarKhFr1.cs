@@ -6,8 +6,8 @@ using Telbelio.Classes.Db.Report.Kardex;
 namespace Telbelio.Forms.Report2.AmarForosh
 {
     /// <summary>
-    /// Buyers' statistics: the jewellery pieces sold to one account in the range, in one
-    /// currency (_a_G_ListAllJFactorKharidarForosh).
+    /// Buyers' statistics: the jewellery pieces bought from one account that were sold in the
+    /// range, in one currency (_a_G_ListAllJFactorKharidarForosh).
     /// </summary>
     public class FrAmarKhFr1 : FrReport2
     {

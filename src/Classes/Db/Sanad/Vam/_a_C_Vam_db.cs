@@ -211,6 +211,7 @@ namespace Telbelio.Classes.Db.Sanad.Vam
                 // x is raised only when the debtor has instalments, so for a debtor with none it
                 // still points at the previous row.
                 y = 4;
+                ListGhest.Clear();
                 _a_G_VamAllKolNo(Hesabno, ListGhest);
                 if (ListGhest.Rows.Count > 0)
                     x++;

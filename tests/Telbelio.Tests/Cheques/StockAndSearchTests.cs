@@ -17,10 +17,10 @@ namespace Telbelio.Tests.Cheques
         public StockAndSearchTests(ProgramFixture p) { }
         const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static void Line(int sanad, string kol, string code, string sharh, double vazn, string noe) =>
-            new _a_C_Factor_db()._a_G_Insert(sanad, "", kol, "1", "10P9", "1398/05/01", "", code, sharh, 1, vazn, 750, 0, 0, vazn * 1000,
-                "0", 0, 0, 0, 0, 0, "0", 0, "", "", "10:00", 0, 0, "", null, 0, 0, noe, 0, 0, "", "", 0, 0, "", "", "ريال", 0,
-                "", "1398/05/01", "ريال", 0, 0, "", 0, 0, 0, "", "1");
+        internal static void Line(int sanad, string kol, string code, string sharh, double vazn, string noe, string date = "1398/05/01", double karmozd = 0, string rey = "", string reygiri = "", string tala = "") =>
+            new _a_C_Factor_db()._a_G_Insert(sanad, "", kol, "1", "10P9", date, "", code, sharh, 1, vazn, 750, 0, 0, vazn * 1000,
+                "0", 0, 0, 0, karmozd, 0, "0", 0, "", "", "10:00", 0, 0, "", null, 0, 0, noe, 0, 0, rey, reygiri, 0, 0, tala, tala, "ريال", 0,
+                "", date, "ريال", 0, 0, "", 0, 0, 0, "", "1");
 
         static DataGridView Grid(Form f) => (DataGridView)f.GetType().GetField("_o_grid", F).GetValue(f);
 

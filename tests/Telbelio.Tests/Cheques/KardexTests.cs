@@ -1,0 +1,134 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telbelio.Classes.Db.Onvan.Hesab;
+using Telbelio.Classes.Db.Onvan.Kala;
+using Telbelio.Classes.Db.Sanad.Factor;
+using Telbelio.Menu.Report.Kardex;
+using Telbelio.Menu.Utils;
+using Xunit;
+using static Telbelio.Tests.Cheques.StockAndSearchTests;
+
+namespace Telbelio.Tests.Cheques
+{
+    [Collection(ProgramCollection.Name)]
+    public class KardexTests
+    {
+        const string D = "1396/03/10", Party = "239970", Assayer = "239971";
+        static bool _seeded;
+
+        public KardexTests(ProgramFixture p)
+        {
+            Program.arz = Program.tool = 1;
+            if (_seeded) return;
+            _seeded = true;
+            Ui.Run(() =>
+            {
+                try { new _a_C_Grp_db()._a_G_Insert("P9", "p9 ساخته", "کار وزنی", "1"); } catch { }
+                new _a_C_Tala_db()._a_G_Insert("p9 النگو", "P9S1", 750, 0, 0, 0, "P9", 0, "10P9", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
+                new _a_C_Tala_db()._a_G_Insert("p9 اجرت", "P9S2", 0, 0, 0, 0, "P9", 0, "10P9", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
+                new _a_C_OnvJoz_db()._a_G_Insert(Party, "p9 طرف", "1");
+                new _a_C_OnvJoz_db()._a_G_Insert(Assayer, "p9 ری گیر", "1");
+                Line(99701, Party, "P9S1", "p9 خرید", 10, "خرید", D, 0, "R9S", Assayer);
+                Line(99702, Party, "P9S1", "p9 فروش", 4, "فروش", D, 0, "R9S", Assayer);
+                Line(99703, Party, "P9S2", "p9 دریافت", 5, "دريافت", D, 1000);
+                Line(99704, Party, "113", "p9 آبشده", 7, "خرید", D, 0, "", "", "99704");
+                Line(99705, Party, "101", "p9 چک", 50, "پرداخت", D);
+                var j = new _a_C_JFactor_db();
+                foreach (var c in new[] { "99101", "99102" })
+                    j._a_G_InsertKharid(FrParameters._jewCode.Trim() + c, "P9S1", "p9 انگشتر " + c, 2, 750, 2, "", "", "موجود", 99706, "", D, Party, "p9 طرف", 0, 0, 0, 900000,
+                        1, 0, 0, 0, 0, "ريال", "ريال", 0, "10P9", "E" + c, "", "1");
+            });
+        }
+
+        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
+        static object Call(object o, string m, params object[] a)
+        {
+            var t = o.GetType();
+            MethodInfo mi = null;
+            for (; mi == null && t != null; t = t.BaseType) mi = t.GetMethod(m, F | BindingFlags.DeclaredOnly, null, a.Length == 0 ? new[] { typeof(object), typeof(EventArgs) } : a.Select(x => x.GetType()).ToArray(), null) ?? t.GetMethod(m, F | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+            return mi.Invoke(o, mi.GetParameters().Length == 2 && a.Length == 0 ? new object[] { null, EventArgs.Empty } : a);
+        }
+        static DataGridView Grid(Form f) { for (var t = f.GetType(); ; t = t.BaseType) { var fi = t.GetField("_o_grid", F | BindingFlags.Public | BindingFlags.DeclaredOnly); if (fi != null) return (DataGridView)fi.GetValue(f); } }
+        static string[] Rows(Form f) => Grid(f).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+            .Select(r => string.Join(";", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value).Trim()))).ToArray();
+
+        static string[] Show<T>(T f, Action<T> act = null) where T : Form
+        {
+            string[] rows = null;
+            Ui.Run(() => Ui.WithForm(f, g => { act?.Invoke(g); rows = Rows(g); }));
+            return rows;
+        }
+
+        /// <summary>The jewels in stock on the jewel card, then a count of them (barcode or RFID) with one piece scanned: the result lists the other.</summary>
+        static string[] CountOne(Func<Telbelio.Classes.Public.Db.DataSet, Form> list, string scanned)
+        {
+            string[] missing = null;
+            Ui.Run(() => Ui.WithForm(new FrKardexJew { _a_P_id = "1", _a_P_TypeForm = false }, f =>
+            {
+                f._a_P_Date1 = D; f._a_P_Date2 = D; f._a_P_TypeReport3 = 1;
+                Call(f, "_o_btnDisplay_Click");
+                Assert.Equal(2, Rows(f).Count(r => r.Contains(";P9S1;")));
+                Ui.WithForm(list((Telbelio.Classes.Public.Db.DataSet)f.GetType().GetField("_o_ds", F).GetValue(f)), g =>
+                {
+                    Call(g, "_f_setData2List", scanned);
+                    Call(g, "_o_btnEqual_Click");
+                    var t = new Timer { Interval = 200 };
+                    t.Tick += (s, e) => { foreach (var x in Application.OpenForms.OfType<FrListBarcode2>().ToList()) { missing = Rows(x); x.Close(); } };
+                    t.Start();
+                    Call(g, "_o_btnResult_Click");
+                    t.Stop();
+                });
+            }));
+            return missing;
+        }
+
+        [Fact]
+        public void HeadGroupAndRialCardsNetThePartysStock()
+        {
+            var kol = Show(new FrKardexKol { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0" }, kol);
+            var grp = Show(new FrKardexKolGrp { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
+            Assert.StartsWith(";;;;;;;;P9;p9 ساخته;750.00;-6.000", grp.Single());
+            // the group row opens the group's card for the party
+            var jozGrp = new FrKardexJozGrp { _a_P_CodeTaraf = Party, _a_P_id = "1", _a_P_CodeKala = "P9", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
+            Assert.Equal(new[] { "-10", "-6" }, Show(jozGrp, f => f._a_G_SetData()).Select(r => r.Split(';')[10]));
+            var rial = new FrKardexJozRial { _a_P_CodeKala = "101", _a_P_id = "1", _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
+            Assert.Equal("-50,000", Show(rial, f => f._a_G_SetData()).Single().Split(';')[10]);
+        }
+
+        [Fact]
+        public void GoldWorkshopStockAndConditionalCards()
+        {
+            var kargah = new Telbelio.Menu.Report.Kardex.KardexKargah.FrKardexKargah { _a_P_id = "1", _a_P_CodeKala = "P9S1", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D };
+            Assert.Equal(new[] { "10", "6" }, Show(kargah, f => f._a_G_SetData()).Select(r => r.Split(';')[11]));
+            // gold of code 113 by lot (daryaft_tala), as the invoice's pick list and the menu's list show it
+            var tala = new FrKardexTala { _a_P_CodeKala = "113" };
+            Assert.Contains("99704;7.000;750.00;99704;;;;;;", Show(tala, f => f._a_G_SetData()));
+            Assert.Contains("99704;7.000;750.00;99704;;;;;;", Show(new Telbelio.Menu.Report.KardexTala.FrListKardexTala { _a_P_TypeForm = false }, f => Call(f, "_f_setData")));
+            var list = new FrListKardex { _a_P_MojodOrNotMojod = true, _a_P_GetCode = "P9S1", _a_P_TypeForm = false };
+            Assert.Equal("P9S1;p9 النگو;750.00;6.000;0.00;0;0", Show(list, f => f._a_G_SetData()).Single());
+            var sharti = Show(new FrKardexSharti { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_CodeKala = "P9S1"; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Equal(new[] { "10.000;;R9S;239971 p9 ری گیر", "-4.000;;R9S;239971 p9 ری گیر" }, sharti.Select(r => string.Join(";", r.Split(';').Skip(6).Take(4))));
+        }
+
+        [Fact]
+        public void BarcodeAndRfidCountsListTheJewelNotScanned()
+        {
+            string Missing(string[] rows) => rows.Single().Split(';')[0];
+            Assert.Equal("99102", Missing(CountOne(ds => new FrListBarcode { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, FrParameters._jewCode.Trim() + "99101")));
+            Assert.Equal("99102", Missing(CountOne(ds => new FrListRFID { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101")));
+            Assert.Equal("99102", Missing(CountOne(ds => new FrListRFID_EPC { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101")));
+        }
+
+        [Fact]
+        public void FeeCheckCountsReceiptsSavedWithEitherYeh()
+        {
+            // the receipt line is saved as the program saves it, 'دريافت' with the Arabic yeh
+            var fee = Show(new Telbelio.Forms.Report2.Baresi.FrBaresiFee { _a_P_id = "1", _a_P_TypeForm = false }, f => { f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Equal("5000", fee.Single(r => r.StartsWith("P9S2;")).Split(';')[12]);
+        }
+    }
+}

@@ -43,47 +43,139 @@ namespace Telbelio.Tests.English
         }
 
         /// <summary>Answers the modal line form (En FrRizFactor): the item's code, weight, wage and fee, saved.</summary>
-        static void EnterLine(string code, double vazn, double karmozd, double fee)
+        static void EnterLine(string code, double vazn, double karmozd, double fee) => OnDialog<FrRizFactor>(r =>
+        {
+            r._a_P_codeKala = code;
+            Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Control | Keys.Return));
+            r._a_P_Vazn = vazn; r._a_P_Ayar = 750; r._a_P_Karmozd = karmozd; r._a_P_Fee = fee;
+            Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
+            r.Close();
+        });
+
+        /// <summary>Answers the next modal window of type T once it shows.</summary>
+        static void OnDialog<T>(Action<T> answer) where T : Form
         {
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 foreach (Form o in Application.OpenForms)
-                    if (o is FrRizFactor r && r.Visible)
-                    {
-                        t.Stop();
-                        r._a_P_codeKala = code;
-                        Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Control | Keys.Return));
-                        r._a_P_Vazn = vazn; r._a_P_Karmozd = karmozd; r._a_P_Fee = fee;
-                        Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
-                        r.Close();
-                        return;
-                    }
+                    if (o is T d && d.Visible) { t.Stop(); answer(d); return; }
             };
             t.Start();
         }
 
-        [Fact]
-        public void EnglishSaleInvoiceIsRecorded()
+        /// <summary>A sale invoice to account 77070x with one line of item 770x weighing 10 (as the sale test records it).</summary>
+        int Record(string tail, Action<FrFactor> beforeSave = null)
         {
-            new _a_C_OnvJoz_db()._a_G_Insert("770701", "Invoice customer", "1");
-            new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
-            new _a_C_Tala_db()._a_G_Insert("Test bangle", "7701", 750, 0, 0, 0, "", 0, "770702", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            if ((int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='770702'") == 0)
+                new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
+            new _a_C_OnvJoz_db()._a_G_Insert("77070" + tail, "Invoice customer " + tail, "1");
+            new _a_C_Tala_db()._a_G_Insert("Test bangle " + tail, "770" + tail, 750, 0, 0, 0, "", 0, "770702", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
             int sanad = 0;
             EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
             {
                 sanad = f._a_P_CurrentSanad;
                 Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
                 f._a_P_NoeSanad = "3";
-                f._a_P_KolNo = "770701";
+                f._a_P_KolNo = "77070" + tail;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                EnterLine("7701", 10, 500000, 30000000);
+                EnterLine("770" + tail, 10, 500000, 30000000);
                 Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                beforeSave?.Invoke(f);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
             }));
-            
+            return sanad;
+        }
+
+        /// <summary>The invoice form opened on an invoice already saved: its number typed and Enter, answered Yes to «Edit Invoice?».</summary>
+        static void OnInvoice(int sanad, Action<FrFactor> action, string answer = "Yes") =>
+            EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
+            {
+                f._a_P_CurrentSanad = sanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                action(f);
+            }), answer);
+
+        [Fact]
+        public void EnglishSaleInvoiceIsRecorded()
+        {
+            int sanad = Record("1");
             Assert.True(sanad > 0);
             Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7701' AND kol_no='770701'", sanad));
+        }
+
+        /// <summary>Enter on a saved invoice, Enter on its line (En FrRizFactor) with a new weight, Save; then Shift+Delete removes it.</summary>
+        [Fact]
+        public void EnglishInvoiceIsEditedThenDeleted()
+        {
+            int sanad = Record("3");
+            OnInvoice(sanad, f =>
+            {
+                OnDialog<FrRizFactor>(r => { r._a_P_Vazn = 12; Call(r, "_o_btnSabt_Click", r, EventArgs.Empty); r.Close(); });
+                Call(f, "_o_BtnEditFact_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            });
+            Assert.Equal(12m, Convert.ToDecimal(Scalar("SELECT vazn FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7703'", sanad)));
+            OnInvoice(sanad, f => Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Shift | Keys.Delete)));
+            Assert.Contains("Are You Sure?", Ui.Messages);
+            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad));
+        }
+
+        /// <summary>Ctrl+Up in the number box finds the invoice before the one typed; F2 on its grid prints it.</summary>
+        [Fact]
+        public void EnglishInvoiceIsFoundByNumberAndPrinted()
+        {
+            int sanad = Record("4");
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p7b-print-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            int found = 0; string code = null;
+            // The settings as a user sets them: print invoices (column 40 of the row UsParameters reads), layout "0" (columns 12 and 150).
+            var cols = new string[3];
+            using (var c = new SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))
+            {
+                c.Open();
+                using (var r = new SqlCommand("SELECT TOP 1 * FROM MOASES", c).ExecuteReader()) { cols[0] = r.GetName(40); cols[1] = r.GetName(12); cols[2] = r.GetName(150); }
+            }
+            var old = Array.ConvertAll(cols, x => Scalar("SELECT [" + x + "] FROM MOASES"));
+            Scalar($"UPDATE MOASES SET [{cols[0]}]='1', [{cols[1]}]='0', [{cols[2]}]='0'");
+            try
+            {
+                EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
+                {
+                    new Menu.Utils.FrParameters()._a_G_SetParametersUpdate(); // the settings as the main window's Shown loads them
+                    f._a_P_CurrentSanad = sanad + 1;
+                    Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.Up));
+                    found = f._a_P_CurrentSanad; code = f._a_P_CurrentCodeKala;
+                    Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.F2));
+                }));
+            }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); Scalar($"UPDATE MOASES SET [{cols[0]}]=@p0, [{cols[1]}]=@p1, [{cols[2]}]=@p2", old); }
+            Assert.Equal(sanad, found);
+            Assert.Equal("7704", code?.Trim());
+            Assert.Contains("Print Invoice?", Ui.Messages);
+            Assert.Contains(System.IO.Directory.GetFiles(dir), x => System.IO.File.ReadAllText(x).Contains("7704"));
+        }
+
+        /// <summary>F10 on the invoice grid (a line of 10 g at 750 entered) opens the furnace pop-up (FrKoorePop) with the
+        /// invoice's average karat and weight; a lower target karat adds alloy (code 120), posted back as a line.</summary>
+        [Fact]
+        public void EnglishFurnacePopUpAddsTheAlloyLine()
+        {
+            double avg = 0, vazn = 0;
+            int sanad = Record("5", f =>
+            {
+                OnDialog<FrKoorePop>(k =>
+                {
+                    avg = k._a_P_AyarAvg; vazn = k._a_P_VaznKol;
+                    k._a_P_Ayar = 700;
+                    Call(k, "_o_BtnSelect_Click", k, EventArgs.Empty);
+                    Call(k, "_o_BtnSabt_Click", k, EventArgs.Empty);
+                });
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.F10));
+            });
+            Assert.Equal(750, avg);
+            Assert.Equal(10, vazn);
+            Assert.True(Convert.ToDouble(Scalar("SELECT vazn FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='120'", sanad)) > 0);
         }
     }
 }

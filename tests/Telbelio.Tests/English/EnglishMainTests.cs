@@ -14,18 +14,15 @@ namespace Telbelio.Tests.English
         readonly ProgramFixture _p;
         public EnglishMainTests(ProgramFixture p) { _p = p; }
 
-        /// <summary>Runs window code with the program set to English, as db/LanguageSystem.txt = ENGLISH does.
-        /// With main, the licence check runs first as the login does (it sets the edition En.Frm1 reads);
-        /// the edition is put back after, as the other tests share the process.</summary>
-        internal static void InEnglish(Action action, string answer = "Yes", bool main = false)
+        /// <summary>Runs window code with the program set to English, as db/LanguageSystem.txt = ENGLISH does,
+        /// on the year the English login hands En.Frm1 (_a_P_DbName).</summary>
+        internal static void InEnglish(Action action, string answer = "Yes")
         {
             var lang = Program.MyLanguge;
-            var pack = Program._PackNumber; var licence = Program._typeZomorodLicence;
             Program.MyLanguge = "ENGLISH";
-            En.Frm1.currentDbName = ProgramFixture.Year;
-            if (main) new WelriBex.aria()._a_g_protectAria();
+            En.Frm1.dbName = En.Frm1.currentDbName = ProgramFixture.Year;
             try { Ui.Run(action, answer); }
-            finally { Program.MyLanguge = lang; Program._PackNumber = pack; Program._typeZomorodLicence = licence; }
+            finally { Program.MyLanguge = lang; }
         }
 
         internal static T Field<T>(object o, string name) =>
@@ -60,7 +57,7 @@ namespace Telbelio.Tests.English
         public void EnglishLoginOpensTheMainWindowOnTheYear()
         {
             string title = null, db = null;
-            InEnglish(main: true, action: () =>
+            InEnglish(() =>
             {
                 var closer = Closer();
                 var login = new Forms.Admin.Login.En.FrLogin();
@@ -86,7 +83,7 @@ namespace Telbelio.Tests.English
         public void EnglishMainWindowOpensEveryScreen()
         {
             var failures = new List<string>();
-            InEnglish(main: true, action: () =>
+            InEnglish(() =>
             {
                 ThreadExceptionEventHandler onError = (s, e) => failures.Add("(message loop) " + e.Exception);
                 Application.ThreadException += onError;
@@ -120,7 +117,7 @@ namespace Telbelio.Tests.English
         public void EnglishMainWindowTickShowsDateAndTime()
         {
             string date = null, time = null;
-            InEnglish(main: true, action: () =>
+            InEnglish(() =>
             {
                 var f = new En.Frm1();
                 f.GetType().GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
@@ -130,6 +127,39 @@ namespace Telbelio.Tests.English
             });
             Assert.Contains(DateTime.Now.DayOfWeek.ToString(), date);
             Assert.Matches("Good (Morning|Noon|Afternoon|Evening|Night)", time);
+        }
+
+        /// <summary>The automatic backup: the hours of FrParameters._timeAutoBkup split by _f_setDateAutoBkup (as
+        /// Shown does), and the clock tick at hh:00:00 backs the year up into FrParameters._ServerUsbURL. The test's
+        /// clock is put one second before the next hour (local zone offset) so the tick meets it.</summary>
+        [Fact]
+        public void EnglishMainWindowBacksUpAtTheSetHour()
+        {
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p7b-bkup-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            var (time, url) = (Menu.Utils.FrParameters._timeAutoBkup, Menu.Utils.FrParameters._ServerUsbURL);
+            try
+            {
+                InEnglish(() =>
+                {
+                    var f = new En.Frm1 { _a_P_DbName = ProgramFixture.Year };
+                    var utc = DateTime.UtcNow;
+                    var zone = TimeZoneInfo.CreateCustomTimeZone("p7b", TimeSpan.Zero, "p7b", "p7b");
+                    typeof(TimeZoneInfo).GetField("_baseUtcOffset", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .SetValue(zone, utc.Date.AddHours(utc.Hour + 1) - utc - TimeSpan.FromSeconds(1));
+                    var cache = typeof(TimeZoneInfo).GetField("s_cachedData", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                    cache.GetType().GetField("_localTimeZone", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(cache, zone);
+                    Menu.Utils.FrParameters._timeAutoBkup = "03-" + DateTime.Now.AddSeconds(2).ToString("HH");
+                    Menu.Utils.FrParameters._ServerUsbURL = dir;
+                    f.GetType().GetMethod("_f_setDateAutoBkup", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    f.GetType().GetField("_isShownFrm", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, true);
+                    var tick = f.GetType().GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    for (int i = 0; i < 30 && System.IO.Directory.GetFiles(dir).Length == 0; i++) { tick.Invoke(f, new object[] { null, EventArgs.Empty }); Thread.Sleep(100); }
+                    f.Dispose();
+                });
+            }
+            finally { TimeZoneInfo.ClearCachedData(); (Menu.Utils.FrParameters._timeAutoBkup, Menu.Utils.FrParameters._ServerUsbURL) = (time, url); }
+            Assert.Single(System.IO.Directory.GetFiles(dir, "*.bak"));
         }
 
         static IEnumerable<ToolStripItem> Items(ToolStrip s) => s.Items.Cast<ToolStripItem>().SelectMany(Tree);

@@ -30,7 +30,7 @@ namespace Telbelio.Tests.English
         /// user does: a new top title, Enter on it, the lower level's titles, Esc back and Esc out.</summary>
         static void RunEditor(string menu, Action<_a_C_FrOnvList> top, Action<_a_C_FrOnvList> lower)
         {
-            EnglishMainTests.InEnglish(main: true, action: () =>
+            EnglishMainTests.InEnglish(() =>
             {
                 int step = 0; bool busy = false;
                 var t = new Timer { Interval = 200 };

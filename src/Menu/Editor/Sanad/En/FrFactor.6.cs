@@ -307,7 +307,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 _a_P_SumJam = 0;
             }
             // A result of -1 or NaN is shown as "---" rather than as a number.
-            string _ayar = _f_getAvgAyar(6, 5, _a_P_SumVaznNot120, _o_cmbTypeSnd.Text.Trim()).ToString();
+            string _ayar = _f_getAvgAyar(6, 5, _a_P_SumVaznNot120, _a_P_NoeSanadTitle).ToString();
             if (_ayar != "-1" && _ayar != "NaN") _o_lblSumAvgAyar.Text = _ayar; else _o_lblSumAvgAyar.Text = "---";
             _a_P_MandeKharid = 0;
 

@@ -728,9 +728,9 @@ namespace Telbelio
 
         public void _f_SetAutoBack()
         {
-            // Only the system manager takes automatic backups unless the parameter allows it for
-            // other users.
-            if (_a_P_TypeID != "مدیر سیستم" && !Telbelio.Menu.Utils.FrParameters._isNotBkupAdmin)
+            // Only the system manager (either spelling of yeh; the users screen stores the Arabic
+            // one) takes automatic backups unless the parameter allows it for other users.
+            if (_a_P_TypeID != "مدیر سیستم" && _a_P_TypeID != "مدير سيستم" && !Telbelio.Menu.Utils.FrParameters._isNotBkupAdmin)
             {
                 return;
             }

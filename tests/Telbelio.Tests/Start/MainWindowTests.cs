@@ -61,6 +61,58 @@ namespace Telbelio.Tests.Start
             Assert.True(unexpected.Count == 0, string.Join("\n\n", unexpected));
         }
 
+        /// <summary>The online price check as the main window's Shown runs it: with the support date of the
+        /// settings row passed (a fresh install has none) it warns and turns the prices off; with a
+        /// current date the prices from the service show on the window.</summary>
+        [Fact]
+        public void MainWindowShowsOnlinePricesWhileSupportIsCurrent()
+        {
+            string saved = Program.NerkhUrlApi;
+            using (var prices = new Utilities.StandIn("PriceService"))
+            using (var c = new System.Data.SqlClient.SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))
+            {
+                c.Open();
+                prices.Post("set", "gram18=" + Uri.EscapeDataString("14,141,000") + "&dollar=700000&emami=1");
+                var support = new System.Data.SqlClient.SqlCommand("UPDATE MOASES SET APP_MOB_REG=@d WHERE serial_moases=(SELECT MAX(serial_moases) FROM MOASES)", c);
+                var old = new System.Data.SqlClient.SqlCommand("SELECT APP_MOB_REG FROM MOASES WHERE serial_moases=(SELECT MAX(serial_moases) FROM MOASES)", c).ExecuteScalar();
+                support.Parameters.AddWithValue("@d", "");
+                try
+                {
+                    foreach (var date in new[] { "", "1499/12/29" })
+                    {
+                        support.Parameters[0].Value = date;
+                        support.ExecuteNonQuery();
+                        Program.NerkhUrlApi = prices.Url + "prices";
+                        var shown = new List<string>();
+                        string fee = null;
+                        Ui.Run(() =>
+                        {
+                            var f = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_DbNameOld = "NULL", _a_P_id = "1", _a_P_TypeID = "", _a_P_LastMenu = 0, _a_P_LastSubMenu1 = 1, _a_P_LastSubMenu2 = -1 };
+                            f.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), f, "Frm1_FormClosed");
+                            var closer = new System.Windows.Forms.Timer { Interval = 300 };
+                            closer.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is WelriBex.AriaMsgFrm)).ToList()) { shown.Add(d.GetType().Name); d.Close(); } };
+                            closer.Start();
+                            f.Show();
+                            Application.DoEvents();
+                            closer.Stop();
+                            fee = Field<Control>(Field<Control>(f, "_a_C_NerkhOnline1"), "_o_lblSumFee18G").Text;
+                            CloseAllBut(f);
+                            f.Hide();
+                            f.Dispose();
+                        });
+                        Assert.Equal(date == "", shown.Contains("FrmWarning"));
+                        Assert.Equal(date == "" ? "" : prices.Url + "prices", Program.NerkhUrlApi);
+                        Assert.Equal(date != "", fee == "14,141,000");
+                    }
+                }
+                finally
+                {
+                    Program.NerkhUrlApi = saved;
+                    support.Parameters[0].Value = old ?? DBNull.Value; support.ExecuteNonQuery();
+                }
+            }
+        }
+
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 

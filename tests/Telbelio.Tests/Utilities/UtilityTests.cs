@@ -28,7 +28,7 @@ namespace Telbelio.Tests.Utilities
             Assert.Equal("تهران", r["address"].ToString());
         }
 
-        [Fact(Skip = "ORDERS.serial_order is NOT NULL without IDENTITY (_a_C_Upgrade.11 _a_G_Proc95): the insert fails; see notes/faults.md")]
+        [Fact]
         public void OrderLinesAreKeptEditedAndDeleted()
         {
             var db = new _a_C_Order_db();

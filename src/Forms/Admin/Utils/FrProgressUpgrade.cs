@@ -182,7 +182,6 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc9();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc10();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc11();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc12();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc13();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc14();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc15();
@@ -263,11 +262,14 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc75();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc76();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc77();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc78();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc79();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc80();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc81();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc82();
+            // Their views read FACTOR.date_havale (step 67) and FACTOR.type_arz_sanad (step 82): on a
+            // fresh database they run after both.
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc12();
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc78();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc83();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc84();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc85();
@@ -297,12 +299,13 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc108();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc109();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc110();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc111();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc112();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc113();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc114();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc115();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc116();
+            // Its view reads HAVALE.noe_kh_fr, which step 116 adds: on a fresh database it runs after it.
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc111();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc117();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc118();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc119();

@@ -28,9 +28,8 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
         }
 
         /// <summary>
-        /// Creates the ORDERS table. The primary key is serial_order, which has no IDENTITY, so
-        /// callers must supply a unique value themselves. order_id is nullable and carries no
-        /// uniqueness rule.
+        /// Creates the ORDERS table. The primary key serial_order is numbered by the database
+        /// (the order insert leaves it out). order_id is nullable and carries no uniqueness rule.
         /// </summary>
         public void _a_G_Proc95()
         {
@@ -54,7 +53,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                         +" [type_size] [nvarchar](50) NULL," 
                         +" [type_order] [nvarchar](50) NULL, "
  
-                        + " [serial_order] [numeric](18, 0) NOT NULL,"
+                        + " [serial_order] [numeric](18, 0) IDENTITY(1,1) NOT NULL,"
                         + "CONSTRAINT [PK_ORDERS] PRIMARY KEY CLUSTERED "
                         +"("
 	+" [serial_order] ASC"

@@ -12,10 +12,16 @@ using Xunit;
 namespace Telbelio.Tests.Invoices
 {
     [Collection(ProgramCollection.Name)]
-    public class InvoiceTests
+    public class InvoiceTests : IDisposable
     {
         readonly ProgramFixture _p;
-        public InvoiceTests(ProgramFixture p) { _p = p; Program.arz = Program.tool = 1; } // Main's scale on a 1366x768 screen
+        readonly bool _sms = Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact;
+        public InvoiceTests(ProgramFixture p)
+        {
+            _p = p; Program.arz = Program.tool = 1; // Main's scale on a 1366x768 screen
+            Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+        }
+        public void Dispose() => Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact = _sms;
 
         internal static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
@@ -92,6 +98,275 @@ namespace Telbelio.Tests.Invoices
             // the seller is credited; the gold's money goes to the purchase item 145's account
             Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660611' AND flag=1 AND bedbesnag=120000000", sanad));
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND (kol_no IS NULL OR RTRIM(kol_no)='')", sanad));
+        }
+
+        /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
+        internal static int SaveSale(string kol, string code, double amount, Action<FrFactor, int> more = null)
+        {
+            new _a_C_OnvJoz_db()._a_G_Insert(kol, "مشتری " + kol, "1");
+            new _a_C_Tala_db()._a_G_Insert("کالا " + code, code, 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            int sanad = 0;
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                sanad = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "3";
+                f._a_P_KolNo = kol;
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "فروش", code, "کالا " + code, "660602", "موجودی النگو", "", "", "", "", "", "", "",
+                    1d, 1d, 750d, 1d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                more?.Invoke(f, sanad);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            return sanad;
+        }
+
+        [Fact]
+        public void InvoiceIsOpenedEditedMovedAndDeleted()
+        {
+            int s1 = SaveSale("660621", "6621", 1000000), s2 = SaveSale("660622", "6622", 2000000);
+            // a sale (kind 3) sits in the mode Frm1 opens with choice 1: EnterOrExit true, whose list of numbers holds the sales
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                f._a_P_CurrentSanad = s2;
+                Call(f, "_o_btnPre_Click", f, EventArgs.Empty);
+                Assert.Equal(s1, f._a_P_CurrentSanad);
+                Call(f, "_o_btnNxt_Click", f, EventArgs.Empty);
+                Assert.Equal(s2, f._a_P_CurrentSanad);
+                // open for edit (Enter on the number), add a second line, save
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, s2, "فروش", "6622", "کالا 6622", "660602", "موجودی النگو", "", "", "", "", "", "", "",
+                    1d, 1d, 750d, 1d, 0d, 0d, 0d, 500000d, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal(2, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='6622'", s2));
+            Assert.Equal(2500000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660622' AND flag=0", s2)));
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                f._a_P_CurrentSanad = s1;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                Call(f, "_o_BtnDel_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", s1) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", s1));
+        }
+
+        /// <summary>A received payment line (cash 10 or cheque 101) as FrRizFactor hands it on.</summary>
+        static void Payment(FrFactor f, int sanad, string code, string taraf, string chek, double amount) =>
+            Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "دریافت", code, code == "10" ? "وجه نقد" : "چک دریافتی", taraf, "", chek, chek == "" ? "" : "دریافت",
+                "ملی", "", "مرکزی", "1234", "1405/01/01", 1d, 0d, 0d, 0d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+
+        [Fact]
+        public void CashAndChequePaymentsOnAnInvoice()
+        {
+            int s = SaveSale("660631", "6631", 3000000, (f, sanad) =>
+            {
+                Payment(f, sanad, "10", "100000", "", 1000000);
+                Payment(f, sanad, "101", "110001", "CHK6631", 2000000);
+            });
+            Assert.Equal(2000000d, Convert.ToDouble(Scalar("SELECT mablagh FROM CHEKS WHERE sho_chek='CHK6631'")));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek='CHK6631' AND sho_sanad=@p0 AND kol_no='660631'", s));
+            Assert.Equal(2, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND noe_factor=N'دریافت'", s));
+            // the payments settle the customer: the invoice leaves a zero balance on the account
+            Assert.Equal(0d, Convert.ToDouble(Scalar("SELECT SUM(CASE WHEN flag=0 THEN bedbesnag ELSE -bedbesnag END) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660631'", s)));
+        }
+
+        [Fact]
+        public void InvoiceIsPrinted()
+        {
+            int s = SaveSale("660641", "6641", 4100000);
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p6c-print-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            var layout = Telbelio.Menu.Utils.FrParameters._typeFactorForosh;
+            Telbelio.Menu.Utils.FrParameters._typeFactorForosh = "0"; // the sale invoice layout as picked in the settings
+            try
+            {
+                Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+                {
+                    f._a_P_CurrentSanad = s;
+                    Call(f, "_o_BtnPrn_Click", f, EventArgs.Empty);
+                }));
+            }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); Telbelio.Menu.Utils.FrParameters._typeFactorForosh = layout; }
+            Assert.Contains(System.IO.Directory.GetFiles(dir), x => System.IO.File.ReadAllText(x).Contains("4,100,000") && System.IO.File.ReadAllText(x).Contains("مشتری 660641"));
+        }
+
+        /// <summary>A jewel bought into JFACTOR (in stock), as the purchase of a barcoded piece records it.</summary>
+        internal static string Jewel(string code, string kala, double jam)
+        {
+            string jew = Telbelio.Menu.Utils.FrParameters._jewCode.Trim() + code;
+            new _a_C_JFactor_db()._a_G_InsertKharid(jew, kala, "انگشتر " + code, 2, 750, 2, "", "", "موجود", 0, "", "1404/01/01", "660602", "", 0, 0, 0, jam,
+                1, 0, 0, 0, 0, "ريال", "ريال", 0, "660602", "", "", "1");
+            return jew;
+        }
+
+        [Fact]
+        public void PriceByBarcodeShowsTheJewel()
+        {
+            new _a_C_Tala_db()._a_G_Insert("انگشتر بارکد", "6651", 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            string jew = Jewel("66651", "6651", 900000);
+            Ui.Run(() => Ui.WithForm(new FrViewBarcode { _a_P_TypeForm = false, _a_P_id = "1" }, f =>
+            {
+                f._a_P_JewCode = jew;
+                Assert.Equal("6651", f._a_P_codeKala);
+                Assert.Equal(2d, f._a_P_Vazn);
+                Assert.Equal(900000d, f._a_P_JamKharid);
+            }));
+        }
+
+        [Fact]
+        public void BarcodeLabelsArePrinted()
+        {
+            new _a_C_Tala_db()._a_G_Insert("دستبند لیبل", "6661", 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p6c-label-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            try
+            {
+                // the item's label as the line form prints it (FrBFactorList → FrBFactorGet) and the weight label of _a_C_BarcodePrn
+                Ui.Run(() => new FrBFactorGet()._f_PrintBarcodeLine("6661", 3.25, 0.5, 3.75, 66, "مشتری لیبل"));
+                new Telbelio.Classes.Db.Utils.Barcode._a_C_BarcodePrn()._f_PrintBarcodeKala("6661", 3.25, 750, 3.25, 66, "مشتری لیبل");
+            }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
+            var files = System.IO.Directory.GetFiles(dir).Select(System.IO.File.ReadAllText).ToArray();
+            Assert.Equal(2, files.Count(x => x.Contains("دستبند لیبل") && x.Contains("مشتری لیبل")));
+        }
+
+        [Fact]
+        public void RfidFormsSayThereIsNoReader()
+        {
+            Ui.Run(() =>
+            {
+                Ui.WithForm(new Telbelio.Menu.Editor.Sanad.RFID.FrRFIDGet(), f => { });
+                Ui.WithForm(new Telbelio.Menu.Editor.Sanad.RFID.FrRFIDGet_EPC(), f => { });
+            });
+            // each form tells (in a MessageBox, whose text Ui.Messages doesn't keep) that it can't connect, then that it can't read
+            Assert.Equal(4, Ui.Messages.Count);
+        }
+
+        /// <summary>Enter on an invoice number with the licence as set; the log form that stops it, if any.</summary>
+        static string GateOnEnter()
+        {
+            string shown = null;
+            Ui.Run(() =>
+            {
+                var t = new Timer { Interval = 100 };
+                t.Tick += (o, e) => { foreach (var l in Application.OpenForms.Cast<Form>().Where(x => x is FrmLog || x is FrmLog2 || x is FrmLogVersion).ToList()) { shown = l.GetType().Name; l.Close(); } };
+                t.Start();
+                Ui.WithForm(NewFactor(true), f => Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                t.Stop();
+            });
+            return shown;
+        }
+
+        [Fact]
+        public void PayAsYouGoAndVersionGatesStopInvoices()
+        {
+            var (lic, no, sup) = (Program._typeZomorodLicence, Program._NumberSanadNo, Frm1._dateSupport);
+            try
+            {
+                Scalar("INSERT INTO FACTOR (sho_sanad, kol_no, code_kala) VALUES (990201, '660698', '6698'), (990202, '660698', '6698')");
+                Program._typeZomorodLicence = "#1$";
+                Program._NumberSanadNo = 1; // a licence paid for one invoice, with more already written
+                Assert.Equal("FrmLog2", GateOnEnter());
+                Frm1._dateSupport = "1401/10/01"; // support ended on the date the version gate names
+                Assert.Equal("FrmLogVersion", GateOnEnter());
+            }
+            finally
+            {
+                (Program._typeZomorodLicence, Program._NumberSanadNo, Frm1._dateSupport) = (lic, no, sup);
+                Scalar("DELETE FROM FACTOR WHERE kol_no='660698'");
+            }
+        }
+
+        [Fact]
+        public void LoanFromTheInvoiceSplitsIntoInstalments()
+        {
+            double vamNo = new Telbelio.Classes.Db.Sanad.Vam._a_C_Vam_db()._a_G_getVamID(), jamVam = 0;
+            // FrVam as FrFactor (Ctrl+F5 on the grid) opens it for a new loan on the invoice total
+            var v = new FrVam
+            {
+                _a_P_id = "1", _a_P_KolNo = "660671", _a_P_KolOnv = "وام گیرنده", _a_P_myDate = "1404/01/01", _a_P_SanadNo = 6671,
+                _a_P_VamNo = vamNo, _a_P_VamType = "ريال", _a_P_DateFactor2 = "1404/01/01", _a_P_DateGhest2 = "1404/01/01", _a_P_TypeForm = false, _a_P_IsEdit = false
+            };
+            v._a_e_exitFrm += (no, jam, karmozd, jv, sharh) => jamVam = jv;
+            Ui.Run(() => Ui.WithForm(v, f =>
+            {
+                f._a_P_Jam = f._a_P_VamMablagh = 1200000;
+                f._a_P_CurrentDarsad = 2;
+                f._a_P_CurrentTedadGhest = 3;
+                Call(f, "_o_btnCalc_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            Assert.True(jamVam > 1200000);
+            Assert.Equal(3, (int)Scalar("SELECT COUNT(*) FROM VAM WHERE vam_no=@p0 AND kol_no='660671'", vamNo));
+        }
+
+        [Fact]
+        public void RateEntryTakesTheLastAndTheTypedRate()
+        {
+            Scalar("INSERT INTO GHIMAT (ghimat_date, ghimat_time, GTALA18) VALUES ('9999/12/29', '23:59:59', 66810000)");
+            try
+            {
+                // UsNerkh: the last 18 carat rate, which the line form takes as its fee
+                Assert.Equal(66810000d, new UsNerkh()._a_P_Nerkh18);
+                // FrPopNerkh (Ctrl+F10 on the invoice number) hands the typed settlement rate to the invoice
+                double rate = 0;
+                Ui.Run(() =>
+                {
+                    var f = new Telbelio.Forms.Report1.Taraz.Rial.Factor.FrPopNerkh();
+                    f._a_e_enterKey += n => rate = n;
+                    Ui.WithForm(f, x => { x._a_P_Nerkh = 25500000; Call(x, "_o_btnSabt_Click", x, EventArgs.Empty); });
+                });
+                Assert.Equal(25500000d, rate);
+            }
+            finally { Scalar("DELETE FROM GHIMAT WHERE GTALA18=66810000"); }
+        }
+
+        [Fact]
+        public void QuickInvoiceRecordsAReceipt()
+        {
+            new _a_C_OnvJoz_db()._a_G_Insert("660681", "مشتری سریع", "1");
+            bool raised = false;
+            // as the debtors' list opens it (FrDirkardDaryaftRial): kind 0, a receipt in rials, on the chosen account
+            Ui.Run(() =>
+            {
+                var q = new FrPopQuickFact { _a_P_TypeSanad = 0, _a_P_KolNo = "660681", _a_P_Onvan = "مشتری سریع", _a_P_id = "1", _a_P_Value = 700000 };
+                q._a_e_enterKey += () => raised = true;
+                Ui.WithForm(q, f =>
+                {
+                    f._a_P_KolNo = "669999"; // no such account: refused
+                    Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                    Assert.False(raised);
+                    f._a_P_KolNo = "660681";
+                    Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                });
+            });
+            Assert.True(raised);
+            Assert.Contains("حساب انتخاب شده معتبر نیست", Ui.Messages);
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE kol_no='660681' AND code_kala='10' AND jam=700000"));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE kol_no='660681' AND flag=1 AND bedbesnag=700000"));
+        }
+
+        [Fact]
+        public void JewelInvoiceHandsTheSoldPieceToTheInvoice()
+        {
+            new _a_C_Tala_db()._a_G_Insert("گردنبند بارکد", "6692", 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            var prefix = Telbelio.Menu.Utils.FrParameters._jewCode;
+            Telbelio.Menu.Utils.FrParameters._jewCode = "66000"; // the shop's barcode prefix from the settings
+            string jew = Jewel("66692", "6692", 800000), code = null;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    // FrJFactor as the sale invoice's Ctrl+F5 opens it
+                    var j = new FrJFactor { _a_P_TypeForm = false, _a_P_id = "1", _a_P_ShoSanad2 = 6692, _a_P_KolNo2 = "660692", _a_P_Date2 = "1404/01/02", _a_P_TypeArzFr = "ريال" };
+                    j._a_e_SabtJew += (jc, ck, sh, vz, ay, v750, td, km, km2, fee, ds, ds2, dk, kk, jam, sc, nf, tf, rf) => code = ck;
+                    Ui.WithForm(j, f => { f._a_P_JewCode = jew; Call(f, "_o_btnSabt_Click", f, EventArgs.Empty); });
+                });
+            }
+            finally { Telbelio.Menu.Utils.FrParameters._jewCode = prefix; }
+            Assert.Equal("6692", code);
+            // the piece is marked sold to the invoice's customer
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM JFACTOR WHERE jew_code=@p0 AND vaziat=N'فروش رفته' AND kol_no2='660692' AND sho_sanad2=6692", jew));
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace Telbelio.Menu.Editor.Sanad
         public delegate void _a_E_Key();
         public event _a_E_Key _a_e_enterKey;
 
-        const string _codeNaghd = "100";
+        const string _codeNaghd = "10"; // وجه نقد of the first data
 
         string _us_id = "1";
         string _kolNo = "";

@@ -310,7 +310,9 @@ namespace Telbelio.Classes.Db.Sanad.Factor
         public void _a_G_ListTopFactor(int SanadNo, DataTable myTable)
         {
             myTable.Clear();
-            _f_select(myTable, "SELECT TOP(1) sho_sanad,sho_madrak,kol_no,date_sanad,date2,type_arz_sanad,user_code,time_factor,noe,taraf FROM FACTOR WHERE sho_sanad=@p0", SanadNo);
+            // FrFactor._f_setTopSnd reads: number, madrak, account, kind title, date, sharh, title (its own), plastic weight, date2, currency
+            _f_select(myTable, "SELECT TOP(1) sho_sanad,sho_madrak,kol_no,(SELECT TOP(1) noe_sanad FROM MOEIN WHERE sho_sanad=@p0),date_sanad,''," +
+                "'',(SELECT TOP(1) vazn_pelastic FROM MOEIN WHERE sho_sanad=@p0),date2,type_arz_sanad FROM FACTOR WHERE sho_sanad=@p0", SanadNo);
         }
 
         public void _a_G_ListTopFactorLog(int LogNo, DataTable myTable)

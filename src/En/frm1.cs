@@ -1639,6 +1639,7 @@ namespace Telbelio.En
         {
             FrRizHesab _o_frm = new FrRizHesab();
             _o_frm._a_P_id = _a_P_id;
+            _o_frm._a_P_sal = _a_P_DbName;
             _o_frm._a_P_TypeUsID=_a_P_TypeID;
             _o_frm.Location = new Point(0, 0);
             _o_frm._a_P_TypeForm = false;
@@ -1649,6 +1650,7 @@ namespace Telbelio.En
         {
             FrRizHesabKol _o_frm = new FrRizHesabKol();
             _o_frm._a_P_id = _a_P_id;
+            _o_frm._a_P_sal = _a_P_DbName;
             _o_frm._a_P_TypeUsID=_a_P_TypeID;
             _o_frm.Location = new Point(0, 0);
             _o_frm._a_P_TypeForm = false;
@@ -1659,6 +1661,7 @@ namespace Telbelio.En
         {
             FrRizHesabArzRial _o_frm = new FrRizHesabArzRial();
             _o_frm._a_P_id = _a_P_id;
+            _o_frm._a_P_sal = _a_P_DbName;
             _o_frm._a_P_TypeUsID=_a_P_TypeID;
             _o_frm.Location = new Point(0, 0);
             _o_frm._a_P_TypeForm = false;

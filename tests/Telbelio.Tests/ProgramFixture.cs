@@ -102,7 +102,7 @@ namespace Telbelio.Tests
                 }
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
-                    Messages.Add(f.Controls.Cast<Control>().Select(c => c.Text).FirstOrDefault(x => !string.IsNullOrEmpty(x)) ?? f.Text);
+                    Messages.Add(f.Controls.Cast<Control>().Select(c => c.Text).OrderByDescending(x => x.Length).FirstOrDefault() ?? f.Text);
                     f.DialogResult = Answer == "No" ? DialogResult.No : DialogResult.OK;
                     f.Close();
                 }

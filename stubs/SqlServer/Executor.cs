@@ -241,6 +241,18 @@ public sealed partial class Executor : IDisposable
     {
         _rowCount = rs.Rows.Count;
         if (_capture.Count > 0) { _capture.Peek().Add(rs); return; }
+        // every value goes out as its column's declared type: converted first (a failed conversion is an error before any row)
+        for (int i = 0; i < rs.Cols.Count; i++)
+        {
+            var c = rs.Cols[i];
+            if (c.Type == null || !c.Type.IsKnown) c.Type = FromValues(rs.Rows, i);
+            if (c.Type.IsString && c.Type.Length >= 0)
+            {
+                int len = rs.Rows.Max(r => r[i] == null ? 0 : SqlType.ToText(r[i]).Length as int?) ?? 0;
+                if (len > c.Type.Length) c.Type = new SqlType(len > 4000 ? "nvarchar" : c.Type.Name, len > 4000 ? -1 : len);
+            }
+            foreach (var r in rs.Rows) r[i] = c.Type.Coerce(r[i]);
+        }
         Out.ColMetadata(rs.Cols);
         if (_browse) Out.BrowseInfo(rs.Cols);
         if (!_fmtOnly) foreach (var r in rs.Rows) Out.Row(rs.Cols, r);
@@ -626,21 +638,35 @@ public sealed partial class Executor : IDisposable
         if (dot > 0 && !table.StartsWith("sys.") && !table.StartsWith("INFORMATION_SCHEMA.")) { schema = table.Substring(0, dot); tname = table.Substring(dot + 1); }
         var ident = QueryRaw("SELECT col FROM " + Translator.Q(schema == "temp" ? "main" : schema) + ".__ident WHERE tbl = " + Translator.Lit(tname) + " COLLATE NOCASE", null).Rows.Select(r => r[0] as string).FirstOrDefault();
         var info = QueryRaw($"PRAGMA {Translator.Q(schema)}.table_info({Translator.Q(tname)})", null);
-        Dictionary<string, string> viewTypes = null;
         foreach (var r in info.Rows)
         {
             var c = new Column { Name = (string)r[1], Type = SqlType.FromSqlite(r[2] as string) };
             c.Nullable = !(r[3] is long nn && nn != 0);
             c.IsKey = r[5] is long pk && pk > 0;
             if (ident != null && ident.Equals(c.Name, StringComparison.OrdinalIgnoreCase)) { c.IsIdentity = true; c.Nullable = false; }
-            viewTypes ??= QueryRaw("SELECT col, type FROM " + Translator.Q(schema == "temp" ? "main" : schema) + ".__viewcols WHERE view = " + Translator.Lit(tname), null)
-                .Rows.GroupBy(x => (string)x[0], StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => (string)g.First()[1], StringComparer.OrdinalIgnoreCase);
-            if (viewTypes.TryGetValue(c.Name, out var vt)) c.Type = SqlType.FromSqlite(vt);
             c.BaseTable = tname; c.BaseColumn = c.Name;
             cols.Add(c);
         }
         _catalog[table] = cols;
+        // a view's columns take their types from its T-SQL text, by SQL Server's rules (SQLite's own are no guide)
+        if (schema == "main" && ViewQuery(tname) is QueryExpression vq)
+        {
+            var vt = Tr().QueryColumns(vq);
+            for (int i = 0; i < cols.Count && vt.Count == cols.Count; i++) if (vt[i].type != null) cols[i].Type = vt[i].type;
+        }
         return cols;
+    }
+
+    static readonly System.Collections.Concurrent.ConcurrentDictionary<string, QueryExpression> _parsedViews = new();
+
+    QueryExpression ViewQuery(string name)
+    {
+        if (QueryValues("SELECT definition FROM __modules WHERE name = " + Translator.Lit(name) + " AND type = 'V'").FirstOrDefault() is not string text) return null;
+        return _parsedViews.GetOrAdd(text, t =>
+        {
+            try { return AllStatements(Parse(t)).OfType<ViewStatementBody>().FirstOrDefault()?.SelectStatement.QueryExpression; }
+            catch (SqlError) { return null; }
+        });
     }
 
     public Column TableColumn(string table, string col)

@@ -44,6 +44,9 @@ public sealed class SqlType
     public bool IsFloat => Name is "float" or "real";
     public bool IsDate => Name is "datetime" or "smalldatetime" or "date" or "datetime2" or "time" or "datetimeoffset";
     public bool IsNumber => IsInteger || IsNumeric || IsFloat;
+    public bool IsKnown => IsString || IsBinary || IsNumber || IsDate;
+    /// <summary>Digits of an exact number when it takes part in decimal arithmetic or a UNION (int is numeric(10,0)).</summary>
+    public int Digits => Name switch { "bigint" => 19, "int" => 10, "smallint" => 5, "tinyint" => 3, "bit" => 1, _ => Precision };
 
     /// <summary>Declared type name used in SQLite DDL, keeping length/precision in the name.</summary>
     public string ToSqlite()
@@ -67,6 +70,7 @@ public sealed class SqlType
     public static SqlType FromSqlite(string decl)
     {
         if (string.IsNullOrEmpty(decl)) return null;
+        if (decl is "BLOB" or "NUM" or "NUMERIC") return null; // SQLite's guess for a view column (INT/TEXT/REAL may be declared ones)
         decl = decl.Trim().ToLowerInvariant();
         int paren = decl.IndexOf('(');
         if (paren > 0)
@@ -85,7 +89,8 @@ public sealed class SqlType
             case "real": return new SqlType("float");
             case "blob": return new SqlType("varbinary", -1);
         }
-        return new SqlType(decl.Replace('_', ' '));
+        var t = new SqlType(decl.Replace('_', ' '));
+        return t.IsKnown ? t : null; // e.g. SQLite's own "NUM" for a view column: unknown, typed from the T-SQL instead
     }
 
     static SqlType Make(string nm, string[] args)
@@ -146,7 +151,7 @@ public sealed class SqlType
             if (Scale == 0 && d >= long.MinValue && d <= long.MaxValue) return (long)d;
             return (double)d;
         }
-        if (IsFloat) return v is byte[] ? 0.0 : Convert.ToDouble(v is string s2 ? double.Parse(s2.Trim(), Inv) : v, Inv);
+        if (IsFloat) return v is byte[] ? 0.0 : v is string s2 ? (double)ToDecimal(s2) : Convert.ToDouble(v, Inv);
         if (IsDate) return ToDateText(ToDate(v));
         if (IsBinary) return v is byte[] b ? b : v is string str ? System.Text.Encoding.Unicode.GetBytes(str) : BitConverter.GetBytes(Convert.ToInt64(v));
         return v;
@@ -196,6 +201,7 @@ public sealed class SqlType
             case double d: return new System.DateTime(1900, 1, 1).AddDays(d);
             case string s:
                 s = s.Trim();
+                if (s.Length == 0) return new System.DateTime(1900, 1, 1);
                 string[] fmts = { DateFormat, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd", "yyyy/MM/dd", "yyyy/MM/dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff", "MM/dd/yyyy", "MM/dd/yyyy HH:mm:ss", "yyyy-MM-dd HH:mm:ss.fffffff" };
                 if (System.DateTime.TryParseExact(s, fmts, Inv, DateTimeStyles.None, out var r)) return r;
                 if (System.DateTime.TryParse(s, Inv, DateTimeStyles.None, out r)) return r;

@@ -52,7 +52,7 @@ public sealed partial class Executor
         Emit(result);
     }
 
-    /// <summary>Runs a query and types its columns: SQLite declared types, then the T-SQL expression, then the values.</summary>
+    /// <summary>Runs a query and types its columns: the T-SQL expression (by SQL Server's rules), else the SQLite declared type, else the values.</summary>
     ResultSet Query(QueryExpression q, Frame fr)
     {
         var tr = Tr(fr);
@@ -61,8 +61,8 @@ public sealed partial class Executor
         var spec = FirstSpec(q);
         for (int i = 0; i < rs.Cols.Count && types != null; i++)
         {
-            if (rs.Cols[i].Type == null) rs.Cols[i].Type = types[i];
-            if (spec.SelectElements[i] is SelectScalarExpression sse && sse.ColumnName == null && sse.Expression is not ColumnReferenceExpression) rs.Cols[i].Name = "";
+            if (types[i] != null) rs.Cols[i].Type = types[i];
+            if (spec.SelectElements.Count == rs.Cols.Count && spec.SelectElements[i] is SelectScalarExpression sse && sse.ColumnName == null && sse.Expression is not ColumnReferenceExpression) rs.Cols[i].Name = "";
         }
         var scope = spec != null ? tr.Scope(spec) : new List<(string alias, string table)>();
         for (int i = 0; i < rs.Cols.Count; i++)
@@ -75,15 +75,11 @@ public sealed partial class Executor
         return rs;
     }
 
-    /// <summary>The SQL Server type of each result column from the T-SQL text (UNION: the dominant type), or null.</summary>
-    SqlType[] InferTypes(QueryExpression q, Translator tr, int count)
+    /// <summary>The SQL Server type of each result column from the T-SQL text (UNION: by the type rules), or null.</summary>
+    static SqlType[] InferTypes(QueryExpression q, Translator tr, int count)
     {
-        var specs = Translator.Specs(q).ToList();
-        if (specs.Count == 0 || specs.Any(s => s.SelectElements.Count != count || s.SelectElements.Any(e => e is not SelectScalarExpression))) return null;
-        var result = new SqlType[count];
-        for (int i = 0; i < count; i++)
-            result[i] = Translator.Dominant(specs.Select(s => tr.TypeOf(((SelectScalarExpression)s.SelectElements[i]).Expression, tr.Scope(s), tr.Frame)));
-        return result;
+        var cols = tr.QueryColumns(q);
+        return cols.Count == count ? cols.Select(c => c.type).ToArray() : null;
     }
 
     static SqlType FromValues(List<object[]> rows, int i)
@@ -394,21 +390,15 @@ public sealed partial class Executor
     {
         string name = v.SchemaObjectName.BaseIdentifier.Value;
         var tr = Tr();
-        if (TableExists(name, "view")) { if (!replace) throw new SqlError(2714, $"There is already an object named '{name}' in the database."); NonQuery("DROP VIEW " + Translator.Q(name)); }
-        else if (v is AlterViewStatement) throw new SqlError(208, $"Invalid object name '{name}'.");
+        bool exists = TableExists(name, "view");
+        if (exists && !replace) throw new SqlError(2714, $"There is already an object named '{name}' in the database.");
+        if (!exists && v is AlterViewStatement) throw new SqlError(208, $"Invalid object name '{name}'.");
         string cols = v.Columns.Count > 0 ? " (" + string.Join(", ", v.Columns.Select(c => Translator.Q(c.Value))) + ")" : "";
-        var q = v.SelectStatement.QueryExpression;
-        NonQuery("CREATE VIEW " + Translator.Q(name) + cols + " AS " + tr.Emit(q));
-        // remember the SQL Server type of each expression column
-        NonQuery("DELETE FROM __viewcols WHERE view = " + Translator.Lit(name));
-        _catalog.Clear();
-        var info = TableColumns(name);
-        var types = InferTypes(q, tr, info.Count);
-        for (int i = 0; i < info.Count && types != null; i++)
-        {
-            if (info[i].Type != null && !(q is BinaryQueryExpression)) continue;
-            if (types[i] != null) NonQuery("INSERT INTO __viewcols VALUES (" + Translator.Lit(name) + ", " + Translator.Lit(info[i].Name) + ", " + Translator.Lit(types[i].ToSqlite()) + ")");
-        }
+        string select = tr.Emit(v.SelectStatement.QueryExpression);
+        QueryRaw("SELECT * FROM (" + select + ") WHERE 0", null); // a view SQL Server rejects leaves the old one as it was
+        if (exists) NonQuery("DROP VIEW " + Translator.Q(name));
+        NonQuery("CREATE VIEW " + Translator.Q(name) + cols + " AS " + select);
+        // its column types come from this text when it is read (TableColumns), as SQL Server expands a view
         SaveModule(name, "V", ModuleText(v), true);
         _catalog.Clear();
     }

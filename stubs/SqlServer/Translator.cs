@@ -377,29 +377,38 @@ public sealed class Translator
         }
     }
 
-    /// <summary>Names and SQL Server types of a derived table's columns (UNION: the dominant type).</summary>
-    List<(string name, SqlType type)> DerivedColumns(QueryDerivedTable dt)
+    /// <summary>Names and SQL Server types of a derived table's columns.</summary>
+    List<(string name, SqlType type)> DerivedColumns(QueryDerivedTable dt) => QueryColumns(dt.QueryExpression, dt.Columns);
+
+    /// <summary>Names (from the first SELECT, or the given list) and SQL Server types of a query's columns:
+    /// * expanded from the tables in scope, a UNION column by the type rules across its SELECTs.</summary>
+    public List<(string name, SqlType type)> QueryColumns(QueryExpression q, IList<Identifier> names = null)
     {
+        var per = Specs(q).Select(SpecColumns).ToList();
         var cols = new List<(string, SqlType)>();
-        var specs = Specs(dt.QueryExpression).ToList();
-        if (specs.Count == 0) return cols;
-        var scopes = specs.Select(Scope).ToList();
-        var first = specs[0];
-        for (int i = 0; i < first.SelectElements.Count; i++)
-        {
-            if (first.SelectElements[i] is SelectStarExpression star)
-            {
-                foreach (var (alias, table) in scopes[0])
-                    if (star.Qualifier == null || star.Qualifier.Identifiers.Last().Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
-                        cols.AddRange(_derived.TryGetValue(table, out var d) ? d : X.TableColumns(table).Select(c => (c.Name, c.Type)));
-                continue;
-            }
-            if (first.SelectElements[i] is not SelectScalarExpression s) continue;
-            string name = dt.Columns.Count > i ? dt.Columns[i].Value : s.ColumnName != null ? s.ColumnName.Identifier?.Value ?? s.ColumnName.Value
-                : (s.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value;
-            cols.Add((name, Dominant(specs.Select((sp, k) => sp.SelectElements.Count > i && sp.SelectElements[i] is SelectScalarExpression x ? TypeOf(x.Expression, scopes[k], Frame) : null))));
-        }
+        for (int i = 0; per.Count > 0 && i < per[0].Count; i++)
+            cols.Add((names != null && names.Count > i ? names[i].Value : per[0][i].name, Dominant(per.Select(p => p.Count > i ? p[i].type : null))));
         return cols;
+    }
+
+    List<(string name, SqlType type)> SpecColumns(QuerySpecification sp)
+    {
+        var scope = Scope(sp);
+        var list = new List<(string, SqlType)>();
+        foreach (var e in sp.SelectElements)
+        {
+            if (e is SelectStarExpression star)
+            {
+                foreach (var (alias, table) in scope)
+                    if (star.Qualifier == null || star.Qualifier.Identifiers.Last().Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
+                        list.AddRange(_derived.TryGetValue(table, out var d) ? d : X.TableColumns(table).Select(c => (c.Name, c.Type)));
+            }
+            else if (e is SelectScalarExpression s)
+                list.Add((s.ColumnName != null ? s.ColumnName.Identifier?.Value ?? s.ColumnName.Value : (s.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value,
+                    TypeOf(s.Expression, scope, Frame)));
+            else list.Add((null, null));
+        }
+        return list;
     }
 
     /// <summary>The SQL Server type of a column of a table, view or derived table in scope.</summary>
@@ -436,9 +445,9 @@ public sealed class Translator
             case LeftFunctionCall lf: return VarOf(TypeOf(lf.Parameters[0], scope, frame));
             case RightFunctionCall rf: return VarOf(TypeOf(rf.Parameters[0], scope, frame));
             case ParameterlessCall pc: return pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp ? SqlType.DateTime : new SqlType("nvarchar", 128);
-            case CoalesceExpression ce: return ce.Expressions.Select(x => TypeOf(x, scope, frame)).FirstOrDefault(t => t != null);
+            case CoalesceExpression ce: return Dominant(ce.Expressions.Select(x => TypeOf(x, scope, frame)));
             case NullIfExpression ni: return TypeOf(ni.FirstExpression, scope, frame);
-            case IIfCall ii: return TypeOf(ii.ThenExpression, scope, frame) ?? TypeOf(ii.ElseExpression, scope, frame);
+            case IIfCall ii: return Dominant(new[] { TypeOf(ii.ThenExpression, scope, frame), TypeOf(ii.ElseExpression, scope, frame) });
             case SearchedCaseExpression sc: return Dominant(sc.WhenClauses.Select(w => TypeOf(w.ThenExpression, scope, frame)).Append(TypeOf(sc.ElseExpression, scope, frame)));
             case SimpleCaseExpression sc2: return Dominant(sc2.WhenClauses.Select(w => TypeOf(w.ThenExpression, scope, frame)).Append(TypeOf(sc2.ElseExpression, scope, frame)));
             case ScalarSubquery sq:
@@ -503,7 +512,7 @@ public sealed class Translator
                             return Arg(0);
                         case "sqrt": case "rand": case "pi": case "log": case "exp": return SqlType.Float;
                         case "isnull": return Arg(0) ?? Arg(1);
-                        case "coalesce": return fc.Parameters.Select(x => TypeOf(x, scope, frame)).FirstOrDefault(t => t != null);
+                        case "coalesce": return Dominant(fc.Parameters.Select(x => TypeOf(x, scope, frame)));
                         case "substring": case "ltrim": case "rtrim": case "upper": case "lower": case "replace": case "reverse": case "stuff": case "trim":
                             return VarOf(Arg(0)) ?? SqlType.NVarChar;
                         case "getdate": case "sysdatetime": case "getutcdate": case "dateadd": case "sysutcdatetime": return SqlType.DateTime;
@@ -529,6 +538,8 @@ public sealed class Translator
         return t;
     }
 
+    /// <summary>The type of a UNION, CASE or COALESCE column, by SQL Server's rules: the type of highest precedence;
+    /// exact numbers make a numeric wide enough for each (int counts as numeric(10,0)), strings the longest.</summary>
     public static SqlType Dominant(IEnumerable<SqlType> ts)
     {
         SqlType best = null;
@@ -536,14 +547,26 @@ public sealed class Translator
         {
             if (t == null) continue;
             if (best == null) { best = t; continue; }
-            if (Rank(t) > Rank(best)) best = t;
-            else if (Rank(t) == Rank(best) && t.IsNumeric && best.IsNumeric && t.Scale > best.Scale) best = t;
-            else if (Rank(t) == Rank(best) && t.IsString && best.IsString && (t.Length < 0 || (best.Length >= 0 && t.Length > best.Length))) best = t;
+            var hi = Rank(t) > Rank(best) ? t : best;
+            if (hi.IsNumeric && (t.IsNumeric || t.IsInteger) && (best.IsNumeric || best.IsInteger))
+            {
+                int s1 = t.IsNumeric ? t.Scale : 0, s2 = best.IsNumeric ? best.Scale : 0, scale = Math.Max(s1, s2);
+                int whole = Math.Max(t.Digits - s1, best.Digits - s2);
+                best = new SqlType("numeric", 0, Math.Min(38, whole + scale), Math.Min(scale, Math.Max(0, 38 - whole)));
+            }
+            else if (hi.IsString && t.IsString && best.IsString && !hi.Name.EndsWith("text") && hi.Name is not ("xml" or "uniqueidentifier"))
+                best = new SqlType(hi.Name, t.Length < 0 || best.Length < 0 ? -1 : Math.Max(t.Length, best.Length));
+            else best = hi;
         }
         return best;
     }
 
-    static int Rank(SqlType t) => t.IsDate ? 9 : t.IsFloat ? 8 : t.IsNumeric ? 7 : t.Name == "bigint" ? 6 : t.Name == "int" ? 5 : t.IsInteger ? 4 : t.IsString ? (t.Name.StartsWith("n") ? 2 : 1) : 0;
+    // data type precedence: datetime, float, real, numeric, bigint, int, smallint, tinyint, bit, ntext, text, image, uniqueidentifier, nvarchar, nchar, varchar, char, binary
+    static int Rank(SqlType t) => t.IsDate ? 20 : t.Name switch
+    {
+        "float" => 19, "real" => 18, "numeric" => 17, "bigint" => 15, "int" => 14, "smallint" => 13, "tinyint" => 12, "bit" => 11,
+        "ntext" => 10, "text" => 9, "image" => 8, "uniqueidentifier" => 7, "xml" => 7, "nvarchar" => 6, "nchar" => 5, "varchar" => 4, "char" => 3, _ => t.IsBinary ? 2 : 0
+    };
 
     SqlType ColType(ColumnReferenceExpression cr, List<(string alias, string table)> scope)
     {

@@ -68,7 +68,7 @@ namespace Telbelio.Tests.Ledgers
             Assert.Equal(new[] { Data.Sanad3.ToString(), "50", "700" }, new[] { r[2][2], r[2][22], r[2][26] });
         }
 
-        [Fact(Skip = "SQL stand-in types vRIZ_FACTOR2's numeric columns as nvarchar: /work/notes/faults.md (p10b)")]
+        [Fact]
         public void RizHesabWithoutCarryStartsAtTheFirstRowOfTheRange()
         {
             var r = Riz("No");

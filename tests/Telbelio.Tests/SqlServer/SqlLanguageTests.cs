@@ -74,6 +74,13 @@ namespace Telbelio.Tests.SqlServer
                 Assert.Equal("علی", t.Rows[0]["name"]);
                 Assert.Equal(2.4m, t.Rows[0]["v2"]);
                 Assert.Equal(2m, t.Rows[1]["serial"]);
+                // a UNION view typed by its later branch, read through a view joining a derived table; a rejected ALTER leaves it
+                Run(c, "CREATE VIEW vu AS SELECT no, 0 'v', kol FROM zf WHERE no = 1 UNION SELECT no, vazn 'v', kol FROM zf WHERE no = 2");
+                Run(c, "CREATE VIEW vu2 AS SELECT vu.no, v, onv FROM vu LEFT JOIN (SELECT DISTINCT kol, onv FROM zo) o ON vu.kol = o.kol");
+                var u = Table(c, "SELECT v, onv FROM vu2 ORDER BY no");
+                Assert.Equal(new object[] { 0m, 2m, "رضا" }, new[] { u.Rows[0]["v"], u.Rows[1]["v"], u.Rows[1]["onv"] });
+                Assert.Throws<SqlException>(() => Run(c, "ALTER VIEW vu2 AS SELECT nosuch FROM zf"));
+                Assert.Equal(2, Table(c, "SELECT * FROM vu2").Rows.Count);
                 Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM sysobjects WHERE name = 'vzf' AND xtype = 'V'"));
                 Assert.Equal(1, Scalar(c, "SELECT CASE WHEN OBJECT_ID('dbo.zf') IS NOT NULL AND COL_LENGTH('zf', 'onv') = 100 THEN 1 ELSE 0 END"));
                 Assert.Equal("no", Scalar(c, "SELECT c.COLUMN_NAME FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS pk, INFORMATION_SCHEMA.KEY_COLUMN_USAGE c " +

@@ -230,7 +230,6 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc44();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc45();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc46();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc47();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc48();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc49();
             progressBar1.Increment(10);
@@ -239,9 +238,6 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc52();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc53();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc54();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc55();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc56();
-            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc57();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc58();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc59();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc60();
@@ -278,6 +274,11 @@ namespace Telbelio.Forms.Admin.Utils
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc88();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc89();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc90();
+            // The transfer views (steps 47, 55-57) read havale_date, which step 90 adds: they are built after it.
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc47();
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc55();
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc56();
+            new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc57();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc91();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc92();
             new Telbelio.Classes.Db.Admin.Upgrade._a_C_Upgrade()._a_G_Proc93();

@@ -59,7 +59,7 @@ namespace Telbelio.Tests.Admin
             Assert.Equal(new FileInfo(bak).Length, new DirectoryInfo(unzipped.FullName).GetFiles().Single().Length);
         }
 
-        [Fact(Skip = "the stand-in lacks sysaltfiles, which sp_rst1 reads (notes/faults.md)")]
+        [Fact]
         public void BackupIsRestoredFromTheBakAndFromTheZip()
         {
             Exec("DELETE FROM SVBG WHERE svbg_sharh='p12 before'; INSERT INTO SVBG (svbg_date, username, svbg_sharh) VALUES ('1404/01/01','1','p12 before')");

@@ -1,0 +1,85 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telbelio.Classes.Db.Sanad.Sanad;
+using Telbelio.Classes.PUB.DB;
+using Xunit;
+using static Telbelio.Tests.Admin.UsersTests;
+
+namespace Telbelio.Tests.Admin
+{
+    [Collection(ProgramCollection.Name)]
+    public class EftetahTests
+    {
+        readonly ProgramFixture _p;
+        public EftetahTests(ProgramFixture p) { _p = p; Screen(); }
+
+        object Scalar(string db, string sql, string v)
+        {
+            using (var c = new SqlConnection(_p.Sql.ConnectionString(db)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(sql, c);
+                cmd.Parameters.AddWithValue("@v", v);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Runs window code answering the main window's dialogs: "new year" on the first
+        /// (three-button) question, Yes on the rest, and a date in the date popup.</summary>
+        static void Drive(Action action)
+        {
+            Exception error = null;
+            var t = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f is WelriBex.AriaMsgFrm)
+                            ((Button)(Field<Button>(f, "_o_btnCancel") != null ? Field<Button>(f, "_o_btnNo") : Field<Button>(f, "_o_btnYes"))).PerformClick();
+                        else if (f is Menu.Editor.OnvanKala.FrPopGetDate d)
+                        { d._a_P_Date1 = "1405/01/01"; Call(d, "_o_btnSabt_Click", null, null); }
+                };
+                timer.Start();
+                try { action(); } catch (Exception ex) { error = ex; } finally { timer.Stop(); }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromMinutes(3)));
+            if (error != null) throw new Exception("window code failed", error);
+        }
+
+        [Fact]
+        public void NewYearOpensWithTheOldYearsBalances()
+        {
+            var m = new _a_C_Moein_db();
+            m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 0, 1000, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
+            m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 1, 300, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
+            m._a_G_Insert(912501, "1404/02/01", "912502", "p12", 1, 0, 5.5, 0, 0, 0, 0, "", 0, "", 0, "1");
+            string sal = (new _a_C_mydb()._a_G_GetLastDB() + 1).ToString(), db = "tala" + sal;
+            try
+            {
+                Drive(() =>
+                {
+                    var f = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" };
+                    Call(f, "toolEftetah_Click", null, null);
+                    Assert.Equal(db, f._a_P_DbName);
+                });
+                Assert.Equal(1, (int)Scalar("sysAcc", "SELECT COUNT(*) FROM SAL WHERE sal=@v", sal));
+                Assert.Equal(0, (int)Scalar(db, "SELECT COUNT(*) FROM MOEIN WHERE sharh=@v", "p12"));
+                Assert.Equal(700m, Scalar(db, "SELECT SUM(bedbesnag) FROM MOEIN WHERE kol_no=@v AND flag=0", "912501"));
+                Assert.Equal(5.5m, Scalar(db, "SELECT SUM(bedbesgns) FROM MOEIN WHERE kol_no=@v AND flag=1", "912502"));
+                Assert.Equal("1405/01/01", Scalar(db, "SELECT MAX(date_sanad) FROM MOEIN WHERE kol_no=@v", "912502").ToString().Trim());
+            }
+            finally
+            {
+                Frm1.currentDbName = ProgramFixture.Year;
+                Scalar("sysAcc", "DELETE FROM SAL WHERE sal=@v; SELECT 0", sal);
+            }
+        }
+    }
+}

@@ -154,7 +154,8 @@ public sealed class Translator
                     var a = TypeOf(bc.FirstExpression, _scope, Frame); var b = TypeOf(bc.SecondExpression, _scope, Frame);
                     string Side(ScalarExpression x, SqlType t, SqlType other) => t != null && other != null && t.IsString && other.IsNumber && other.Name != "bit"
                         ? "tsql_tonum(" + Emit(x) + ")" : Emit(x);
-                    return "(" + Side(bc.FirstExpression, a, b) + ") " + op + " (" + Side(bc.SecondExpression, b, a) + ") COLLATE TSQL";
+                    // wrapped whole, so a keyword written right after the literal ('x'AND) stays a separate token
+                    return "((" + Side(bc.FirstExpression, a, b) + ") " + op + " (" + Side(bc.SecondExpression, b, a) + ") COLLATE TSQL)";
                 }
             case BooleanTernaryExpression bt when bt.TernaryExpressionType is BooleanTernaryExpressionType.Between or BooleanTernaryExpressionType.NotBetween:
                 return "(" + Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") +

@@ -60,5 +60,14 @@ namespace Telbelio.Tests.Admin
             });
             Assert.True(viewed);
         }
+
+        /// <summary>A user's actions in the users' log (FrmUser F4): a goods group saved by user 1.</summary>
+        [Fact]
+        public void UsersActionIsInTheUsersLog()
+        {
+            new _a_C_Grp_db()._a_G_Insert("p126", "گروه لاگ", "طلا", "1");
+            Ui.Run(() => Ui.WithForm(new FrmSvbg { _a_P_id = "1", _a_P_Username = "1", _a_P_Date1 = Today, _a_P_Date2 = Today, _a_P_TypeForm = false }, f =>
+                Assert.Contains(Show(f).Rows.Cast<DataRow>(), r => r[2].ToString().Contains("p126"))));
+        }
     }
 }

@@ -1,6 +1,7 @@
 // A small stand-in for SQL Server (TDS in front of SQLite): the T-SQL built-in functions SQLite
 // lacks, registered as SQLite user functions, and the TSQL collation (case-insensitive,
-// trailing blanks ignored, as SQL Server's _CI_ collations compare).
+// trailing blanks ignored, the Arabic yeh/kaf equal to the Persian ones, as SQL Server's
+// Persian _CI_ collations compare).
 using System.Globalization;
 using System.Text;
 using Microsoft.Data.Sqlite;
@@ -16,8 +17,11 @@ public static class Functions
 
     static T Fail<T>(SqlError e) { LastError = e; throw e; }
 
+    /// <summary>Text as the Persian collation sees it: Arabic yeh and kaf (ي ك) read as Persian (ی ک).</summary>
+    public static string Fold(string s) => s.Replace('\u064A', '\u06CC').Replace('\u0643', '\u06A9');
+
     public static int Compare(string a, string b) =>
-        string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
+        string.Compare(Fold(a.TrimEnd(' ')), Fold(b.TrimEnd(' ')), StringComparison.OrdinalIgnoreCase);
 
     public static void Register(SqliteConnection c, Executor x)
     {
@@ -154,7 +158,7 @@ public static class Functions
             string s = Text(a[0]); int n = (int)ToLong(a[1]);
             return n <= 0 ? "" : n >= s.Length ? s : s.Substring(s.Length - n);
         });
-        F("tsql_likepat", a => a[0]);
+        F("tsql_likepat", a => a[0] is string ls ? Fold(ls) : a[0]);
         F("tsql_convert", a => Convert(a[0] as string, a[1], a[2] == null ? -1 : (int)ToLong(a[2]), false));
         F("tsql_tryconvert", a => Convert(a[0] as string, a[1], a[2] == null ? -1 : (int)ToLong(a[2]), true));
         F("tsql_objname", a => a[0] == null ? null : Translator.Unquote(Text(a[0]).Split('.').Last().Trim()));

@@ -161,7 +161,7 @@ public sealed class Translator
                 return "(" + Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") +
                     " BETWEEN (" + Emit(bt.SecondExpression) + ") COLLATE TSQL AND (" + Emit(bt.ThirdExpression) + ") COLLATE TSQL)";
             case LikePredicate lp:
-                return "(" + Emit(lp.FirstExpression) + (lp.NotDefined ? " NOT" : "") + " LIKE tsql_likepat(" + Emit(lp.SecondExpression) + ")" +
+                return "(tsql_likepat(" + Emit(lp.FirstExpression) + ")" + (lp.NotDefined ? " NOT" : "") + " LIKE tsql_likepat(" + Emit(lp.SecondExpression) + ")" +
                     (lp.EscapeExpression != null ? " ESCAPE " + Emit(lp.EscapeExpression) : "") + ")";
             case Microsoft.SqlServer.TransactSql.ScriptDom.ExpressionWithSortOrder ws:
                 return Emit(ws.Expression) + (ws.SortOrder == SortOrder.Descending ? " DESC" : ws.SortOrder == SortOrder.Ascending ? " ASC" : "");

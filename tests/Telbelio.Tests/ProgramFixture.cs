@@ -60,6 +60,12 @@ namespace Telbelio.Tests
         /// <summary>"Yes" (also OK) or "No": the button pressed on the program's own dialogs.</summary>
         public static string Answer = "Yes";
 
+        static readonly List<KeyValuePair<Type, Action<Form>>> _onShown = new List<KeyValuePair<Type, Action<Form>>>();
+
+        /// <summary>Acts once, as a user would, on the next shown form of type T (a modal window the code opens).</summary>
+        public static void OnShown<T>(Action<T> action) where T : Form =>
+            _onShown.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => action((T)f)));
+
         public static void Run(Action action, string answer = "Yes")
         {
             Answer = answer;
@@ -72,7 +78,7 @@ namespace Telbelio.Tests
                 timer.Start();
                 try { action(); }
                 catch (Exception ex) { error = ex; }
-                finally { timer.Stop(); }
+                finally { timer.Stop(); _onShown.Clear(); }
             });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
@@ -91,6 +97,13 @@ namespace Telbelio.Tests
 
         static void AnswerDialogs()
         {
+            foreach (var w in _onShown.ToList())
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == w.Key && x.Visible);
+                if (f == null) continue;
+                _onShown.Remove(w);
+                f.BeginInvoke(w.Value, f); // from the window's own message loop, so its dialogs are answered too
+            }
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (f is WelriBex.AriaMsgFrm)

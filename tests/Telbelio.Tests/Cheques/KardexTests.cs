@@ -89,12 +89,13 @@ namespace Telbelio.Tests.Cheques
         public void HeadGroupAndRialCardsNetThePartysStock()
         {
             var kol = Show(new FrKardexKol { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
-            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0" }, kol);
+            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0",
+                ";;;;;;;;P9S2;p9 اجرت;750.00;-5.000;0.000;-1.00;0;0" }, kol);   // the receipt saved as 'دريافت' (Arabic yeh) counts
             var grp = Show(new FrKardexKolGrp { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
-            Assert.StartsWith(";;;;;;;;P9;p9 ساخته;750.00;-6.000", grp.Single());
+            Assert.StartsWith(";;;;;;;;P9;p9 ساخته;750.00;-11.000", grp.Single());
             // the group row opens the group's card for the party
             var jozGrp = new FrKardexJozGrp { _a_P_CodeTaraf = Party, _a_P_id = "1", _a_P_CodeKala = "P9", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
-            Assert.Equal(new[] { "-10", "-6" }, Show(jozGrp, f => f._a_G_SetData()).Select(r => r.Split(';')[10]));
+            Assert.Equal(new[] { "-10", "-6", "-11" }, Show(jozGrp, f => f._a_G_SetData()).Select(r => r.Split(';')[10]));
             var rial = new FrKardexJozRial { _a_P_CodeKala = "101", _a_P_id = "1", _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
             Assert.Equal("-50,000", Show(rial, f => f._a_G_SetData()).Single().Split(';')[10]);
         }

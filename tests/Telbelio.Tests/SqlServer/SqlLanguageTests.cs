@@ -36,6 +36,21 @@ namespace Telbelio.Tests.SqlServer
         }
 
         [Fact]
+        public void ArabicYehAndKafCompareAsPersianOnes()
+        {
+            using (var c = Open("zt_yeh"))
+            {
+                // saved with the Arabic yeh/kaf (as some forms write them), asked with the Persian ones
+                Run(c, "CREATE TABLE zy (noe nvarchar(20), n int) INSERT INTO zy VALUES (N'دريافت', 1), (N'دریافت', 2), (N'كارت', 4)");
+                Assert.Equal(3, Scalar(c, "SELECT SUM(n) FROM zy WHERE noe = N'دریافت' AND noe IN (N'دریافت') AND noe <> N'کارت'"));
+                Assert.Equal(7, Scalar(c, "SELECT SUM(n) FROM zy WHERE noe LIKE N'دری%' OR noe LIKE N'%کار%'"));
+                var g = Table(c, "SELECT MIN(n) 'n', COUNT(*) 'c' FROM zy GROUP BY noe ORDER BY noe");
+                Assert.Equal(new object[] { 1, 2, 4, 1 }, new[] { g.Rows[0]["n"], g.Rows[0]["c"], g.Rows[1]["n"], g.Rows[1]["c"] });
+                Assert.Equal("دريافت", Scalar(c, "SELECT noe FROM zy WHERE n = 1"));
+            }
+        }
+
+        [Fact]
         public void ArithmeticAndTextFollowDeclaredTypesNotStoredValues()
         {
             using (var c = Open("zt_div"))

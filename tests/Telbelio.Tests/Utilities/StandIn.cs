@@ -15,9 +15,12 @@ namespace Telbelio.Tests.Utilities
         public string Dir { get; } = Path.Combine(Path.GetTempPath(), "p13-" + Guid.NewGuid().ToString("N"));
         public string Url => "http://127.0.0.1:" + Port + "/";
 
-        public StandIn(string name, params string[] more)
+        public StandIn(string name, params string[] more) : this(0, name, more) { }
+
+        /// <summary>On the given port (0: a free one).</summary>
+        public StandIn(int port, string name, params string[] more)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
+            var l = new TcpListener(IPAddress.Loopback, port);
             l.Start(); Port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
             string dll = Directory.GetFiles(Path.Combine(SqlServerFixture.RepoRoot, "stubs", name, "bin"), name + ".dll", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();

@@ -235,7 +235,7 @@ namespace Telbelio.Classes.Db.Report.Kardex {
                 _l_Query = "SELECT code_kala,sharh,ayar,SUM(tedad_daryaft) 'tedad_daryaft',SUM(daryaft) 'daryaft',SUM(tedad_b_pardakht) 'tedad_b_daryaft',SUM(b_pardakht) 'b_daryaft',(SUM(tedad_daryaft)-SUM(tedad_b_pardakht)) 'sum_tedad',(SUM(daryaft)-SUM(b_pardakht)) 'sum_vazn',darsad,karmozd,((SUM(daryaft)-SUM(b_pardakht))*darsad)/100 'jam_darsad',(SUM(daryaft)-SUM(b_pardakht))*karmozd 'jam_karmozd' FROM " +
                     "         (SELECT kol_no,date_sanad,code_kala,sharh,ayar,SUM(tedad)'tedad_daryaft',SUM(vazn_vorod-vazn_khroj)'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,0 'jam_darsad',0 'jam_karmozd' " +
                     "          FROM vriz_factor " +
-                    "          WHERE noe_factor IN('دریافت','دريافت') AND marjoei=0 " +
+                    "          WHERE noe_factor='دریافت' AND marjoei=0 " +
                     " AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') ) " +
                     "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd " +
                     "     UNION " +
@@ -260,7 +260,7 @@ namespace Telbelio.Classes.Db.Report.Kardex {
                     "     UNION " +
                     "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn_vorod-vazn_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,0 'jam_darsad',0 'jam_karmozd' " +
                     "          FROM vriz_factor " +
-                    "          WHERE noe_factor IN('دریافت','دريافت') AND marjoei=1 " +
+                    "          WHERE noe_factor='دریافت' AND marjoei=1 " +
                     " AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') ) " +
                     "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd ) AS TARAZ2 " +
                     " WHERE (SUBSTRING(kol_no,1,2)>'20' AND  SUBSTRING(kol_no,1,2)!='30' AND SUBSTRING(kol_no,1,2)!='40' AND SUBSTRING(kol_no,1,2)!='90') AND date_sanad BETWEEN '" + _a_G_SqlText(Date1) + "' AND '" + _a_G_SqlText(Date2) + "' GROUP BY code_kala,sharh,ayar,darsad,karmozd ";

@@ -30,6 +30,8 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             httpWebRequestM.Headers.Set("token",TOKEN);
             httpWebRequestM.Method = "POST";
 
+            try
+            {
             using (var streamwriter = new StreamWriter(httpWebRequestM.GetRequestStream()))
             {
                 string JSON = new JavaScriptSerializer().Serialize(new
@@ -43,7 +45,6 @@ namespace Telbelio.Classes.Db.Utils.TELEG
                 streamwriter.Write(JSON);
             }
             //RESPONSE
-            try { 
             var httpresponse = (HttpWebResponse)httpWebRequestM.GetResponse();
             using (var streamreader = new StreamReader(httpresponse.GetResponseStream()))
             {
@@ -56,7 +57,7 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             catch(WebException ex)
             {
                 FGG = false;
-                _f_handleExeptionErrors(ex);
+                RESULT = _f_handleExeptionErrors(ex);
             }
         return FGG;
         }
@@ -81,6 +82,8 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             httpWebRequestM.Headers.Set("token", TOKEN);
             httpWebRequestM.Method = "POST";
 
+            try
+            {
             using (var streamwriter = new StreamWriter(httpWebRequestM.GetRequestStream()))
             {
                 string JSON = new JavaScriptSerializer().Serialize(new
@@ -94,8 +97,6 @@ namespace Telbelio.Classes.Db.Utils.TELEG
                 streamwriter.Write(JSON);
             }
             //RESPONSE
-            try
-            {
                 var httpresponse = (HttpWebResponse)httpWebRequestM.GetResponse();
                 using (var streamreader = new StreamReader(httpresponse.GetResponseStream()))
                 {
@@ -108,7 +109,7 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             catch (WebException ex)
             {
                 FGG = false;
-                _f_handleExeptionErrors(ex);
+                RESULT = _f_handleExeptionErrors(ex);
             }
             return FGG;
         }
@@ -120,6 +121,8 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             httpWebRequestM.Headers.Set("token", TOKEN);
             httpWebRequestM.Method = "POST";
 
+            try
+            {
             using (var streamwriter = new StreamWriter(httpWebRequestM.GetRequestStream()))
             {
                 string JSON = new JavaScriptSerializer().Serialize(new
@@ -131,8 +134,6 @@ namespace Telbelio.Classes.Db.Utils.TELEG
                 streamwriter.Write(JSON);
             }
             //RESPONSE
-            try
-            {
                 var httpresponse = (HttpWebResponse)httpWebRequestM.GetResponse();
                 using (var streamreader = new StreamReader(httpresponse.GetResponseStream()))
                 {
@@ -145,7 +146,7 @@ namespace Telbelio.Classes.Db.Utils.TELEG
             catch (WebException ex)
             {
                 FGG = false;
-                _f_handleExeptionErrors(ex);
+                RESULT = _f_handleExeptionErrors(ex);
             }
             return FGG;
         }

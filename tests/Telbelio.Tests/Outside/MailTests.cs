@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Telbelio.Menu.Utils;
+using Telbelio.Tests.Utilities;
+using Xunit;
+
+namespace Telbelio.Tests.Outside
+{
+    /// <summary>The mails the program sends (BelvaTro._a_G_SendEmail to smtp.gmail.com:587), kept by stubs/SmtpSink.</summary>
+    public sealed class MailSink : IDisposable
+    {
+        internal readonly StandIn Sink = Hosts.Start("SmtpSink", "smtp.gmail.com", 587);
+        public void Dispose() => Sink.Dispose();
+    }
+
+    [Collection(ProgramCollection.Name)]
+    public class MailTests : IClassFixture<MailSink>
+    {
+        readonly ProgramFixture _p;
+        readonly MailSink _mail;
+        public MailTests(ProgramFixture p, MailSink mail) { _p = p; _mail = mail; }
+
+        static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+
+        /// <summary>The one mail kept for this recipient: its subject (decoded) and the whole message.</summary>
+        (string subject, string text) MailTo(string to)
+        {
+            var json = Directory.GetFiles(Path.Combine(_mail.Sink.Dir, "mail"), "*.json").Where(f => File.ReadAllText(f).Contains("\"" + to + "\"")).ToList();
+            Assert.True(json.Count == 1, json.Count + " mails to " + to + "; dialogs: " + string.Join(" | ", Ui.Messages));
+            var text = File.ReadAllText(Path.ChangeExtension(json[0], "eml"), Encoding.GetEncoding("ISO-8859-1"));
+            var subject = Regex.Match(text, @"^Subject: (.*(\r\n[ \t].*)*)", RegexOptions.Multiline).Groups[1].Value;
+            return (Words(subject), text);
+        }
+
+        /// <summary>A header of encoded words (=?utf-8?B|Q?...?=), decoded.</summary>
+        static string Words(string h)
+        {
+            var bytes = new List<byte>();
+            foreach (Match m in Regex.Matches(h, @"=\?utf-8\?([BQ])\?([^?]*)\?=", RegexOptions.IgnoreCase))
+                bytes.AddRange(m.Groups[1].Value.ToUpper() == "B" ? Convert.FromBase64String(m.Groups[2].Value)
+                    : Regex.Replace(m.Groups[2].Value.Replace('_', ' '), "=([0-9A-F]{2})", x => ((char)Convert.ToByte(x.Groups[1].Value, 16)).ToString()).Select(c => (byte)c));
+            return bytes.Count == 0 ? h : Encoding.UTF8.GetString(bytes.ToArray());
+        }
+
+        /// <summary>A customer with an e-mail address (customer.kol@shop.example) and a sale invoice; its number.</summary>
+        int Customer(string kol)
+        {
+            Ui.Run(() => new Classes.Db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_Insert("660602", "موجودی النگو", "1")); // the item's account (a second time: a message)
+            int sanad = Invoices.InvoiceTests.SaveSale(kol, kol.Substring(2), 1000000);
+            using (var c = new System.Data.SqlClient.SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))
+            {
+                c.Open();
+                var cmd = new System.Data.SqlClient.SqlCommand("UPDATE ONVJOZ SET EMAIL=@e WHERE kol_no=@k", c);
+                cmd.Parameters.AddWithValue("@e", "customer." + kol + "@shop.example");
+                cmd.Parameters.AddWithValue("@k", kol);
+                cmd.ExecuteNonQuery();
+            }
+            return sanad;
+        }
+
+        /// <summary>The manual backup of the main window, sent by e-mail: the three-way question answered "e-mail" (No).</summary>
+        [Fact]
+        public void BackupByHandIsMailedToTheCloudAddress()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "mailbk" + Guid.NewGuid().ToString("N"));
+            string cloud = Program.EmailCloud;
+            FrParameters._BkupURL = dir; FrParameters._ServerURL = "";
+            Program.EmailCloud = "cloud.backup@shop.example";
+            try
+            {
+                Ui.Run(() => Call(new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" }, "toolBkup_Click", null, EventArgs.Empty), answer: "No");
+            }
+            finally { Program.EmailCloud = cloud; if (Directory.Exists(dir)) Directory.Delete(dir, true); }
+            var (subject, text) = MailTo("cloud.backup@shop.example");
+            Assert.StartsWith("  پشتیبانی دستی ", subject);
+            Assert.Matches("(?i)content-disposition: attachment; filename=bkup2.zip", text);
+        }
+
+        /// <summary>A sale invoice stepped back to on the invoice screen, its PDF e-mailed to the customer's address (Ctrl+F2, "e-mail").</summary>
+        [Fact]
+        public void InvoiceIsMailedToTheCustomer()
+        {
+            int sanad = Customer("660641");
+            try
+            {
+                Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
+                {
+                    new FrParameters()._a_G_SetParametersUpdate(); // the settings as the main window's Shown loads them
+                    // the sender and the sale layout as the parameters screen sets them (a fresh year has neither)
+                    FrParameters._adminEmail = "shop@shop.example"; FrParameters._typeFactorForosh = "0"; FrParameters._ServerTempSendFile = Path.GetTempPath();
+                    f._a_P_CurrentSanad = sanad + 1;
+                    Call(f, "_o_btnPre_Click", f, EventArgs.Empty);
+                    Assert.Equal(sanad, f._a_P_CurrentSanad);
+                    Call(f, "_f_set4PDF_Email");
+                }));
+            }
+            finally { FrParameters._adminEmail = ""; }
+            var (subject, text) = MailTo("customer.660641@shop.example");
+            Assert.StartsWith("ف" + sanad + "ت", subject);
+            Assert.Matches("(?i)content-disposition: attachment; filename=FACT" + sanad + ".pdf", text);
+        }
+
+        /// <summary>An account detail as the menu opens it, displayed, then F10: its PDF e-mailed to the account's address.</summary>
+        [Fact]
+        public void AccountDetailIsMailedToTheCustomer()
+        {
+            Customer("660651");
+            try
+            {
+                Ui.Run(() => Ui.WithForm(new Forms.Report1.Riz.FrRizHesab { _a_P_id = "1", _a_P_sal = ProgramFixture.Year, _a_P_TypeUsID = "مدیر سیستم", _a_P_TypeForm = false }, f =>
+                {
+                    new FrParameters()._a_G_SetParametersUpdate();
+                    FrParameters._adminEmail = "shop@shop.example"; FrParameters._ServerTempSendFile = Path.GetTempPath();
+                    f._a_P_Code = "660651"; f._a_P_Date1 = "1404/01/01"; f._a_P_Date2 = "1404/12/29";
+                    Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+                    Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.F10));
+                }));
+            }
+            finally { FrParameters._adminEmail = ""; }
+            var (subject, text) = MailTo("customer.660651@shop.example");
+            Assert.Contains(" صورتحساب ", subject);
+            Assert.Matches("(?i)content-disposition: attachment; filename=RIZ660651D", text);
+        }
+
+        /// <summary>The login's one-time token: the user's id typed, the token e-mailed to the user's address, then typed as the password.</summary>
+        [Fact]
+        public void LoginTokenIsMailedToTheUserAndLetsHimIn()
+        {
+            string who = null;
+            Ui.Run(() =>
+            {
+                if (!new Classes.Db.Admin.Users._a_C_Users_db()._a_G_isUser("9131"))
+                    Ui.WithForm(new Forms.Admin.Admin.FrmUserPop { _a_P_id = "1", _a_P_TypeTrans = true }, f =>
+                    {
+                        f._a_e_enterُSabt += () => { };
+                        f._a_P_CurrentID = "9131"; f._a_P_User_Name = "توکن"; f._a_P_UserTypeIndex = 3;
+                        f._a_P_Psw = f._a_P_PswConfirm = "a1b2"; f._a_P_UserEmail = "user.9131@shop.example";
+                        Call(f, "_o_btn_Click", null, null);
+                    });
+                var login = new Forms.Admin.Login.FrLogin { _a_P_isDialogForm = true };
+                login._a_e_setSal += (sal, old) => { };
+                login._a_e_login += (id, type) => who = id;
+                Ui.WithForm(login, f =>
+                {
+                    var t = typeof(Forms.Admin.Login.FrLogin);
+                    ((Control)t.GetField("_o_txtUsID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = "9131";
+                    Call(f, "_o_txtUsID_Leave", null, EventArgs.Empty);
+                    Call(f, "_o_btnGetEmailPass_Click", null, EventArgs.Empty);
+                    var body = Regex.Match(MailTo("user.9131@shop.example").text, @"(?i)content-transfer-encoding: base64\r\n(?:[^\r\n]+\r\n)*\r\n([A-Za-z0-9+/=\r\n]+)").Groups[1].Value;
+                    ((Control)t.GetField("_o_txtPass", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = Encoding.UTF8.GetString(Convert.FromBase64String(body)).Split(' ')[0];
+                    Call(f, "_o_btnLogin_Click", null, EventArgs.Empty);
+                });
+            });
+            Assert.Equal("9131", who);
+        }
+    }
+}

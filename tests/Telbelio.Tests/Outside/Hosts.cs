@@ -24,7 +24,14 @@ namespace Telbelio.Tests.Outside
             Assert.True(Dns.GetHostAddresses(host).All(IPAddress.IsLoopback),
                 host + " is not mapped to this machine: run this folder as .ci/run does (unshare and its hosts file)");
             var s = new StandIn(port, name, host);
-            lock (_authorities) _authorities.Add(new X509Certificate2(File.ReadAllBytes(Path.Combine(s.Dir, "ca.crt"))));
+            Trust(s.Dir);
+            return s;
+        }
+
+        /// <summary>Trusts the test authority (ca.crt) of a stand-in already running, from its data folder.</summary>
+        public static void Trust(string dir)
+        {
+            lock (_authorities) _authorities.Add(new X509Certificate2(File.ReadAllBytes(Path.Combine(dir, "ca.crt"))));
             ServicePointManager.ServerCertificateValidationCallback = (o, cert, chain, errors) =>
             {
                 if ((errors & SslPolicyErrors.RemoteCertificateNameMismatch) != 0) return false;
@@ -38,7 +45,6 @@ namespace Telbelio.Tests.Outside
                         _authorities.Any(a => a.Thumbprint == c.ChainElements[c.ChainElements.Count - 1].Certificate.Thumbprint);
                 }
             };
-            return s;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -26,18 +27,24 @@ namespace Telbelio.Tests.Outside
         readonly MailSink _mail;
         public MailTests(ProgramFixture p, MailSink mail) { _p = p; _mail = mail; }
 
-        static object Call(object o, string name, params object[] args) =>
+        internal static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
 
         /// <summary>The one mail kept for this recipient: its subject (decoded) and the whole message.</summary>
         (string subject, string text) MailTo(string to)
         {
-            var json = Directory.GetFiles(Path.Combine(_mail.Sink.Dir, "mail"), "*.json").Where(f => File.ReadAllText(f).Contains("\"" + to + "\"")).ToList();
-            Assert.True(json.Count == 1, json.Count + " mails to " + to + "; dialogs: " + string.Join(" | ", Ui.Messages));
-            var text = File.ReadAllText(Path.ChangeExtension(json[0], "eml"), Encoding.GetEncoding("ISO-8859-1"));
-            var subject = Regex.Match(text, @"^Subject: (.*(\r\n[ \t].*)*)", RegexOptions.Multiline).Groups[1].Value;
-            return (Words(subject), text);
+            var mails = MailsTo(to);
+            Assert.True(mails.Count == 1, mails.Count + " mails to " + to + "; dialogs: " + string.Join(" | ", Ui.Messages));
+            return mails[0];
         }
+
+        /// <summary>Every mail kept for this recipient: subject (decoded) and the whole message.</summary>
+        List<(string subject, string text)> MailsTo(string to) =>
+            Directory.GetFiles(Path.Combine(_mail.Sink.Dir, "mail"), "*.json").Where(f => File.ReadAllText(f).Contains("\"" + to + "\"")).Select(f =>
+            {
+                var text = File.ReadAllText(Path.ChangeExtension(f, "eml"), Encoding.GetEncoding("ISO-8859-1"));
+                return (Words(Regex.Match(text, @"^Subject: (.*(\r\n[ \t].*)*)", RegexOptions.Multiline).Groups[1].Value), text);
+            }).ToList();
 
         /// <summary>A header of encoded words (=?utf-8?B|Q?...?=), decoded.</summary>
         static string Words(string h)
@@ -159,6 +166,66 @@ namespace Telbelio.Tests.Outside
                 });
             });
             Assert.Equal("9131", who);
+        }
+
+        /// <summary>The main window's exit (toolYes) with e-mail on and an admin address: the day's figures and the day's
+        /// trial balance mailed as PDFs. The exit ends its process, so it runs in a child runner (ExitChild).</summary>
+        [Fact]
+        public void DayFiguresAreMailedOnExit()
+        {
+            string dll = typeof(ExitChild).Assembly.Location, day = new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5);
+            var psi = new ProcessStartInfo("mono", $"\"{Path.Combine(Path.GetDirectoryName(dll), "xunit.console.exe")}\" \"{dll}\" -noshadow -parallel none -method {typeof(ExitChild).FullName}.{nameof(ExitChild.ExitMailsTheDayFigures)}")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            psi.EnvironmentVariables[ExitChildFactAttribute.Env] = _mail.Sink.Dir;
+            string output;
+            using (var child = Process.Start(psi))
+            {
+                var o = child.StandardOutput.ReadToEndAsync(); var e = child.StandardError.ReadToEndAsync();
+                bool ended = child.WaitForExit(240000);
+                if (!ended) child.Kill();
+                output = o.Result + e.Result;
+                Assert.True(ended, "the child runner did not end: " + output);
+                Assert.True(child.ExitCode == 0 && !output.Contains("TEST EXECUTION SUMMARY"), "the exit did not end the child runner: " + output);
+            }
+            var mails = MailsTo(ExitChild.Admin);
+            Assert.True(mails.Count == 2, mails.Count + " mails; the child runner said: " + output);
+            var amar = mails.Single(m => m.subject == "آمار روز" + day).text;
+            Assert.Matches("(?i)content-disposition: attachment; filename=AMAR_ROOZ" + day.Replace("/", "") + ".pdf", amar);
+            var taraz = mails.Single(m => m.subject == "تراز روز" + day).text;
+            Assert.Matches("(?i)content-disposition: attachment; filename=_EMAIL_TARAZ_ROOZ" + day.Replace("/", "") + ".pdf", taraz);
+        }
+    }
+
+    /// <summary>A test that runs only in the child runner DayFiguresAreMailedOnExit starts (its variable holds the mail sink's folder).</summary>
+    public sealed class ExitChildFactAttribute : FactAttribute
+    {
+        public const string Env = "TELBELIO_EXIT_CHILD";
+        public ExitChildFactAttribute() { if (Environment.GetEnvironmentVariable(Env) == null) Skip = "runs only in the child runner of MailTests.DayFiguresAreMailedOnExit"; }
+    }
+
+    [Collection(ProgramCollection.Name)]
+    public class ExitChild
+    {
+        public const string Admin = "admin.exit@shop.example";
+        readonly ProgramFixture _p;
+        public ExitChild(ProgramFixture p) { _p = p; }
+
+        /// <summary>The exit as the main window's toolYes runs it (backup to a folder, no texts, e-mail on): it ends this process.</summary>
+        [ExitChildFact]
+        public void ExitMailsTheDayFigures()
+        {
+            string sink = Environment.GetEnvironmentVariable(ExitChildFactAttribute.Env), dir = Path.Combine(sink, "exit");
+            Directory.CreateDirectory(dir);
+            Hosts.Trust(sink);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => _p.Dispose(); // the exit skips the runner's clean-up: stop this run's stand-in
+            Ui.Run(() =>
+            {
+                new FrParameters()._a_G_SetParametersUpdate(); // the settings as the main window's Shown loads them
+                Program.IsSendEmail = true; Program.IsBackupServer = false;
+                FrParameters._adminEmail = Admin; FrParameters._isNotSendSmsBilanRooz = true; FrParameters._isNotSendTarazDaily = false;
+                FrParameters._BkupURL = FrParameters._ServerUsbURL = dir;
+                MailTests.Call(new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" }, "toolYes_Click", null, EventArgs.Empty);
+            });
         }
     }
 }

@@ -119,6 +119,35 @@ namespace Telbelio.Tests.Outside
             Assert.Contains("660721 |", (string)m["file"]); // the account's row of the detail's header
         }
 
+        /// <summary>A sale stepped back to on the invoice screen, Shift+F2 ("send the file?" Yes): its PDF to the customer's mobile.</summary>
+        [Fact]
+        public void InvoicePdfGoesToTheCustomer()
+        {
+            int s = SaveSale("660731", "6731", 7310000);
+            Mobile("660731", "09120000731");
+            Token();
+            string layout = FrParameters._typeFactorForosh;
+            try
+            {
+                Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+                {
+                    FrParameters._typeFactorForosh = "0"; // the sale layout as the parameters screen sets it (a fresh year has none)
+                    f._a_P_CurrentSanad = s + 1;
+                    Call(f, "_o_btnPre_Click", f, EventArgs.Empty);
+                    Assert.Equal(s, f._a_P_CurrentSanad);
+                    SendOnPopUp<FrPopTELEGRAM>();
+                    Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Shift | Keys.F2));
+                }));
+            }
+            finally { FrParameters._typeFactorForosh = layout; }
+            var m = Sent().Single();
+            Assert.Equal("/api/v1/user/app/upload", (string)m["path"]);
+            Assert.Equal("09120000731", (string)m["to"]);
+            Assert.Equal("application/pdf", (string)m["mime"]);
+            Assert.StartsWith("ف" + s + "\n", (string)m["message"]);
+            Assert.StartsWith("%PDF", (string)m["file"]);
+        }
+
         [Fact]
         public void RefusalsAndAnUnreachableBotComeBackAsMessages()
         {

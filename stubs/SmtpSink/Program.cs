@@ -27,7 +27,6 @@ using System.Net.Security;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Security.Authentication;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.Json;
@@ -56,7 +55,7 @@ public static class Program
         _mailDir = Path.Combine(dataDir, "mail");
         Directory.CreateDirectory(_mailDir);
         AllowTls10(dataDir);
-        _cert = LoadOrMakeCertificate(dataDir, names);
+        _cert = TestCertificate.LoadOrMake(dataDir, names, "SmtpSink test CA");
 
         TcpListener listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
@@ -70,42 +69,6 @@ public static class Program
                 catch (Exception ex) { Console.Error.WriteLine("session ended: " + ex); }
             });
         }
-    }
-
-    static X509Certificate2 LoadOrMakeCertificate(string dataDir, string[] names)
-    {
-        string pfx = Path.Combine(dataDir, "server.pfx"), caFile = Path.Combine(dataDir, "ca.crt");
-        if (File.Exists(pfx) && File.Exists(caFile))
-            return X509CertificateLoader.LoadPkcs12FromFile(pfx, null);
-
-        using RSA caKey = RSA.Create(2048);
-        CertificateRequest caReq = new CertificateRequest("CN=SmtpSink test CA", caKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-        caReq.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
-        caReq.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
-        caReq.CertificateExtensions.Add(new X509SubjectKeyIdentifierExtension(caReq.PublicKey, false));
-        DateTimeOffset now = DateTimeOffset.UtcNow;
-        using X509Certificate2 ca = caReq.CreateSelfSigned(now.AddDays(-1), now.AddYears(10));
-
-        using RSA key = RSA.Create(2048);
-        CertificateRequest req = new CertificateRequest("CN=" + names[0], key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-        SubjectAlternativeNameBuilder san = new SubjectAlternativeNameBuilder();
-        foreach (string n in names)
-        {
-            if (IPAddress.TryParse(n, out IPAddress ip)) san.AddIpAddress(ip);
-            else san.AddDnsName(n);
-        }
-        req.CertificateExtensions.Add(san.Build());
-        req.CertificateExtensions.Add(new X509BasicConstraintsExtension(false, false, 0, false));
-        req.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, true));
-        req.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
-        req.CertificateExtensions.Add(X509AuthorityKeyIdentifierExtension.CreateFromCertificate(ca, true, false));
-        byte[] serial = RandomNumberGenerator.GetBytes(12);
-        serial[0] &= 0x7f;
-        using X509Certificate2 issued = req.Create(ca, now.AddDays(-1), now.AddYears(5), serial);
-        using X509Certificate2 withKey = issued.CopyWithPrivateKey(key);
-        File.WriteAllBytes(pfx, withKey.Export(X509ContentType.Pkcs12));
-        File.WriteAllText(caFile, ca.ExportCertificatePem() + "\n");
-        return X509CertificateLoader.LoadPkcs12FromFile(pfx, null);
     }
 
     // Mono's SmtpClient offers TLS 1.0 only (it asks for SslProtocols.Default), so TLS 1.0 is

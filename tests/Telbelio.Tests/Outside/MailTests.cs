@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Telbelio.Menu.Utils;
 using Telbelio.Tests.Utilities;
 using Xunit;
+using static Telbelio.Tests.Invoices.InvoiceTests;
 
 namespace Telbelio.Tests.Outside
 {
@@ -26,9 +27,6 @@ namespace Telbelio.Tests.Outside
         readonly ProgramFixture _p;
         readonly MailSink _mail;
         public MailTests(ProgramFixture p, MailSink mail) { _p = p; _mail = mail; }
-
-        internal static object Call(object o, string name, params object[] args) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
 
         /// <summary>The one mail kept for this recipient: its subject (decoded) and the whole message.</summary>
         (string subject, string text) MailTo(string to)
@@ -224,7 +222,7 @@ namespace Telbelio.Tests.Outside
                 Program.IsSendEmail = true; Program.IsBackupServer = false;
                 FrParameters._adminEmail = Admin; FrParameters._isNotSendSmsBilanRooz = true; FrParameters._isNotSendTarazDaily = false;
                 FrParameters._BkupURL = FrParameters._ServerUsbURL = dir;
-                MailTests.Call(new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" }, "toolYes_Click", null, EventArgs.Empty);
+                Call(new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" }, "toolYes_Click", null, EventArgs.Empty);
             });
         }
     }

@@ -5,22 +5,18 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using Xunit;
 
 namespace Telbelio.Tests
 {
     /// <summary>
     /// Starts the already built SQL Server stand-in (stubs/SqlServer) on a free loopback port with a
-    /// fresh data folder and the schema scripts in src/db. Shared by every test that needs a database:
-    /// use [Collection(SqlServerCollection.Name)] and take the fixture in the constructor.
+    /// fresh data folder and the schema scripts in src/db (ProgramFixture starts one).
     /// </summary>
     public sealed class SqlServerFixture : IDisposable
     {
         Process _proc;
         public int Port { get; private set; }
         public string DataDir { get; private set; }
-
-        public SqlServerFixture() : this(Path.Combine(RepoRoot, "src", "db")) { }
 
         SqlServerFixture(string schemaDir)
         {
@@ -76,11 +72,5 @@ namespace Telbelio.Tests
             System.Data.SqlClient.SqlConnection.ClearAllPools();
             try { Directory.Delete(DataDir, true); } catch { }
         }
-    }
-
-    [CollectionDefinition(Name)]
-    public sealed class SqlServerCollection : ICollectionFixture<SqlServerFixture>
-    {
-        public const string Name = "SqlServer";
     }
 }

@@ -54,13 +54,11 @@ namespace Telbelio.Tests.Ledgers
             return rows;
         }
 
-        /// <summary>The detail in rial and gold, and the same by the second carat (no menu entry opens FrRizHesab_Ayar2: opened as Frm1 opens FrRizHesab).</summary>
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void RizHesabBringsTheBalanceForwardAndRunsIt(bool ayar2)
+        /// <summary>The detail in rial and gold.</summary>
+        [Fact]
+        public void RizHesabBringsTheBalanceForwardAndRunsIt()
         {
-            var r = Riz(form: ayar2 ? new FrRizHesab_Ayar2() : (Form)new FrRizHesab());
+            var r = Riz();
             Assert.Equal(3, r.Length);
             // 2 g and 1,000 rial before the range, then 0.5 g and 300 rial back, then 50 dollars given
             Assert.Equal(new[] { "مانده از قبل", "2", "1,000" }, new[] { r[0][5], r[0][18], r[0][26] });

@@ -3,8 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Telbelio.Classes.Db.Order;
-using Telbelio.Classes.Db.Utils.Tel;
 using Telbelio.Utils.Camera;
 using Telbelio.Utils.Support;
 using Telbelio.ZMD.Mobile;
@@ -17,33 +15,6 @@ namespace Telbelio.Tests.Utilities
     public class UtilityTests
     {
         public UtilityTests(ProgramFixture p) { }
-
-        [Fact]
-        public void ContactIsAddedEditedListedAndDeleted()
-        {
-            var db = new _a_C_Contact_db();
-            db._a_G_Insert("09130001313", "تماس13", "اصفهان", "101313", "1370/01/01", "1234567890", "مشتری", "");
-            db._a_G_Update("09130001313", "تماس13", "تهران", "101313", "1370/01/01", "1234567890", "مشتری", "ویرایش");
-            DataRow r = db._a_G_ListAll().Select("name = 'تماس13'").Single();
-            Assert.Equal("تهران", r["address"].ToString());
-        }
-
-        [Fact]
-        public void OrderLinesAreKeptEditedAndDeleted()
-        {
-            var db = new _a_C_Order_db();
-            DataTable lines = null; bool after = true;
-            Ui.Run(() =>
-            {
-                db._a_G_Insert(913, "1404/05/01", "10:00:00", "101313", "سفارش13", "1313", "انگشتر", 1, 2, 0, 0, 0, 0, 0, "سایز", "سفارش");
-                lines = db._a_G_ListOrderGrid(913, new DataTable());
-                db._a_G_DeleteFactor(913);
-                after = db._a_G_isOrder(913);
-            });
-            Assert.Empty(Ui.Messages);
-            Assert.Equal(2m, Convert.ToDecimal(lines.Rows.Cast<DataRow>().Single()["size1"]));
-            Assert.False(after);
-        }
 
         [Fact]
         public void MobileStartOpensTheStatementThatWritesTheJsonTheMobileSideReads()

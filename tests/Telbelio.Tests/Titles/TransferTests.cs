@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Onvan.Hesab;
@@ -116,27 +117,56 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(1, rows);
         }
 
-        [Fact]
-        public void SettlementListsTheOpenBalanceAndPostsIt()
+        /// <summary>A menu entry of the main window, clicked: the window it shows.</summary>
+        internal static T FromMain<T>(string menu) where T : Form
         {
-            Account("830011", "مشتری تسویه");
-            Account("830012", "طرف تسویه");
-            string today = new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5);
-            new Telbelio.Classes.Db.Sanad.Havale._a_C_Havale_db()._a_G_Insert("830011", "مشتری تسویه", "118", "", "", 3, 0, 0, 0, 0, "", "118", 0, 0, 0, today, "830012", "حواله", "1");
-            int listed = 0;
-            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Tasvieh.FrTasvieh { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            Call(new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" }, menu, null, EventArgs.Empty);
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>Displays the settlement window's range for the party and returns the accounts its grid lists, with the row's transfer number.</summary>
+        static string[] Settle(Telbelio.Menu.Editor.Tasvieh.FrTasvieh f, string taraf, string d1, string d2, bool save)
+        {
+            f._a_P_TarafCode = taraf; f._a_P_Date1 = d1; f._a_P_Date2 = d2; f._a_P_DateTasvieh = d2; f._a_P_FeeTasvieh = 1000;
+            Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+            var rows = ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows.Cast<DataGridViewRow>() // the buy side's accounts
+                .Where(r => Convert.ToString(r.Cells[3].Value).Trim() != "").Select(r => r.Cells[3].Value.ToString().Trim() + " " + r.Cells[1].Value).ToArray();
+            if (save) Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty);
+            return rows;
+        }
+
+        [Fact]
+        public void SettlementIsSavedShownAgainAndRefusedOverItsRange()
+        {
+            const string kol = "830011", taraf = "830012", d1 = "1404/03/10", d2 = "1404/03/12";
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.OnvanHes.FrOnvJoz { _a_P_TypeForm = true, _a_P_id = "1", _a_P_KolCode = "83" },
+                f => { f._a_G_Save(false, kol, "مشتری تسویه"); f._a_G_Save(false, taraf, "طرف تسویه"); }));
+            // 5 units of gold transferred to the customer on d1, confirmed in the transfer window's pop-up
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
             {
-                f._a_P_TarafCode = "830012";
-                f._a_P_FeeTasvieh = 1000;
-                Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
-                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows)
-                    if (Convert.ToString(r.Cells[3].Value).Trim() == "830011") listed++;
-                Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty);
+                f._a_P_Taraf = taraf; f._a_P_Date = d1;
+                Set(f, "_TypeTrans", "INS");
+                Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "مشتری تسویه", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, d1);
             }));
-            Assert.Empty(Ui.Messages);
-            Assert.Equal(1, listed);
-            // the buy side's balance is posted on the buyer's account as a type B row
-            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='830011' AND type_havale='B' AND havale_kh_fr=2 AND taraf='830012'"));
+            string[] first = null, again = null;
+            Ui.Run(() =>
+            {
+                var f = FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
+                try
+                {
+                    first = Settle(f, taraf, d1, d2, true);
+                    again = Settle(f, taraf, d1, d2, false);
+                    Settle(f, taraf, d2, "1404/03/20", false);
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            Assert.Equal(new[] { kol + " -1" }, first);
+            // the buy side's balance is kept on the buy side (0) as a type B row, which the window lists again for the same range
+            var no = Scalar(_p, "SELECT havale_no FROM HAVALE WHERE havale_kol_no='" + kol + "' AND type_havale='B' AND havale_kh_fr=0 AND taraf='" + taraf + "' AND hDate1='" + d1 + "'");
+            Assert.Equal(new[] { kol + " " + no }, again);
+            // a range that starts on the settled one's last day is refused
+            Assert.Contains(Ui.Messages, m => m.Contains("تسویه ثبت شده است"));
         }
 
         [Fact]

@@ -1864,8 +1864,8 @@ namespace Telbelio.Menu.Editor.Tasvieh
                 }
 
                 // A row counts as a buy when column 8 is non-zero, including negative values, and
-                // gets _khFr 2. Otherwise it counts as a sale only when column 25 is above 0 and
-                // gets _khFr 3. A row with neither is skipped entirely.
+                // gets _khFr 0. Otherwise it counts as a sale only when column 25 is above 0 and
+                // gets _khFr 1 (the sides vTASVIEH lists). A row with neither is skipped entirely.
                 if (_meghdar == 0)
                 {
                     try
@@ -1877,15 +1877,15 @@ namespace Telbelio.Menu.Editor.Tasvieh
                         _meghdar = 0;
                     }
                     if (_meghdar > 0)
-                        _khFr = 3;
+                        _khFr = 1;
                 }
                 else
                 {
-                    _khFr = 2;
+                    _khFr = 0;
                 }
                 if (_khFr != -1)
                 {
-                    if (_khFr == 2)
+                    if (_khFr == 0)
                     {
 
                         // Buy-side columns are 3 and 4 for the account, and 9 to 14 for the
@@ -2013,9 +2013,9 @@ namespace Telbelio.Menu.Editor.Tasvieh
         }
         void _f_MoeinFactor(string KolNo, string KolOnv, string CodeKala, string SharhKala, string Sharh, double Meghdar, double Fee, double Jam, string SharhHazine, double BlockFee, double BlockJam, double EjareFee, double EjareJam, string Noe, string NoeCode, double Shomare, int KhFr, int SanadNo, string Date, string UsID, double _id)
         {
-            // A buy (KhFr 2) posts with the "145" account, NoeSanad "0" and KhFr 0; a sale (KhFr 3)
+            // A buy (KhFr 0) posts with the "145" account, NoeSanad "0" and KhFr 0; a sale (KhFr 1)
             // takes the second branch with "140", "1" and KhFr 1.
-            if (KhFr == 2)
+            if (KhFr == 0)
             {
 
                 if (CodeKala == "150")

@@ -237,7 +237,9 @@ public sealed partial class Executor : IDisposable
         Out.Done(_depth > 0 ? (byte)0xFF : (byte)0xFD, 0x01 | (_noCount ? 0 : 0x10), curcmd, count);
     }
 
-    void Emit(ResultSet rs)
+    /// <summary>Sends a result set; without done, its columns and rows only, as SQL Server has sent them when a
+    /// statement fails while its rows are being made (the error follows).</summary>
+    void Emit(ResultSet rs, bool done = true)
     {
         _rowCount = rs.Rows.Count;
         if (_capture.Count > 0) { _capture.Peek().Add(rs); return; }
@@ -256,7 +258,7 @@ public sealed partial class Executor : IDisposable
         Out.ColMetadata(rs.Cols);
         if (_browse) Out.BrowseInfo(rs.Cols);
         if (!_fmtOnly) foreach (var r in rs.Rows) Out.Row(rs.Cols, r);
-        Out.Done(_depth > 0 ? (byte)0xFF : (byte)0xFD, 0x01 | (_noCount ? 0 : 0x10), 0xC1, _fmtOnly ? 0 : rs.Rows.Count);
+        if (done) Out.Done(_depth > 0 ? (byte)0xFF : (byte)0xFD, 0x01 | (_noCount ? 0 : 0x10), 0xC1, _fmtOnly ? 0 : rs.Rows.Count);
     }
 
     // ------------------------------------------------------------------ statements
@@ -496,7 +498,9 @@ public sealed partial class Executor : IDisposable
                     rc = raw.sqlite3_step(stmt);
                     if (rc == raw.SQLITE_ROW) { rs?.Rows.Add(ReadRow(stmt)); continue; }
                     if (rc == raw.SQLITE_DONE) break;
-                    throw MapError(rc, sql);
+                    var e = MapError(rc, sql);
+                    if (rs != null) e.Data[nameof(ResultSet)] = rs; // the columns, and the rows made before the error
+                    throw e;
                 }
                 if (rs != null) results.Add(rs);
                 changes = raw.sqlite3_changes(Db);

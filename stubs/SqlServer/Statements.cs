@@ -41,7 +41,13 @@ public sealed partial class Executor
             }
             return;
         }
-        var result = Query(q, fr);
+        ResultSet result;
+        try { result = Query(q, fr); }
+        catch (SqlError e) when (sel.Into == null && e.Data[nameof(ResultSet)] is ResultSet made)
+        {
+            Emit(made, done: false); // SQL Server has sent the result's columns before a row fails: the error ends it
+            throw;
+        }
         if (sel.Into != null)
         {
             CreateTableFrom(sel.Into.BaseIdentifier.Value, result.Cols, fr);
@@ -56,7 +62,18 @@ public sealed partial class Executor
     ResultSet Query(QueryExpression q, Frame fr)
     {
         var tr = Tr(fr);
-        var rs = QueryRaw(tr.Emit(q), fr);
+        ResultSet rs;
+        try { rs = QueryRaw(tr.Emit(q), fr); }
+        catch (SqlError e) when (e.Data[nameof(ResultSet)] is ResultSet made)
+        {
+            e.Data[nameof(ResultSet)] = Type(q, tr, made); // typed as a whole result is
+            throw;
+        }
+        return Type(q, tr, rs);
+    }
+
+    ResultSet Type(QueryExpression q, Translator tr, ResultSet rs)
+    {
         var types = InferTypes(q, tr, rs.Cols.Count);
         var spec = FirstSpec(q);
         for (int i = 0; i < rs.Cols.Count && types != null; i++)

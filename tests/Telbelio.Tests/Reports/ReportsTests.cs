@@ -70,18 +70,67 @@ namespace Telbelio.Tests.Reports
 
         static T Day<T>(T f) where T : FrReport2 { f._a_P_Date1 = f._a_P_Date2 = Data.Day; return f; }
 
-        [Fact]
-        public void BalanceSheetSumsTheDayAndItsDetailListsTheLines()
+        /// <summary>One invoice of <paramref name="day"/> to the customer, in the invoice window: its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, fineness, weight of 750, labour, total).</summary>
+        static void Invoice(string day, params object[][] lines)
         {
-            var sum = Rows(Day(new Forms.Report2.Bilan.FrBilanKoli()), f => Call(f, "_o_btnDisplay_Click"));
-            Assert.StartsWith("03;دریافت طلا;4;750;4;150000", sum.Single(r => r.StartsWith("03;")));
-            // 11 g paid, 10 g of it with 3%: 0.3 g
-            Assert.StartsWith("04;پرداخت طلا;11;750;11;136364;0.3;", sum.Single(r => r.StartsWith("04;")));
-            Assert.StartsWith("06;پرداخت کار ساخته;3;", sum.Single(r => r.StartsWith("06;")));
+            Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
+            {
+                int sanad = f._a_P_CurrentSanad;
+                Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_Date = day; f._a_P_NoeSanad = "3"; f._a_P_KolNo = "239211";
+                Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                foreach (var l in lines)
+                    Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
+                        l[3], l[4], 750d, l[5], 0d, l[6], 0d, l[7], 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+        }
 
-            var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = Data.Day, _a_P_Date2 = Data.Day, _a_P_TypeForm = false };
-            var lines = Rows(riz, f => f._a_G_SetData());
-            Assert.Contains(lines, r => r.Contains(";" + Data.Sanad2 + ";" + Data.Gold + ";") && r.Contains(Data.Fr) && r.EndsWith("600,000"));
+        [Fact]
+        public void BalanceSheetSumsTwoDaysOfInvoicesAndReceipts()
+        {
+            const string d1 = "1404/09/01", d2 = "1404/09/02";
+            // no window gives a goods group a type other than gold: the made pieces' group is stored as the group window would
+            new Classes.Db.Onvan.Kala._a_C_Grp_db()._a_G_Insert("Q3", "ساخته p21", "کار تعدادی", "1");
+            Ui.Run(() =>
+            {
+                Ui.WithForm(new Menu.Editor.OnvanHes.FrOnvJoz { _a_P_TypeForm = true, _a_P_id = "1", _a_P_KolCode = "23" }, f => f._a_G_Save(false, "239211", "خریدار p21"));
+                Ui.WithForm(new Menu.Editor.OnvanKala.FrTala { _a_P_TypeForm = true, _a_P_id = "1", _a_P_GroupNo = "11" }, f => f._a_G_Save(false, "Q21G", "طلای p21"));
+                Ui.WithForm(new Menu.Editor.OnvanKala.FrTala { _a_P_TypeForm = true, _a_P_id = "1", _a_P_GroupNo = "Q3" }, f => f._a_G_Save(false, "Q21K", "انگشتر p21"));
+            });
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
+            {
+                // day 1: 10 g of gold and two rings of 6 g with 900,000 labour paid out, 2,000,000 received in cash
+                Invoice(d1, new object[] { "پرداخت", "Q21G", "120000", 1d, 10d, 10d, 0d, 0d }, new object[] { "پرداخت", "Q21K", "120000", 2d, 6d, 6d, 150000d, 900000d },
+                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 2000000d });
+                // day 2: 4 g of gold and 500,000 in cash received
+                Invoice(d2, new object[] { "دریافت", "Q21G", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
+            }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            string[] sum = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
+                try
+                {
+                    f._a_P_Date1 = d1; f._a_P_Date2 = d2;
+                    Call(f, "_o_btnDisplay_Click");
+                    var g = Grid(f);
+                    sum = Enumerable.Range(0, g.RowCount).Select(r => string.Join(";", Enumerable.Range(0, g.ColumnCount).Select(c => Cell(g[c, r].Value)))).ToArray();
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            Assert.StartsWith("03;دریافت طلا;4;750;4;", sum.Single(r => r.StartsWith("03;")));
+            Assert.StartsWith("04;پرداخت طلا;10;750;10;", sum.Single(r => r.StartsWith("04;")));
+            // the rings: 6 g, 900,000 labour, 150,000 a gram
+            Assert.StartsWith("06;پرداخت کار ساخته;6;0;6;150000;", sum.Single(r => r.StartsWith("06;")));
+            Assert.EndsWith(";900000", sum.Single(r => r.StartsWith("06;")));
+            Assert.EndsWith(";2500000", sum.Single(r => r.StartsWith("12;")));
+
+            var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = d1, _a_P_Date2 = d2, _a_P_TypeForm = false };
+            Assert.Contains(Rows(riz, f => f._a_G_SetData()), r => r.Contains(";Q21G;") && r.Contains("239211"));
         }
 
         [Fact]
@@ -153,8 +202,9 @@ namespace Telbelio.Tests.Reports
         {
             // Data's vouchers carry no type_arz_sanad, so each of their invoice lines is listed.
             var m = Rows(new Forms.Report2.Moghayerat.FrMFactor(), f => { });
-            Assert.Equal(7, m.Count(r => r.StartsWith("61100")));
-            Assert.Empty(Rows(new Forms.Report2.Moghayerat.FrMRoozName(), f => Call(f, "_o_btnDisplay_Click")).Where(r => r.StartsWith("61100")));
+            Func<string, bool> data = r => new[] { Data.Sanad1, Data.Sanad2, Data.Sanad3 }.Any(n => r.StartsWith(n + ";")); // not the invoices made in the window
+            Assert.Equal(7, m.Count(data));
+            Assert.Empty(Rows(new Forms.Report2.Moghayerat.FrMRoozName(), f => Call(f, "_o_btnDisplay_Click")).Where(data));
             // the received cheque line with no cheque record, and the line with no counter account
             Assert.Contains("611003;" + Data.Kh + ";خریدار p11;101;70000", Rows(new Forms.Report2.Moghayerat.FrMCheks(), f => { }));
             Assert.Single(Rows(new Forms.Report2.Moghayerat.FrMKardex(), f => { }), r => r.StartsWith("611003;" + Data.Kh + ";;"));

@@ -446,7 +446,10 @@ CREATE TABLE MOASES (
     res117 nvarchar(5) NULL,
     res118 nvarchar(5) NULL,
     res119 nvarchar(5) NULL,
-    res120 nvarchar(5) NULL
+    res120 nvarchar(5) NULL,
+    serial_moases numeric(18, 0) IDENTITY(1,1) NOT NULL,
+    par_sys nchar(100) NULL,
+    par11 nvarchar(100) NULL
 )
 GO
 
@@ -624,6 +627,15 @@ INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('110012', N'چک پرداختی �
 INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120000', N'فروش طلا')
 INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120001', N'ریال خرید و فروش')
 INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('160001', N'خرید طلا')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120104', N'کارمزد فروش اقساطی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120105', N'فروش اقساطی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120107', N'ارزش افزوده')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120112', N'شمش')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120113', N'آبشده')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120120', N'مس و نقره')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120123', N'درصد کسر نقره')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('120141', N'فروش پولی')
+INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('160146', N'خرید پولی')
 INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('200000', N'مدیریت')
 INSERT INTO ONVJOZ (kol_no, onvan_hes) VALUES ('500000', N'مشتری متفرقه')
 INSERT INTO GTALA VALUES ('1', N'سيستم', N'سيستم')
@@ -633,6 +645,15 @@ INSERT INTO TALA VALUES (N'چک پرداختی', '102', 0, 0, 0, 0, '1', 0, '110
 INSERT INTO TALA VALUES (N'ریال خرید و فروش', '108', 0, 0, 0, 0, '1', 0, '120001')
 INSERT INTO TALA VALUES (N'فروش', '140', 0, 0, 0, 0, '1', 0, '120000')
 INSERT INTO TALA VALUES (N'خرید', '145', 0, 0, 0, 0, '1', 0, '160001')
+INSERT INTO TALA VALUES (N'کارمزد فروش اقساطی', '104', 0, 0, 0, 0, '1', 0, '120104')
+INSERT INTO TALA VALUES (N'فروش اقساطی', '105', 0, 0, 0, 0, '1', 0, '120105')
+INSERT INTO TALA VALUES (N'ارزش افزوده', '107', 0, 0, 0, 0, '1', 0, '120107')
+INSERT INTO TALA VALUES (N'شمش', '112', 0, 0, 0, 0, '1', 0, '120112')
+INSERT INTO TALA VALUES (N'آبشده', '113', 0, 0, 0, 0, '1', 0, '120113')
+INSERT INTO TALA VALUES (N'مس و نقره', '120', 0, 0, 0, 0, '1', 0, '120120')
+INSERT INTO TALA VALUES (N'درصد کسر نقره', '123', 0, 0, 0, 0, '1', 0, '120123')
+INSERT INTO TALA VALUES (N'فروش پولی', '141', 0, 0, 0, 0, '1', 0, '120141')
+INSERT INTO TALA VALUES (N'خرید پولی', '146', 0, 0, 0, 0, '1', 0, '160146')
 GO
 -- First user: the login form's default user id "1" with an empty password, stored the way
 -- _a_C_Users_db._a_G_isUserPass looks it up (BelvaTro._a_G_Encoding of "1" and of "").
@@ -640,7 +661,11 @@ INSERT INTO PSW (pasw, username, userlevel, usercode) VALUES (N'PPK[UHX^EP', N'a
 GO
 -- Settings: UsParameters reads the newest MOASES row into its controls at every start. This row holds what its
 -- save (_f_insMoasese) writes from the controls' defaults: flags 'False', copies 0, scale VIBRA, bank 0,
--- base purity 750, price control 0, backup folder c:\ariaback, default invoice 0.
-INSERT INTO MOASES (mark,moasese,address,tel1,tel2,tel3,serial,tar,par1,par2,par3,par4,par5,par6,par7,par8,par9,par10,npar1,res1,res2,res3,res4,res5,res6,res7,res8,res9,res10,res11,res12,res13,res14,res15,res16,res17,res18,res19,res20,res21,res22,res23,res24,res25,res26,res27,res28,res29,res30,res31,res32,res33,res34,res35,res36,res37,res38,res39,res40,res41,res42,res43,res44,res45,res46,res47,res48,res49,res50,res51,res52,res53,res54,res55,res56,res57,res58,res59,res60,res61,res62,res63,res64,res65,res66,res67,res68,res69,res70,res71,res72,res73,res74,res75,res76,res77,res78,res79,res80,res81,res82,res83,res84,res85,res86)
-VALUES ('','','','','','','','','','0','','VIBRA','','0','750','0','c:\ariaback','',0,'False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False')
+-- base purity 750, price control 0, backup folder c:\ariaback, default invoice 0; the Persian (Shamsi) date
+-- (res45 'True': the screen's empty box reads as Shamsi) and the invoice layouts "0" of other and of sale
+-- invoices (par5 and par11, columns 12 and 150: the plain layout Factor3, which the print picks for any code
+-- beginning with "0"). serial_moases, par_sys and par11 stand in the table as the upgrade would add them, so
+-- that this row can hold its sale layout; the upgrade adds the rest after them.
+INSERT INTO MOASES (mark,moasese,address,tel1,tel2,tel3,serial,tar,par1,par2,par3,par4,par5,par6,par7,par8,par9,par10,npar1,res1,res2,res3,res4,res5,res6,res7,res8,res9,res10,res11,res12,res13,res14,res15,res16,res17,res18,res19,res20,res21,res22,res23,res24,res25,res26,res27,res28,res29,res30,res31,res32,res33,res34,res35,res36,res37,res38,res39,res40,res41,res42,res43,res44,res45,res46,res47,res48,res49,res50,res51,res52,res53,res54,res55,res56,res57,res58,res59,res60,res61,res62,res63,res64,res65,res66,res67,res68,res69,res70,res71,res72,res73,res74,res75,res76,res77,res78,res79,res80,res81,res82,res83,res84,res85,res86,par11)
+VALUES ('','','','','','','','','','0','','VIBRA','0','0','750','0','c:\ariaback','',0,'False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','True','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','False','0')
 GO

@@ -43,11 +43,12 @@ namespace Telbelio.Tests.English
         }
 
         /// <summary>Answers the modal line form (En FrRizFactor): the item's code, weight, wage and fee, saved.</summary>
-        static void EnterLine(string code, double vazn, double karmozd, double fee) => OnDialog<FrRizFactor>(r =>
+        static void EnterLine(string code, double vazn, double karmozd, double fee, double jam = 0) => OnDialog<FrRizFactor>(r =>
         {
             r._a_P_codeKala = code;
             Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Control | Keys.Return));
             r._a_P_Vazn = vazn; r._a_P_Ayar = 750; r._a_P_Karmozd = karmozd; r._a_P_Fee = fee;
+            if (jam > 0) r._a_P_Jam = jam;
             Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
             r.Close();
         });
@@ -65,7 +66,7 @@ namespace Telbelio.Tests.English
         }
 
         /// <summary>A sale invoice to account 77070x with one line of item 770x weighing 10 (as the sale test records it).</summary>
-        int Record(string tail, Action<FrFactor> beforeSave = null)
+        int Record(string tail, Action<FrFactor> beforeSave = null, double jam = 0)
         {
             if ((int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='770702'") == 0)
                 new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
@@ -79,7 +80,7 @@ namespace Telbelio.Tests.English
                 f._a_P_NoeSanad = "3";
                 f._a_P_KolNo = "77070" + tail;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                EnterLine("770" + tail, 10, 500000, 30000000);
+                EnterLine("770" + tail, 10, 500000, 30000000, jam);
                 Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
                 beforeSave?.Invoke(f);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
@@ -102,6 +103,17 @@ namespace Telbelio.Tests.English
             int sanad = Record("1");
             Assert.True(sanad > 0);
             Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7701' AND kol_no='770701'", sanad));
+        }
+
+        /// <summary>A sale line adds the automatic 9% VAT line (item 107), which posts to the item's account: every ledger
+        /// line of the invoice has an account and its debits equal its credits.</summary>
+        [Fact]
+        public void EnglishSaleVatLinePostsToItsAccount()
+        {
+            int sanad = Record("6", jam: 305000000);
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='107' AND taraf='120107'", sanad));
+            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND (kol_no IS NULL OR RTRIM(kol_no)='')", sanad));
+            Assert.Equal(0d, Convert.ToDouble(Scalar("SELECT SUM(CASE WHEN flag=0 THEN bedbesnag ELSE -bedbesnag END) FROM MOEIN WHERE sho_sanad=@p0", sanad)));
         }
 
         /// <summary>Enter on a saved invoice, Enter on its line (En FrRizFactor) with a new weight, Save; then Shift+Delete removes it.</summary>

@@ -176,17 +176,16 @@ namespace Telbelio.Tests.Invoices
             int s = SaveSale("660641", "6641", 4100000);
             var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p6c-print-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
-            var layout = Telbelio.Menu.Utils.FrParameters._typeFactorForosh;
-            Telbelio.Menu.Utils.FrParameters._typeFactorForosh = "0"; // the sale invoice layout as picked in the settings
             try
             {
-                Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+                // the layouts of a fresh installation's settings, none set by the test
+                FirstDataTests.WithFreshSettings(() => Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
                 {
                     f._a_P_CurrentSanad = s;
                     Call(f, "_o_BtnPrn_Click", f, EventArgs.Empty);
-                }));
+                })));
             }
-            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); Telbelio.Menu.Utils.FrParameters._typeFactorForosh = layout; }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
             Assert.Contains(System.IO.Directory.GetFiles(dir), x => System.IO.File.ReadAllText(x).Contains("4,100,000") && System.IO.File.ReadAllText(x).Contains("مشتری 660641"));
         }
 

@@ -89,7 +89,8 @@ namespace Telbelio.Tests.Cheques
         public void HeadGroupAndRialCardsNetThePartysStock()
         {
             var kol = Show(new FrKardexKol { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
-            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0",
+            // the 7 g of the system item 113 (seeded) bought from the party
+            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;113;آبشده;750.00;-7.000;0.000;-1.00;0;0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0",
                 ";;;;;;;;P9S2;p9 اجرت;750.00;-5.000;0.000;-1.00;0;0" }, kol);   // the receipt saved as 'دريافت' (Arabic yeh) counts
             var grp = Show(new FrKardexKolGrp { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
             Assert.StartsWith(";;;;;;;;P9;p9 ساخته;750.00;-11.000", grp.Single());

@@ -128,7 +128,8 @@ namespace WelriBex
         }
 
         /// <summary>
-        /// Always returns the Persian-yeh spelling. Null or unknown input is returned as is.
+        /// Invoice kinds come back in the spelling the invoice windows store and compare (Arabic yeh, as the
+        /// Persian window's combo holds them). Null or unknown input is returned as is.
         /// </summary>
         public string _a_P_ConvertEnglish2PersianTypeFactor(string TypeSanad)
         {
@@ -177,22 +178,22 @@ namespace WelriBex
                         return "اپراتور";
 
                     case "Entry":
-                        return "دریافت";
+                        return "دريافت";
 
                     case "Departure":
                         return "پرداخت";
 
                     case "TBuy":
-                        return "خرید";
+                        return "خريد";
 
                     case "TSell":
                         return "فروش";
 
                     case "Buy":
-                        return "پولی خرید";
+                        return "پولي خريد";
 
                     case "Sell":
-                        return "پولی فروش";
+                        return "پولي فروش";
                 }
             }
             return TypeSanad;

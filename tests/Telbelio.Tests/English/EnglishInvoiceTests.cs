@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Onvan.Hesab;
@@ -42,12 +43,13 @@ namespace Telbelio.Tests.English
             return f;
         }
 
-        /// <summary>Answers the modal line form (En FrRizFactor): the item's code, weight, wage and fee, saved.</summary>
-        static void EnterLine(string code, double vazn, double karmozd, double fee) => OnDialog<FrRizFactor>(r =>
+        /// <summary>Answers the modal line form (En FrRizFactor): the item's code, weight, wage, fee and (if given) total, saved.</summary>
+        static void EnterLine(string code, double vazn, double karmozd, double fee, double jam = 0) => OnDialog<FrRizFactor>(r =>
         {
             r._a_P_codeKala = code;
             Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Control | Keys.Return));
             r._a_P_Vazn = vazn; r._a_P_Ayar = 750; r._a_P_Karmozd = karmozd; r._a_P_Fee = fee;
+            if (jam != 0) r._a_P_Jam = jam;
             Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
             r.Close();
         });
@@ -64,8 +66,9 @@ namespace Telbelio.Tests.English
             t.Start();
         }
 
-        /// <summary>A sale invoice to account 77070x with one line of item 770x weighing 10 (as the sale test records it).</summary>
-        int Record(string tail, Action<FrFactor> beforeSave = null)
+        /// <summary>An invoice of the combo's kind (3: TSell) to account 77070x with one line of item 770x weighing 10 (as the sale
+        /// test records it), or the line <paramref name="line"/> enters.</summary>
+        int Record(string tail, Action<FrFactor> beforeSave = null, string kind = "3", Action line = null)
         {
             if ((int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='770702'") == 0)
                 new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
@@ -76,10 +79,12 @@ namespace Telbelio.Tests.English
             {
                 sanad = f._a_P_CurrentSanad;
                 Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                f._a_P_NoeSanad = "3";
+                f._a_P_NoeSanad = kind;
+                f._a_P_Date = "1404/06/01";
+                Call(f, "_o_TxTDate_Leave", f, EventArgs.Empty);
                 f._a_P_KolNo = "77070" + tail;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                EnterLine("770" + tail, 10, 500000, 30000000);
+                (line ?? (() => EnterLine("770" + tail, 10, 500000, 30000000)))();
                 Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
                 beforeSave?.Invoke(f);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
@@ -104,7 +109,51 @@ namespace Telbelio.Tests.English
             Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7701' AND kol_no='770701'", sanad));
         }
 
-        /// <summary>Enter on a saved invoice, Enter on its line (En FrRizFactor) with a new weight, Save; then Shift+Delete removes it.</summary>
+        static double N(object v) => double.TryParse(new WelriBex.AriaFormat()._a_g_DeleteKama(Convert.ToString(v)), out var d) ? d : 0;
+
+        /// <summary>The trial balance (FrTarazMoein, as En.Frm1's menu opens it) over the year: debits less credits, in rial and in gold.</summary>
+        static double[] TrialBalance()
+        {
+            var d = new double[2];
+            EnglishMainTests.InEnglish(() => Ui.WithForm(new Forms.Report1.Taraz.Rial.Moein.FrTarazMoein(), f =>
+            {
+                f._a_P_TypeForm = false; f._a_P_Date1 = "1400/01/01"; f._a_P_Date2 = "1499/12/29";
+                f._a_G_SetData();
+                foreach (DataGridViewRow r in f._o_grid.Rows) { d[0] += N(r.Cells[7].Value) - N(r.Cells[8].Value); d[1] += N(r.Cells[2].Value) - N(r.Cells[3].Value); }
+            }));
+            return d;
+        }
+
+        /// <summary>A purchase (TBuy) of 10 g for 290,000,000 and a cash receipt (Entry, item 10) from the English window post
+        /// their ledger lines: the trial balance stays balanced, the seller's account detail (FrRizHesab, as En.Frm1 opens it)
+        /// shows the purchase once, and Up on the receipt's number goes to the purchase (the window lists receipts and
+        /// purchases from the ledger).</summary>
+        [Fact]
+        public void EnglishPurchaseAndReceiptArePostedToTheLedger()
+        {
+            var before = TrialBalance();
+            int buy = Record("6", kind: "2", line: () => EnterLine("7706", 10, 0, 29000000, 290000000));
+            int entry = Record("8", kind: "0", line: () => EnterLine("10", 0, 0, 0, 25000000));
+            Assert.Equal(290000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='770706' AND flag=1", buy)));
+            Assert.Equal(25000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='770708' AND flag=1", entry)));
+            var after = TrialBalance();
+            Assert.Equal(before, after);
+            int rows = 0;
+            EnglishMainTests.InEnglish(() => Ui.WithForm(new Forms.Report1.Riz.FrRizHesab
+                { _a_P_id = "1", _a_P_sal = ProgramFixture.Year, _a_P_TypeUsID = "مدیر سیستم", _a_P_TypeForm = false }, f =>
+            {
+                f._a_P_Code = "770706"; f._a_P_Date1 = "1400/01/01"; f._a_P_Date2 = "1499/12/29";
+                Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+                rows = EnglishMainTests.Field<DataGridView>(f, "_o_grid").Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells[2].Value).Trim() == buy.ToString());
+            }));
+            Assert.Equal(1, rows);
+            int found = 0;
+            OnInvoice(entry, f => { Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Up)); found = f._a_P_CurrentSanad; });
+            Assert.Equal(buy, found);
+        }
+
+        /// <summary>Enter on a saved invoice, Enter on its line (En FrRizFactor) with a new weight, Save; then Shift+Delete removes it
+        /// with its ledger lines.</summary>
         [Fact]
         public void EnglishInvoiceIsEditedThenDeleted()
         {
@@ -116,9 +165,11 @@ namespace Telbelio.Tests.English
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
             });
             Assert.Equal(12m, Convert.ToDecimal(Scalar("SELECT vazn FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7703'", sanad)));
+            Assert.NotEqual(0, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", sanad));
             OnInvoice(sanad, f => Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Shift | Keys.Delete)));
             Assert.Contains("Are You Sure?", Ui.Messages);
-            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad));
+            // the invoice's ledger lines go with it
+            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", sanad));
         }
 
         /// <summary>Ctrl+Up in the number box finds the invoice before the one typed; F2 on its grid prints it.</summary>

@@ -304,7 +304,6 @@ namespace Telbelio.Menu.Editor.Sanad
                     PartnerFactorIDDaryaftPardakht = new _a_C_Factor_db()._a_G_GetShoSanadPartnerFactor(_a_P_CurrentSanad);
                     new _a_C_FactorRiz_db()._a_G_DeleteRizFactor(_a_P_CurrentSanad, _a_P_Date, _a_P_CurrentVazn750, 0,_a_P_id);
                     _o_FactorDb._a_G_DeleteFactor(_a_P_CurrentSanad, _a_P_KolNo, _a_P_Date, _a_P_CurrentNoeFactor, _a_P_Date2, _a_P_TypeArzSanad, _a_P_TypeArzSanad, _us_id);
-                    new Telbelio.Classes.Db.Sanad.Sanad._a_C_Moein_db()._a_G_Delete(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 0, _a_P_SumJam, _a_P_SumVazn, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_id);
                     // The partner document of the receipt/payment pair is deleted together with
                     // this one. Both use the same account, dates and currency.
                     _o_FactorDb._a_G_DeleteFactor(PartnerFactorIDDaryaftPardakht, _a_P_KolNo, _a_P_Date, _a_P_CurrentNoeFactor, _a_P_Date2, _a_P_TypeArzSanad, _a_P_TypeArzSanad, _us_id);

@@ -220,11 +220,12 @@ namespace Telbelio.Classes.Db.Sanad.Factor
         }
 
         /// <summary>
-        /// Deletes every line of a voucher.
+        /// Deletes every line of a voucher, with its ledger lines (MOEIN).
         /// </summary>
         public void _a_G_DeleteFactor(int SanadNo, string KolNo, string Date, string Sharh, string NoeSanad, string Str1, string Str2, string us_id)
         {
             _f_exec("DELETE FROM FACTOR WHERE sho_sanad=@p0", SanadNo);
+            _f_exec("DELETE FROM MOEIN WHERE sho_sanad=@p0", SanadNo);
             _f_log(us_id, " حذف فاکتور شماره " + SanadNo + " حساب " + KolNo + " تاریخ " + Date + " " + NoeSanad);
         }
 

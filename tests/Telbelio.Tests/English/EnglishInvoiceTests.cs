@@ -66,13 +66,13 @@ namespace Telbelio.Tests.English
             t.Start();
         }
 
-        /// <summary>An invoice of the combo's kind (3: TSell) to account 77070x with one line of item 770x weighing 10 (as the sale
-        /// test records it), or the line <paramref name="line"/> enters.</summary>
-        int Record(string tail, Action<FrFactor> beforeSave = null, string kind = "3", Action line = null)
+        /// <summary>An invoice of the combo's kind (3: TSell) to account 77070x (or <paramref name="kol"/>) with one line of item
+        /// 770x weighing 10 (as the sale test records it), or the line <paramref name="line"/> enters.</summary>
+        int Record(string tail, Action<FrFactor> beforeSave = null, string kind = "3", Action line = null, string kol = null)
         {
             if ((int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='770702'") == 0)
                 new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
-            new _a_C_OnvJoz_db()._a_G_Insert("77070" + tail, "Invoice customer " + tail, "1");
+            if (kol == null) new _a_C_OnvJoz_db()._a_G_Insert(kol = "77070" + tail, "Invoice customer " + tail, "1");
             new _a_C_Tala_db()._a_G_Insert("Test bangle " + tail, "770" + tail, 750, 0, 0, 0, "", 0, "770702", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
             int sanad = 0;
             EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
@@ -82,7 +82,7 @@ namespace Telbelio.Tests.English
                 f._a_P_NoeSanad = kind;
                 f._a_P_Date = "1404/06/01";
                 Call(f, "_o_TxTDate_Leave", f, EventArgs.Empty);
-                f._a_P_KolNo = "77070" + tail;
+                f._a_P_KolNo = kol;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
                 (line ?? (() => EnterLine("770" + tail, 10, 500000, 30000000)))();
                 Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
@@ -131,18 +131,24 @@ namespace Telbelio.Tests.English
         [Fact]
         public void EnglishPurchaseAndReceiptArePostedToTheLedger()
         {
+            // the seller and the customer from the English account titles (En.Frm1's Titles menu)
+            EnglishTitleTests.RunEditor("toolOnvan_Click", f => f._a_G_Save(false, "78", "English trade"), f =>
+            {
+                f._a_G_Save(false, "780001", "Gold seller");
+                f._a_G_Save(false, "780002", "Cash customer");
+            });
             var before = TrialBalance();
-            int buy = Record("6", kind: "2", line: () => EnterLine("7706", 10, 0, 29000000, 290000000));
-            int entry = Record("8", kind: "0", line: () => EnterLine("10", 0, 0, 0, 25000000));
-            Assert.Equal(290000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='770706' AND flag=1", buy)));
-            Assert.Equal(25000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='770708' AND flag=1", entry)));
+            int buy = Record("6", kind: "2", line: () => EnterLine("7706", 10, 0, 29000000, 290000000), kol: "780001");
+            int entry = Record("8", kind: "0", line: () => EnterLine("10", 0, 0, 0, 25000000), kol: "780002");
+            Assert.Equal(290000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='780001' AND flag=1", buy)));
+            Assert.Equal(25000000d, Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='780002' AND flag=1", entry)));
             var after = TrialBalance();
             Assert.Equal(before, after);
             int rows = 0;
             EnglishMainTests.InEnglish(() => Ui.WithForm(new Forms.Report1.Riz.FrRizHesab
                 { _a_P_id = "1", _a_P_sal = ProgramFixture.Year, _a_P_TypeUsID = "مدیر سیستم", _a_P_TypeForm = false }, f =>
             {
-                f._a_P_Code = "770706"; f._a_P_Date1 = "1400/01/01"; f._a_P_Date2 = "1499/12/29";
+                f._a_P_Code = "780001"; f._a_P_Date1 = "1400/01/01"; f._a_P_Date2 = "1499/12/29";
                 Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
                 rows = EnglishMainTests.Field<DataGridView>(f, "_o_grid").Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells[2].Value).Trim() == buy.ToString());
             }));

@@ -28,7 +28,7 @@ namespace Telbelio.Tests.English
 
         /// <summary>Clicks an En.Frm1 menu entry that opens the two-level list editor and works it as a
         /// user does: a new top title, Enter on it, the lower level's titles, Esc back and Esc out.</summary>
-        static void RunEditor(string menu, Action<_a_C_FrOnvList> top, Action<_a_C_FrOnvList> lower)
+        internal static void RunEditor(string menu, Action<_a_C_FrOnvList> top, Action<_a_C_FrOnvList> lower)
         {
             EnglishMainTests.InEnglish(() =>
             {

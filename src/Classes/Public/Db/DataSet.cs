@@ -1,8 +1,9 @@
 // The typed DataSet of the program's own lists and reports (the designer's DataSet.xsd and
 // DataSet.Designer.cs are not in the tree). One table per list the code fills; the code reads and
 // writes every table by column position, so each table holds as many text columns as its callers
-// index, named after the grid column that shows it where a grid is bound to it. Rows loaded from a
-// query or a procedure go into the columns position by position and keep the result's names.
+// index, named after the grid column that shows it where a grid is bound to it (and after the query's
+// column where the table is loaded from a reader). Rows loaded from a query or a procedure go into the
+// columns of the same name, the others position by position.
 namespace Telbelio.Classes.Public.Db {
     
     
@@ -915,26 +916,38 @@ namespace Telbelio.Classes.Public.Db {
             }
             
             /// <summary>
-            /// The n-th column of the result goes into the n-th column of the table (the code reads
-            /// them by position), taking the result's name; columns the table lacks are added as text.
+            /// A result column goes into the table's column of the same name, as a DataAdapter fill
+            /// does; one the table lacks takes the table's column at its position when no result
+            /// column names that one (the code reads them by position), else it is added as text.
             /// </summary>
             public override void Load(global::System.Data.IDataReader reader, global::System.Data.LoadOption loadOption, global::System.Data.FillErrorEventHandler errorHandler) {
                 int fieldCount = reader.FieldCount;
+                int[] target = new int[fieldCount];
+                global::System.Collections.Generic.List<string> names = new global::System.Collections.Generic.List<string>();
+                for (int i = 0; i < fieldCount; i++)
+                    names.Add(reader.GetName(i));
                 for (int i = 0; i < fieldCount; i++) {
-                    string name = reader.GetName(i);
-                    if (i >= this.Columns.Count)
-                        this.Columns.Add(new global::System.Data.DataColumn((string.IsNullOrEmpty(name) || this.Columns.Contains(name)) ? ("c" + i) : name, typeof(string)));
-                    else if (!string.IsNullOrEmpty(name) && !this.Columns.Contains(name))
-                        this.Columns[i].ColumnName = name;
+                    string name = names[i];
+                    if (!string.IsNullOrEmpty(name) && this.Columns.Contains(name) && names.IndexOf(name) == i)
+                        target[i] = this.Columns.IndexOf(name);
+                    else if (i < this.Columns.Count && !names.Contains(this.Columns[i].ColumnName)) {
+                        if (!string.IsNullOrEmpty(name) && !this.Columns.Contains(name))
+                            this.Columns[i].ColumnName = name;
+                        target[i] = i;
+                    }
+                    else {
+                        this.Columns.Add(new global::System.Data.DataColumn((string.IsNullOrEmpty(name) || this.Columns.Contains(name)) ? ("c" + this.Columns.Count) : name, typeof(string)));
+                        target[i] = this.Columns.Count - 1;
+                    }
                 }
                 this.BeginLoadData();
                 try {
                     while (reader.Read()) {
                         object[] values = new object[this.Columns.Count];
-                        for (int i = 0; i < fieldCount; i++)
-                            values[i] = reader.GetValue(i);
-                        for (int i = fieldCount; i < values.Length; i++)
+                        for (int i = 0; i < values.Length; i++)
                             values[i] = global::System.DBNull.Value;
+                        for (int i = 0; i < fieldCount; i++)
+                            values[target[i]] = reader.GetValue(i);
                         this.LoadDataRow(values, true);
                     }
                 }
@@ -1371,7 +1384,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_DirkardRaAsRialBedDataTable : _a_C_TableBase<_a_C_DirkardRaAsRialBedRow> {
             
-            public _a_C_DirkardRaAsRialBedDataTable() : base("_a_C_DirkardRaAsRialBed", "c0", "c1", "c2", "c3", "c4") {
+            public _a_C_DirkardRaAsRialBedDataTable() : base("_a_C_DirkardRaAsRialBed", "kol_no", "onvan", "bedbesgns", "bedbesnag", "vazn1") {
             }
             
             public _a_C_DirkardRaAsRialBedRow New_a_C_DirkardRaAsRialBedRow() {
@@ -1671,7 +1684,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_KalaArzDataTable : _a_C_TableBase<_a_C_KalaArzRow> {
             
-            public _a_C_KalaArzDataTable() : base("_a_C_KalaArz", "c0", "c1", "c2", "c3") {
+            public _a_C_KalaArzDataTable() : base("_a_C_KalaArz", "code_kala", "name_kala", "mande", "nerkh") {
             }
             
             public _a_C_KalaArzRow New_a_C_KalaArzRow() {
@@ -1771,7 +1784,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_KardexJozTalaDataTable : _a_C_TableBase<_a_C_KardexJozTalaRow> {
             
-            public _a_C_KardexJozTalaDataTable() : base("_a_C_KardexJozTala", "c0", "c1", "c2", "c3", "c4", "c5", "c6", "c7", "c8", "c9") {
+            public _a_C_KardexJozTalaDataTable() : base("_a_C_KardexJozTala", "serial_factor", "date_sanad", "sho_sanad", "onvan_hes", "varedat", "saderat", "ayar", "fee", "tedad", "mande_vazn", "mande_tedad", "onv_tala", "tala_rey", "tala_reygiri") {
             }
             
             public _a_C_KardexJozTalaRow New_a_C_KardexJozTalaRow() {
@@ -1921,7 +1934,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_KardexKolDataTable : _a_C_TableBase<_a_C_KardexKolRow> {
             
-            public _a_C_KardexKolDataTable() : base("_a_C_KardexKol", "c0", "c1", "c2", "c3", "c4", "c5", "c6", "c7") {
+            public _a_C_KardexKolDataTable() : base("_a_C_KardexKol", "code_kala", "name_kala", "ayar", "vazn", "vazn750", "tedad", "karmozd", "darsad") {
             }
             
             public _a_C_KardexKolRow New_a_C_KardexKolRow() {
@@ -2046,7 +2059,7 @@ namespace Telbelio.Classes.Public.Db {
 
         public partial class _a_C_ListTalaDataTable : _a_C_TableBase<_a_C_ListTalaRow> {
             
-            public _a_C_ListTalaDataTable() : base("_a_C_ListTala") {
+            public _a_C_ListTalaDataTable() : base("_a_C_ListTala", "daryaft_tala", "vazn", "ayar", "daryaft_tala_onv", "tala_rey", "tala_reygiri", "date_sanad", "taraf_no", "taraf_onv", "tala_reygiri_code") {
             }
             
             public _a_C_ListTalaRow New_a_C_ListTalaRow() {

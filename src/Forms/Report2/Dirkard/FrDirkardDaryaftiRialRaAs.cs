@@ -20,6 +20,18 @@ namespace Telbelio.Forms.Report2.Dirkard
             Name = "FrDirkardDaryaftiRialRaAs";
             _a_P_BedOrBes = true;
             _o_BtnPrn.Visible = true;
+            _o_grid.DataBindingComplete += (s, e) => _f_setCaptions();
+        }
+
+        /// <summary>
+        /// The captions of the list's columns (account, title, balance, average balance, receipts or
+        /// payments in the range), as the sibling debtor lists name them.
+        /// </summary>
+        private void _f_setCaptions()
+        {
+            string[] _captions = { "کد حساب", "عنوان حساب", _f_typeDaftar() == "TALA" ? "مانده طلا" : "مانده ریال", "میانگین مانده", _a_P_BedOrBes ? "دریافتی" : "پرداختی" };
+            for (int i = 0; i < _captions.Length && i < _o_grid.Columns.Count; i++)
+                _o_grid.Columns[i].HeaderText = _captions[i];
         }
 
         public bool _a_P_BedOrBes

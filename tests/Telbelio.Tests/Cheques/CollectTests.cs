@@ -102,11 +102,15 @@ namespace Telbelio.Tests.Cheques
             Ui.Run(() =>
             {
                 new _a_C_OnvJoz_db()._a_G_Insert("P9B2", "p9 بانک پرداخت", "1");
-                new _a_C_Cheques_db()._a_G_Insert("P9-720", 99720, 99720, Today, "2", "p9", "ملت", "s", "j", Today, 3000, "P9B2", "صدور", "p9", 1, "1");
+                new _a_C_Cheques_db()._a_G_Insert("P9-720", 99720, 99720, Today, "2", "p9 دارنده", "ملت", "s", "j", Today, 3000, "P9B2", "صدور", "p9", 1, "1");
                 var f = new FrListCheksVosol { _a_P_MyDate = Today, _a_P_id = "1" };
                 f._a_G_SetData();
                 Ui.WithForm(f, g =>
                 {
+                    // the row as a user reads it: the cheque's counter account under its caption
+                    var cols = new[] { "شماره چک", "مبلغ", "طرف حساب" }.Select(h => Grid(g).Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == h).Index).ToArray();
+                    var row = Grid(g).Rows[Pick(g, "P9-720")];
+                    Assert.Equal("P9-720;3,000;p9 دارنده", string.Join(";", cols.Select(c => Convert.ToString(row.Cells[c].Value).Trim())));
                     Pick(g, "P9-720");
                     Key(g, Keys.F10);
                     Call(g, "_o_btnSabtVosol_Click");

@@ -62,6 +62,14 @@ namespace Telbelio.Tests.Cheques
             return rows;
         }
 
+        /// <summary>The grid's rows as a user reads them: the cells under the given captions, joined by ";".</summary>
+        static string[] ByCaption(Form f, params string[] captions)
+        {
+            var g = Grid(f);
+            var cols = captions.Select(h => g.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == h).Index).ToArray();
+            return g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => string.Join(";", cols.Select(c => Convert.ToString(r.Cells[c].Value).Trim()))).ToArray();
+        }
+
         /// <summary>The jewels in stock on the jewel card, then a count of them (barcode or RFID) with one piece scanned: the result lists the other.</summary>
         static string[] CountOne(Func<Telbelio.Classes.Public.Db.DataSet, Form> list, string scanned)
         {
@@ -88,11 +96,13 @@ namespace Telbelio.Tests.Cheques
         [Fact]
         public void HeadGroupAndRialCardsNetThePartysStock()
         {
-            var kol = Show(new FrKardexKol { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
-            Assert.Equal(new[] { ";;;;;;;;101;چک دریافتی;750.00;50.000;0.000;1.00;50000;0.0", ";;;;;;;;P9S1;p9 النگو;750.00;-6.000;0.000;0.00;0;0",
-                ";;;;;;;;P9S2;p9 اجرت;750.00;-5.000;0.000;-1.00;0;0" }, kol);   // the receipt saved as 'دريافت' (Arabic yeh) counts
-            var grp = Show(new FrKardexKolGrp { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
-            Assert.StartsWith(";;;;;;;;P9;p9 ساخته;750.00;-11.000", grp.Single());
+            var captions = new[] { "کد کالا", "نام کالا", "عیار", "وزن", "تعداد", "اجرت", "درصد" };
+            string[] kol = null, grp = null;
+            Show(new FrKardexKol { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); kol = ByCaption(f, captions); });
+            Assert.Equal(new[] { "101;چک دریافتی;750.00;50.000;1.00;50000;0.0", "P9S1;p9 النگو;750.00;-6.000;0.00;0;0",
+                "P9S2;p9 اجرت;750.00;-5.000;-1.00;0;0" }, kol);   // the receipt saved as 'دريافت' (Arabic yeh) counts
+            Show(new FrKardexKolGrp { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_Code = Party; f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); grp = ByCaption(f, captions.Take(4).ToArray()); });
+            Assert.Equal("P9;p9 ساخته;750.00;-11.000", grp.Single());
             // the group row opens the group's card for the party
             var jozGrp = new FrKardexJozGrp { _a_P_CodeTaraf = Party, _a_P_id = "1", _a_P_CodeKala = "P9", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
             Assert.Equal(new[] { "-10", "-6", "-11" }, Show(jozGrp, f => f._a_G_SetData()).Select(r => r.Split(';')[10]));
@@ -108,7 +118,14 @@ namespace Telbelio.Tests.Cheques
             // gold of code 113 by lot (daryaft_tala), as the invoice's pick list and the menu's list show it
             var tala = new FrKardexTala { _a_P_CodeKala = "113" };
             Assert.Contains("99704;7.000;750.00;99704;;;;;;", Show(tala, f => f._a_G_SetData()));
-            Assert.Contains("99704;7.000;750.00;99704;;;;;;", Show(new Telbelio.Menu.Report.KardexTala.FrListKardexTala { _a_P_TypeForm = false }, f => Call(f, "_f_setData")));
+            // the gold list by lot, on screen under its captions and on paper with the same rows
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p9-prn-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            string[] listTala = null;
+            try { Show(new Telbelio.Menu.Report.KardexTala.FrListKardexTala { _a_P_TypeForm = false }, f => { Call(f, "_f_setData"); listTala = ByCaption(f, "وزن طلا", "عیار", "عنوان حساب", "تاریخ"); Call(f, "_o_BtnPrn_Click"); }); }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
+            Assert.Contains("7.000;750.00;99704;", listTala);
+            Assert.Contains(System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir).Single()).Split('\n'), l => l.StartsWith("99704\t7") && l.Contains("\t750"));
             var list = new FrListKardex { _a_P_MojodOrNotMojod = true, _a_P_GetCode = "P9S1", _a_P_TypeForm = false };
             Assert.Equal("P9S1;p9 النگو;750.00;6.000;0.00;0;0", Show(list, f => f._a_G_SetData()).Single());
             var sharti = Show(new FrKardexSharti { _a_P_id = "1", _a_P_TypeUsID = "", _a_P_TypeForm = false }, f => { f._a_P_CodeKala = "P9S1"; Call(f, "_o_btnDisplay_Click"); });

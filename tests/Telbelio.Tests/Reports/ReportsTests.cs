@@ -180,6 +180,21 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
+        public void AverageBalanceDebtorsListShowsTheAccountUnderItsCaptions()
+        {
+            string[] kh = null;
+            Ui.Run(() => Ui.WithForm(Day(new Forms.Report2.Dirkard.FrDirkardDaryaftiRialRaAs { _a_P_BedOrBes = true, _a_P_TypeForm = false }), f =>
+            {
+                Call(f, "_o_btnDisplay_Click");
+                var g = Grid(f);
+                var cols = new[] { "کد حساب", "عنوان حساب", "مانده ریال" }.Select(h => g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == h).Index).ToArray();
+                kh = g.Rows.Cast<DataGridViewRow>().Select(r => cols.Select(c => Cell(r.Cells[c].Value)).ToArray()).Single(r => r[0] == Data.Kh);
+            }));
+            Assert.Equal("خریدار p11", kh[1]);
+            Assert.NotEqual("", kh[2]);
+        }
+
+        [Fact]
         public void ReceiptListsOpenWithoutData()
         {
             // Constructed as Frm1 does: the rial and gold lists bind an empty table before they are shown.

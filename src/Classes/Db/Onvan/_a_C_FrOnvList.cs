@@ -9,7 +9,8 @@ namespace Telbelio.Classes.Db.Onvan
     /// The list-and-editor window shared by the title forms (main and detail accounts, goods
     /// groups and items, Persian and English). Enter picks the current row, Escape leaves; in
     /// editor mode (_a_P_TypeForm) Insert adds a title, F2 renames it and Delete removes it, each
-    /// through the code/name pop-up FrPopInsert. The forms give the list and the database calls.
+    /// through the code/name pop-up FrPopInsert; the other listed values (a group's type, an item's
+    /// carat, account …) are typed into the row's cells. The forms give the list and the database calls.
     /// </summary>
     public abstract class _a_C_FrOnvList : Form
     {
@@ -43,6 +44,8 @@ namespace Telbelio.Classes.Db.Onvan
             _o_grid.BackgroundColor = Color.White;
             _o_grid.KeyDown += new KeyEventHandler(_o_grid_KeyDown);
             _o_grid.CellDoubleClick += new DataGridViewCellEventHandler(_o_grid_CellDoubleClick);
+            _o_grid.CellEndEdit += new DataGridViewCellEventHandler(_o_grid_CellEndEdit);
+            _o_grid.EditMode = DataGridViewEditMode.EditOnKeystroke;
             _o_lblHelp.Name = "_o_lblHelp";
             _o_lblHelp.Dock = DockStyle.Bottom;
             _o_lblHelp.Height = 24;
@@ -65,7 +68,7 @@ namespace Telbelio.Classes.Db.Onvan
         protected virtual bool _a_P_isEn { get { return false; } }
         /// <summary>The rows: column 0 the code, column 1 the title.</summary>
         protected abstract DataTable _f_List();
-        /// <summary>The column captions.</summary>
+        /// <summary>The column captions; in editor mode every captioned column but the code takes typing.</summary>
         protected abstract string[] _f_Captions();
         protected abstract void _f_RaiseEnter();
         protected abstract void _f_RaiseEsc();
@@ -122,6 +125,7 @@ namespace Telbelio.Classes.Db.Onvan
             _o_dt = _f_List();
             _o_grid.DataSource = _o_dt;
             string[] cap = _f_Captions();
+            _o_grid.AutoSizeColumnsMode = cap.Length > 3 ? DataGridViewAutoSizeColumnsMode.AllCells : DataGridViewAutoSizeColumnsMode.Fill;
             for (int i = 0; i < _o_grid.Columns.Count; i++)
             {
                 _o_grid.Columns[i].Visible = i < cap.Length;
@@ -129,7 +133,10 @@ namespace Telbelio.Classes.Db.Onvan
                     _o_grid.Columns[i].HeaderText = cap[i];
             }
             if (_o_grid.Columns.Count > 0)
+            {
                 _o_grid.Columns[0].FillWeight = 30;
+                _o_grid.Columns[0].ReadOnly = true;
+            }
             _f_GoRow(Row);
         }
 
@@ -142,8 +149,26 @@ namespace Telbelio.Classes.Db.Onvan
             }
             else
                 _o_lblHelp.Text = _a_P_TypeForm ? "Enter Select   Insert New   F2 Edit   Delete Remove   Esc Exit" : "Enter Select   Esc Exit";
+            _o_grid.ReadOnly = !_a_P_TypeForm;
             _a_G_Refresh(_currentRow);
             _o_grid.Focus();
+        }
+
+        /// <summary>The value of a listed title's column as the list shows it ("" when it is not listed).</summary>
+        protected string _f_Value(string Code, int Column)
+        {
+            foreach (DataGridViewRow r in _o_grid.Rows)
+                if (Convert.ToString(r.Cells[0].Value).Trim() == Code)
+                    return Convert.ToString(r.Cells[Column].Value).Trim();
+            return "";
+        }
+
+        /// <summary>A value typed into a title's row is stored with the row's other values.</summary>
+        private void _o_grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            string name = Convert.ToString(_o_grid.Rows[e.RowIndex].Cells[1].Value).Trim();
+            if (name != "")
+                _f_Update(Convert.ToString(_o_grid.Rows[e.RowIndex].Cells[0].Value).Trim(), name);
         }
 
         private void _o_grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -219,7 +244,7 @@ namespace Telbelio.Classes.Db.Onvan
             if (_a_P_isEn)
             {
                 Telbelio.Menu.Editor.OnvanKala.En.FrPopInsert pop = new Telbelio.Menu.Editor.OnvanKala.En.FrPopInsert();
-                pop._a_P_Length = len; pop._a_P_Grp = grp; pop._a_P_CodeCtrl1 = c1; pop._a_P_CodeCtrl2 = c2;
+                pop._a_P_Length = len; pop._a_G_setSizeCode(len); pop._a_P_Grp = grp; pop._a_P_CodeCtrl1 = c1; pop._a_P_CodeCtrl2 = c2;
                 pop._a_P_Code = code; pop._a_P_Name = name;
                 pop._a_e_enterKey += delegate { _a_G_Save(isEdit, isEdit ? code : pop._a_P_Code, pop._a_P_Name); };
                 pop.ShowDialog();
@@ -227,7 +252,7 @@ namespace Telbelio.Classes.Db.Onvan
             else
             {
                 Telbelio.Menu.Editor.OnvanKala.FrPopInsert pop = new Telbelio.Menu.Editor.OnvanKala.FrPopInsert();
-                pop._a_P_Length = len; pop._a_P_Grp = grp; pop._a_P_CodeCtrl1 = c1; pop._a_P_CodeCtrl2 = c2;
+                pop._a_P_Length = len; pop._a_G_setSizeCode(len); pop._a_P_Grp = grp; pop._a_P_CodeCtrl1 = c1; pop._a_P_CodeCtrl2 = c2;
                 pop._a_P_Code = code; pop._a_P_Name = name;
                 pop._a_e_enterKey += delegate { _a_G_Save(isEdit, isEdit ? code : pop._a_P_Code, pop._a_P_Name); };
                 pop.ShowDialog();

@@ -36,7 +36,12 @@ namespace Telbelio.Menu.Editor.OnvanKala
                 return new _a_C_Tala_db()._a_G_ListAll(ord, _groupNo, _kolNo);
             return new _a_C_Tala_db()._a_G_ListAll(ord, _groupNo);
         }
-        protected override string[] _f_Captions() { return new string[] { "کد", "نام کالا", "عیار" }; }
+        /// <summary>In editor mode every value _a_C_Tala_db stores, in the list's column order.</summary>
+        protected override string[] _f_Captions()
+        {
+            return _a_P_TypeForm ? new string[] { "کد", "نام کالا", "عیار", "درصد", "نرخ خرید", "نرخ فروش", "وزن", "گروه", "حساب", "شروع بارکد",
+                "پایان بارکد", "نوع بارکد", "درصد فروش", "درصد خروج", "کد 1", "کد 2", "کد 3", "نماد", "نوع کالا", "نوع ارز" } : new string[] { "کد", "نام کالا", "عیار" };
+        }
         protected override void _f_RaiseEnter() { if (_a_e_enterKey != null) _a_e_enterKey(); }
         protected override void _f_RaiseEsc() { if (_a_e_escKey != null) _a_e_escKey(); else Close(); }
         protected override void _f_CodeRule(out int Length, out string Code1, out string Code2, out string Grp)
@@ -56,22 +61,17 @@ namespace Telbelio.Menu.Editor.OnvanKala
             if (new _a_C_Tala_db()._a_G_isKala_Factor(Code)) return "برای این کالا فاکتور ثبت شده است و حذف نمی شود";
             return "";
         }
-        /// <summary>A new item starts with zero fineness, rates and weight, priced in rial, of its group's type.</summary>
+        /// <summary>A new item starts with zero fineness, rates and weight, priced in rial, of its group's type; the values are then typed into its row.</summary>
         protected override void _f_Insert(string Code, string Name)
         {
             new _a_C_Tala_db()._a_G_Insert(Name, Code, 0, 0, 0, 0, _groupNo, 0, "", 0, 0, 0, 0, 0, "", "", "", "", "ريال", new _a_C_Grp_db()._a_G_GetGrpType(_groupNo), _a_P_id);
         }
-        /// <summary>Renames the item; its other values stay as stored.</summary>
+        /// <summary>Stores the item with the values its row shows (as typed into its cells).</summary>
         protected override void _f_Update(string Code, string Name)
         {
-            _a_C_Tala_db db = new _a_C_Tala_db();
-            DataRow r = null;
-            foreach (DataRow row in db._a_G_ListAll(_a_C_Tala_db._OrderBy.کد).Rows)
-                if (row[0].ToString().Trim() == Code) r = row;
-            if (r == null) return;
-            db._a_G_Update(Name, Code, D(r[2]), D(r[4]), D(r[5]), D(r[6]), r[7].ToString().Trim(), D(r[3]), r[8].ToString().Trim(),
-                (int)D(r[9]), (int)D(r[10]), (int)D(r[11]), D(r[12]), D(r[13]), r[14].ToString().Trim(), r[15].ToString().Trim(),
-                r[16].ToString().Trim(), r[17].ToString().Trim(), r[19].ToString().Trim(), r[18].ToString().Trim(), _a_P_id);
+            System.Func<int, string> r = c => _f_Value(Code, c);
+            new _a_C_Tala_db()._a_G_Update(Name, Code, D(r(2)), D(r(4)), D(r(5)), D(r(6)), r(7), D(r(3)), r(8),
+                (int)D(r(9)), (int)D(r(10)), (int)D(r(11)), D(r(12)), D(r(13)), r(14), r(15), r(16), r(17), r(19), r(18), _a_P_id);
         }
         protected override void _f_Delete(string Code, string Name) { new _a_C_Tala_db()._a_G_Delete(Name, Code, 0, 0, 0, 0, _groupNo, 0, _a_P_id); }
 

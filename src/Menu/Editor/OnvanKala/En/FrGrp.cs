@@ -36,16 +36,17 @@ namespace Telbelio.Menu.Editor.OnvanKala.En
         {
             Length = 2; Code1 = "-1"; Code2 = "-1"; Grp = "-1";
         }
-        protected override string _f_NewCode() { return new _a_C_Grp_db()._a_G_getID().ToString(); }
+        /// <summary>The next two-digit code; 10 while only the one-digit system group stands.</summary>
+        protected override string _f_NewCode() { return System.Math.Max(10, new _a_C_Grp_db()._a_G_getID()).ToString(); }
         protected override bool _f_Exists(string Code) { return new _a_C_Grp_db()._a_G_isGrp(Code); }
         protected override string _f_CanDelete(string Code)
         {
             if (new _a_C_Grp_db()._a_G_isGrp_Kala(Code)) return "Items use this group";
             return "";
         }
-        /// <summary>A new group takes the gold type (طلا); the type of an existing one is kept.</summary>
+        /// <summary>A new group starts as gold (طلا); its type is then typed into its row (کار وزنی, کار تعدادی, سنگ, ارز, کارگاه …).</summary>
         protected override void _f_Insert(string Code, string Name) { new _a_C_Grp_db()._a_G_Insert(Code, Name, "طلا", _a_P_id); }
-        protected override void _f_Update(string Code, string Name) { new _a_C_Grp_db()._a_G_Update(Code, Name, new _a_C_Grp_db()._a_G_GetGrpType(Code), _a_P_id); }
+        protected override void _f_Update(string Code, string Name) { new _a_C_Grp_db()._a_G_Update(Code, Name, _f_Value(Code, 2), _a_P_id); }
         protected override void _f_Delete(string Code, string Name) { new _a_C_Grp_db()._a_G_Delete(Code, Name, _a_P_id); }
     }
 }

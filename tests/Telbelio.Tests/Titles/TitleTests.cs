@@ -1,8 +1,12 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Telbelio.Classes.Db.Onvan;
 using Telbelio.Menu.Editor.OnvanHes;
+using Telbelio.Menu.Editor.Sanad;
 using Telbelio.Menu.Editor.OnvanKala;
 using Xunit;
 using static Telbelio.Tests.Titles.TransferTests;
@@ -24,41 +28,138 @@ namespace Telbelio.Tests.Titles
             }
         }
 
-        [Fact]
-        public void AccountTitlesAtEachLevelAreDefinedRenamedAndDeleted()
+        static void Key(Form list, Keys k) =>
+            typeof(_a_C_FrOnvList).GetMethod("_o_grid_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { list, new KeyEventArgs(k) });
+
+        static Control Box(Form f, string name) => f.Controls.Find(name, true)[0];
+
+        static DataGridView Grid(Form list) => (DataGridView)Box(list, "_o_grid");
+
+        /// <summary>Insert on a title list in editor mode, and the name (and the code, when given, over the
+        /// proposed one) typed into the code/name pop-up it opens, then its save button; returns the code saved.</summary>
+        internal static string AddTitle(_a_C_FrOnvList list, string name, string code = null) => Pop(list, Keys.Insert, name, code);
+
+        /// <summary>F2 on the current title and the new name typed into the pop-up.</summary>
+        internal static void RenameTitle(_a_C_FrOnvList list, string name) => Pop(list, Keys.F2, name, null);
+
+        static string Pop(_a_C_FrOnvList list, Keys key, string name, string code)
         {
-            Ui.Run(() =>
+            string saved = null;
+            Action<Form> type = p =>
             {
-                Ui.WithForm(new FrOnvKol { _a_P_TypeForm = true, _a_P_id = "1" }, f => f._a_G_Save(false, "81", "کل آزمون"));
-                Ui.WithForm(new FrOnvJoz { _a_P_TypeForm = true, _a_P_id = "1", _a_P_KolCode = "81" }, f =>
+                if (code != null) Box(p, "_o_TxTCode").Text = code;
+                Box(p, "_o_TxTName").Text = name;
+                saved = Box(p, "_o_TxTCode").Text.Trim();
+                Call(p, "_o_btnSabt_Click", null, EventArgs.Empty);
+                if (p.Visible) p.Close(); // a refused code keeps the pop-up open: left with Esc
+            };
+            if (list.GetType().Namespace.EndsWith(".En")) Ui.OnShown<Telbelio.Menu.Editor.OnvanKala.En.FrPopInsert>(type);
+            else Ui.OnShown<FrPopInsert>(type);
+            Key(list, key);
+            return saved;
+        }
+
+        /// <summary>Types a value into the current title's cell under the caption, as a user edits the list's row.</summary>
+        internal static void TypeCell(_a_C_FrOnvList list, string caption, string value)
+        {
+            var g = Grid(list);
+            g.CurrentCell = g.CurrentRow.Cells[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.HeaderText == caption).Index];
+            g.BeginEdit(true);
+            g.EditingControl.Text = value;
+            g.EndEdit();
+        }
+
+        /// <summary>Frm1's title editor, "toolOnvan_Click" (accounts) or "toolKala_Click" (goods), worked as a user does:
+        /// the main account or group <paramref name="code"/> typed in when the list lacks it (null: the proposed code),
+        /// <paramref name="top"/> on its row, Enter, <paramref name="lower"/> on its detail accounts or items, Esc, Esc.
+        /// Returns the main account's or group's code.</summary>
+        internal static string Editor(string menu, string code, string name, Action<_a_C_FrOnvList> top, Action<_a_C_FrOnvList> lower)
+        {
+            bool goods = menu == "toolKala_Click";
+            Action<_a_C_FrOnvList> work = k =>
+            {
+                int row = Grid(k).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value).Trim()).ToList().IndexOf(code ?? "");
+                if (row < 0) code = AddTitle(k, name, code); else k._a_P_CurrentRow = row;
+                top?.Invoke(k);
+                Action<_a_C_FrOnvList> inner = j =>
                 {
-                    f._a_G_Save(false, "810001", "تفصیل آزمون");
-                    f._a_G_Save(true, "810001", "تفصیل دوم");
-                });
-            });
-            Assert.Equal("کل آزمون", Scalar("SELECT onvan_hes FROM ONVKOL WHERE kol_no='81'").ToString().Trim());
-            Assert.Equal("تفصیل دوم", Scalar("SELECT onvan_hes FROM ONVJOZ WHERE kol_no='810001'").ToString().Trim());
-            bool kolGone = true, jozGone = false;
+                    lower(j);
+                    if (goods) Ui.OnShown<FrGrp>(x => Key(x, Keys.Escape)); else Ui.OnShown<FrOnvKol>(x => Key(x, Keys.Escape));
+                    Key(j, Keys.Escape);
+                };
+                if (goods) Ui.OnShown<FrTala>(inner); else Ui.OnShown<FrOnvJoz>(inner);
+                Key(k, Keys.Enter);
+            };
             Ui.Run(() =>
             {
-                Ui.WithForm(new FrOnvKol { _a_P_TypeForm = true, _a_P_id = "1" }, f => kolGone = f._a_G_DeleteCode("81", "کل آزمون"));
-                Ui.WithForm(new FrOnvJoz { _a_P_TypeForm = true, _a_P_id = "1", _a_P_KolCode = "81" }, f => jozGone = f._a_G_DeleteCode("810001", "تفصیل دوم"));
+                if (goods) Ui.OnShown<FrGrp>(work); else Ui.OnShown<FrOnvKol>(work);
+                using (var main = new Frm1 { _a_P_id = "1" })
+                    Call(main, menu, null, EventArgs.Empty);
             });
-            Assert.False(kolGone); // a main account with detail accounts stays
-            Assert.True(jozGone);
-            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='810001'"));
+            return code;
         }
 
         [Fact]
-        public void GoodsGroupsAndItemsAreDefined()
+        public void AccountTitlesAtEachLevelAreDefinedRenamedAndDeleted()
         {
-            Ui.Run(() =>
+            Editor("toolOnvan_Click", "81", "کل آزمون", null, j => { AddTitle(j, "تفصیل آزمون", "810001"); RenameTitle(j, "تفصیل دوم"); });
+            Assert.Equal("کل آزمون", Scalar("SELECT onvan_hes FROM ONVKOL WHERE kol_no='81'").ToString().Trim());
+            Assert.Equal("تفصیل دوم", Scalar("SELECT onvan_hes FROM ONVJOZ WHERE kol_no='810001'").ToString().Trim());
+            // Delete on each: a main account with detail accounts stays, the detail account goes once confirmed
+            Editor("toolOnvan_Click", "81", null, k => Key(k, Keys.Delete), j => Key(j, Keys.Delete));
+            Assert.Contains(Ui.Messages, m => m.Contains("حساب تفصیل"));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM ONVKOL WHERE kol_no='81'"));
+            Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='810001'"));
+        }
+
+        /// <summary>Accounts, groups and items made in the title windows from the main window, then sold on an invoice.</summary>
+        [Fact]
+        public void TitlesAndGoodsTypedInTheWindowsAreSoldOnAnInvoice()
+        {
+            string customer = null, stock = null, ring = null, chain = null;
+            Editor("toolOnvan_Click", "87", "مشتریان آزمون", null, j => customer = AddTitle(j, "خریدار آزمون"));
+            Editor("toolOnvan_Click", "88", "موجودی آزمون", null, j => stock = AddTitle(j, "انبار آزمون"));
+            Action<_a_C_FrOnvList> item = t => { TypeCell(t, "عیار", "750"); TypeCell(t, "حساب", stock); };
+            string gold = Editor("toolKala_Click", null, "طلای آزمون", null, t => { ring = AddTitle(t, "انگشتر آزمون"); item(t); });
+            string made = Editor("toolKala_Click", null, "ساخته آزمون", g => TypeCell(g, "نوع", "کار وزنی"), t => { chain = AddTitle(t, "زنجیر آزمون"); item(t); });
+            Assert.Equal("خریدار آزمون", Scalar("SELECT onvan_hes FROM ONVJOZ WHERE kol_no='" + customer + "'").ToString().Trim());
+            Assert.Equal(2, gold.Length);
+            Assert.Equal("کار وزنی", Scalar("SELECT grp_type FROM GTALA WHERE grp='" + made + "'").ToString().Trim());
+            Assert.Equal(2, (int)Scalar("SELECT COUNT(*) FROM TALA WHERE code_kala IN ('" + ring + "','" + chain + "') AND ayar=750 AND kol_no='" + stock + "'"));
+            int sanad = 0;
+            using (new Invoices.InvoiceTests(_p)) // the invoices' settings: Main's scale, no invoice SMS
+            Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(false), f =>
             {
-                Ui.WithForm(new FrGrp { _a_P_TypeForm = true, _a_P_id = "1" }, f => f._a_G_Save(false, "81", "گروه آزمون"));
-                Ui.WithForm(new FrTala { _a_P_TypeForm = true, _a_P_id = "1", _a_P_GroupNo = "81" }, f => f._a_G_Save(false, "8101", "انگشتر"));
-            });
-            Assert.Equal("گروه آزمون", Scalar("SELECT grp_name FROM GTALA WHERE grp='81'").ToString().Trim());
-            Assert.Equal("81", Scalar("SELECT grp FROM TALA WHERE code_kala='8101'").ToString().Trim());
+                sanad = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "3";
+                f._a_P_KolNo = customer;
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // the line window: each item's code, Enter, its weight, fee and total, save; Esc when done
+                Ui.OnShown<FrRizFactor>(r =>
+                {
+                    foreach (var code in new[] { ring, chain })
+                    {
+                        r._a_P_codeKala = code;
+                        Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Return));
+                        r._a_P_Vazn = 10;
+                        r._a_P_Fee = 30000000;
+                        r._a_P_Jam = 300000000;
+                        // "a second carat for this item?" is answered Yes: the carat pop-up takes the item's 750
+                        Ui.OnShown<FrPopAyar>(a => { a._a_P_Ayar = 750; Call(a, "_o_btnSabt_Click", a, EventArgs.Empty); });
+                        Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
+                    }
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                });
+                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            string lines = "FROM FACTOR WHERE sho_sanad=" + sanad + " AND code_kala IN ('" + ring + "','" + chain + "') AND kol_no='" + customer + "' AND taraf='" + stock + "'";
+            Assert.Equal(2, (int)Scalar("SELECT COUNT(*) " + lines));
+            // posted: the customer is debited the lines' total, the items' account credited their 20 grams
+            Assert.True(Convert.ToDouble(Scalar("SELECT SUM(jam) " + lines)) > 0);
+            Assert.Equal(Convert.ToDouble(Scalar("SELECT SUM(jam) " + lines)), Convert.ToDouble(Scalar("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=" + sanad + " AND kol_no='" + customer + "' AND flag=0")));
+            Assert.Equal(20d, Convert.ToDouble(Scalar("SELECT SUM(bedbesgns) FROM MOEIN WHERE sho_sanad=" + sanad + " AND kol_no='" + stock + "' AND flag=1")));
         }
 
         static void Click(Form f, string name = "_o_btnSabt_Click") { Call(f, name, null, EventArgs.Empty); }

@@ -34,8 +34,13 @@ namespace Telbelio.Menu.Editor.OnvanKala
         {
             Length = 2; Code1 = "-1"; Code2 = "-1"; Grp = "-1";
         }
-        /// <summary>The next two-digit code; 10 while only the one-digit system group stands.</summary>
-        protected override string _f_NewCode() { return System.Math.Max(10, new _a_C_Grp_db()._a_G_getID()).ToString(); }
+        /// <summary>The next free two-digit code: past the one-digit system group, and no item's code (for which the goods list opens the item).</summary>
+        protected override string _f_NewCode()
+        {
+            int code = System.Math.Max(10, (int)new _a_C_Grp_db()._a_G_getID());
+            while (_f_Exists(code.ToString()) || new _a_C_Tala_db()._a_G_isKala(code.ToString())) code++;
+            return code.ToString();
+        }
         protected override bool _f_Exists(string Code) { return new _a_C_Grp_db()._a_G_isGrp(Code); }
         protected override string _f_CanDelete(string Code)
         {

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Onvan;
 using Xunit;
+using static Telbelio.Tests.Titles.TitleTests;
 
 namespace Telbelio.Tests.English
 {
@@ -27,7 +28,8 @@ namespace Telbelio.Tests.English
             typeof(_a_C_FrOnvList).GetMethod("_o_grid_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, new KeyEventArgs(k) });
 
         /// <summary>Clicks an En.Frm1 menu entry that opens the two-level list editor and works it as a
-        /// user does: a new top title, Enter on it, the lower level's titles, Esc back and Esc out.</summary>
+        /// user does: a new top title, Enter on it, the lower level's titles, Esc back and Esc out
+        /// (titles typed into the code/name pop-up with TitleTests.AddTitle).</summary>
         static void RunEditor(string menu, Action<_a_C_FrOnvList> top, Action<_a_C_FrOnvList> lower)
         {
             EnglishMainTests.InEnglish(() =>
@@ -36,7 +38,7 @@ namespace Telbelio.Tests.English
                 var t = new Timer { Interval = 200 };
                 t.Tick += (s, e) =>
                 {
-                    if (busy) return;
+                    if (busy || Application.OpenForms.OfType<Menu.Editor.OnvanKala.En.FrPopInsert>().Any(x => x.Visible)) return;
                     var f = Application.OpenForms.OfType<_a_C_FrOnvList>().LastOrDefault(x => x.Visible);
                     if (f == null) return;
                     busy = true;
@@ -60,12 +62,12 @@ namespace Telbelio.Tests.English
         public void EnglishAccountTitlesAreDefinedRenamedAndDeleted()
         {
             string lowerType = null;
-            RunEditor("toolOnvan_Click", f => f._a_G_Save(false, "82", "English main"), f =>
+            RunEditor("toolOnvan_Click", f => AddTitle(f, "English main", "82"), f =>
             {
                 lowerType = f.GetType().FullName;
-                f._a_G_Save(false, "820001", "English detail");
-                f._a_G_Save(true, "820001", "English detail 2");
-                f._a_G_Save(false, "820002", "To delete");
+                AddTitle(f, "English detail", "820001");
+                RenameTitle(f, "English detail 2");
+                AddTitle(f, "To delete", "820002");
                 f._a_G_DeleteCode("820002", "To delete");
             });
             Assert.Equal("Telbelio.Menu.Editor.OnvanHes.En.FrOnvJoz", lowerType);
@@ -78,10 +80,10 @@ namespace Telbelio.Tests.English
         public void EnglishGroupsAndGoldItemsAreDefined()
         {
             string lowerType = null;
-            RunEditor("toolKala_Click", f => f._a_G_Save(false, "82", "English group"), f =>
+            RunEditor("toolKala_Click", f => AddTitle(f, "English group", "82"), f =>
             {
                 lowerType = f.GetType().FullName;
-                f._a_G_Save(false, "8201", "English ring");
+                AddTitle(f, "English ring", "8201");
             });
             Assert.Equal("Telbelio.Menu.Editor.OnvanKala.En.FrTala", lowerType);
             Assert.Equal("English group", Scalar("SELECT grp_name FROM GTALA WHERE grp='82'").ToString().Trim());

@@ -143,10 +143,10 @@ namespace Telbelio.Tests.English
         public void EnglishPurchaseAndReceiptArePostedToTheLedger()
         {
             // the seller and the customer from the English account titles (En.Frm1's Titles menu)
-            EnglishTitleTests.RunEditor("toolOnvan_Click", f => f._a_G_Save(false, "78", "English trade"), f =>
+            EnglishTitleTests.RunEditor("toolOnvan_Click", f => Titles.TitleTests.AddTitle(f, "English trade", "78"), f =>
             {
-                f._a_G_Save(false, "780001", "Gold seller");
-                f._a_G_Save(false, "780002", "Cash customer");
+                Titles.TitleTests.AddTitle(f, "Gold seller", "780001");
+                Titles.TitleTests.AddTitle(f, "Cash customer", "780002");
             });
             var before = TrialBalance();
             int buy = Record("6", kind: "2", line: () => EnterLine("7706", 10, 0, 29000000, 290000000), kol: "780001");

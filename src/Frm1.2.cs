@@ -162,9 +162,10 @@ namespace Telbelio
             //DECLARE Var
             var bkupLocal = false;
 
-            // Only a user whose type is the system-administrator title may back up, unless
-            // _isNotBkupAdmin is true. Any other user leaves silently, with no message.
-            if (_a_P_TypeID != "مدیر سیستم" && FrParameters._isNotBkupAdmin != true) return;
+            // Only a user whose type is the system-administrator title (either spelling of yeh; the
+            // users screen stores the Arabic one) may back up, unless _isNotBkupAdmin is true.
+            // Any other user leaves silently, with no message.
+            if (_a_P_TypeID != "مدیر سیستم" && _a_P_TypeID != "مدير سيستم" && FrParameters._isNotBkupAdmin != true) return;
             _o_cmd = new _a_C_bkup();
             var tURL = "";
             var tPath = "NULL"; //zip file

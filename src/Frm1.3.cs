@@ -252,8 +252,7 @@ namespace Telbelio
                 if (DateTime.Now.Month < 10)
                     mMonth = "0" + mMonth;
 
-                // An empty _ServerUsbURL makes this path "\<name>.bak", which is relative to the
-                // current drive's root.
+                // The settings screen's backup folder (_ServerUsbURL) takes this backup too.
                 string strPatch = Telbelio.Menu.Utils.FrParameters._ServerUsbURL;
                 strPatch = strPatch + "\\" + System.DateTime.Now.Year.ToString() + mMonth + mDay + _a_P_DbName + ".bak";
 

@@ -2034,23 +2034,23 @@ namespace Telbelio.En
             string _dirFlash = "";
             if (new MsgBox().ShowMessage(Handle.ToInt32(), "افتتاحیه میان دوره انجام شود؟",
              "! افتتاحیه میان دوره ", "بلی", "خیر", "",
-             MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.OK)
+             MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
             {
                 if (new MsgBox().ShowMessage(Handle.ToInt32(), "کلیه اطلاعات اسناد سال جاری حذف و از تاریخ خاص انتخابی اطلاعات منتقل می گردد آیا مطمئن هستید؟",
                  "! حذف اسناد سال جاری ", "بلی", "خیر", "",
-                 MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.OK)
+                 MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                 {
                     if (new MsgBox().ShowMessage(Handle.ToInt32(), "آیا از اطلاعات سال جاری پشتیبانی مطمئن دریافت کرده اید؟ درصورتیکه انجام نداده اید تهیه نمایید و عملیات فوق را ادامه دهید",
                      "! پشتیبانی تهیه نمایید ", "بلی", "خیر", "",
-                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.OK)
+                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                         if (new MsgBox().ShowMessage(Handle.ToInt32(), "عملیات فوق سند افتتاحیه به تاریخ انتخابی می زند و الباقی اسناد نقل داده میشود آیا مطمئن به ادامه این عملیات هستید؟",
                      "! تایید عملیات افتتاحیه  ", "بلی", "خیر", "",
-                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.OK)
+                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                         {
                             if (new MsgBox().ShowMessage(Handle.ToInt32(), "لطفا یک عدد فلش مموری مطمئن به رایانه خود اتصال دهید و ادامه را کلیک نمایید تا سیستم نقطه بازگشت جهت عملیات داشته باشد",
                      "! پشتیبانی ضروری  ", "تایید", "صرفه نظر", "",
-                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.OK)
+                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                             {
 
                                 if (FrParameters._ServerUsbURL != "")

@@ -1,7 +1,7 @@
 // A small stand-in for Microsoft SQL Server, speaking TDS in front of SQLite.
 // Entry point: dotnet SqlServer.dll <port> <dataDir> <schemaDir>
-// Listens on 127.0.0.1:<port>; one SQLite file per database in <dataDir>; sysAcc is created from
-// <schemaDir>/sysAcc.sql, every other database from <schemaDir>/year.sql.
+// Listens on 127.0.0.1:<port>; one SQLite file per database in <dataDir>; at start it makes the
+// installation's databases: sysAcc from <schemaDir>/sysAcc.sql and each year it lists from <schemaDir>/year.sql.
 using System.Net;
 using System.Net.Sockets;
 
@@ -18,6 +18,7 @@ public static class Program
         }
         int port = int.Parse(args[0]);
         var server = new Server(Path.GetFullPath(args[1]), Path.GetFullPath(args[2]));
+        server.Install();
         var listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
         Console.WriteLine("listening on 127.0.0.1:" + port);

@@ -1,6 +1,6 @@
 // A small stand-in for SQL Server (TDS in front of SQLite): the set of databases, one SQLite file
-// each in the data folder. A database is created on first use from the schema scripts
-// (sysAcc.sql for sysAcc, year.sql for every other one; master may stay empty).
+// each in the data folder: master (empty), the installation's (sysAcc and its years, from the
+// schema scripts sysAcc.sql and year.sql) and those CREATE DATABASE or RESTORE make.
 using System.Text.RegularExpressions;
 
 namespace SqlServerStub;
@@ -32,20 +32,42 @@ public sealed class Server
         return names;
     }
 
-    /// <summary>Creates the database from its schema script when its file does not exist yet.</summary>
-    public void EnsureDatabase(string db, bool create = true)
+    /// <summary>
+    /// The installation's databases, as its setup makes them: sysAcc from sysAcc.sql and, for each
+    /// year sysAcc lists (SAL), the year's database tala + year from year.sql. Kept when they exist.
+    /// </summary>
+    public void Install()
     {
-        if (!ValidName(db)) throw new SqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.", 16);
+        CreateFrom("sysAcc", "sysAcc.sql");
+        List<object> years;
+        using (var x = new Executor(this)) { x.OpenFile("sysAcc"); years = x.QueryValues("SELECT sal FROM SAL"); }
+        foreach (var sal in years) CreateFrom("tala" + Convert.ToString(sal)!.Trim(), "year.sql");
+    }
+
+    void CreateFrom(string db, string script)
+    {
         lock (_lock)
         {
             if (Exists(db)) return;
-            if (!create) throw new SqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.", 16);
-            string script = db.Equals("master", StringComparison.OrdinalIgnoreCase) ? null
-                : Path.Combine(SchemaDir, db.Equals("sysAcc", StringComparison.OrdinalIgnoreCase) ? "sysAcc.sql" : "year.sql");
             using var x = new Executor(this);
             x.OpenFile(db);
-            if (script != null && File.Exists(script))
-                x.RunScript(File.ReadAllText(script), Console.Error);
+            x.RunScript(File.ReadAllText(Path.Combine(SchemaDir, script)), Console.Error);
+        }
+    }
+
+    /// <summary>
+    /// A database this server holds (master always; the others once the installation, CREATE
+    /// DATABASE or RESTORE made them); any other name is refused, as SQL Server does.
+    /// </summary>
+    public void EnsureDatabase(string db)
+    {
+        lock (_lock)
+        {
+            if (Server.ValidName(db) && Exists(db)) return;
+            if (!"master".Equals(db, StringComparison.OrdinalIgnoreCase))
+                throw new SqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.", 16);
+            using var x = new Executor(this);
+            x.OpenFile(db);
         }
     }
 

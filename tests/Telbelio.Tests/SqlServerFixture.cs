@@ -41,7 +41,7 @@ namespace Telbelio.Tests
         /// <summary>Starts a private instance (for a test that needs its own server or schema folder).</summary>
         public static SqlServerFixture Start(string schemaDir = null) => new SqlServerFixture(schemaDir ?? Path.Combine(RepoRoot, "src", "db"));
 
-        /// <summary>Connection string for a database (created on first use from src/db).</summary>
+        /// <summary>Connection string for a database the server holds (sysAcc and tala1404 from src/db at start, or one made by CREATE DATABASE or RESTORE).</summary>
         public string ConnectionString(string database) => $"server=127.0.0.1,{Port};database={database};user id=sa;password=x";
 
         /// <summary>The checkout root: the nearest folder above the test assembly that holds src and stubs.</summary>

@@ -135,8 +135,8 @@ namespace Telbelio.Menu.Utils
         public static bool _isSmsPattern;
         public static bool _isNotGetPriceFromProductTable;
 
-        // Folders that the settings screen does not hold. _ServerURL is the server's share from
-        // db\ServerDbUrl.txt; an empty _ServerUsbURL turns the second (flash) backup off.
+        // _ServerURL is the server's share from db\ServerDbUrl.txt; _ServerUsbURL, the flash backup
+        // folder, is the settings screen's one backup folder.
         public static string _ServerURL = "";
         public static string _ServerUsbURL = "";
         public static string _ServerTempSendFile = "";
@@ -270,6 +270,7 @@ namespace Telbelio.Menu.Utils
             _isNotGetPriceFromProductTable = p._a_P_isNotGetPriceFromProductTable;
 
             _ServerURL = Program.MyServerDbUrl ?? "";
+            _ServerUsbURL = _BkupURL;
             _ServerTempSendFile = _BkupURL;
             _ServerURLApp = Application.StartupPath;
         }

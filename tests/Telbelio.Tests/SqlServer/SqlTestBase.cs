@@ -9,8 +9,16 @@ namespace Telbelio.Tests.SqlServer
         protected readonly SqlServerFixture Db;
         protected SqlTestBase(SqlServerFixture db) { Db = db; }
 
+        /// <summary>Opens database db, made first with CREATE DATABASE when the server does not hold it.</summary>
         protected SqlConnection Open(string db)
         {
+            using (var m = new SqlConnection(Db.ConnectionString("master")))
+            {
+                m.Open();
+                var create = new SqlCommand("IF DB_ID(@db) IS NULL BEGIN DECLARE @s nvarchar(300) = N'CREATE DATABASE ' + QUOTENAME(@db); EXEC(@s) END", m);
+                create.Parameters.AddWithValue("@db", db);
+                create.ExecuteNonQuery();
+            }
             var c = new SqlConnection(Db.ConnectionString(db));
             c.Open();
             return c;

@@ -50,7 +50,6 @@ namespace Telbelio.Classes.Db.Admin.Users
         /// </summary>
         public void _a_G_Insert(string Password, string Username, string Userlevel, string Usercode, string User_Name, string UserTelNo, string UserEmail, string us_id)
         {
-            us_id = new WelriBex.BelvaTro()._a_G_Encoding(us_id);
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
             Password = new WelriBex.BelvaTro()._a_G_Encoding(Password);
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
@@ -87,7 +86,6 @@ namespace Telbelio.Classes.Db.Admin.Users
         /// </summary>
         public void _a_G_Update(string Username, string Userlevel, string Usercode, string User_Name, string UserTelNo, string UserEmail, string us_id)
         {
-            us_id = new WelriBex.BelvaTro()._a_G_Encoding(us_id);
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
             string Query = "UPDATE PSW  SET    userlevel = '" + _a_G_Sql(Userlevel) + "',usercode  = '" + _a_G_Sql(Usercode) + "',user_name = '" + _a_G_Sql(User_Name) + "',user_tel  = '" + _a_G_Sql(UserTelNo) + "',user_email  = '" + _a_G_Sql(UserEmail) + "' WHERE username='" + _a_G_Sql(Username) + "'";
@@ -104,7 +102,6 @@ namespace Telbelio.Classes.Db.Admin.Users
         /// </summary>
         public void _a_G_UpdatePassword(string Username, string Password, string us_id)
         {
-            us_id = new WelriBex.BelvaTro()._a_G_Encoding(us_id);
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
             Password = new WelriBex.BelvaTro()._a_G_Encoding(Password);
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
@@ -118,7 +115,6 @@ namespace Telbelio.Classes.Db.Admin.Users
         }
         public void _a_G_Delete(string Password, string Username, string Userlevel, string Usercode, string us_id)
         {
-            us_id = new WelriBex.BelvaTro()._a_G_Encoding(us_id);
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
             Password = new WelriBex.BelvaTro()._a_G_Encoding(Password);
             _o_cmd = new Classes.PUB.DB._a_C_mydb();

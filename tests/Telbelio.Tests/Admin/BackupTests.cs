@@ -33,18 +33,20 @@ namespace Telbelio.Tests.Admin
             Assert.True(f._a_P_Result, string.Join(" | ", Ui.Messages));
         });
 
-        /// <summary>The manual backup of the main window: bkup2.bak in the backup folder and a zip of it on the desktop.</summary>
+        /// <summary>The manual backup of the main window as user 1 of a fresh installation gets it after the login:
+        /// bkup2.bak in the backup folder chosen on the settings screen and a zip of it on the desktop.</summary>
         (string bak, string zip) BackUp()
         {
             var dir = Path.Combine(Path.GetTempPath(), "p12bk" + System.Guid.NewGuid().ToString("N"));
             var desk = Directory.CreateDirectory(dir + "desk").FullName;
-            FrParameters._BkupURL = dir;
             Program.IsCloud = true; Program.EmailCloud = "";
             Program.MyDesktopUrl = desk;
             Ui.Run(() =>
             {
-                var m = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" };
+                var m = Login();
+                SetBackupFolder(m, dir);
                 Call(m, "toolBkup_Click", null, null);
+                Logout(m);
             });
             return (Path.Combine(dir, "bkup2.bak"), Directory.GetFiles(desk, "*.zip").SingleOrDefault());
         }

@@ -53,23 +53,42 @@ namespace Telbelio.Tests.Admin
             if (error != null) throw new Exception("window code failed", error);
         }
 
+        int Count(string db, string sql)
+        {
+            using (var c = new SqlConnection(_p.Sql.ConnectionString(db)))
+            { c.Open(); return Convert.ToInt32(new SqlCommand(sql, c).ExecuteScalar()); }
+        }
+
+        /// <summary>The new year from the main window after the login (new year, balances carried on a chosen
+        /// date): its database is a copy of the old one (every table, user and setting) with the opening
+        /// balances, and the login to that year opens the main window on it.</summary>
         [Fact]
-        public void NewYearOpensWithTheOldYearsBalances()
+        public void NewYearIsACopyOfTheOldOneWithItsBalancesAndOpensAfterTheLogin()
         {
             var m = new _a_C_Moein_db();
             m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 0, 1000, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
             m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 1, 300, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
             m._a_G_Insert(912501, "1404/02/01", "912502", "p12", 1, 0, 5.5, 0, 0, 0, 0, "", 0, "", 0, "1");
-            string sal = (new _a_C_mydb()._a_G_GetLastDB() + 1).ToString(), db = "tala" + sal;
+            string sal = (new _a_C_mydb()._a_G_GetLastDB() + 1).ToString(), db = "tala" + sal, opened = null;
+            const string tables = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE='BASE TABLE'";
             try
             {
                 Drive(() =>
                 {
-                    var f = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" };
+                    var f = Login();
                     Call(f, "toolEftetah_Click", null, null);
                     Assert.Equal(db, f._a_P_DbName);
+                    Logout(f);
+                    f = Login();
+                    opened = Frm1.currentDbName;
+                    Logout(f);
                 });
+                Assert.Equal(db, opened);
                 Assert.Equal(1, (int)Scalar("sysAcc", "SELECT COUNT(*) FROM SAL WHERE sal=@v", sal));
+                Assert.Equal(Count(ProgramFixture.Year, tables), Count(db, tables));
+                Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='HAVALE'"));
+                foreach (var t in new[] { "PSW", "PSW_ACCESS", "MOASES", "ONVJOZ" })
+                    Assert.Equal(Count(ProgramFixture.Year, "SELECT COUNT(*) FROM " + t), Count(db, "SELECT COUNT(*) FROM " + t));
                 Assert.Equal(0, (int)Scalar(db, "SELECT COUNT(*) FROM MOEIN WHERE sharh=@v", "p12"));
                 Assert.Equal(700m, Scalar(db, "SELECT SUM(bedbesnag) FROM MOEIN WHERE kol_no=@v AND flag=0", "912501"));
                 Assert.Equal(5.5m, Scalar(db, "SELECT SUM(bedbesgns) FROM MOEIN WHERE kol_no=@v AND flag=1", "912502"));
@@ -77,9 +96,27 @@ namespace Telbelio.Tests.Admin
             }
             finally
             {
-                Frm1.currentDbName = ProgramFixture.Year;
+                Frm1.currentDbName = Frm1.dbName = ProgramFixture.Year;
                 Scalar("sysAcc", "DELETE FROM SAL WHERE sal=@v; SELECT 0", sal);
+                Scalar("master", "IF DB_ID(@v) IS NOT NULL EXEC('DROP DATABASE ' + @v); SELECT 0", db);
             }
+        }
+
+        /// <summary>The mid-period opening from the main window after the login: its five questions answered
+        /// Yes, the restore point is written into the backup folder chosen on the settings screen.</summary>
+        [Fact]
+        public void MidPeriodOpeningWritesItsRestorePointIntoTheBackupFolder()
+        {
+            var dir = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p19mid" + Guid.NewGuid().ToString("N"))).FullName;
+            Ui.Run(() =>
+            {
+                var f = Login();
+                SetBackupFolder(f, dir);
+                Call(f, "toolEftetah2_Click", null, null);
+                Logout(f);
+            });
+            Assert.Contains(Ui.Messages, x => x.Contains("با موفقیت انجام شد"));
+            Assert.Single(System.IO.Directory.GetFiles(dir, "*" + ProgramFixture.Year + ".bak"));
         }
     }
 }

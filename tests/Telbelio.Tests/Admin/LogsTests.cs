@@ -69,5 +69,40 @@ namespace Telbelio.Tests.Admin
             Ui.Run(() => Ui.WithForm(new FrmSvbg { _a_P_id = "1", _a_P_Username = "1", _a_P_Date1 = Today, _a_P_Date2 = Today, _a_P_TypeForm = false }, f =>
                 Assert.Contains(Show(f).Rows.Cast<DataRow>(), r => r[2].ToString().Contains("p126"))));
         }
+
+        /// <summary>The users' log from the users screen after the login: a user added (Insert) and deleted
+        /// (Delete) there by user 1, then F4 on user 1's row with today's dates lists both.</summary>
+        [Fact]
+        public void AddedAndDeletedUserAreInTheUsersLog()
+        {
+            DataTable log = null;
+            Ui.Run(() =>
+            {
+                var main = Login();
+                Call(main, "toolUsMng_Click", null, null);
+                var users = Application.OpenForms.OfType<FrmUser>().Single();
+                var g = Field<DataGridView>(users, "_o_grid");
+                void Key(string user, Keys key)
+                {
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value?.ToString().Trim() == user).Cells[0];
+                    Call(users, "_o_grid_KeyDown", g, new KeyEventArgs(key));
+                }
+                Ui.OnShown<FrmUserPop>(f =>
+                {
+                    f._a_P_CurrentID = "9191"; f._a_P_User_Name = "Log"; f._a_P_UserTypeIndex = 3;
+                    f._a_P_Psw = "77"; f._a_P_PswConfirm = "77";
+                    Call(f, "_o_btn_Click", null, null);
+                });
+                Call(users, "_o_grid_KeyDown", g, new KeyEventArgs(Keys.Insert));
+                Key("9191", Keys.Delete);
+                Ui.OnShown<Menu.Editor.OnvanKala.FrPopGetDateKala>(d => { d._a_P_Date1 = Today; d._a_P_Date2 = Today; Call(d, "_o_btnSabt_Click", null, null); });
+                Ui.OnShown<FrmSvbg>(f => { log = Show(f); f.Close(); });
+                Key("1", Keys.F4);
+                users.Close(); Logout(main);
+            });
+            var texts = log.Rows.Cast<DataRow>().Select(r => r[2].ToString()).ToList();
+            Assert.Contains(texts, t => t.Contains("اضافه کاربر") && t.Contains("9191"));
+            Assert.Contains(texts, t => t.Contains("حذف کاربر") && t.Contains("9191"));
+        }
     }
 }

@@ -28,6 +28,50 @@ namespace Telbelio.Tests.Admin
         internal static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        /// <summary>The login as Main opens it: user 1 with an empty password on the year it lists last;
+        /// returns the main window it opens (the modal lists its Shown opens are closed, and closing it
+        /// no longer ends the program). Runs inside Ui.Run.</summary>
+        internal static Frm1 Login()
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 300 };
+            closer.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is WelriBex.AriaMsgFrm)).ToList()) d.Close(); };
+            closer.Start();
+            var login = new Forms.Admin.Login.FrLogin();
+            login.Show();
+            Application.DoEvents();
+            Field<Classes.PUB.CTRL._a_C_TxT>(login, "_o_txtUsID").Text = "1";
+            Field<Classes.PUB.CTRL._a_C_Btn>(login, "_o_btnLogin").PerformClick();
+            var main = Field<Frm1>(login, "_o_frmMain");
+            main.FormClosed -= (FormClosedEventHandler)System.Delegate.CreateDelegate(typeof(FormClosedEventHandler), main, "Frm1_FormClosed");
+            main.FormClosing -= (FormClosingEventHandler)System.Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "Frm1_FormClosing");
+            Application.DoEvents();
+            closer.Stop();
+            login.Dispose();
+            return main;
+        }
+
+        /// <summary>Closes the main window of Login, with the menu its Shown drops down (left open, Mono paints it
+        /// after the window is gone and fails).</summary>
+        internal static void Logout(Frm1 main)
+        {
+            foreach (var item in Field<MenuStrip>(main, "menuStrip1").Items.OfType<ToolStripMenuItem>()) item.DropDown.Close();
+            Application.DoEvents();
+            main.Hide(); main.Dispose();
+        }
+
+        /// <summary>The settings screen from the main window's menu: the backup folder typed and saved.</summary>
+        internal static void SetBackupFolder(Frm1 main, string dir)
+        {
+            Ui.OnShown<Menu.Utils.FrParameters>(f =>
+            {
+                var u = Field<Classes.Db.Utils.UsParameters>(f, "_o_usParameters");
+                Field<Control>(u, "_o_TxTBkupAddress").Text = dir;
+                Call(u, "_o_btnSabt_Click", null, null);
+                f.Close();
+            });
+            Call(main, "toolParam_Click", null, null);
+        }
+
         object Scalar(string sql, string user)
         {
             using (var c = new SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))

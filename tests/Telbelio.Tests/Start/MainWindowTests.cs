@@ -19,7 +19,7 @@ namespace Telbelio.Tests.Start
         static readonly string[] KnownFailing = { };
 
         /// <summary>The main window as the login opens it, each menu entry and status link clicked in turn,
-        /// every question answered No (toolYes, the exit, ends the program and is left out).</summary>
+        /// every question answered No (toolYes, the exit, ends the program and is left out, as is toolBkup).</summary>
         [Fact]
         public void MainWindowOpensEveryScreen()
         {
@@ -45,7 +45,8 @@ namespace Telbelio.Tests.Start
                 CloseAllBut(f);
                 Assert.Equal(ProgramFixture.Year, Frm1.currentDbName);
                 var strips = new ToolStrip[] { Field<MenuStrip>(f, "menuStrip1"), Field<StatusStrip>(f, "statusStrip1") };
-                foreach (var item in strips.SelectMany(Items).Where(i => HasClick(i) && i.Name != "toolYes"))
+                // toolBkup, the backup by hand, asks for a file name: its own job (Admin.BackupTests).
+                foreach (var item in strips.SelectMany(Items).Where(i => HasClick(i) && i.Name != "toolYes" && i.Name != "toolBkup"))
                 {
                     int before = failures.Count;
                     try { item.PerformClick(); Application.DoEvents(); }

@@ -93,8 +93,9 @@ namespace Telbelio.Tests.Start
                             var closer = new System.Windows.Forms.Timer { Interval = 300 };
                             closer.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is WelriBex.AriaMsgFrm)).ToList()) { shown.Add(d.GetType().Name); d.Close(); } };
                             closer.Start();
+                            bool done = false; f.Shown += (s, e) => done = true; // after the window's own Shown handler
                             f.Show();
-                            Application.DoEvents();
+                            for (var w = System.Diagnostics.Stopwatch.StartNew(); !done && w.Elapsed.TotalSeconds < 60;) Application.DoEvents();
                             closer.Stop();
                             fee = Field<Control>(Field<Control>(f, "_a_C_NerkhOnline1"), "_o_lblSumFee18G").Text;
                             CloseAllBut(f);

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Telbelio.Classes.Db.Sanad.Sanad;
 using Telbelio.Classes.PUB.DB;
 using Xunit;
 using static Telbelio.Tests.Admin.UsersTests;
+using static Telbelio.Tests.Titles.TitleTests;
 
 namespace Telbelio.Tests.Admin
 {
@@ -65,10 +65,17 @@ namespace Telbelio.Tests.Admin
         [Fact]
         public void NewYearIsACopyOfTheOldOneWithItsBalancesAndOpensAfterTheLogin()
         {
-            var m = new _a_C_Moein_db();
-            m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 0, 1000, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
-            m._a_G_Insert(912501, "1404/02/01", "912501", "p12", 1, 300, 0, 0, 0, 0, 0, "", 0, "", 0, "1");
-            m._a_G_Insert(912501, "1404/02/01", "912502", "p12", 1, 0, 5.5, 0, 0, 0, 0, "", 0, "", 0, "1");
+            // a customer and a stock account, an item of 750 on that stock, sold to the customer on an invoice
+            string customer = null, stock = null, ring = null;
+            Editor("toolOnvan_Click", "91", "مشتریان سال", null, j => customer = AddTitle(j, "خریدار سال"));
+            Editor("toolOnvan_Click", "92", "موجودی سال", null, j => stock = AddTitle(j, "انبار سال"));
+            Editor("toolKala_Click", "21", "طلای سال", null, t => { ring = AddTitle(t, "انگشتر سال", "2101"); TypeCell(t, "عیار", "750"); TypeCell(t, "حساب", stock); });
+            int sanad = Sell(_p, customer, ring);
+            string posted = "SELECT SUM({0}) FROM MOEIN WHERE sho_sanad=" + sanad + " AND kol_no=@v AND flag={1}";
+            decimal owed = Convert.ToDecimal(Scalar(ProgramFixture.Year, string.Format(posted, "bedbesnag", 0), customer)),
+                grams = Convert.ToDecimal(Scalar(ProgramFixture.Year, string.Format(posted, "bedbesgns", 1), stock));
+            Assert.True(owed > 0);
+            Assert.Equal(10m, grams);
             string sal = (new _a_C_mydb()._a_G_GetLastDB() + 1).ToString(), db = "tala" + sal, opened = null;
             const string tables = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE='BASE TABLE'";
             try
@@ -89,10 +96,12 @@ namespace Telbelio.Tests.Admin
                 Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='HAVALE'"));
                 foreach (var t in new[] { "PSW", "PSW_ACCESS", "MOASES", "ONVJOZ" })
                     Assert.Equal(Count(ProgramFixture.Year, "SELECT COUNT(*) FROM " + t), Count(db, "SELECT COUNT(*) FROM " + t));
-                Assert.Equal(0, (int)Scalar(db, "SELECT COUNT(*) FROM MOEIN WHERE sharh=@v", "p12"));
-                Assert.Equal(700m, Scalar(db, "SELECT SUM(bedbesnag) FROM MOEIN WHERE kol_no=@v AND flag=0", "912501"));
-                Assert.Equal(5.5m, Scalar(db, "SELECT SUM(bedbesgns) FROM MOEIN WHERE kol_no=@v AND flag=1", "912502"));
-                Assert.Equal("1405/01/01", Scalar(db, "SELECT MAX(date_sanad) FROM MOEIN WHERE kol_no=@v", "912502").ToString().Trim());
+                // the invoice stays in the old year; its customer's debt and the stock's grams open the new one
+                Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM FACTOR"));
+                Assert.Equal(0, (int)Scalar(db, "SELECT COUNT(*) FROM MOEIN WHERE sharh<>@v", "سند افتتاحیه"));
+                Assert.Equal(owed, Convert.ToDecimal(Scalar(db, "SELECT SUM(bedbesnag) FROM MOEIN WHERE kol_no=@v AND flag=0", customer)));
+                Assert.Equal(grams, Convert.ToDecimal(Scalar(db, "SELECT SUM(bedbesgns) FROM MOEIN WHERE kol_no=@v AND flag=1", stock)));
+                Assert.Equal("1405/01/01", Scalar(db, "SELECT MAX(date_sanad) FROM MOEIN WHERE kol_no=@v", stock).ToString().Trim());
             }
             finally
             {

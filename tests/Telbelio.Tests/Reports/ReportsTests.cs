@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Telbelio.Forms.Report2;
 using Xunit;
+using static Telbelio.Tests.Titles.TitleTests;
 
 namespace Telbelio.Tests.Reports
 {
@@ -90,23 +91,19 @@ namespace Telbelio.Tests.Reports
         public void BalanceSheetSumsTwoDaysOfInvoicesAndReceipts()
         {
             const string d1 = "1404/09/01", d2 = "1404/09/02";
-            // no window gives a goods group a type other than gold: the made pieces' group is stored as the group window would
-            new Classes.Db.Onvan.Kala._a_C_Grp_db()._a_G_Insert("Q3", "ساخته p21", "کار تعدادی", "1");
-            Ui.Run(() =>
-            {
-                Ui.WithForm(new Menu.Editor.OnvanHes.FrOnvJoz { _a_P_TypeForm = true, _a_P_id = "1", _a_P_KolCode = "23" }, f => f._a_G_Save(false, "239211", "خریدار p21"));
-                Ui.WithForm(new Menu.Editor.OnvanKala.FrTala { _a_P_TypeForm = true, _a_P_id = "1", _a_P_GroupNo = "11" }, f => f._a_G_Save(false, "Q21G", "طلای p21"));
-                Ui.WithForm(new Menu.Editor.OnvanKala.FrTala { _a_P_TypeForm = true, _a_P_id = "1", _a_P_GroupNo = "Q3" }, f => f._a_G_Save(false, "Q21K", "انگشتر p21"));
-            });
+            // the buyer, a gold item and a ring of a group of type کار تعدادی, typed into the title windows
+            Editor("toolOnvan_Click", "23", null, null, j => AddTitle(j, "خریدار p21", "239211"));
+            Editor("toolKala_Click", "11", null, null, t => AddTitle(t, "طلای p21", "1121"));
+            Editor("toolKala_Click", "21", "ساخته p21", g => TypeCell(g, "نوع", "کار تعدادی"), t => AddTitle(t, "انگشتر p21", "2101"));
             var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
             Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
             try
             {
                 // day 1: 10 g of gold and two rings of 6 g with 900,000 labour paid out, 2,000,000 received in cash
-                Invoice(d1, new object[] { "پرداخت", "Q21G", "120000", 1d, 10d, 10d, 0d, 0d }, new object[] { "پرداخت", "Q21K", "120000", 2d, 6d, 6d, 150000d, 900000d },
+                Invoice(d1, new object[] { "پرداخت", "1121", "120000", 1d, 10d, 10d, 0d, 0d }, new object[] { "پرداخت", "2101", "120000", 2d, 6d, 6d, 150000d, 900000d },
                     new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 2000000d });
                 // day 2: 4 g of gold and 500,000 in cash received
-                Invoice(d2, new object[] { "دریافت", "Q21G", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
+                Invoice(d2, new object[] { "دریافت", "1121", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
             }
             finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
             string[] sum = null;
@@ -130,7 +127,7 @@ namespace Telbelio.Tests.Reports
             Assert.EndsWith(";2500000", sum.Single(r => r.StartsWith("12;")));
 
             var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = d1, _a_P_Date2 = d2, _a_P_TypeForm = false };
-            Assert.Contains(Rows(riz, f => f._a_G_SetData()), r => r.Contains(";Q21G;") && r.Contains("239211"));
+            Assert.Contains(Rows(riz, f => f._a_G_SetData()), r => r.Contains(";1121;") && r.Contains("239211"));
         }
 
         [Fact]

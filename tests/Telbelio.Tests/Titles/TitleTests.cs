@@ -99,6 +99,41 @@ namespace Telbelio.Tests.Titles
             return code;
         }
 
+        /// <summary>A sale invoice to <paramref name="customer"/> in the invoice window: each item's code typed into the
+        /// line window with 10 g at 30,000,000, then saved; returns the invoice's number.</summary>
+        internal static int Sell(ProgramFixture p, string customer, params string[] codes)
+        {
+            int sanad = 0;
+            using (new Invoices.InvoiceTests(p)) // the invoices' settings: Main's scale, no invoice SMS
+            Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(false), f =>
+            {
+                sanad = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "3";
+                f._a_P_KolNo = customer;
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // the line window: each item's code, Enter, its weight, fee and total, save; Esc when done
+                Ui.OnShown<FrRizFactor>(r =>
+                {
+                    foreach (var code in codes)
+                    {
+                        r._a_P_codeKala = code;
+                        Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Return));
+                        r._a_P_Vazn = 10;
+                        r._a_P_Fee = 30000000;
+                        r._a_P_Jam = 300000000;
+                        // "a second carat for this item?" is answered Yes: the carat pop-up takes the item's 750
+                        Ui.OnShown<FrPopAyar>(a => { a._a_P_Ayar = 750; Call(a, "_o_btnSabt_Click", a, EventArgs.Empty); });
+                        Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
+                    }
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                });
+                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            return sanad;
+        }
+
         [Fact]
         public void AccountTitlesAtEachLevelAreDefinedRenamedAndDeleted()
         {
@@ -126,34 +161,7 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(2, gold.Length);
             Assert.Equal("کار وزنی", Scalar("SELECT grp_type FROM GTALA WHERE grp='" + made + "'").ToString().Trim());
             Assert.Equal(2, (int)Scalar("SELECT COUNT(*) FROM TALA WHERE code_kala IN ('" + ring + "','" + chain + "') AND ayar=750 AND kol_no='" + stock + "'"));
-            int sanad = 0;
-            using (new Invoices.InvoiceTests(_p)) // the invoices' settings: Main's scale, no invoice SMS
-            Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(false), f =>
-            {
-                sanad = f._a_P_CurrentSanad;
-                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                f._a_P_NoeSanad = "3";
-                f._a_P_KolNo = customer;
-                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                // the line window: each item's code, Enter, its weight, fee and total, save; Esc when done
-                Ui.OnShown<FrRizFactor>(r =>
-                {
-                    foreach (var code in new[] { ring, chain })
-                    {
-                        r._a_P_codeKala = code;
-                        Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Return));
-                        r._a_P_Vazn = 10;
-                        r._a_P_Fee = 30000000;
-                        r._a_P_Jam = 300000000;
-                        // "a second carat for this item?" is answered Yes: the carat pop-up takes the item's 750
-                        Ui.OnShown<FrPopAyar>(a => { a._a_P_Ayar = 750; Call(a, "_o_btnSabt_Click", a, EventArgs.Empty); });
-                        Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
-                    }
-                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
-                });
-                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
-                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
-            }));
+            int sanad = Sell(_p, customer, ring, chain);
             string lines = "FROM FACTOR WHERE sho_sanad=" + sanad + " AND code_kala IN ('" + ring + "','" + chain + "') AND kol_no='" + customer + "' AND taraf='" + stock + "'";
             Assert.Equal(2, (int)Scalar("SELECT COUNT(*) " + lines));
             // posted: the customer is debited the lines' total, the items' account credited their 20 grams

@@ -158,8 +158,13 @@ public sealed class Translator
                     return "((" + Side(bc.FirstExpression, a, b) + ") " + op + " (" + Side(bc.SecondExpression, b, a) + ") COLLATE TSQL)";
                 }
             case BooleanTernaryExpression bt when bt.TernaryExpressionType is BooleanTernaryExpressionType.Between or BooleanTernaryExpressionType.NotBetween:
-                return "(" + Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") +
-                    " BETWEEN (" + Emit(bt.SecondExpression) + ") COLLATE TSQL AND (" + Emit(bt.ThirdExpression) + ") COLLATE TSQL)";
+                {
+                    // text between numbers compares as numbers, as a comparison does (code_kala BETWEEN 1200 AND 1299)
+                    var a = TypeOf(bt.FirstExpression, _scope, Frame); var b = TypeOf(bt.SecondExpression, _scope, Frame);
+                    string first = a != null && b != null && a.IsString && b.IsNumber && b.Name != "bit" ? "tsql_tonum(" + Emit(bt.FirstExpression) + ")" : Emit(bt.FirstExpression);
+                    return "(" + first + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") +
+                        " BETWEEN (" + Emit(bt.SecondExpression) + ") COLLATE TSQL AND (" + Emit(bt.ThirdExpression) + ") COLLATE TSQL)";
+                }
             case LikePredicate lp:
                 return "(tsql_likepat(" + Emit(lp.FirstExpression) + ")" + (lp.NotDefined ? " NOT" : "") + " LIKE tsql_likepat(" + Emit(lp.SecondExpression) + ")" +
                     (lp.EscapeExpression != null ? " ESCAPE " + Emit(lp.EscapeExpression) : "") + ")";

@@ -34,19 +34,20 @@ namespace Telbelio.Tests.English
         {
             EnglishMainTests.InEnglish(() =>
             {
-                int step = 0; bool busy = false;
+                int step = 0; bool busy = false; _a_C_FrOnvList topList = null;
                 var t = new Timer { Interval = 200 };
                 t.Tick += (s, e) =>
                 {
                     if (busy || Application.OpenForms.OfType<Menu.Editor.OnvanKala.En.FrPopInsert>().Any(x => x.Visible)) return;
                     var f = Application.OpenForms.OfType<_a_C_FrOnvList>().LastOrDefault(x => x.Visible);
-                    if (f == null) return;
+                    // the lower list once it shows, then the top list again once the lower one has closed
+                    if (f == null || (step == 1 && f.GetType() == topList.GetType()) || (step == 2 && f.GetType() != topList.GetType())) return;
                     busy = true;
                     f.BeginInvoke((Action)(() =>
                     {
-                        busy = false; // the keys below may open the next list modally
-                        if (step == 0) { step = 1; top(f); Key(f, Keys.Enter); }
-                        else if (step == 1) { step = 2; lower(f); Key(f, Keys.Escape); }
+                        // busy until the keys that open the next list modally
+                        if (step == 0) { step = 1; topList = f; top(f); busy = false; Key(f, Keys.Enter); }
+                        else if (step == 1) { step = 2; lower(f); busy = false; Key(f, Keys.Escape); }
                         else { t.Stop(); Key(f, Keys.Escape); }
                     }));
                 };

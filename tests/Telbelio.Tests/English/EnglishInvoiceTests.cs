@@ -3,9 +3,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Telbelio.Classes.Db.Onvan.Hesab;
-using Telbelio.Classes.Db.Onvan.Kala;
 using Telbelio.Menu.Editor.Sanad.En;
+using Telbelio.Tests.Titles;
 using Xunit;
 
 namespace Telbelio.Tests.English
@@ -67,13 +66,21 @@ namespace Telbelio.Tests.English
         }
 
         /// <summary>An invoice of the combo's kind (3: TSell) to account 77070x (or <paramref name="kol"/>) with one line of item
-        /// 770x weighing 10 (as the sale test records it), or the line <paramref name="line"/> enters.</summary>
+        /// 770x weighing 10 (as the sale test records it), or the line <paramref name="line"/> enters. The stock account 770702, the
+        /// customer and the item (Fineness 750, Account 770702, in group 77) are made first in En.Frm1's titles and goods.</summary>
         int Record(string tail, Action<FrFactor> beforeSave = null, string kind = "3", Action line = null, string kol = null)
         {
-            if ((int)Scalar("SELECT COUNT(*) FROM ONVJOZ WHERE kol_no='770702'") == 0)
-                new _a_C_OnvJoz_db()._a_G_Insert("770702", "Bangle stock", "1");
-            if (kol == null) new _a_C_OnvJoz_db()._a_G_Insert(kol = "77070" + tail, "Invoice customer " + tail, "1");
-            new _a_C_Tala_db()._a_G_Insert("Test bangle " + tail, "770" + tail, 750, 0, 0, 0, "", 0, "770702", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            EnglishTitleTests.RunEditor("toolOnvan_Click", f => TitleTests.Pick(f, "77", "English invoices"), f =>
+            {
+                TitleTests.Pick(f, "770702", "Bangle stock");
+                if (kol == null) TitleTests.AddTitle(f, "Invoice customer " + tail, kol = "77070" + tail);
+            });
+            EnglishTitleTests.RunEditor("toolKala_Click", f => TitleTests.Pick(f, "77", "English bangles"), f =>
+            {
+                TitleTests.AddTitle(f, "Test bangle " + tail, "770" + tail);
+                TitleTests.TypeCell(f, "Fineness", "750");
+                TitleTests.TypeCell(f, "Account", "770702");
+            });
             int sanad = 0;
             EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
             {

@@ -44,10 +44,10 @@ namespace Telbelio.Tests.English
                     busy = true;
                     f.BeginInvoke((Action)(() =>
                     {
-                        busy = false; // the keys below may open the next list modally
-                        if (step == 0) { step = 1; top(f); Key(f, Keys.Enter); }
-                        else if (step == 1) { step = 2; lower(f); Key(f, Keys.Escape); }
-                        else { t.Stop(); Key(f, Keys.Escape); }
+                        // busy while a step types (its pop-ups pump this timer); free before the keys that open the next list modally
+                        if (step == 0) { step = 1; top(f); busy = false; Key(f, Keys.Enter); }
+                        else if (step == 1) { step = 2; lower(f); busy = false; Key(f, Keys.Escape); }
+                        else { busy = false; t.Stop(); Key(f, Keys.Escape); }
                     }));
                 };
                 t.Start();

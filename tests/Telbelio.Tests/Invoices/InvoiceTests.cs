@@ -101,10 +101,21 @@ namespace Telbelio.Tests.Invoices
         }
 
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
+        /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in group 66)
+        /// are made first in Frm1's account titles and goods.</remarks>
         internal static int SaveSale(string kol, string code, double amount, Action<FrFactor, int> more = null)
         {
-            new _a_C_OnvJoz_db()._a_G_Insert(kol, "مشتری " + kol, "1");
-            new _a_C_Tala_db()._a_G_Insert("کالا " + code, code, 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            Titles.TitleTests.Editor("toolOnvan_Click", "66", "حساب‌های فاکتور", null, j =>
+            {
+                Titles.TitleTests.Pick(j, "660603", "موجودی فروش");
+                Titles.TitleTests.AddTitle(j, "مشتری " + kol, kol);
+            });
+            Titles.TitleTests.Editor("toolKala_Click", "66", "کالای فاکتور", null, t =>
+            {
+                Titles.TitleTests.AddTitle(t, "کالا " + code, code);
+                Titles.TitleTests.TypeCell(t, "عیار", "750");
+                Titles.TitleTests.TypeCell(t, "حساب", "660603");
+            });
             int sanad = 0;
             Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
             {
@@ -113,7 +124,7 @@ namespace Telbelio.Tests.Invoices
                 f._a_P_NoeSanad = "3";
                 f._a_P_KolNo = kol;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "فروش", code, "کالا " + code, "660602", "موجودی النگو", "", "", "", "", "", "", "",
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "فروش", code, "کالا " + code, "660603", "موجودی فروش", "", "", "", "", "", "", "",
                     1d, 1d, 750d, 1d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
                 more?.Invoke(f, sanad);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);

@@ -69,6 +69,15 @@ namespace Telbelio.Tests.Titles
             g.EndEdit();
         }
 
+        /// <summary>Moves to the title <paramref name="code"/> when the list holds it, else adds it (AddTitle); returns its code.</summary>
+        internal static string Pick(_a_C_FrOnvList list, string code, string name)
+        {
+            int row = Grid(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value).Trim()).ToList().IndexOf(code ?? "");
+            if (row < 0) return AddTitle(list, name, code);
+            list._a_P_CurrentRow = row;
+            return code;
+        }
+
         /// <summary>Frm1's title editor, "toolOnvan_Click" (accounts) or "toolKala_Click" (goods), worked as a user does:
         /// the main account or group <paramref name="code"/> typed in when the list lacks it (null: the proposed code),
         /// <paramref name="top"/> on its row, Enter, <paramref name="lower"/> on its detail accounts or items, Esc, Esc.
@@ -78,8 +87,7 @@ namespace Telbelio.Tests.Titles
             bool goods = menu == "toolKala_Click";
             Action<_a_C_FrOnvList> work = k =>
             {
-                int row = Grid(k).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value).Trim()).ToList().IndexOf(code ?? "");
-                if (row < 0) code = AddTitle(k, name, code); else k._a_P_CurrentRow = row;
+                code = Pick(k, code, name);
                 top?.Invoke(k);
                 Action<_a_C_FrOnvList> inner = j =>
                 {

@@ -101,7 +101,7 @@ namespace Telbelio.Tests.Invoices
         }
 
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
-        /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in group 66)
+        /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in the group of its first two digits)
         /// are made first in Frm1's account titles and goods.</remarks>
         internal static int SaveSale(string kol, string code, double amount, Action<FrFactor, int> more = null)
         {
@@ -110,7 +110,7 @@ namespace Telbelio.Tests.Invoices
                 Titles.TitleTests.Pick(j, "660603", "موجودی فروش");
                 Titles.TitleTests.AddTitle(j, "مشتری " + kol, kol);
             });
-            Titles.TitleTests.Editor("toolKala_Click", "66", "کالای فاکتور", null, t =>
+            Titles.TitleTests.Editor("toolKala_Click", code.Substring(0, 2), "کالای فاکتور", null, t =>
             {
                 Titles.TitleTests.AddTitle(t, "کالا " + code, code);
                 Titles.TitleTests.TypeCell(t, "عیار", "750");

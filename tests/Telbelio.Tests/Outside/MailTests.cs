@@ -58,7 +58,7 @@ namespace Telbelio.Tests.Outside
         int Customer(string kol)
         {
             Ui.Run(() => new Classes.Db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_Insert("660602", "موجودی النگو", "1")); // the item's account (a second time: a message)
-            int sanad = Invoices.InvoiceTests.SaveSale(kol, kol.Substring(2), 1000000);
+            int sanad = Invoices.InvoiceTests.SaveSale(kol, "66" + kol.Substring(4), 1000000);
             using (var c = new System.Data.SqlClient.SqlConnection(_p.Sql.ConnectionString(ProgramFixture.Year)))
             {
                 c.Open();

@@ -24,13 +24,13 @@ namespace Telbelio.Tests.Reports
             Ui.Run(Data.Seed);
         }
 
-        static object Call(object o, string m)
+        static object Call(object o, string m, params object[] args)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
                 var mi = t.GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null)
                       ?? t.GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (mi != null) return mi.Invoke(o, mi.GetParameters().Length == 0 ? null : new object[] { null, null });
+                if (mi != null) return mi.Invoke(o, mi.GetParameters().Length == 0 ? null : args.Length > 0 ? args : new object[] { null, null });
             }
             throw new MissingMethodException(m);
         }
@@ -62,12 +62,14 @@ namespace Telbelio.Tests.Reports
                 if (f is FrReport2) ((FrReport2)(Form)f)._a_P_TypeForm = false;
                 act(f);
                 Application.DoEvents();
-                var g = Grid(f);
-                rows = Enumerable.Range(0, g.RowCount).Select(r => string.Join(";",
-                    Enumerable.Range(0, g.ColumnCount).Select(c => Cell(g[c, r].Value)))).ToArray();
+                rows = Texts(Grid(f));
             }));
             return rows;
         }
+
+        /// <summary>The grid's rows as "a;b;c" texts, its columns by index.</summary>
+        static string[] Texts(DataGridView g) => Enumerable.Range(0, g.RowCount).Select(r => string.Join(";",
+            Enumerable.Range(0, g.ColumnCount).Select(c => Cell(g[c, r].Value)))).ToArray();
 
         static T Day<T>(T f) where T : FrReport2 { f._a_P_Date1 = f._a_P_Date2 = Data.Day; return f; }
 
@@ -90,7 +92,7 @@ namespace Telbelio.Tests.Reports
         [Fact]
         public void BalanceSheetSumsTwoDaysOfInvoicesAndReceipts()
         {
-            const string d1 = "1404/09/01", d2 = "1404/09/02";
+            const string d1 = "1404/09/01", d2 = "1404/09/02", d3 = "1404/09/03";
             // the buyer, a gold item and a ring of a group of type کار تعدادی, typed into the title windows
             Editor("toolOnvan_Click", "23", null, null, j => AddTitle(j, "خریدار p21", "239211"));
             Editor("toolKala_Click", "11", null, null, t => AddTitle(t, "طلای p21", "1121"));
@@ -104,18 +106,28 @@ namespace Telbelio.Tests.Reports
                     new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 2000000d });
                 // day 2: 4 g of gold and 500,000 in cash received
                 Invoice(d2, new object[] { "دریافت", "1121", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
+                // day 3, gold and cash only: 3 g of gold paid out, 2 g received and 300,000 in cash received
+                Invoice(d3, new object[] { "پرداخت", "1121", "120000", 1d, 3d, 3d, 0d, 0d }, new object[] { "دریافت", "1121", "160001", 1d, 2d, 2d, 0d, 0d },
+                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d });
             }
             finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
-            string[] sum = null;
+            string[] sum = null, gold = null, lines = null;
             Ui.Run(() =>
             {
                 var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
                 try
                 {
+                    var g = Grid(f);
                     f._a_P_Date1 = d1; f._a_P_Date2 = d2;
                     Call(f, "_o_btnDisplay_Click");
-                    var g = Grid(f);
-                    sum = Enumerable.Range(0, g.RowCount).Select(r => string.Join(";", Enumerable.Range(0, g.ColumnCount).Select(c => Cell(g[c, r].Value)))).ToArray();
+                    sum = Texts(g);
+                    f._a_P_Date1 = f._a_P_Date2 = d3;
+                    Call(f, "_o_btnDisplay_Click");
+                    gold = Texts(g);
+                    // Enter on the gold payment row opens the lines behind it
+                    g.CurrentCell = g[0, Array.FindIndex(gold, r => r.StartsWith("04;"))];
+                    Ui.OnShown<Forms.Report2.Bilan.FrBilanKoli_Riz>(d => { lines = Texts(Grid(d)); d.Close(); });
+                    Call(f, "KeyDownCtrls", g, new KeyEventArgs(Keys.Enter));
                 }
                 finally { f.Close(); f.Dispose(); }
             });
@@ -125,6 +137,12 @@ namespace Telbelio.Tests.Reports
             Assert.StartsWith("06;پرداخت کار ساخته;6;0;6;150000;", sum.Single(r => r.StartsWith("06;")));
             Assert.EndsWith(";900000", sum.Single(r => r.StartsWith("06;")));
             Assert.EndsWith(";2500000", sum.Single(r => r.StartsWith("12;")));
+            // a range with no made-work sale: its rows all the same, the labour row empty
+            Assert.StartsWith("03;دریافت طلا;2;750;2;", gold.Single(r => r.StartsWith("03;")));
+            Assert.StartsWith("04;پرداخت طلا;3;750;3;", gold.Single(r => r.StartsWith("04;")));
+            Assert.EndsWith(";300000", gold.Single(r => r.StartsWith("12;")));
+            Assert.Contains(gold.Single(r => r.StartsWith("18;")).Split(';')[5], new[] { "", "0" });
+            Assert.Contains(lines, r => r.Contains(";1121;") && r.Contains("239211") && r.Contains(d3));
 
             var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = d1, _a_P_Date2 = d2, _a_P_TypeForm = false };
             Assert.Contains(Rows(riz, f => f._a_G_SetData()), r => r.Contains(";1121;") && r.Contains("239211"));

@@ -958,7 +958,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
                 // Wage performance row. It reports weight, the average wage per gram, and an
                 // average percentage, with jam_sum fixed at 0.
                 _L_str_SQL += @"  UNION 
- SELECT '18' 'radif','عملکرد مزدساخت ' 'sharh',ROUND(SUM(vazn1 - vazn2), 2) 'vazn',0 'ayar',ROUND(SUM(vazn11 - vazn22), 2) 'vazn750',ROUND(SUM(karmozd) / SUM(vazn1 - vazn2), 0) 'karmozd',(SUM(darsad) * 100) / (SUM(vazn1 - vazn2)) 'darsad',0 'fee',SUM(karmozd) 'jam_karmozd',SUM(darsad) 'jam_darsad',0 'jam_fee',0 'jam_sum' FROM
+ SELECT '18' 'radif','عملکرد مزدساخت ' 'sharh',ROUND(SUM(vazn1 - vazn2), 2) 'vazn',0 'ayar',ROUND(SUM(vazn11 - vazn22), 2) 'vazn750',ROUND(SUM(karmozd) / NULLIF(SUM(vazn1 - vazn2), 0), 0) 'karmozd',(SUM(darsad) * 100) / NULLIF(SUM(vazn1 - vazn2), 0) 'darsad',0 'fee',SUM(karmozd) 'jam_karmozd',SUM(darsad) 'jam_darsad',0 'jam_fee',0 'jam_sum' FROM
 (
         SELECT SUM(vazn)'vazn1', 0 'vazn2', SUM(vazn750) 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd) 'karmozd', ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01

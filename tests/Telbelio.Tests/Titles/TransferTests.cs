@@ -125,14 +125,16 @@ namespace Telbelio.Tests.Titles
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        /// <summary>Displays the settlement window's range for the party and returns the accounts its grid lists, with the row's transfer number.</summary>
+        /// <summary>Displays the settlement window's range for the party, saves it when asked, and returns the accounts its grid listed, with the row's transfer number.</summary>
         static string[] Settle(Telbelio.Menu.Editor.Tasvieh.FrTasvieh f, string taraf, string d1, string d2, bool save)
         {
-            f._a_P_TarafCode = taraf; f._a_P_Date1 = d1; f._a_P_Date2 = d2; f._a_P_DateTasvieh = d2; f._a_P_FeeTasvieh = 1000;
-            Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
+            Func<string, Control> c = n => f.Controls.Find(n, true)[0]; // focus moves as the user tabs through the boxes and clicks the buttons
+            f._a_P_TarafCode = taraf; c("_o_cmbTypeHavale").Focus(); c("_o_TxTFeeTasvieh").Focus();
+            f._a_P_Date1 = d1; f._a_P_Date2 = d2; f._a_P_DateTasvieh = d2; f._a_P_FeeTasvieh = 1000;
+            c("_o_btnDisplay").Focus(); Call(f, "_o_btnDisplay_Click", null, EventArgs.Empty);
             var rows = ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows.Cast<DataGridViewRow>() // the buy side's accounts
                 .Where(r => Convert.ToString(r.Cells[3].Value).Trim() != "").Select(r => r.Cells[3].Value.ToString().Trim() + " " + r.Cells[1].Value).ToArray();
-            if (save) Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty);
+            if (save) { c("_o_BtnSabt").Focus(); Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty); }
             return rows;
         }
 
@@ -150,14 +152,18 @@ namespace Telbelio.Tests.Titles
                 Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "مشتری تسویه", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, d1);
             }));
             string[] first = null, again = null;
+            Func<string> rows = () => Scalar(_p, "SELECT COUNT(*) FROM HAVALE") + " " + Scalar(_p, "SELECT COUNT(*) FROM MOEIN");
+            string saved = null; int refusedAgain = 0;
             Ui.Run(() =>
             {
                 var f = FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
                 try
                 {
                     first = Settle(f, taraf, d1, d2, true);
-                    again = Settle(f, taraf, d1, d2, false);
-                    Settle(f, taraf, d2, "1404/03/20", false);
+                    saved = rows();
+                    again = Settle(f, taraf, d1, d2, true);
+                    refusedAgain = Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است"));
+                    Settle(f, taraf, d2, "1404/03/20", true);
                 }
                 finally { f.Close(); f.Dispose(); }
             });
@@ -165,8 +171,10 @@ namespace Telbelio.Tests.Titles
             // the buy side's balance is kept on the buy side (0) as a type B row, which the window lists again for the same range
             var no = Scalar(_p, "SELECT havale_no FROM HAVALE WHERE havale_kol_no='" + kol + "' AND type_havale='B' AND havale_kh_fr=0 AND taraf='" + taraf + "' AND hDate1='" + d1 + "'");
             Assert.Equal(new[] { kol + " " + no }, again);
-            // a range that starts on the settled one's last day is refused
-            Assert.Contains(Ui.Messages, m => m.Contains("تسویه ثبت شده است"));
+            // saving the range shown as saved is refused; a range that starts on the settled one's last day is refused at display and at save
+            Assert.Equal(saved, rows());
+            Assert.Equal(1, refusedAgain);
+            Assert.Equal(3, Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است")));
         }
 
         [Fact]

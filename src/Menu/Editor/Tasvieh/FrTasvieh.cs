@@ -1825,6 +1825,15 @@ namespace Telbelio.Menu.Editor.Tasvieh
 
         private void _o_BtnSabt_Click(object sender, EventArgs e)
         {
+            // A range stored already, exactly or overlapping, is refused as the display refuses it:
+            // the overlap check also finds a settlement stored for exactly these dates.
+            bool _isB = false;
+            DataTable _dt = new _a_C_Havale_db()._a_G_isDateBetweenTasvieh(_a_P_Date1, _a_P_Date2, new DataTable(), _a_P_TypeHavaleCode, _a_P_TarafCode, ref _isB);
+            if (_isB)
+            {
+                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " در تاریخ " + _dt.Rows[0][0].ToString() + " تا " + _dt.Rows[0][1].ToString() + " تسویه ثبت شده است و در تاریخ انتخابی قابل ثبت نمی باشد", "تاریخ انتخابی صحیح نمی باشد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                return;
+            }
             _f_Sabt();
             _f_init();
         }

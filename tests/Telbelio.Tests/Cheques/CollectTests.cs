@@ -108,6 +108,7 @@ namespace Telbelio.Tests.Cheques
                 Ui.WithForm(f, g =>
                 {
                     // the row as a user reads it: the cheque's counter account under its caption
+                    Assert.DoesNotContain(Grid(g).Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == c.DataPropertyName); // no raw field beside the designed columns
                     var cols = new[] { "شماره چک", "مبلغ", "طرف حساب" }.Select(h => Grid(g).Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == h).Index).ToArray();
                     var row = Grid(g).Rows[Pick(g, "P9-720")];
                     Assert.Equal("P9-720;3,000;p9 دارنده", string.Join(";", cols.Select(c => Convert.ToString(row.Cells[c].Value).Trim())));

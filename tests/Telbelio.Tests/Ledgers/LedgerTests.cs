@@ -180,8 +180,24 @@ namespace Telbelio.Tests.Ledgers
         [Fact]
         public void TrialBalanceBySubsidiaryAndInCurrency()
         {
-            var t = Report(new Forms.Report1.Taraz.Rial.Moein.FrTarazMoein(), "", "1404/01/01", 0).Single(x => x[0] == Data.Kh);
-            Assert.Equal(new[] { "1,000", "300", "700" }, new[] { t[7], t[8], t[9] });
+            // the trial balance as Frm1's menu opens it, Kh's row read under the captions shown
+            string[] t = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report1.Taraz.Rial.Moein.FrTarazMoein>("ترازآزمایشیToolStripMenuItem_Click");
+                try
+                {
+                    f._a_P_Date1 = "1404/01/01"; f._a_P_Date2 = Data.To;
+                    f._o_btnDisplay.PerformClick();
+                    var row = f._o_grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString().Trim() == Data.Kh);
+                    t = f._o_grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText + "=" + row.Cells[c.Index].Value.ToString().Trim()).ToArray();
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            Assert.Equal(new[] { "کد حساب", "عنوان حساب", "وزن بدهکار", "وزن بستانکار", "مانده وزن بدهکار", "مانده وزن بستانکار",
+                "ریال بدهکار", "ریال بستانکار", "مانده ریال بدهکار", "مانده ریال بستانکار" }, t.Select(x => x.Split('=')[0]));
+            foreach (var v in new[] { "عنوان حساب=مشتری p10", "وزن بدهکار=2", "ریال بدهکار=1,000", "ریال بستانکار=300", "مانده ریال بدهکار=700", "مانده ریال بستانکار=0" })
+                Assert.Contains(v, t);
             var a = Report(new Forms.Report1.Taraz.Dolar.Moein.FrTarazMoeinArz(), "", "1404/01/01", Data.Dolar).Single(x => x[0] == Data.Kh);
             Assert.Equal(50, double.Parse(a[2]));
         }

@@ -638,6 +638,7 @@ namespace Telbelio.Menu.Report.Cheks
             this._o_grid._a_P_TableName = "NULL";
             this._o_grid._a_P_typeGrid = true;
             this._o_grid.AllowUserToOrderColumns = true;
+            this._o_grid.AutoGenerateColumns = false;
             this._o_grid.BackgroundColor = System.Drawing.Color.White;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;

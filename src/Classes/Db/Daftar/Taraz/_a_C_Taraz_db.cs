@@ -43,7 +43,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             }
             _o_cmd._a_G_selectReader(myQuery, myDataSet._a_C_Taraz4);
             new AriaControls()._a_g_SetTarazMande(myDataSet._a_C_Taraz4);
-            new AriaFormat()._a_g_SeprateColmn(myDataSet._a_C_Taraz4, new int[] { 2, 3, 4, 5, 6, 7, 8, 9 });
+            new AriaFormat()._a_g_SeprateColmn(myDataSet._a_C_Taraz4, new int[] { 2, 3, 4, 5, 6, 7, 8, 9, 10 });
             _o_cmd._a_G_Close();
             return myDataSet._a_C_Taraz4;
         }

@@ -57,7 +57,7 @@ namespace Telbelio.Tests
         /// <summary>Texts of the dialogs answered during the last Run.</summary>
         public static List<string> Messages { get; } = new List<string>();
 
-        /// <summary>"Yes" (also OK) or "No": the button pressed on the program's own dialogs.</summary>
+        /// <summary>"Yes" (also OK) or "No": the button pressed on the program's own dialogs; "No Yes": No on the first, Yes on the rest.</summary>
         public static string Answer = "Yes";
 
         static readonly List<KeyValuePair<Type, Action<Form>>> _onShown = new List<KeyValuePair<Type, Action<Form>>>();
@@ -109,17 +109,24 @@ namespace Telbelio.Tests
                 if (f is WelriBex.AriaMsgFrm)
                 {
                     Messages.Add(f._a_P_TitleText());
-                    var name = Answer == "No" ? "_o_btnNo" : "_o_btnYes";
+                    var name = Next() == "No" ? "_o_btnNo" : "_o_btnYes";
                     var btn = (Button)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     btn.PerformClick();
                 }
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add(f.Controls.Cast<Control>().Select(c => c.Text).OrderByDescending(x => x.Length).FirstOrDefault() ?? f.Text);
-                    f.DialogResult = Answer == "No" ? DialogResult.No : DialogResult.OK;
+                    f.DialogResult = Next() == "No" ? DialogResult.No : DialogResult.OK;
                     f.Close();
                 }
             }
+        }
+
+        static string Next()
+        {
+            var a = Answer.Split(' ')[0];
+            if (Answer.Contains(" ")) Answer = Answer.Substring(a.Length + 1);
+            return a;
         }
 
         static string _a_P_TitleText(this Form f)

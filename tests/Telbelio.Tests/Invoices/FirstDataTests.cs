@@ -56,18 +56,7 @@ namespace Telbelio.Tests.Invoices
         public void LoanOnASaleLeavesTheBooksBalanced()
         {
             int sanad = 0; string date = null; double karmozd = 0;
-            WithFreshSettings(() => sanad = InvoiceTests.SaveSale("660691", "6691", 300000000, (f, s) =>
-            {
-                date = f._a_P_Date;
-                Ui.OnShown<FrVam>(v =>
-                {
-                    v._a_P_CurrentDarsad = 2; v._a_P_CurrentTedadGhest = 3;
-                    Call(v, "_o_btnCalc_Click", v, EventArgs.Empty);
-                    v._a_e_exitFrm += (no, jam, k, jv, sharh) => karmozd = k;
-                    Call(v, "_o_btnSabt_Click", v, EventArgs.Empty);
-                });
-                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.F12));
-            }));
+            WithFreshSettings(() => sanad = LoanSale("660691", "6691", 300000000, (d, k) => { date = d; karmozd = k; }));
             Assert.True(karmozd > 0);
             Assert.Equal(1, (int)_i.Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='104' AND taraf='120104'", sanad));
             Assert.Equal(0, (int)_i.Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND (kol_no IS NULL OR RTRIM(kol_no)='')", sanad));
@@ -78,6 +67,38 @@ namespace Telbelio.Tests.Invoices
             var day = Report(new Forms.Report2.Roozname.FrRoozName(), date, date,
                 f => typeof(Forms.Report2.FrReport2).GetMethod("_o_btnDisplay_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty }));
             Assert.Contains(day, r => r.StartsWith(sanad + ";120104;") && r.Contains(karmozd.ToString("#,0")));
+        }
+
+        /// <summary>A sale saved with its lines turned into a loan of 3 instalments at 2%; the invoice's date and the fee go to <paramref name="seen"/>.</summary>
+        static int LoanSale(string kol, string code, double amount, Action<string, double> seen = null) => InvoiceTests.SaveSale(kol, code, amount, (f, s) =>
+        {
+            Ui.OnShown<FrVam>(v =>
+            {
+                v._a_P_CurrentDarsad = 2; v._a_P_CurrentTedadGhest = 3;
+                Call(v, "_o_btnCalc_Click", v, EventArgs.Empty);
+                v._a_e_exitFrm += (no, jam, k, jv, sharh) => seen?.Invoke(f._a_P_Date, k);
+                Call(v, "_o_btnSabt_Click", v, EventArgs.Empty);
+            });
+            Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.F12));
+        });
+
+        /// <summary>The account detail from the day after a loan sale, its carry answered Yes (and the loan view's question No):
+        /// the customer's line 105 (the loan received) stays out of the carried balance as it does of the ledger, another customer's sale carries as before;
+        /// the main account's detail carries the balance its run from the year's start ends on.</summary>
+        [Fact]
+        public void AccountDetailCarriesTheLedgersBalanceOfALoanCustomer()
+        {
+            WithFreshSettings(() => { LoanSale("660693", "6693", 424600000); InvoiceTests.SaveSale("660694", "6694", 95000000); });
+            var next = new WelriBex.AriaDate()._a_G_AddByDate(Today, 1);
+            foreach (var (kol, answer, owes) in new[] { ("660693", "No Yes", "450,076,000"), ("660694", "Yes", "95,000,000") })
+            {
+                Assert.Equal(owes, Convert.ToDouble(_i.Scalar("SELECT SUM(CASE WHEN flag=0 THEN bedbesnag ELSE -bedbesnag END) FROM MOEIN WHERE kol_no=@p0", kol)).ToString("#,0"));
+                var r = Ledgers.LedgerTests.Riz(answer, code: kol, from: next, to: next);
+                Assert.Equal(new[] { "مانده از قبل", "بد", owes }, new[] { r[0][5], r[0][25], r[0][26] });
+            }
+            Func<string, string[][]> kolRiz = from => Ledgers.LedgerTests.Riz("No Yes", new Forms.Report1.Riz.FrRizHesabKol(), "66", from: from, to: next);
+            var year = kolRiz("1404/01/01").Last();
+            Assert.Equal(new[] { year[25], year[26] }, kolRiz(next)[0].Skip(25).Take(2));
         }
 
         [Fact]

@@ -21,14 +21,14 @@ namespace Telbelio.Tests.Ledgers
             g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (c.Value ?? "").ToString().Trim()).ToArray()).ToArray();
 
         /// <summary>An account detail from the menu (FrRizHesab and its siblings): the code and range typed, the display button, the carry question answered.</summary>
-        static string[][] Riz(string answer = "Yes", Form form = null, string code = Data.Kh, Action<Form, Type> then = null)
+        internal static string[][] Riz(string answer = "Yes", Form form = null, string code = Data.Kh, Action<Form, Type> then = null, string from = Data.From, string to = Data.To)
         {
             string[][] rows = null;
             form = form ?? new FrRizHesab();
             Ui.Run(() => Ui.WithForm(form, f =>
             {
                 var t = f.GetType(); var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                foreach (var (p, v) in new[] { ("_a_P_sal", ProgramFixture.Year), ("_a_P_Code", code), ("_a_P_Date1", Data.From), ("_a_P_Date2", Data.To) })
+                foreach (var (p, v) in new[] { ("_a_P_sal", ProgramFixture.Year), ("_a_P_Code", code), ("_a_P_Date1", from), ("_a_P_Date2", to) })
                     t.GetProperty(p).SetValue(f, v);
                 t.GetProperty("_a_P_TypeForm").SetValue(f, false);
                 t.GetMethod("_o_btnDisplay_Click", flags).Invoke(f, new object[] { null, EventArgs.Empty });

@@ -547,7 +547,7 @@ BEGIN
 	FROM vRIZ_FACTOR2 
 	WHERE SUBSTRING(kol_no,1,2)=@kol_no
 		  AND 
-		  date_sanad<@date1
+		  date_sanad<@date1 AND code_kala!='105'
 	
 	IF(@jam_khroj>0)
 	BEGIN 

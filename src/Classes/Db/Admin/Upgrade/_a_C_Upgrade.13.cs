@@ -105,7 +105,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
 "	FROM vRIZ_FACTOR5 " +
 "	WHERE kol_no=@kol_no " +
 "		  AND  " +
-"		  date_sanad<@date1 " +
+"		  date_sanad<@date1 AND code_kala!='105' " +
 "	  " +
 "	IF(@jam_khroj>0) " +
 "	BEGIN  " +

@@ -32,6 +32,8 @@ namespace Telbelio.Forms.Report2
             _o_grid._a_G_SetCtrl(Program.arz, Program.tool);
             _o_grid2._a_G_SetCtrl(Program.arz, Program.tool);
             _o_grid._a_P_TableName = "moein";
+            foreach (DataGridView g in new DataGridView[] { _o_grid, _o_grid2 })
+                g.DataBindingComplete += (s, e) => _f_setCaptions((DataGridView)s);
             // The range opens on the year's first and last dates, as the sibling reports do.
             try
             {
@@ -83,6 +85,12 @@ namespace Telbelio.Forms.Report2
         }
 
         protected virtual DataTable _f_getData() { return null; }
+        /// <summary>
+        /// The captions of the grids' columns, as pairs of the data's column name and its caption
+        /// (name, caption, name, caption ...); a column the list names not stays hidden. null: the
+        /// columns as the data names them.
+        /// </summary>
+        protected virtual string[] _f_Captions() { return null; }
         protected virtual void _f_openRow() { }
         /// <summary>
         /// Prints what the grid shows, for a report that names no layout of its own: the shown
@@ -105,6 +113,20 @@ namespace Telbelio.Forms.Report2
             _f_prn(new Telbelio.Classes.Db.Print._a_C_rptDirkardRial(), Text + " " + _a_P_Date1 + " - " + _a_P_Date2);
         }
         protected virtual void _f_listRowEnter() { }
+
+        private void _f_setCaptions(DataGridView Grid)
+        {
+            string[] cap = _f_Captions();
+            if (cap == null)
+                return;
+            foreach (DataGridViewColumn c in Grid.Columns)
+            {
+                int i = Array.IndexOf(cap, c.DataPropertyName);
+                c.Visible = i >= 0 && i % 2 == 0;
+                if (c.Visible)
+                    c.HeaderText = cap[i + 1];
+            }
+        }
 
         protected void _f_setData()
         {

@@ -38,8 +38,9 @@ namespace Telbelio.Tests.Ledgers
             return rows;
         }
 
-        /// <summary>A report on the shared report screen, with the code, the range and the type a user picks.</summary>
-        static string[][] Report(FrReport2 form, string kol, string date1, object type = null)
+        /// <summary>A report on the shared report screen, with the code, the range and the type a user picks: its rows,
+        /// the cells under the given captions (shown columns) or else all cells.</summary>
+        static string[][] Report(FrReport2 form, string kol, string date1, object type = null, params string[] captions)
         {
             string[][] rows = null;
             Ui.Run(() => Ui.WithForm(form, f =>
@@ -49,7 +50,8 @@ namespace Telbelio.Tests.Ledgers
                 if (type is int i) f._o_cmbType.SelectedIndex = i;
                 else if (type is string s) f._o_cmbType.SelectedItem = s;
                 f._a_G_SetData();
-                rows = Rows(f._o_grid);
+                var cols = captions.Select(h => f._o_grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == h).Index).ToArray();
+                rows = captions.Length == 0 ? Rows(f._o_grid) : f._o_grid.Rows.Cast<DataGridViewRow>().Select(r => cols.Select(c => (r.Cells[c].Value ?? "").ToString().Trim()).ToArray()).ToArray();
             }));
             return rows;
         }
@@ -141,20 +143,20 @@ namespace Telbelio.Tests.Ledgers
         {
             foreach (var f in new FrReport2[] { new FrRizHesabArzRial(), new FrRizHesabArzTala() })
             {
-                var r = Report(f, Data.Kh, Data.From, Data.Dolar);
-                Assert.Equal("مانده از قبل", r[0][5]);
-                Assert.Equal(new[] { Data.Sanad3.ToString(), "50" }, new[] { r.Last()[2], r.Last()[22] });
+                var r = Report(f, Data.Kh, Data.From, Data.Dolar, "توسط", "سند", "مانده ارزی");
+                Assert.Equal("مانده از قبل", r[0][0]);
+                Assert.Equal(new[] { Data.Sanad3.ToString(), "50" }, new[] { r.Last()[1], r.Last()[2] });
             }
         }
 
         [Theory]
-        [InlineData("FrMoein", 0, 7, "700")]
-        [InlineData("FrMoein", 1, 7, "1.5")]
-        [InlineData("FrMoein", 2, 11, "700")]
-        [InlineData("FrMoeinAyar2", 0, 7, "700")]
-        [InlineData("FrMoeinArz", -1, 7, "50")]
-        [InlineData("FrMoeinArzAll", -1, 15, "50")]
-        public void LedgerOfTheAccountEndsOnItsBalance(string form, int type, int column, string balance)
+        [InlineData("FrMoein", 0, "مانده ریال", "700")]
+        [InlineData("FrMoein", 1, "مانده وزن", "1.5")]
+        [InlineData("FrMoein", 2, "مانده ریال", "700")]
+        [InlineData("FrMoeinAyar2", 0, "مانده ریال", "700")]
+        [InlineData("FrMoeinArz", -1, "مانده ارزی", "50")]
+        [InlineData("FrMoeinArzAll", -1, "مانده ارزی", "50")]
+        public void LedgerOfTheAccountEndsOnItsBalance(string form, int type, string caption, string balance)
         {
             FrReport2 f;
             switch (form)
@@ -164,17 +166,17 @@ namespace Telbelio.Tests.Ledgers
                 case "FrMoeinArz": f = new Forms.Report1.Daftar.Arz.Moein.FrMoeinArz(); break;
                 default: f = new Forms.Report1.Daftar.Arz.Moein.FrMoeinArzAll(); break;
             }
-            var r = Report(f, Data.Kh, Data.From, type >= 0 ? (object)type : Data.Dolar);
-            Assert.Equal("مانده از قبل", r[0][3]);
-            Assert.Equal(balance, r.Last()[column]);
+            var r = Report(f, Data.Kh, Data.From, type >= 0 ? (object)type : Data.Dolar, "شرح", caption);
+            Assert.Equal("مانده از قبل", r[0][0]);
+            Assert.Equal(balance, r.Last()[1]);
         }
 
         [Fact]
         public void LedgerOfTheMainAccountNetsItsSubsidiaries()
         {
-            var r = Report(new Forms.Report1.Daftar.Rial.Kol.FrKol(), Data.Kol, Data.From, 0);
+            var r = Report(new Forms.Report1.Daftar.Rial.Kol.FrKol(), Data.Kol, Data.From, 0, "مانده ریال");
             // Kh and the cash box cancel out before the range and after each voucher
-            Assert.Equal(new[] { "0", "300", "0" }, r.Select(x => x[7]).ToArray());
+            Assert.Equal(new[] { "0", "300", "0" }, r.Select(x => x[0]).ToArray());
         }
 
         [Fact]

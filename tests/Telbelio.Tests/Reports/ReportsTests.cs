@@ -87,6 +87,41 @@ namespace Telbelio.Tests.Reports
             }));
         }
 
+        const string SaleDay = "1404/09/10";
+        static bool _sold;
+
+        /// <summary>Once: two rings of 6 g (an item of a group of type کار تعدادی) with 900,000 labour sold on SaleDay to the buyer, the titles typed into the title windows, the invoice into the invoice window.</summary>
+        static void Sale()
+        {
+            if (_sold) return;
+            _sold = true;
+            Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
+            Editor("toolKala_Click", "24", "ساخته p31", g => TypeCell(g, "نوع", "کار تعدادی"), t => Pick(t, "2401", "انگشتر p31"));
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try { Invoice(SaleDay, new object[] { "پرداخت", "2401", "120000", 2d, 6d, 6d, 150000d, 900000d }); }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+        }
+
+        /// <summary>The report Frm1's <paramref name="menu"/> opens, displayed for SaleDay: the captions it shows, then each row's shown cells.</summary>
+        static string[][] Shown<T>(string menu) where T : FrReport2
+        {
+            string[][] rows = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<T>(menu);
+                try
+                {
+                    f._a_P_Date1 = f._a_P_Date2 = SaleDay;
+                    f._o_btnDisplay.PerformClick();
+                    var cols = f._o_grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
+                    rows = new[] { cols.Select(c => c.HeaderText).ToArray() }.Concat(f._o_grid.Rows.Cast<DataGridViewRow>().Select(r => cols.Select(c => Cell(r.Cells[c.Index].Value)).ToArray())).ToArray();
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            return rows;
+        }
+
         [Fact]
         public void BalanceSheetSumsTwoDaysOfInvoicesAndReceipts()
         {
@@ -136,8 +171,12 @@ namespace Telbelio.Tests.Reports
             var sood = Rows(Day(new Forms.Report2.Amalkard.FrSoodkarHesab { _a_P_KolNo = Data.Kh }), f => Call(f, "_o_btnDisplay_Click"));
             Assert.Equal("500000", sood.Single(r => r.StartsWith(Data.Kar + ";")).Split(';')[7]);
 
-            var amar = Rows(Day(new Forms.Report2.AmarForosh.FrAmarForosh()), f => Call(f, "_o_btnDisplay_Click"));
-            Assert.StartsWith(Data.Kh + ";خریدار p11;3;0;500,000", amar.Single(r => r.StartsWith(Data.Kh)));
+            // the sales statistics from the main window, the buyer's row read under its captions
+            Sale();
+            var amar = Shown<Forms.Report2.AmarForosh.FrAmarForosh>("آمارفروشکارساختهToolStripMenuItem_Click_1");
+            Assert.Equal(new[] { "کد حساب", "عنوان حساب", "وزن بدهکار", "وزن بستانکار", "ریال بدهکار", "ریال بستانکار", "درصد بدهکار", "درصد بستانکار" }, amar[0]);
+            var buyer = amar.Single(r => r[0] == "239211");
+            Assert.Equal(new[] { "خریدار p21", "6", "900,000" }, new[] { buyer[1], buyer[2], buyer[4] });
 
             var joz = new Forms.Report2.AmarForosh.FrAmarForoshJoz { _a_P_TypeForm = false };
             var items = Rows(joz, f => f._a_G_SetData(Data.Kh, Data.Day, Data.Day, true));
@@ -181,9 +220,12 @@ namespace Telbelio.Tests.Reports
         [Fact]
         public void DayBooksListTheDaysVouchersRialOfficialAndInCurrency()
         {
-            var daily = Rows(Day(new Forms.Report2.Roozname.FrRoozName()), f => Call(f, "_o_btnDisplay_Click"));
-            Assert.Equal(new[] { "611001;" + Data.Kh + ";خریدار p11;فاکتور 611001;2,000,000;0", "611001;" + Data.Kala + ";کالای p11;فاکتور 611001;0;2,000,000" },
-                daily.Where(r => r.StartsWith("611001;")));
+            // the daily day book from the main window (its question answered روزانه), the buyer's line read under its captions
+            Sale();
+            var daily = Shown<Forms.Report2.Roozname.FrRoozName>("دفترروزناToolStripMenuItem_Click");
+            Assert.Equal(new[] { "سند", "کد حساب", "عنوان حساب", "شرح", "ریال بدهکار", "ریال بستانکار" }, daily[0]);
+            var line = daily.Single(r => r[1] == "239211");
+            Assert.Equal(new[] { "خریدار p21", "900,000", "0" }, new[] { line[2], line[4], line[5] });
 
             var official = Rows(Day(new Forms.Report2.Roozname.FrRoozNameAll()), f => Call(f, "_o_btnDisplay_Click"));
             Assert.Contains("611002;" + Data.Day + ";" + Data.Fr + ";فروشنده p11;فاکتور 611002;0;600,000", official);

@@ -33,6 +33,15 @@ namespace Telbelio.Forms.Report1.Riz
             set { _sal = value; }
         }
 
+        /// <summary>
+        /// The detail's captions as FrRizHesab names its columns, the currency's beside the weight's
+        /// and the rial's; FrRizHesabArzTala shows the same.
+        /// </summary>
+        internal static readonly string[] _captions = { "date_sanad", "تاریخ", "sho_sanad", "سند", "noe_factor", "نوع سند", "tavasot", "توسط", "sharh", "شرح", "karmozd", "اجرت",
+                "vazn750_khroj", "وزن بدهکار", "vazn750_vorod", "وزن بستانکار", "tmande_tala", "ت", "mande_tala", "مانده وزن", "arz_bed", "بد ارزی", "arz_bes", "بس ارزی",
+                "tmande_arz", "ت", "mande_arz", "مانده ارزی", "jam_khroj", "ریال بدهکار", "jam_vorod", "ریال بستانکار", "tmande_rial", "ت", "mande_rial", "ریال مانده" };
+        protected override string[] _f_Captions() { return _captions; }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_RizFactorMoeinArz(_a_P_KolNo, _a_P_Date1, _a_P_Date2, true, _o_cmbType.Text, _sal);

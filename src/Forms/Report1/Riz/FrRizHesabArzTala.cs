@@ -22,6 +22,8 @@ namespace Telbelio.Forms.Report1.Riz
 
         }
 
+        protected override string[] _f_Captions() { return FrRizHesabArzRial._captions; }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_RizFactorMoeinKhFrArz(_a_P_KolNo, _a_P_Date1, _a_P_Date2, true, _o_cmbType.Text, Frm1.dbName);

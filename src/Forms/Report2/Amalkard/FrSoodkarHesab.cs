@@ -28,6 +28,17 @@ namespace Telbelio.Forms.Report2.Amalkard
             return _o_cmbType.SelectedIndex == 0;
         }
 
+        /// <summary>
+        /// The captions as FrDirkardRaas and FrKardexJew name the figures; the second percent and
+        /// fee are the other side's (receipts, ورود, for the debtor's profit; payments, خروج, else).
+        /// </summary>
+        protected override string[] _f_Captions()
+        {
+            string k = _f_isBed() ? "ورود" : "خروج";
+            return new string[] { "code_kala", "کدکالا", "sharh", "عنوان کالا", "ayar", "عیار", "sum_tedad", "تعداد خالص", "sum_vazn", "وزن خالص", "darsad", "درصد",
+                "karmozd", "اجرت", "jam", "جمع", "darsad2", "درصد " + k, "karmozd2", "کارمزد " + k, "sood_darsad", "سود درصد", "sood_karmozd", "سود کارمزد" };
+        }
+
         protected override DataTable _f_getData()
         {
             if (_f_isBed())

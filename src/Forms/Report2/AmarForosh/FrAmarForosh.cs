@@ -21,6 +21,13 @@ namespace Telbelio.Forms.Report2.AmarForosh
             _o_txtKolNo.Visible = true;
         }
 
+        /// <summary>The captions as FrRizHesab names the figures out (بدهکار) and in (بستانکار): weight, labour in rial and percent.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "mbed_gns", "وزن بدهکار", "mbes_gns", "وزن بستانکار", "mbed_nag", "ریال بدهکار", "mbes_nag", "ریال بستانکار",
+                "mbed_darsad", "درصد بدهکار", "mbes_darsad", "درصد بستانکار" };
+        }
+
         protected override DataTable _f_getData()
         {
             if (_a_P_KolNo == "")

@@ -22,6 +22,8 @@ namespace Telbelio.Forms.Report2.AmarForosh
             _o_cmbType.SelectedIndex = _o_cmbType.Items.Count - 1;
         }
 
+        protected override string[] _f_Captions() { return FrAmarKhFr1._captions; }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Kardex_db()._a_G_ListAllJFactorKharidarKharid(_a_P_Date1, _a_P_Date2, _a_P_KolNo, _o_cmbType.Text);

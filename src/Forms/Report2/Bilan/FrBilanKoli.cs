@@ -17,6 +17,13 @@ namespace Telbelio.Forms.Report2.Bilan
             Text = "گزارش تجمیعی / بیلان";
         }
 
+        /// <summary>The captions as the row's detail, FrBilanKoli_Riz, names the same figures.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "radif", "ردیف", "sharh", "شرح", "vazn", "وزن اصلی", "ayar", "عیار", "vazn750", "وزن", "karmozd", "کارمزد",
+                "darsad", "درصد", "fee", "فی", "jam_karmozd", "جمع کارمزد", "jam_darsad", "جمع درصد", "jam_fee", "جمع فی", "jam_sum", "جمع ریال" };
+        }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Bilan_db()._a_G_BilanAll(_a_P_Date1, _a_P_Date2);

@@ -20,18 +20,16 @@ namespace Telbelio.Forms.Report2.Dirkard
             Name = "FrDirkardDaryaftiRialRaAs";
             _a_P_BedOrBes = true;
             _o_BtnPrn.Visible = true;
-            _o_grid.DataBindingComplete += (s, e) => _f_setCaptions();
         }
 
         /// <summary>
         /// The captions of the list's columns (account, title, balance, average balance, receipts or
         /// payments in the range), as the sibling debtor lists name them.
         /// </summary>
-        private void _f_setCaptions()
+        protected override string[] _f_Captions()
         {
-            string[] _captions = { "کد حساب", "عنوان حساب", _f_typeDaftar() == "TALA" ? "مانده طلا" : "مانده ریال", "میانگین مانده", _a_P_BedOrBes ? "دریافتی" : "پرداختی" };
-            for (int i = 0; i < _captions.Length && i < _o_grid.Columns.Count; i++)
-                _o_grid.Columns[i].HeaderText = _captions[i];
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "bedbesgns", _f_typeDaftar() == "TALA" ? "مانده طلا" : "مانده ریال", "bedbesnag", "میانگین مانده",
+                "vazn1", _a_P_BedOrBes ? "دریافتی" : "پرداختی" };
         }
 
         public bool _a_P_BedOrBes

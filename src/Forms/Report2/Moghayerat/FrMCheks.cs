@@ -18,6 +18,11 @@ namespace Telbelio.Forms.Report2.Moghayerat
             Shown += (s, e) => _f_setData();
         }
 
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "sho_sanad", "سند", "kol_no", "کد حساب", "onvan_hes", "عنوان حساب", "sharh", "شرح", "mablagh", "مبلغ" };
+        }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Cheques_db()._a_G_getListMoghayeratCheks();

@@ -18,6 +18,13 @@ namespace Telbelio.Forms.Report2.Moghayerat
             Shown += (s, e) => _f_setData();
         }
 
+        /// <summary>The captions as FrFactor names the invoice's type and its lines' figures.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "sho_sanad", "سند", "date_sanad", "تاریخ", "noe_sanad", "نوع سند", "sharh", "شرح", "noe_factor", "نوع", "vazn750", "وزن750",
+                "jam", "جمع" };
+        }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_MoghayeratFactor();

@@ -18,6 +18,13 @@ namespace Telbelio.Forms.Report2.Moghayerat
             Shown += (s, e) => _f_setData();
         }
 
+        /// <summary>The captions as the invoice and stock windows name the line's figures; taraf is the line's stock account (خزانه).</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "sho_sanad", "سند", "kol_no", "کد حساب", "taraf", "خزانه", "sharh", "شرح", "vazn", "وزن", "ayar", "عیار",
+                "karmozd", "اجرت", "fee", "فی", "darsad", "درصد", "jam", "جمع" };
+        }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Kardex_db()._a_G_ListMoghayeratKardex();

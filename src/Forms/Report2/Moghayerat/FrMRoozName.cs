@@ -20,6 +20,8 @@ namespace Telbelio.Forms.Report2.Moghayerat
             _o_cmbType.SelectedIndex = 0;
         }
 
+        protected override string[] _f_Captions() { return Roozname.FrRoozName._captions; }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_MoghayeratDaftarRooz(_o_cmbType.SelectedIndex == 1 ? "TALA" : "RIAL");

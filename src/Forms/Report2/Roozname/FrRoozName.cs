@@ -22,6 +22,14 @@ namespace Telbelio.Forms.Report2.Roozname
             _o_grid.Width = _o_grid2.Left - 4;
         }
 
+        /// <summary>
+        /// The day books' captions, the day list's too, as FrRizHesab and the debtor lists name the
+        /// figures; FrRoozNameAll and FrMRoozName show the same.
+        /// </summary>
+        internal static readonly string[] _captions = { "sho_sanad", "سند", "date_sanad", "تاریخ", "kol_no", "کد حساب", "onvan_hes", "عنوان حساب", "sharh", "شرح", "bed_gns", "وزن بدهکار",
+                "bes_gns", "وزن بستانکار", "bed_nag", "ریال بدهکار", "bes_nag", "ریال بستانکار" };
+        protected override string[] _f_Captions() { return _captions; }
+
         protected virtual DataTable _f_getDays()
         {
             return new _a_C_Daftar_db()._a_G_ListRooz(_a_P_Date1, _a_P_Date2);

@@ -19,6 +19,8 @@ namespace Telbelio.Forms.Report2.Roozname
             _o_cmbType.SelectedIndex = 0;
         }
 
+        protected override string[] _f_Captions() { return FrRoozName._captions; }
+
         protected override DataTable _f_getData()
         {
             if (_o_cmbType.SelectedIndex == 2)

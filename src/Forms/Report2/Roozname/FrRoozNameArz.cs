@@ -20,6 +20,11 @@ namespace Telbelio.Forms.Report2.Roozname
             _o_cmbType.SelectedIndex = 0;
         }
 
+        /// <summary>The currency day books' captions, the currency's debit and credit as FrRizHesab names them; FrRoozNameArz_All shows the same.</summary>
+        internal static readonly string[] _captionsArz = { "sho_sanad", "سند", "date_sanad", "تاریخ", "kol_no", "کد حساب", "onvan_hes", "عنوان حساب", "sharh", "شرح", "bed_gns", "بد ارزی",
+                "bes_gns", "بس ارزی" };
+        protected override string[] _f_Captions() { return _captionsArz; }
+
         protected override DataTable _f_getDays()
         {
             return new _a_C_Daftar_db()._a_G_ListRoozArz(_a_P_Date1, _a_P_Date2, _o_cmbType.Text);

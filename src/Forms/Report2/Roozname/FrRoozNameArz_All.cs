@@ -20,6 +20,8 @@ namespace Telbelio.Forms.Report2.Roozname
             _o_cmbType.SelectedIndex = 0;
         }
 
+        protected override string[] _f_Captions() { return FrRoozNameArz._captionsArz; }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_DaftarRoozARZ(_a_P_Date1, _a_P_Date2, "ARZ", _o_cmbType.Text);

@@ -20,6 +20,14 @@ namespace Telbelio.Forms.Report2.Vam
             _o_BtnPrn.Visible = true;
         }
 
+        /// <summary>The captions as the debtor lists and FrVam name the figures: each due instalment's amount and date; the gold balance, always 0 here, stays hidden.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "bedbesnag", "مانده ریال", "vazn1", "مبلغ قسط", "rooz1", "تاریخ قسط", "vazn2", "مبلغ قسط",
+                "rooz2", "تاریخ قسط", "vazn3", "مبلغ قسط", "rooz3", "تاریخ قسط", "vazn4", "مبلغ قسط", "rooz4", "تاریخ قسط", "vazn5", "مبلغ قسط",
+                "rooz5", "تاریخ قسط", "vazn6", "مبلغ قسط", "rooz6", "تاریخ قسط" };
+        }
+
         protected override DataTable _f_getData()
         {
             _o_ds = new Telbelio.Classes.Public.Db.DataSet();

@@ -22,6 +22,13 @@ namespace Telbelio.Forms.Report1.Daftar.Arz.Moein
 
         }
 
+        /// <summary>The ledger's captions, the currency's debit, credit and balance as FrRizHesab names them.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "date_sanad", "تاریخ", "sho_sanad", "سند", "sharh", "شرح", "bed", "بد ارزی", "bes", "بس ارزی", "tmande", "ت",
+                "mande", "مانده ارزی" };
+        }
+
         protected override DataTable _f_getData()
         {
             return new _a_C_Daftar_db()._a_G_DaftarKolMoeinArz(_a_P_KolNo, _a_P_Date1, _a_P_Date2, true, "ARZ", _o_cmbType.Text);

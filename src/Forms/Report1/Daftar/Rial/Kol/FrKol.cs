@@ -21,6 +21,8 @@ namespace Telbelio.Forms.Report1.Daftar.Rial.Kol
 
         }
 
+        protected override string[] _f_Captions() { return Telbelio.Forms.Report1.Daftar.Rial.Moein.FrMoein._a_G_Captions(_o_cmbType.SelectedIndex); }
+
         protected override DataTable _f_getData()
         {
             if (_o_cmbType.SelectedIndex == 2)

@@ -44,6 +44,20 @@ namespace Telbelio.Forms.Report1.Daftar.Rial.Moein
             _f_setData();
         }
 
+        /// <summary>
+        /// The ledger's captions as FrRizHesab names the same figures: the chosen type's (0 rial, 1
+        /// weight) debit, credit and balance, or weight and rial side by side; FrMoeinAyar2 and
+        /// FrKol show the same.
+        /// </summary>
+        internal static string[] _a_G_Captions(int Type)
+        {
+            string k = Type == 1 ? "وزن" : "ریال";
+            return new string[] { "date_sanad", "تاریخ", "sho_sanad", "سند", "sharh", "شرح", "bed", k + " بدهکار", "bes", k + " بستانکار", "tmande", "ت",
+                "mande", "مانده " + k, "bed_g", "وزن بدهکار", "bes_g", "وزن بستانکار", "tmande_g", "ت", "mande_g", "مانده وزن", "bed_r", "ریال بدهکار",
+                "bes_r", "ریال بستانکار", "tmande_r", "ت", "mande_r", "مانده ریال" };
+        }
+        protected override string[] _f_Captions() { return _a_G_Captions(_o_cmbType.SelectedIndex); }
+
         protected override DataTable _f_getData()
         {
             if (_o_cmbType.SelectedIndex == 2)

@@ -63,6 +63,13 @@ namespace Telbelio.Forms.Report1.Taraz.Rial.Factor
             catch { return 0; }
         }
 
+        /// <summary>The trial balance's captions as the debtor lists and FrTasvieh name the figures; the constant madrak stays hidden.</summary>
+        protected override string[] _f_Captions()
+        {
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "mbed_gns", "مانده وزن بدهکار", "mbes_gns", "مانده وزن بستانکار", "mbed_nag", "مانده ریال بدهکار", "mbes_nag", "مانده ریال بستانکار",
+                "tel", "تلفن", "tasvieh", "تسویه", "vaziat", "وضعیت" };
+        }
+
         protected override DataTable _f_getData()
         {
             DataTable myTable = new _a_C_Taraz_db()._a_G_Taraz22(_a_P_Date1, _a_P_Date2, new DataTable(), "118");

@@ -16,13 +16,12 @@ namespace Telbelio.Forms.Report1.Taraz.Code
             _o_cmbType.Visible = true;
             _o_cmbType.Items.AddRange(new object[] { "150", "151", "152", "153", "154", "155", "156", "157", "158", "159", "160" });
             _o_cmbType.SelectedIndex = 0;
-            _o_grid.ColumnAdded += (s, e) => { string[] cap = _f_Captions(); int i = e.Column.Index; e.Column.Visible = i < cap.Length && cap[i] != null; if (e.Column.Visible) e.Column.HeaderText = cap[i]; };
         }
 
-        /// <summary>The captions of the query's columns in their order (kol_no, onvan, code, khroj, vorod, jkhroj, jvorod).</summary>
-        protected string[] _f_Captions()
+        /// <summary>The captions of the query's columns; a column that none names stays hidden.</summary>
+        protected override string[] _f_Captions()
         {
-            return new string[] { "کد حساب", "عنوان حساب", "کدکالا", "وزن بدهکار", "وزن بستانکار", "ریال بدهکار", "ریال بستانکار" };
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "code", "کدکالا", "khroj", "وزن بدهکار", "vorod", "وزن بستانکار", "jkhroj", "ریال بدهکار", "jvorod", "ریال بستانکار" };
         }
 
         protected override DataTable _f_getData()

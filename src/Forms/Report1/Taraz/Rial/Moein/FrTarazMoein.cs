@@ -16,13 +16,13 @@ namespace Telbelio.Forms.Report1.Taraz.Rial.Moein
             _o_cmbType.Visible = true;
             _o_cmbType.Items.AddRange(new object[] { "معین", "کل" });
             _o_cmbType.SelectedIndex = 0;
-            _o_grid.ColumnAdded += (s, e) => { string[] cap = _f_Captions(); int i = e.Column.Index; e.Column.Visible = i < cap.Length && cap[i] != null; if (e.Column.Visible) e.Column.HeaderText = cap[i]; };
         }
 
-        /// <summary>The captions of the query's columns in their order; c6, which repeats the gold credit, has none and stays hidden.</summary>
-        protected string[] _f_Captions()
+        /// <summary>The captions of the query's columns; c6, which repeats the gold credit, has none and stays hidden.</summary>
+        protected override string[] _f_Captions()
         {
-            return new string[] { "کد حساب", "عنوان حساب", "وزن بدهکار", "وزن بستانکار", "مانده وزن بدهکار", "مانده وزن بستانکار", null, "ریال بدهکار", "ریال بستانکار", "مانده ریال بدهکار", "مانده ریال بستانکار" };
+            return new string[] { "kol_no", "کد حساب", "onvan", "عنوان حساب", "bed_gns", "وزن بدهکار", "bes_gns", "وزن بستانکار", "mbed_gns", "مانده وزن بدهکار", "mbes_gns", "مانده وزن بستانکار",
+                "bed_nag", "ریال بدهکار", "bes_nag", "ریال بستانکار", "mbed_nag", "مانده ریال بدهکار", "mbes_nag", "مانده ریال بستانکار" };
         }
 
         protected override DataTable _f_getData()

@@ -196,6 +196,83 @@ namespace Telbelio.Tests.English
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", sanad));
         }
 
+        /// <summary>The line window (Persian or En FrRizFactor) worked as a user works it: the item's code, Ctrl+Enter; each box
+        /// clicked into and typed; then the total's box, on whose entry the line is worked out; Save.</summary>
+        static void TypeLine(Form r, string code, params string[] boxValues)
+        {
+            Call(r, "set__a_P_codeKala", code);
+            Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Control | Keys.Return));
+            for (int i = 0; i < boxValues.Length; i += 2)
+            {
+                var box = EnglishMainTests.Field<Control>(r, boxValues[i]);
+                box.Focus();
+                box.Text = boxValues[i + 1];
+            }
+            EnglishMainTests.Field<Control>(r, "_o_TxTJam").Focus();
+            // "a second carat for this item?" is answered Yes: the carat pop-up takes the item's 750
+            Ui.OnShown<Menu.Editor.OnvanKala.FrPopAyar>(a => { a._a_P_Ayar = 750; Call(a, "_o_btnSabt_Click", a, EventArgs.Empty); });
+            Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
+        }
+
+        /// <summary>A group typed «کار تعدادی» (the Persian yeh a Persian keyboard types) in Frm1's goods window is priced by the
+        /// piece: its item sold 2 pieces of 6 g at 30,000,000 with 2,000,000 labour a piece comes to 184,000,000 (not 6 × 2,000,000
+        /// labour) on a Persian and on an English invoice, whose customer is debited the invoice; given out on a payment invoice its
+        /// labour is charged as the fee check (as Frm1 opens it) lists it.</summary>
+        [Fact]
+        public void CountPricedGroupTypedWithPersianYehIsPricedByThePiece()
+        {
+            const string day = "1404/06/01";
+            TitleTests.Editor("toolOnvan_Click", "77", "English invoices", null, j => { TitleTests.Pick(j, "770702", "Bangle stock"); TitleTests.Pick(j, "770707", "Piece customer"); });
+            TitleTests.Editor("toolKala_Click", "79", "ساخته تعدادی", g => TitleTests.TypeCell(g, "نوع", "کار تعدادی"), t =>
+            {
+                TitleTests.AddTitle(t, "انگشتر تعدادی", "7901");
+                TitleTests.TypeCell(t, "عیار", "750");
+                TitleTests.TypeCell(t, "حساب", "770702");
+            });
+            string[] labour = { "_o_TxTTedad", "2", "_o_TxTAyar", "750", "_o_TxTVazn", "6", "_o_TxTKarmozd", "2000000" }, sale = labour.Concat(new[] { "_o_TxTFee", "30000000" }).ToArray();
+            Func<string, string[], int> persian = (kind, boxes) =>
+            {
+                int sanad = 0;
+                using (new Invoices.InvoiceTests(_p))
+                    Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(kind == "1"), f =>
+                    {
+                        sanad = f._a_P_CurrentSanad;
+                        Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                        f._a_P_NoeSanad = kind; f._a_P_Date = day; f._a_P_KolNo = "770707";
+                        Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                        Ui.OnShown<Menu.Editor.Sanad.FrRizFactor>(r => { TypeLine(r, "7901", boxes); Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape)); });
+                        Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                        Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                    }));
+                return sanad;
+            };
+            int fa = persian("3", sale), pay = persian("1", labour);
+            int en = Record("7", kol: "770707", line: () => OnDialog<FrRizFactor>(r => { TypeLine(r, "7901", sale); r.Close(); }));
+            Func<string, int, double> n = (sql, sanad) => Convert.ToDouble(Scalar(sql, sanad));
+            foreach (int sanad in new[] { fa, en })
+            {
+                Assert.Equal(184000000d, n("SELECT jam FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7901'", sanad));
+                // the customer is debited the invoice's lines (the English one's with its VAT line)
+                Assert.Equal(n("SELECT SUM(jam) FROM FACTOR WHERE sho_sanad=@p0", sanad), n("SELECT SUM(bedbesnag) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='770707' AND flag=0", sanad));
+            }
+            double listed = 0;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report2.Baresi.FrBaresiFee>("toolBaresiFee_Click");
+                try
+                {
+                    f._a_P_Date1 = f._a_P_Date2 = day;
+                    f._o_cmbType.SelectedIndex = 1; // payments
+                    typeof(Forms.Report2.FrReport2).GetMethod("_o_btnDisplay_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+                    listed = Convert.ToDouble(EnglishMainTests.Field<DataGridView>(f, "_o_grid").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value).Trim() == "7901").Cells[12].Value);
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            // the 2 pieces' labour, as the payment charged it
+            Assert.Equal(4000000d, listed);
+            Assert.Equal(listed, n("SELECT jam FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7901'", pay));
+        }
+
         /// <summary>Ctrl+Up in the number box finds the invoice before the one typed; F2 on its grid prints it.</summary>
         [Fact]
         public void EnglishInvoiceIsFoundByNumberAndPrinted()

@@ -186,7 +186,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 string tempOldType = _a_P_OldTypeKala;
                 // The count is cleared only when moving from a counted kind (currency, counted
                 // work or coin) to a kind that is not counted.
-                if (tempType != "ارز" && tempType != "کار تعدادی" && !_f_IsSeke(_a_P_codeKala) && (tempOldType == "ارز" || tempOldType == "کار تعدادی" || _f_IsSeke(_a_P_OldCodeKala)))
+                if (tempType != "ارز" && tempType != "کار تعدادي" && !_f_IsSeke(_a_P_codeKala) && (tempOldType == "ارز" || tempOldType == "کار تعدادي" || _f_IsSeke(_a_P_OldCodeKala)))
                 {
                     _a_P_Tedad = 0.0;
                 }

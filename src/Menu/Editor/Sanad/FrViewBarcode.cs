@@ -897,8 +897,8 @@ namespace Telbelio.Menu.Editor.Sanad
                         //! ارزش افزوده حساب میشه روی کل جم کل وقتی که نمایش مخفی باشه حساب نمیشه پس باید خودم حساب کنم
                         jamTedad += _a_P_Vazn;
                         // Wage is weighted by weight for "کار وزني" items and by count otherwise,
-                        // while jamTedad always adds weight. These type strings use Arabic yeh and
-                        // must match the stored text exactly.
+                        // while jamTedad always adds weight. These type strings use the Arabic yeh
+                        // _a_G_GetTypeKala gives, whichever yeh is stored.
                         if (new _a_C_Tala_db()._a_G_GetTypeKala(this._a_P_codeKala) == "کار وزني")
                             jamKarmozd += _a_P_KarmozdForo * _a_P_Vazn;
                         else

@@ -306,12 +306,12 @@ namespace Telbelio.Classes.Db.Onvan.Kala
        } 
        /// <summary>
        /// The item type is grp_type of its group in GTALA, not the type_kala column stored on the
-       /// item.
+       /// item, with the Arabic yeh its readers compare, whichever yeh the goods window stored.
        /// </summary>
        public string _a_G_GetTypeKala(string Code_Kala)
        {
            _o_cmd = new _a_C_mydb();
-           string TypeKala = _o_cmd._a_G_selectMax("SELECT RTRIM(grp_type) FROM GTALA WHERE grp=(SELECT RTRIM(grp) FROM TALA WHERE code_kala='" + SqlText(Code_Kala) + "')").Trim();
+           string TypeKala = _o_cmd._a_G_selectMax("SELECT RTRIM(grp_type) FROM GTALA WHERE grp=(SELECT RTRIM(grp) FROM TALA WHERE code_kala='" + SqlText(Code_Kala) + "')").Trim().Replace('ی', 'ي');
            _o_cmd._a_G_Close();
            return TypeKala;
        }

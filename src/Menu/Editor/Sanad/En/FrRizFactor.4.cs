@@ -268,8 +268,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                     // The count is reset only when moving away from a counted kind (currency,
                     // counted work or coin) to a kind that is none of these.
-                    if ((_it != "ارز") && (_it != "کار تعدادی") && (!_f_IsSeke(_a_P_codeKala)) &&
-                        (((_itOld == "ارز") || (_itOld == "کار تعدادی")) || (_f_IsSeke(_a_P_OldCodeKala))))
+                    if ((_it != "ارز") && (_it != "کار تعدادي") && (!_f_IsSeke(_a_P_codeKala)) &&
+                        (((_itOld == "ارز") || (_itOld == "کار تعدادي")) || (_f_IsSeke(_a_P_OldCodeKala))))
                         this._a_P_Tedad = 0;
 
                     // Weight, karat, fee, percentages and the return flag are all zeroed when the

@@ -4,8 +4,8 @@ namespace Telbelio
     using System.Windows.Forms;
 
     /// <summary>
-    /// Asks which direction a new invoice takes before the invoice form opens: 0 is an exit
-    /// (sale) document, 1 an entry (purchase) document. Escape or closing leaves _a_P_isSelect false.
+    /// Asks which direction a new invoice takes before the invoice form opens: 0 is an entry
+    /// (receipt/purchase) document, 1 an exit (payment/sale) document. Escape or closing leaves _a_P_isSelect false.
     /// </summary>
     public partial class FrEnterExitSelect : Form
     {
@@ -34,12 +34,12 @@ namespace Telbelio
 
         private void _o_btnExit_Click(object sender, EventArgs e)
         {
-            _f_select(0);
+            _f_select(1);
         }
 
         private void _o_btnEnter_Click(object sender, EventArgs e)
         {
-            _f_select(1);
+            _f_select(0);
         }
 
         private void KeyDownCtrls(object sender, KeyEventArgs e)

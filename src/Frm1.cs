@@ -384,8 +384,8 @@ namespace Telbelio
                 _o_frm.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - (_o_frm.Size.Width + 5), menuStrip1.Height + 20);
                 _o_frm.ShowDialog();
                 if (!_o_frm._a_P_isSelect) return;
-                // Choice 0 maps to an exit document with type "0"; any other value maps to an
-                // entry document with type "1".
+                // Choice 0 («ورود (خرید)») maps to the receipt/purchase side (false) with type "0";
+                // any other value to the payment/sale side (true) with type "1".
                 if (_o_frm._a_P_CurrentSanad == 0)
                 {
                     _o_frmFaktorForoosh._a_P_EnterOrExitSanad = false;

@@ -29,7 +29,7 @@ namespace Telbelio.Tests.English
             }
         }
 
-        /// <summary>The English FrFactor as En.Frm1.toolFactor_Click opens it (sale).</summary>
+        /// <summary>The English FrFactor as En.Frm1.toolFactor_Click opens it (receipt/purchase side).</summary>
         static FrFactor NewFactor()
         {
             var f = new FrFactor

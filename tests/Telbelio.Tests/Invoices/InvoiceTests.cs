@@ -37,7 +37,7 @@ namespace Telbelio.Tests.Invoices
             }
         }
 
-        /// <summary>FrFactor as Frm1.toolFactor_Click opens it, exit (sale) mode.</summary>
+        /// <summary>FrFactor as Frm1.toolFactor_Click opens it: <paramref name="enter"/> true on the payment/sale side, false on the receipt/purchase side.</summary>
         internal static FrFactor NewFactor(bool enter)
         {
             var f = new FrFactor
@@ -159,6 +159,55 @@ namespace Telbelio.Tests.Invoices
                 Call(f, "_o_BtnDel_Click", f, EventArgs.Empty);
             }));
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", s1) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", s1));
+        }
+
+        /// <summary>Frm1's tool strip فاکتور as the program opens it, the picker's button <paramref name="button"/> clicked, then <paramref name="work"/> on the invoice window.</summary>
+        static void ViaPicker(string button, Action<FrFactor> work) => Ui.Run(() =>
+        {
+            Ui.OnShown<FrEnterExitSelect>(p => p.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick());
+            using (var main = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "مدیر سیستم", _a_P_id = "1" })
+            {
+                Call(main, "toolFactor_Click", null, EventArgs.Empty);
+                Ui.WithForm(Application.OpenForms.OfType<FrFactor>().Last(), work);
+            }
+        });
+
+        [Fact]
+        public void PickerButtonsOpenTheSideTheirLabelsName()
+        {
+            SaveSale("660685", "6685", 1000000);
+            int receipt = 0, up = 0;
+            string kind = null;
+            ViaPicker("ورود (خرید)", f =>
+            {
+                kind = f._a_P_NoeSanadTitle;
+                receipt = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_KolNo = "660685";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // the line window: cash (10), Enter, 25,000,000, save; Esc
+                Ui.OnShown<FrRizFactor>(r =>
+                {
+                    r._a_P_codeKala = "10";
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Return));
+                    r._a_P_Jam = 25000000;
+                    Ui.OnShown<Telbelio.Menu.Editor.OnvanKala.FrPopAyar>(a => a.Close()); // no second carat for cash
+                    Call(r, "_o_btnSabt_Click", r, EventArgs.Empty);
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                });
+                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            });
+            Assert.Equal("دريافت", kind);
+            // a receipt: the customer is credited
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660685' AND flag=1 AND bedbesnag=25000000", receipt));
+            int sale = SaveSale("660686", "6686", 2000000);
+            // Up on a new invoice walks its side: past the later sale to the receipt, and on the other side to that sale
+            ViaPicker("ورود (خرید)", f => { Call(f, "_o_btnPre_Click", f, EventArgs.Empty); up = f._a_P_CurrentSanad; });
+            Assert.Equal(receipt, up);
+            ViaPicker("خروج (فروش)", f => { kind = f._a_P_NoeSanadTitle; Call(f, "_o_btnPre_Click", f, EventArgs.Empty); up = f._a_P_CurrentSanad; });
+            Assert.Equal("پرداخت", kind);
+            Assert.Equal(sale, up);
         }
 
         /// <summary>A received payment line (cash 10 or cheque 101) as FrRizFactor hands it on.</summary>

@@ -218,7 +218,7 @@ namespace Telbelio.Menu.Editor.Sanad
             {
                 this._o_dsSho_sanad = new Classes.Public.Db.DataSet();
                 // Forces the invoice kind to match the enter/exit mode. Codes 0, 2 and 4 become 1
-                // in enter mode, and codes 1, 3 and 5 become 0 otherwise.
+                // on the payment/sale side (true), and codes 1, 3 and 5 become 0 on the receipt/purchase side.
                 if (this._a_P_EnterOrExitSanad)
                 {
                     if (this._a_P_NoeSanad == "0" || this._a_P_NoeSanad == "2")

@@ -644,8 +644,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     break;
             }
             // When entry and exit vouchers are kept separate and the form was not opened from a
-            // report, the factor type follows the direction. Entry forces voucher types 0, 2 and 4
-            // to factor type "1", and exit forces 1, 3 and 5 to "0". Other types are left
+            // report, the factor type follows the direction. The payment/sale side forces voucher types 0, 2 and 4
+            // to factor type "1", and the receipt/purchase side forces 1, 3 and 5 to "0". Other types are left
             // unchanged.
             if (!Telbelio.Menu.Utils.FrParameters._isNotSepEnterExit && !_a_P_isFormCallOnReportForm)
             {

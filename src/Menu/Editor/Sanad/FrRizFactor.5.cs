@@ -233,7 +233,7 @@ namespace Telbelio.Menu.Editor.Sanad
             else _isArz = true;
 
             // When enter and exit documents are kept separate, and the form is not opened from a
-            // report, an entry document with type 0 or an exit document with type 1 is a mismatch.
+            // report, a payment/sale document with type 0 or a receipt/purchase document with type 1 is a mismatch.
             // The user may switch it to the matching type; answering No keeps the mismatch.
             if (!FrParameters._isNotSepEnterExit && !_a_P_isFactorCallReportList)
             {

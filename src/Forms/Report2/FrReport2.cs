@@ -87,7 +87,7 @@ namespace Telbelio.Forms.Report2
         protected virtual DataTable _f_getData() { return null; }
         /// <summary>
         /// The captions of the grids' columns, as pairs of the data's column name and its caption
-        /// (name, caption, name, caption ...); a column the list names not stays hidden. null: the
+        /// (name, caption, name, caption ...); a column the list doesn't name stays hidden. null: the
         /// columns as the data names them.
         /// </summary>
         protected virtual string[] _f_Captions() { return null; }

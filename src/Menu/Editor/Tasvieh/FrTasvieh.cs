@@ -1827,16 +1827,26 @@ namespace Telbelio.Menu.Editor.Tasvieh
         {
             // A range stored already, exactly or overlapping, is refused as the display refuses it:
             // the overlap check also finds a settlement stored for exactly these dates.
-            bool _isB = false;
-            DataTable _dt = new _a_C_Havale_db()._a_G_isDateBetweenTasvieh(_a_P_Date1, _a_P_Date2, new DataTable(), _a_P_TypeHavaleCode, _a_P_TarafCode, ref _isB);
-            if (_isB)
-            {
-                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " در تاریخ " + _dt.Rows[0][0].ToString() + " تا " + _dt.Rows[0][1].ToString() + " تسویه ثبت شده است و در تاریخ انتخابی قابل ثبت نمی باشد", "تاریخ انتخابی صحیح نمی باشد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            if (_f_isDateBetweenTasvieh())
                 return;
-            }
             _f_Sabt();
             _f_init();
         }
+
+        /// <summary>Whether a settlement stored for the party overlaps the range; if so the user is told so.</summary>
+        bool _f_isDateBetweenTasvieh()
+        {
+            DataTable _dt = new DataTable();
+            bool _isB = false;
+            _dt = new _a_C_Havale_db()._a_G_isDateBetweenTasvieh(_a_P_Date1, _a_P_Date2, _dt, _a_P_TypeHavaleCode, _a_P_TarafCode, ref _isB);
+
+            // The message quotes the stored range from the first row, which relies on _isB being
+            // true only when _dt has a row.
+            if (_isB)
+                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " در تاریخ " + _dt.Rows[0][0].ToString() + " تا " + _dt.Rows[0][1].ToString() + " تسویه ثبت شده است و در تاریخ انتخابی قابل ثبت نمی باشد", "تاریخ انتخابی صحیح نمی باشد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            return _isB;
+        }
+
         void _f_Sabt()
         {
             bool _isCheck = false;
@@ -2195,15 +2205,9 @@ namespace Telbelio.Menu.Editor.Tasvieh
             else
             {
 
-                DataTable _dt = new DataTable();
-                bool _isB = false;
-                _dt = new _a_C_Havale_db()._a_G_isDateBetweenTasvieh(_a_P_Date1, _a_P_Date2, _dt, _a_P_TypeHavaleCode, _a_P_TarafCode, ref _isB);
-
-                // An overlapping settlement blocks the load. The message quotes the stored range
-                // from the first row, which relies on _isB being true only when _dt has a row.
-                if (_isB)
+                // An overlapping settlement blocks the load.
+                if (_f_isDateBetweenTasvieh())
                 {
-                    new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " در تاریخ " + _dt.Rows[0][0].ToString() + " تا " + _dt.Rows[0][1].ToString() + " تسویه ثبت شده است و در تاریخ انتخابی قابل ثبت نمی باشد", "تاریخ انتخابی صحیح نمی باشد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     _o_TxTDate1.Focus();
                     return;
                 }

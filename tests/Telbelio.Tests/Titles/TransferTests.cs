@@ -153,7 +153,7 @@ namespace Telbelio.Tests.Titles
             }));
             string[] first = null, again = null;
             Func<string> rows = () => Scalar(_p, "SELECT COUNT(*) FROM HAVALE") + " " + Scalar(_p, "SELECT COUNT(*) FROM MOEIN");
-            string saved = null; int refusedAgain = 0;
+            string saved = null, savedTwice = null; int refusedAgain = 0, listedAfter = -1;
             Ui.Run(() =>
             {
                 var f = FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
@@ -161,6 +161,10 @@ namespace Telbelio.Tests.Titles
                 {
                     first = Settle(f, taraf, d1, d2, true);
                     saved = rows();
+                    // pressed again at once: as on a freshly opened window, the empty list's first cell stops the save before it writes
+                    f.Controls.Find("_o_BtnSabt", true)[0].Focus();
+                    try { Call(f, "_o_BtnSabt_Click", null, EventArgs.Empty); } catch (TargetInvocationException e) when (e.InnerException is NullReferenceException) { }
+                    savedTwice = rows(); listedAfter = ((DataGridView)f.Controls.Find("_o_grid", true)[0]).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
                     again = Settle(f, taraf, d1, d2, true);
                     refusedAgain = Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است"));
                     Settle(f, taraf, d2, "1404/03/20", true);
@@ -168,6 +172,9 @@ namespace Telbelio.Tests.Titles
                 finally { f.Close(); f.Dispose(); }
             });
             Assert.Equal(new[] { kol + " -1" }, first);
+            // save pressed again right after a save finds the list emptied and writes nothing
+            Assert.Equal(saved, savedTwice);
+            Assert.Equal(0, listedAfter);
             // the buy side's balance is kept on the buy side (0) as a type B row, which the window lists again for the same range
             var no = Scalar(_p, "SELECT havale_no FROM HAVALE WHERE havale_kol_no='" + kol + "' AND type_havale='B' AND havale_kh_fr=0 AND taraf='" + taraf + "' AND hDate1='" + d1 + "'");
             Assert.Equal(new[] { kol + " " + no }, again);

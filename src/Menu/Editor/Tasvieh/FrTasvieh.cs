@@ -1830,6 +1830,8 @@ namespace Telbelio.Menu.Editor.Tasvieh
             if (_f_isDateBetweenTasvieh())
                 return;
             _f_Sabt();
+            // The posted rows leave the list, so only a display fills it again.
+            _f_setDataNull();
             _f_init();
         }
 

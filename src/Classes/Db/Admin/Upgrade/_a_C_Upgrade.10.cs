@@ -178,6 +178,7 @@ UNION
 		   date_sanad BETWEEN @date1 AND @date2
 		   AND 
 		   (vazn750_khroj!=0 OR vazn750_vorod!=0 OR jam_khroj!=0 OR jam_vorod!=0) 
+	ORDER BY date_sanad,sho_sanad,serial_factor
 		
 	
 END
@@ -393,6 +394,7 @@ UNION
 		   date_sanad BETWEEN @date1 AND @date2
 		   AND 
 		   (vazn750_khroj!=0 OR vazn750_vorod!=0 OR jam_khroj!=0 OR jam_vorod!=0) 
+	ORDER BY date_sanad,sho_sanad,serial_factor
 		
 	
 END
@@ -869,21 +871,22 @@ END ";
                     for (int i = 0; i < _o_DataTable.Rows.Count; i++)
                     {
                         // A row whose date fails to convert or whose number fails to parse does
-                        // not stop the loop, but the variables keep the previous row's values, so
-                        // the updates below repeat the last good voucher rather than skipping.
+                        // not stop the loop; the updates below are skipped for that row, so no
+                        // other voucher's date is written to it.
                         try
                         {
 
                             _date_sanad = _o_DataTable.Rows[i][1].ToString().Trim();
 
                             // sho_sanad is parsed as int; a value outside the int range or with a
-                            // fraction throws here and falls into the same carry-over case.
+                            // fraction throws here and falls into the same skip case.
                             _sho_sanad = int.Parse(_o_DataTable.Rows[i][0].ToString().Trim());
 
                             _date_sanad_miladi = new WelriBex.AriaDate()._f_GetDateMiladi(_date_sanad);
                         }
                         catch
                         {
+                            continue;
                         }
 
                         // Quotes are doubled so the date string cannot break the SQL literal; a

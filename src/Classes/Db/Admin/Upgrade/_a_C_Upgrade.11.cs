@@ -107,19 +107,19 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
         {
              _o_cmd = new PUB.DB._a_C_mydb();
              string _l_sql = "";
-             // This default is always overwritten by the next line. It only documents the expected
-             // format.
+             // This default only documents the expected format.
              string _l_version="1.1.6.0";
-            // The version text is read from db\Version.txt under the application folder.
-            _l_version=new PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(System.Windows.Forms.Application.StartupPath+@"\db\Version.txt");
-            int _l_VersionNum=0;
+            bool _l_isOld=false;
             try
             {
-                _l_VersionNum = Convert.ToInt32(_l_version.Substring(0, 1) + _l_version.Substring(2, 1) + _l_version.Substring(4, 1) + _l_version.Substring(6, 1)); 
+                // The version text is read from db\Version.txt under the application folder.
+                _l_version=new PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(System.Windows.Forms.Application.StartupPath+@"\db\Version.txt");
+                _l_isOld = new Version(_l_version.Trim()) < new Version(1, 1, 5, 2);
             }
             catch { }
-            // Dropping SMS discards any logged messages. Only databases below 1152 take this path.
-            if (_l_VersionNum < 1152)
+            // Dropping SMS discards any logged messages. Only versions below 1.1.5.2 take this path;
+            // a missing, empty or unreadable version file keeps the table.
+            if (_l_isOld)
             {
                 _l_sql = "DROP TABLE dbo.SMS";
                 try
@@ -461,7 +461,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             + "			SET @bed_a=0 "
                             + "			SET @bes_a=0 "
                             + "		END  "
-                            + "	 SELECT @snd_date 'date_sanad', "
+                            + "	 SELECT * FROM (SELECT @snd_date 'date_sanad', "
                             + "		   @snd_no 'sho_sanad', "
                             + "		   @serial 'serial_moein', "
                             + "		   @snd_sharh 'sharh', "
@@ -504,7 +504,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             + "		   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0 OR bed_arz!=0 OR bes_arz!=0)  "
                             + "		  AND  "
                             + "		  noe_arz=@type_arz    "
-                            + "    ORDER BY date_sanad,marjoei DESC,serial_moein "
+                            + "    ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein "
                             + "		    "
                             + "	 "
                             + "END " 
@@ -638,7 +638,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             + "			SET @bed_a=0 "
                             + "			SET @bes_a=0 "
                             + "		END  "
-                            + "	 SELECT @snd_date 'date_sanad', "
+                            + "	 SELECT * FROM (SELECT @snd_date 'date_sanad', "
                             + "		   @snd_no 'sho_sanad', "
                             + "		   @serial 'serial_moein', "
                             + "		   @snd_sharh 'sharh', "
@@ -681,7 +681,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             + "		   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0 OR bed_arz!=0 OR bes_arz!=0)  "
                             + "		  AND  "
                             + "		  (noe_arz=@type_arz OR noe_arz='ریال')    "
-                            + "    ORDER BY date_sanad,marjoei DESC,serial_moein "
+                            + "    ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein "
 
 
                             + "	 "

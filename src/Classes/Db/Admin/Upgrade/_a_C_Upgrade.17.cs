@@ -565,9 +565,8 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
             if (_l_rslt > 0)
             {
                 // Groups that are not currency groups get type_arz set to rial. Currency groups
-                // take their item name as type_arz. These updates overwrite every matching row,
-                // not just the empty ones, so any manual values are replaced.
-                _l_Qry = "UPDATE TALA SET    type_arz='ريال' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز')";
+                // take their item name as type_arz. Only rows with an empty type_arz are filled.
+                _l_Qry = "UPDATE TALA SET    type_arz='ريال' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND (type_arz='' OR type_arz is null)";
                 try
                 {
                     _o_cmd._a_G_TransWithOutMessage(_l_Qry);
@@ -577,7 +576,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                     _isAllCommit = false;
                 }
 
-                _l_Qry = "UPDATE TALA SET    type_arz=name_kala WHERE  grp IN (SELECT grp FROM GTALA WHERE grp_type='ارز')";
+                _l_Qry = "UPDATE TALA SET    type_arz=name_kala WHERE  grp IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND (type_arz='' OR type_arz is null)";
                 try
                 {
                     _o_cmd._a_G_TransWithOutMessage(_l_Qry);
@@ -597,11 +596,11 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                 // depending on that setting.
                 if (Menu.Utils.FrParameters._isNotSilver)
                 {
-                    _l_Qry = "UPDATE TALA SET    type_kala='طلا' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp NOT IN ('1')";
+                    _l_Qry = "UPDATE TALA SET    type_kala='طلا' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp NOT IN ('1') AND (type_kala='' OR type_kala is null)";
                 }
                 else
                 {
-                    _l_Qry = "UPDATE TALA SET    type_kala='نقره' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp NOT IN ('1')";
+                    _l_Qry = "UPDATE TALA SET    type_kala='نقره' WHERE  grp NOT IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp NOT IN ('1') AND (type_kala='' OR type_kala is null)";
                 }
                 try
                 {
@@ -611,9 +610,9 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                 {
                     _isAllCommit = false;
                 }
-                // This writes type_arz, not type_kala. It only affects group '1', and only when
-                // group '1' is also a currency group in GTALA.
-                _l_Qry = "UPDATE TALA SET    type_arz='وجه' WHERE  grp IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp IN ('1')";
+                // This writes type_kala for group '1', and only when group '1' is also a currency
+                // group in GTALA.
+                _l_Qry = "UPDATE TALA SET    type_kala='وجه' WHERE  grp IN (SELECT grp FROM GTALA WHERE grp_type='ارز') AND grp IN ('1') AND (type_kala='' OR type_kala is null)";
                 try
                 {
                     _o_cmd._a_G_TransWithOutMessage(_l_Qry);

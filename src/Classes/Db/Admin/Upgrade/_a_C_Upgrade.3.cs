@@ -485,8 +485,8 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "	DECLARE @snd_no numeric" +
                                                       "	DECLARE @serial numeric" +
                                                       "	DECLARE @snd_sharh nvarchar(100)" +
-                                                      "	DECLARE @bed_g numeric " +
-                                                      "	DECLARE @bes_g numeric" +
+                                                      "	DECLARE @bed_g numeric(12,3) " +
+                                                      "	DECLARE @bes_g numeric(12,3)" +
                                                       "	DECLARE @bed_r numeric " +
                                                       "	DECLARE @bes_r numeric" +
                                                       "	" +

@@ -15,7 +15,9 @@ namespace Telbelio.Tests.Ledgers
     {
         public const string Kol = "77", Kh = "771001", Sandogh = "771002", Dolar = "دلار p10";
         public const string Day1 = "1404/01/05", Day2 = "1404/02/05", Day3 = "1404/03/05", From = "1404/02/01", To = "1404/12/29";
-        public const int Sanad1 = 710001, Sanad2 = 710002, Sanad3 = 710003, Sanad4 = 710004;
+        public const int Sanad1 = 710001, Sanad2 = 710002, Sanad3 = 710003, Sanad4 = 710004, Sanad5 = 710005;
+        /// <summary>Main account 78 with one subsidiary: 7.75 g given before the range, 1 g of it returned on the range's first day.</summary>
+        public const string Kol2 = "78", Kh2 = "781001";
         static bool _done;
 
         public static void Seed()
@@ -39,6 +41,10 @@ namespace Telbelio.Tests.Ledgers
             Moein(Sanad3, Day3, 0, 0, Dolar, 50);
             // inside the range: 3 Azadi coins (code 151, weighed by count) given, no gold of 750 nor rial
             Line(Sanad4, Day3, "پرداخت", 0, 0, "ريال", 0, "151", 3);
+            try { new _a_C_OnvanKol_db()._a_G_Insert(Kol2, "حساب p10b", "1"); } catch { }
+            new _a_C_OnvJoz_db()._a_G_Insert(Kh2, "مشتری p10b", "1");
+            new _a_C_Moein_db()._a_G_Insert(Sanad5, Day1, Kh2, "فاکتور " + Sanad5, 0, 0, 7.75, 0, 0, 0, 0, "فاکتور", 0, "ريال", Day1, 7.75, "1");
+            new _a_C_Moein_db()._a_G_Insert(Sanad5, From, Kh2, "مرجوعی " + Sanad5, 1, 0, 1, 1, 0, 0, 0, "فاکتور", 0, "ريال", From, 1, "1");
         }
 
         static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null)

@@ -171,6 +171,15 @@ namespace Telbelio.Tests.Ledgers
             Assert.Equal(balance, r.Last()[1]);
         }
 
+        /// <summary>A return on the range's first day: the balance brought forward (7.75 g, fractional) still comes first.</summary>
+        [Theory]
+        [InlineData("FrMoein", Data.Kh2)]
+        public void LedgerBringsTheFractionalGoldForwardBeforeAReturnOnTheFirstDay(string form, string code)
+        {
+            var r = Report(form == "FrKol" ? new Forms.Report1.Daftar.Rial.Kol.FrKol() : (FrReport2)new Forms.Report1.Daftar.Rial.Moein.FrMoein(), code, Data.From, 2, "شرح", "مانده وزن");
+            Assert.Equal(new[] { "مانده از قبل", "7.75", "6.75" }, new[] { r[0][0], r[0][1], r[1][1] });
+        }
+
         [Fact]
         public void LedgerOfTheMainAccountNetsItsSubsidiaries()
         {

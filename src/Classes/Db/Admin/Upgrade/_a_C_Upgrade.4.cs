@@ -78,7 +78,7 @@ public partial class _a_C_Upgrade
 					"\t\t\tSET @bes_r=0 " +
 					"\t\tEND " +
 					"\t  " +
-					"\t SELECT @snd_date 'date_sanad', " +
+					"\t SELECT * FROM (SELECT @snd_date 'date_sanad', " +
 					"\t\t   @snd_no 'sho_sanad', " +
 					"\t\t   @serial 'serial_moein', " +
 					"\t\t   @snd_sharh 'sharh', " +
@@ -114,7 +114,7 @@ public partial class _a_C_Upgrade
 					"\t\t   AND  " +
 					"\t\t   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0) " +
 					"     " +
-					"ORDER BY date_sanad,marjoei DESC,serial_moein " +
+					"\t) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
 					"\t\t    " +
 					"\t END  " +
 					"ELSE " +
@@ -217,7 +217,7 @@ public partial class _a_C_Upgrade
 					"\t\t\tSET @bes_r=0 " +
 					"\t\tEND " +
 					"\t  " +
-					"\t SELECT @snd_date 'date_sanad', " +
+					"\t SELECT * FROM (SELECT @snd_date 'date_sanad', " +
 					"\t\t   @snd_no 'sho_sanad', " +
 					"\t\t   @serial 'serial_moein', " +
 					"\t\t   @snd_sharh 'sharh', " +
@@ -253,7 +253,7 @@ public partial class _a_C_Upgrade
 					"\t\t   AND  " +
 					"\t\t   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0) " +
 					"     " +
-					"ORDER BY date_sanad,marjoei DESC,serial_moein " +
+					"\t) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
 					"\t\t    " +
 					"\t END  " +
 					"ELSE " +
@@ -315,7 +315,7 @@ public partial class _a_C_Upgrade
 		// later versions of sp_rst1 add TDEThumbprint and then SnapshotURL.
 		string sql = 
 			"CREATE  PROCEDURE [dbo].[sp_rst1] @databasename nvarchar(359), @backuppath nvarchar(359) AS " +
-			"Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd sysname " +
+			"Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd nvarchar(max) " +
 			" declare @Phys_DataFile nvarchar(520) declare @Phys_LogFile nvarchar(520) set @DB=@databasename set @path=@backuppath" +
 			" select @cmd = 'restore filelistonly from disk = N'''+REPLACE(@path,'''','''''')+''''  CREATE table #RestoreFileListOnly  ( " +
 			" LogicalName nvarchar(359),  PhysicalName nvarchar(359),  type char(1),  FileGroupName nvarchar(359),  [size] numeric(20,0), " +
@@ -518,7 +518,7 @@ public partial class _a_C_Upgrade
 		_o_cmd = new _a_C_mydb("master");
 		// Same restore body as sp_rst1, with the original filelist columns.
 		var sql = "ALTER  PROCEDURE [dbo].[sp_rst1] @databasename nvarchar(359), @backuppath nvarchar(359) AS " +
-		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd sysname " +
+		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd nvarchar(max) " +
 		          " declare @Phys_DataFile nvarchar(520) declare @Phys_LogFile nvarchar(520) set @DB=@databasename set @path=@backuppath" +
 		          " select @cmd = 'restore filelistonly from disk = N'''+REPLACE(@path,'''','''''')+''''  CREATE table #RestoreFileListOnly  ( " +
 		          " LogicalName nvarchar(359),  PhysicalName nvarchar(359),  type char(1),  FileGroupName nvarchar(359),  [size] numeric(20,0), " +
@@ -544,7 +544,7 @@ public partial class _a_C_Upgrade
 	{//DATABASE MASTER
 		_o_cmd = new _a_C_mydb("master");
 		var sql = "ALTER  PROCEDURE [dbo].[sp_rst1] @databasename nvarchar(359), @backuppath nvarchar(359) AS " +
-		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd sysname " +
+		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd nvarchar(max) " +
 		          " declare @Phys_DataFile nvarchar(520) declare @Phys_LogFile nvarchar(520) set @DB=@databasename set @path=@backuppath" +
 		          " select @cmd = 'restore filelistonly from disk = N'''+REPLACE(@path,'''','''''')+''''  CREATE table #RestoreFileListOnly  ( " +
 		          " LogicalName nvarchar(359),  PhysicalName nvarchar(359),  type char(1),  FileGroupName nvarchar(359),  [size] numeric(20,0), " +
@@ -571,7 +571,7 @@ public partial class _a_C_Upgrade
 	{//DATABASE MASTER
 		_o_cmd = new _a_C_mydb("master");
 		var sql = "ALTER  PROCEDURE [dbo].[sp_rst1] @databasename nvarchar(359), @backuppath nvarchar(359) AS " +
-		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd sysname " +
+		          "Declare @DB\tnvarchar(359) Declare @path\tnvarchar(359) Declare @PrimaryFileName\tnvarchar(359) Declare @LogFileName\t\tnvarchar(359) Declare @cmd nvarchar(max) " +
 		          " declare @Phys_DataFile nvarchar(520) declare @Phys_LogFile nvarchar(520) set @DB=@databasename set @path=@backuppath" +
 		          " select @cmd = 'restore filelistonly from disk = N'''+REPLACE(@path,'''','''''')+''''  CREATE table #RestoreFileListOnly  ( " +
 		          " LogicalName nvarchar(359),  PhysicalName nvarchar(359),  type char(1),  FileGroupName nvarchar(359),  [size] numeric(20,0), " +

@@ -252,15 +252,15 @@ BEGIN
 
 
 ";
-            // Any failure here is swallowed and _isAllCommit is left unchanged, so a failed ALTER
-            // PROCEDURE does not mark the upgrade as incomplete.
+            // Any failure here clears _isAllCommit, so a failed ALTER
+            // PROCEDURE marks the upgrade as incomplete.
             try
             {
                 _o_cmd._a_G_TransWithOutMessage(sql);
             }
             catch
             {
-
+                _isAllCommit = false;
             }
         }
 
@@ -356,7 +356,7 @@ WHERE     LTRIM(jew_code)!=''";
             }
             catch
             {
-
+                _isAllCommit = false;
             }
         }
 

@@ -61,6 +61,35 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(1, (int)_i.Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='670201' AND flag=0 AND dolar=90", sanad));
         }
 
+        /// <summary>The upgrade run again, as the next version's first login runs it, keeps a dollar invoice's currency beside a quick receipt whose ledger line has none.</summary>
+        [Fact]
+        public void UpgradeKeepsADollarInvoicesCurrency()
+        {
+            new _a_C_OnvJoz_db()._a_G_Insert("670401", "مشتری دلاری", "1");
+            new _a_C_OnvJoz_db()._a_G_Insert("670402", "صندوق دلار", "1");
+            new _a_C_Grp_db()._a_G_Insert("68", "ارز ارتقا", "ارز", "1");
+            new _a_C_Tala_db()._a_G_Insert("دلار ارتقا", "6811", 0, 0, 0, 0, "68", 0, "670402", 0, 0, 0, 0, 0, "", "", "", "", "دلار ارتقا", "ارز", "1");
+            foreach (var kind in new[] { 0, 1 }) // a quick receipt and a quick payment: their ledger lines have no document currency
+                Ui.Run(() => Ui.WithForm(new FrPopQuickFact { _a_P_TypeSanad = kind, _a_P_KolNo = "670401", _a_P_Onvan = "مشتری دلاری", _a_P_id = "1", _a_P_Value = 500000 },
+                    q => Call(q, "_o_btnSabt_Click", q, EventArgs.Empty)));
+            Ui.Run(() => Ui.WithForm(NewFactor(false), f =>
+            {
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_TypeArzSanad = "دلار ارتقا";
+                f._a_P_NoeSanad = "0";
+                f._a_P_KolNo = "670401";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, f._a_P_CurrentSanad, "دريافت", "6811", "دلار ارتقا", "670402", "صندوق دلار", "", "", "", "", "", "", "",
+                    1d, 0d, 0d, 0d, 0d, 0d, 0d, 100d, 0d, 0d, "", 0d, 0, "", "", "", false, 100d, "دلار ارتقا", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal(2, (int)_i.Scalar("SELECT COUNT(*) FROM MOEIN WHERE kol_no='670401' AND bedbesnag=500000 AND type_arz_sanad IS NULL"));
+            Assert.Equal(1, (int)_i.Scalar("SELECT COUNT(*) FROM FACTOR WHERE code_kala='6811' AND type_arz_sanad=N'دلار ارتقا'"));
+            Ui.Run(() => new Telbelio.Forms.Admin.Utils.FrProgressUpgrade { _a_P_isCreateFile = false, _a_P_Version = Telbelio.Forms.Admin.Login.FrLogin.myVersion }.ShowDialog());
+            Assert.Equal(1, (int)_i.Scalar("SELECT COUNT(*) FROM FACTOR WHERE code_kala='6811' AND type_arz_sanad=N'دلار ارتقا'"));
+            Assert.Equal(0, (int)_i.Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad IN (SELECT sho_sanad FROM FACTOR WHERE code_kala='6811') AND type_arz_sanad!=N'دلار ارتقا'"));
+        }
+
         [Fact]
         public void ExchangeIsRefusedOnASale()
         {

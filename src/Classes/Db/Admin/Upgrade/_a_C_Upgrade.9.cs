@@ -922,10 +922,10 @@ END
             double _w_m = -1;
             try
             {
-                // Counts MOEIN rows whose document currency is null or blank. If the query or the
-                // number conversion fails, the count stays -1 and the rial backfill below is
-                // skipped.
-                _w_m =  System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT COUNT(*) FROM MOEIN WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='' ").Trim());
+                // Counts MOEIN and FACTOR rows whose document currency is null or blank. If the
+                // query or the number conversion fails, the count stays -1 and the rial backfill
+                // below is skipped.
+                _w_m =  System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT (SELECT COUNT(*) FROM MOEIN WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') + (SELECT COUNT(*) FROM FACTOR WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') ").Trim());
             }
             catch
             {
@@ -937,11 +937,10 @@ END
             //فقط وقتی اجرا شود که لازم باشد
             if(_w_m>0)
             {
-                // The backfill is gated only on MOEIN, yet it has no WHERE clause. Every MOEIN row
-                // is set to rial, including rows that already had a currency, as soon as any one
-                // row is blank.
+                // Only MOEIN rows whose currency is null or blank are set to rial; rows that
+                // already had a currency keep it.
                 string str6 =
-"UPDATE MOEIN SET type_arz_sanad='ريال'";
+"UPDATE MOEIN SET type_arz_sanad='ريال' WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)=''";
 
                 try
                 {
@@ -951,10 +950,10 @@ END
                 {
                 }
 
-                // FACTOR is overwritten with rial under the same MOEIN check. Its own blank rows
-                // are never counted, so if MOEIN has no blank rows, FACTOR keeps its nulls.
+                // FACTOR rows whose currency is null or blank are set to rial. Its blank rows are
+                // counted with MOEIN's above, so they are filled even when MOEIN has none.
                 string str7 =
-"UPDATE FACTOR SET type_arz_sanad='ريال'";
+"UPDATE FACTOR SET type_arz_sanad='ريال' WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)=''";
 
                 try
                 {

@@ -40,8 +40,8 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
             _lv_sql += "	DECLARE @serial numeric ";
             _lv_sql += "	DECLARE @snd_sharh nvarchar(100) ";
 
-            _lv_sql += "	DECLARE @bed numeric ";
-            _lv_sql += "	DECLARE @bes numeric";
+            _lv_sql += "	DECLARE @bed numeric(12,3) ";
+            _lv_sql += "	DECLARE @bes numeric(12,3)";
 
             // The opening row uses @date1 as its date and 0 as its document and serial numbers.
             // Under the ORDER BY, it sorts among the first rows of that day.

@@ -57,7 +57,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "			SET @bes=0 "+
                             "		END "+
  
-                            "   SELECT @snd_date 'date_sanad', "+
+                            "   SELECT * FROM (SELECT @snd_date 'date_sanad', "+
                             "		   @snd_no 'sho_sanad', "+
                             "		   @serial 'serial_moein', "+
                             "		   @snd_sharh 'sharh', "+
@@ -85,7 +85,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "		   AND  "+
                             "		   (bed_nag!=0 OR bes_nag!=0)  "+
                             "  		    "+
-			                  "ORDER BY date_sanad,marjoei DESC,serial_moein "+
+			                  ") AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein "+
                             "		     "+
                             "END  "+
                             "ELSE "+
@@ -193,7 +193,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "			SET @bes_r=0 "+
                             "		END "+
  
-                            "  SELECT @snd_date 'date_sanad', "+
+                            "  SELECT * FROM (SELECT @snd_date 'date_sanad', "+
                             "		   @snd_no 'sho_sanad', "+
                             "		   @serial 'serial_moein', "+
                             "		   @snd_sharh 'sharh', "+
@@ -229,7 +229,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "		   AND  "+
                             "		   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0)  "+
                             "  		    "+
-			                          "ORDER BY date_sanad,marjoei DESC,serial_moein "+
+			                          ") AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein "+
  			                          "  		    "+
 			                          "	 END  "+
                                 "ELSE "+
@@ -335,7 +335,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "			SET @bes_r=0 "+
                             "		END "+
  
-                            "  SELECT @snd_date 'date_sanad', "+
+                            "  SELECT * FROM (SELECT @snd_date 'date_sanad', "+
                             "		   @snd_no 'sho_sanad', "+
                             "		   @serial 'serial_moein', "+
                             "		   @snd_sharh 'sharh', "+
@@ -371,7 +371,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                             "		   AND  "+
                             "		   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0)  "+
                             "  		    "+
-			                          "ORDER BY date_sanad,marjoei DESC,serial_moein "+
+			                          ") AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein "+
  			                          "  		    "+
 			                          "	 END  "+
                                 "ELSE "+
@@ -583,11 +583,11 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
             // Rows whose kargah_noe matches neither literal, including NULL, are left out of the
             // view.
             string strSql = "CREATE VIEW vKAR "+
-                            "AS SELECT serial_Factor, kargah_noe, kargah_order, kargah_code_kala, kargah_name_kala, kargah_model,  "+
+                            "AS SELECT kargah_serial 'serial_Factor', kargah_noe, kargah_order, kargah_code_kala, kargah_name_kala, kargah_model,  "+
                             "kargah_ayar, kargah_joft  'kargah_joft_en', kargah_tedad 'kargah_tedad_en', kargah_vazn  'kargah_vazn_en', 0            'kargah_joft_dep',  "+
                             "0            'kargah_tedad_dep', 0            'kargah_vazn_dep', kargah_vazn750 , 0            'kargah_mande_tedad', 0            'kargah_mande_vazn', kargah_ayar2, kargah_vazn750_2  "+
                             "FROM KAR  WHERE kargah_noe='ورود' "+
-                            "UNION SELECT serial_Factor, kargah_noe, kargah_order, kargah_code_kala, kargah_name_kala, kargah_model,   "+
+                            "UNION SELECT kargah_serial 'serial_Factor', kargah_noe, kargah_order, kargah_code_kala, kargah_name_kala, kargah_model,   "+
                             "kargah_ayar, 0                'kargah_joft_en', 0                'kargah_tedad_en', 0                'kargah_vazn_en', kargah_joft      'kargah_joft_dep',  "+
                             "kargah_tedad     'kargah_tedad_dep', kargah_vazn      'kargah_vazn_dep', kargah_vazn750 , 0            'kargah_mande_tedad', 0   "+         
                             "'kargah_mande_vazn', kargah_ayar2, kargah_vazn750_2  FROM KAR WHERE kargah_noe='خروج' ";

@@ -47,7 +47,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                            + " FROM (SELECT havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH,SUM(havale_meghdar_KH) 'meghdar' FROM "
                            + " (SELECT havale_no,havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH,havale_meghdar_KH "
                            + " FROM vHavale_KOL WHERE havale_meghdar_KH!=0"
-                           + " UNION "
+                           + " UNION ALL "
                            + " SELECT havale_no,havale_kol_no_FR 'havale_kol_no_KH',havale_kol_onv_FR 'havale_kol_onv_KH',havale_code_kala_FR 'havale_code_kala_KH',havale_kala_sharh_FR 'havale_kala_sharh_KH',havale_meghdar_FR*-1 'havale_meghdar_KH' "
                            + " FROM vHavale_KOL WHERE havale_meghdar_FR!=0) AS H1 GROUP BY havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH) AS H2 "
                            + " WHERE meghdar<0  "
@@ -56,7 +56,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                            + " FROM (SELECT havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH,SUM(havale_meghdar_KH) 'meghdar' FROM "
                            + " (SELECT havale_no,havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH,havale_meghdar_KH "
                            + " FROM vHavale_KOL WHERE havale_meghdar_KH!=0"
-                           + " UNION "
+                           + " UNION ALL "
                            + " SELECT havale_no,havale_kol_no_FR 'havale_kol_no_KH',havale_kol_onv_FR 'havale_kol_onv_KH',havale_code_kala_FR 'havale_code_kala_KH',havale_kala_sharh_FR 'havale_kala_sharh_KH',havale_meghdar_FR*-1 'havale_meghdar_KH' "
                            + " FROM vHavale_KOL WHERE havale_meghdar_FR!=0) AS H1 GROUP BY havale_kol_no_KH,havale_kol_onv_KH,havale_code_kala_KH,havale_kala_sharh_KH) AS H3"
                            + " WHERE meghdar>0 ";
@@ -484,6 +484,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
 		                                   "\t\t   (vazn750_khroj!=0 OR vazn750_vorod!=0 OR jam_khroj!=0 OR jam_vorod!=0) " +
 		                                   " \t\t    " +
 		                                    
+	                                 "\t ORDER BY date_sanad,sho_sanad,serial_factor " +
 	                                 "\t END " +
                                  " ELSE " +
                                  "BEGIN "+

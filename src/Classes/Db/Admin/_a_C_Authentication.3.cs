@@ -219,9 +219,9 @@ namespace Telbelio.Classes.Db.Admin
             }
             catch
             {
-                // Any query or parse failure leaves the count at 0, which makes the method return
-                // true.
-                n = 0;
+                // Any query or parse failure sets the count to 1, which makes the method return
+                // false.
+                n = 1;
             }
             _o_cmd._a_G_Close();
             if (n > 0)

@@ -135,7 +135,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isNotMablaghPardakhtiMojodAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND (cheks.status_chek='صدور' AND cheques.status_chek='صدور') OR (cheks.status_chek='عودت' AND cheques.status_chek='عودت')  ";
+            string Str = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND ((cheks.status_chek='صدور' AND cheques.status_chek='صدور') OR (cheks.status_chek='عودت' AND cheques.status_chek='عودت'))  ";
             string Max = _o_cmd._a_G_selectMax(Str);
             _o_cmd._a_G_Close();
             // The count comes back as a string and is compared as text. Any non-"0" result,

@@ -18,8 +18,8 @@ namespace Telbelio.Tests.Cheques
         public ChequeTests(ProgramFixture p) { _p = p; }
         const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static void Receive(string no, double serial, string due, double amount) =>
-            new _a_C_Cheques_db()._a_G_Insert(no, (int)serial, serial, "1399/01/01", "1", "p9", "ملت", "s", "j", due, amount, "1", "صدور", "p9", 0, "1");
+        static void Receive(string no, double serial, string due, double amount, string kol = "1") =>
+            new _a_C_Cheques_db()._a_G_Insert(no, (int)serial, serial, "1399/01/01", kol, "p9", "ملت", "s", "j", due, amount, "1", "صدور", "p9", 0, "1");
 
         object[] Master(string no)
         {
@@ -52,6 +52,17 @@ namespace Telbelio.Tests.Cheques
                     Assert.Equal("P9-100", Grid(g)[0, 0].Value.ToString().Trim());
                     Click(g, "_o_BtnPrn_Click");
                     g.GetType().GetMethod("_o_grid_KeyDown", F).Invoke(g, new object[] { null, new KeyEventArgs(Keys.F12) });
+                });
+                // by group: account 110001 under group 11, with an amount
+                Receive("P9-110", 99110, "1399/02/01", 5000, "110001");
+                Ui.WithForm(new FrChekList { _a_P_id = "1", _a_P_TypeForm = false }, g =>
+                {
+                    g._a_P_Date1 = "1399/01/01"; g._a_P_Date2 = "1399/12/29";
+                    g._a_P_TypeReportVorod = 2;
+                    g._a_P_CodeVorod = "11";
+                    g._a_P_Mablagh = 5000;
+                    Click(g, "_o_btnDisplay_Click");
+                    Assert.Contains(Grid(g).Rows.Cast<DataGridViewRow>(), r => (r.Cells[0].Value ?? "").ToString().Trim() == "P9-110");
                 });
             }, answer: "No");
             Assert.Equal(new object[] { "عودت", 1, "عودت", 1 }, Master("P9-100"));

@@ -174,7 +174,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "AND type_chek=0 " +
                                   "AND mablagh=" + Mablagh + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
-                                  "AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "' " +
+                                  "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                   "AND cheks.status_chek='صدور' AND cheques.status_chek='صدور' AND mojod=1 " +
                                   "ORDER BY sarresid,date_sanad ";

@@ -16,8 +16,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + KolNo + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + _a_G_SqlText(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -37,8 +37,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + KolNo + "' AND cheques.sho_chek='" + ShoChek + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -57,8 +57,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + KolNo + "' AND cheks.bank='" + Bank + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -78,8 +78,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + KolNo + "' AND cheks.Jari='" + Jari + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -99,8 +99,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + KolNo + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -121,8 +121,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheques.sho_chek='" + ShoChek + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -143,8 +143,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheks.bank='" + Bank + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -165,8 +165,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheks.Jari='" + Jari + "' " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -186,8 +186,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
                 " ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -207,9 +207,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND cheques.sho_chek='" + ShoChek + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -228,9 +228,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND cheks.bank='" + Bank + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -249,9 +249,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND cheks.Jari='" + Jari + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -270,9 +270,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND kol_no='" + KolNo + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND kol_no='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -291,9 +291,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND kol_no='" + KolNo + "' AND cheques.sho_chek='" + ShoChek + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -312,9 +312,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            var sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND kol_no='" + KolNo + "' AND cheks.bank='" + Bank + "' ORDER BY sarresid,date_sanad ";
+            var sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -333,9 +333,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND kol_no='" + KolNo + "' AND cheks.Jari='" + Jari + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -354,9 +354,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND SUBSTRING(kol_no,1,2)='" + KolNo + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -375,9 +375,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheques.sho_chek='" + ShoChek + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -396,9 +396,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheks.bank='" + Bank + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -417,9 +417,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiDarjaryanCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
-                " AND SUBSTRING(kol_no,1,2)='" + KolNo + "' AND cheks.Jari='" + Jari + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0 " +
+                " AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -438,8 +438,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiOdatAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0 " +
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0 " +
                 "ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
@@ -459,9 +459,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoMablaghDaryaftiOdatAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo + "'  AND " +
-                "(sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0 " +
-                " AND cheques.sho_chek='" + ShoChek + "' ORDER BY sarresid,date_sanad ";
+            string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND cheks_kol_no='" + _a_G_SqlText(CheksKolNo) + "'  AND " +
+                "(sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0 " +
+                " AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;

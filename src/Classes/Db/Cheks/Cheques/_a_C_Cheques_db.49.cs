@@ -27,13 +27,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // BETWEEN includes both bounds: DateSnd1 equal to DateSnd2 keeps a single document
             // date, and a first bound later than the second keeps nothing. Mablagh is inserted
-            // through double's default ToString, so 2500000 appears in the SQL as 2500000 and is
-            // matched by equality, not by a range.
+            // through double's ToString with the invariant culture, so 2500000 appears in the SQL
+            // as 2500000 and is matched by equality, not by a range.
             myTable = _o_cmd._a_G_selectReader("SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -64,7 +64,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -94,7 +94,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -125,7 +125,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -153,7 +153,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -181,7 +181,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -210,7 +210,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -236,7 +236,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -264,7 +264,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -291,7 +291,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -320,7 +320,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -346,7 +346,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -372,7 +372,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -398,7 +398,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -424,7 +424,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -451,7 +451,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -477,7 +477,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -503,7 +503,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -531,7 +531,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -557,7 +557,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -584,7 +584,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -611,7 +611,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +
@@ -638,7 +638,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                                         "FROM cheks,cheques " +
                                                         "WHERE cheks.sho_chek=cheques.sho_chek " +
                                                         "AND type_chek=0 "+ //دریافتی
-                                                        "AND mablagh=" + Mablagh + " " +
+                                                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                                         "AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') " +
                                                         "AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                                                         "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') " +

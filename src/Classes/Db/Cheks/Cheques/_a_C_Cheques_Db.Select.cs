@@ -36,7 +36,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // statuses differ is dropped. Columns named without a table prefix, such as mablagh,
             // sarresid and kol_no, must exist in only one of the two tables, or the server rejects
             // the query as ambiguous.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             // The caller's DataTable goes into _a_G_selectReader, and its return value replaces
             // myTable, so callers should use the returned table rather than rely on their
             // argument. _a_G_Close follows the read, before the table is returned.
@@ -50,12 +50,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            // Mablagh is pasted in unquoted in double's default string form, so 2500000 becomes
+            // Mablagh is pasted in unquoted in double's invariant-culture string form, so 2500000 becomes
             // mablagh=2500000, and only rows with exactly that amount match. BETWEEN includes both
             // bounds: a row dated exactly DateSnd1 or DateSnd2 is kept, and a pair given in
             // reverse order matches nothing. SUBSTRING(cheks_kol_no,1,2) takes the first two
             // characters, so cheks_kol_no '1204' matches CheksKolNo '12'.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=1  ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=1  ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // Rows are sorted by sarresid first, and cheques sharing a due date are then sorted by
             // date_sanad.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // The select list names bank without a prefix, while this filter uses cheks.bank, so
             // the query runs only when bank exists in cheks alone.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // The returned kol_onv column is not the raw field. The select list joins kol_onv, a
             // slash and cheks_kol_onv under that alias, so a row holding A and B shows 'A/B'.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // kol_no is compared whole here, so KolNo must be the full code. A two-character value
             // such as '12' matches only rows whose kol_no equals '12'.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -119,7 +119,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The two prefixes are checked independently: CheksKolNo against cheks_kol_no and
             // KolNo against kol_no. With CheksKolNo '12' and KolNo '31', a row is kept only if
             // cheks_kol_no starts with '12' and kol_no starts with '31'.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -188,7 +188,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // mojod=1 is required in addition to the status match. A row whose status matches but
             // whose mojod holds any other value is left out.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور' AND cheques.status_chek='صدور'  AND mojod=1  ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور' AND cheques.status_chek='صدور'  AND mojod=1  ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -232,7 +232,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -243,7 +243,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -253,7 +253,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -284,7 +284,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             string query;
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         /// <summary>
@@ -296,7 +296,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string query;
             // ShoChek goes through EscapeSqlText like the other text arguments, so a cheque number
             // such as 12'3 is sent as '12''3' and compared as the literal 12'3.
-            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='"+EscapeSqlText(ShoChek)+"' ORDER BY sarresid,date_sanad ";
+            query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='"+EscapeSqlText(ShoChek)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(query, myTable); _o_cmd._a_G_Close(); return myTable;
         }
         #endregion

@@ -16,7 +16,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -29,7 +29,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1  ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1  ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -40,7 +40,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -52,7 +52,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -63,7 +63,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -74,7 +74,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -85,7 +85,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='"+_a_G_EscapeSql(ShoChek)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='"+_a_G_EscapeSql(ShoChek)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -96,7 +96,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -107,7 +107,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -118,7 +118,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -129,7 +129,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='"+ _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='"+ _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -142,7 +142,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -153,7 +153,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -165,7 +165,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1  ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1  ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -176,7 +176,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -188,7 +188,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -198,7 +198,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -209,7 +209,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -220,7 +220,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -232,7 +232,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -243,7 +243,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -254,7 +254,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -265,7 +265,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -278,7 +278,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -289,7 +289,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
 
-            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
+            string Sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='"+_a_G_EscapeSql(Jari)+"' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(Sql, myTable);
             _o_cmd._a_G_Close();
             return myTable;

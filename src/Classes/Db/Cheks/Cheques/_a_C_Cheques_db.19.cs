@@ -18,7 +18,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks," +
-                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='انتقال' " +
@@ -41,7 +41,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='انتقال' " +
@@ -64,7 +64,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='انتقال' " +
@@ -87,7 +87,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Jari = _a_G_SqlText(Jari);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='انتقال' " +
@@ -109,7 +109,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks," +
-                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -131,7 +131,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 +
                 "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
@@ -154,7 +154,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 +
                 "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
@@ -177,7 +177,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             Jari = _a_G_SqlText(Jari);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -198,7 +198,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -220,7 +220,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -242,7 +242,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -264,7 +264,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Jari = _a_G_SqlText(Jari);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -285,7 +285,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -308,7 +308,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -331,7 +331,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -354,7 +354,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Jari = _a_G_SqlText(Jari);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -376,7 +376,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks," +
-                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+                "cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -397,7 +397,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -418,7 +418,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -439,7 +439,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             Jari = _a_G_SqlText(Jari);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -460,7 +460,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             DateSarresid2 = _a_G_SqlText(DateSarresid2);
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -482,7 +482,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             ShoChek = _a_G_SqlText(ShoChek);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
@@ -504,7 +504,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             CheksKolNo = _a_G_SqlText(CheksKolNo);
             KolNo = _a_G_SqlText(KolNo);
             Bank = _a_G_SqlText(Bank);
-            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh +
+            string SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + DateSnd1 + "' AND '" + DateSnd2 + "') AND cheks_kol_no='" + CheksKolNo +
                 "'  AND (sarresid BETWEEN '" + DateSarresid1 + "' AND '" + DateSarresid2 +
                 "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +

@@ -43,7 +43,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // include their end values, and a range whose first bound sorts after its second
             // returns nothing.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
             // The caller's table goes in, and the table returned by _a_G_selectReader comes back
             // and is what this method returns. Callers should use the returned reference.
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
@@ -64,7 +64,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // equality. A whole double such as 2500000.0 prints as mablagh=2500000, and a row
             // holding 2500001 is skipped.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -81,7 +81,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // from 1. Here cheks_kol_no is still compared in full, unlike in the type_chek=0
             // methods further down.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -97,7 +97,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // ShoChek goes through _a_SqlQuote like the other text values, so any apostrophe in it
             // is doubled before it reaches the query.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -113,7 +113,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Rows are sorted by sarresid first. Rows that share a due date are then sorted by
             // date_sanad, so the earlier document comes first within the same due date.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -129,7 +129,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // kol_onv. The result table therefore gets one combined title column, not two separate
             // ones.
             var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
-                       "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
+                       "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
             _o_cmd._a_G_Close();
             return myTable;

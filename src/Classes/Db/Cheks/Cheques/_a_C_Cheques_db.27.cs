@@ -172,7 +172,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -189,7 +189,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -207,7 +207,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -225,7 +225,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -243,7 +243,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -261,7 +261,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -280,7 +280,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -299,7 +299,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -318,7 +318,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -336,7 +336,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -355,7 +355,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -374,7 +374,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -393,7 +393,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -410,7 +410,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                   "FROM cheks,cheques " +
                                   "WHERE cheks.sho_chek=cheques.sho_chek " +
                                   "AND type_chek=0 " +
-                                  "AND mablagh=" + Mablagh + " " +
+                                  "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                                   "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                                   "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "'  " +
                                   "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +

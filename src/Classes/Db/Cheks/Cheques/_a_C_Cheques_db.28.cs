@@ -45,7 +45,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // matches CheksKolNo '12', while a CheksKolNo of three characters never matches. Both
             // tables must hold the transferred status, and mojod must be 1.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND cheks.bank='" +
                SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -70,7 +70,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Only the final condition differs from the bank variant. A null Jari becomes the
             // literal '', so only rows with an empty Jari would match.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND cheks.Jari='" +
                SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -88,7 +88,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + SqlLiteral(KolNo) + 
                "' ORDER BY sarresid,date_sanad ";
@@ -108,7 +108,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // qualified here and in the SELECT list. An unqualified name would be ambiguous to the
             // server.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + SqlLiteral(KolNo) +
                "' AND cheques.sho_chek='" + SqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -128,7 +128,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // the KolNo literal begins the next fragment, so the two must stay together when this
             // text is edited.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + SqlLiteral(KolNo) +
                "' AND cheks.bank='" + SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -145,7 +145,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + SqlLiteral(KolNo) +
                "' AND cheks.Jari='" + SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -165,7 +165,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Two independent two-character prefix checks now apply, one on cheks_kol_no against
             // CheksKolNo and one on kol_no against KolNo. A row must pass both.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) +
                "' ORDER BY sarresid,date_sanad ";
@@ -182,7 +182,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) +
                "' AND cheques.sho_chek='" + SqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -200,7 +200,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // As with the other group methods, KolNo is expected to be the two-character group
             // code, because it is compared against a two-character substring.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) +
                "' AND cheks.bank='" + SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -217,7 +217,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) +
                "' AND cheks.Jari='" + SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -240,7 +240,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // of one letter, ی or ي. Each table is checked separately, so cheks may hold one form
             // and cheques the other and the row still matches. Any other spelling is not matched.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " ORDER BY sarresid,date_sanad ";
@@ -259,7 +259,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // " AND". Removing those spaces would fuse two keywords into one token and break the
             // query.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND cheques.sho_chek='" + SqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -275,7 +275,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND cheks.bank='" + SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -291,7 +291,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND cheks.Jari='" + SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -312,7 +312,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The account condition follows the two status checks and mojod=1. Its order within
             // the AND chain does not change which rows match.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND kol_no='" + SqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -329,7 +329,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND kol_no='" + SqlLiteral(KolNo) + "' AND cheques.sho_chek='" + SqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -345,7 +345,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND kol_no='" + SqlLiteral(KolNo) + "' AND cheks.bank='" + SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -361,7 +361,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND kol_no='" + SqlLiteral(KolNo) + "' AND cheks.Jari='" + SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -378,7 +378,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Rows come back sorted by sarresid, and date_sanad orders rows that share a due date.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -394,7 +394,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) + "' AND cheques.sho_chek='" + SqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -410,7 +410,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) + "' AND cheks.bank='" + SqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
@@ -430,7 +430,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // With SQL Server's + operator, a NULL in either column gives NULL for the combined
             // value.
             string Query = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
-               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" +
+               "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" +
                SqlLiteral(DateSnd1) + "' AND '" + SqlLiteral(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + SqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlLiteral(DateSarresid1) +
                "' AND '" + SqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                " AND SUBSTRING(kol_no,1,2)='" + SqlLiteral(KolNo) + "' AND cheks.Jari='" + SqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";

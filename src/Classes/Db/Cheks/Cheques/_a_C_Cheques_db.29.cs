@@ -17,7 +17,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1 ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -32,7 +32,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -47,7 +47,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -62,7 +62,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND cheks.Jari='" + EscapeMojodNoMablaghValue(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -77,7 +77,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -92,7 +92,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -107,7 +107,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -122,7 +122,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.Jari='" + EscapeMojodNoMablaghValue(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -137,7 +137,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -152,7 +152,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -167,7 +167,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -182,7 +182,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 "AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.Jari='" + EscapeMojodNoMablaghValue(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -198,7 +198,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 "AND mojod=1  ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -213,7 +213,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -228,7 +228,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -243,7 +243,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND cheks.Jari='" + EscapeMojodNoMablaghValue(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -258,7 +258,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -273,7 +273,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -288,7 +288,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -303,7 +303,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND kol_no='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.Jari='" + EscapeMojodNoMablaghValue(Jari) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -318,7 +318,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -333,7 +333,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodNoMablaghValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);
@@ -348,7 +348,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
+                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + EscapeMojodNoMablaghValue(DateSnd1) + "' AND '" + EscapeMojodNoMablaghValue(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeMojodNoMablaghValue(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + EscapeMojodNoMablaghValue(DateSarresid1) + "' AND '" + EscapeMojodNoMablaghValue(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                 " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodNoMablaghValue(KolNo) + "' AND cheks.bank='" + EscapeMojodNoMablaghValue(Bank) + "' ORDER BY sarresid,date_sanad ";
             myTable = _o_cmd._a_G_selectReader(sSQL, myTable);

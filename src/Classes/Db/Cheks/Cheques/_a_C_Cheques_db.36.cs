@@ -3,7 +3,7 @@
  * rows with type_chek=0, mojod=0, an exact amount, and a document date and a due date inside
  * inclusive ranges. Each then adds one status test and at most one account test and one cheque,
  * bank or jari test, and orders by sarresid then date_sanad. Every text argument goes through
- * EscapeSql before it is spliced into the SQL text, and Mablagh is spliced in its default string
+ * EscapeSql before it is spliced into the SQL text, and Mablagh is spliced in its invariant-culture string
  * form. Each call puts a new _a_C_mydb in the shared _o_cmd field, passes it the SQL and the
  * caller's DataTable through _a_G_selectReader, calls _a_G_Close and returns the table the reader
  * gave back. Because _o_cmd is overwritten on every call, it only ever refers to the object of the
@@ -40,7 +40,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -74,7 +74,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -104,7 +104,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -132,7 +132,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -163,7 +163,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -192,7 +192,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -220,7 +220,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -247,7 +247,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
@@ -280,7 +280,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -308,7 +308,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -335,7 +335,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -362,7 +362,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -394,7 +394,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -420,7 +420,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -446,7 +446,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -472,7 +472,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -503,7 +503,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -529,7 +529,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -555,7 +555,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -582,7 +582,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') " +
@@ -617,7 +617,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='عودت' " +
@@ -642,7 +642,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='عودت' " +
@@ -666,7 +666,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='عودت' " +
@@ -692,7 +692,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "        kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "   AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "   AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') " +
                         "   AND cheks.status_chek='عودت' " +

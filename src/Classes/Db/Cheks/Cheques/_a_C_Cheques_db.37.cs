@@ -15,7 +15,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -38,7 +38,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -59,7 +59,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -80,7 +80,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -104,7 +104,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -127,7 +127,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -148,7 +148,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -169,7 +169,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -194,7 +194,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -217,7 +217,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -237,7 +237,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -256,7 +256,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -279,7 +279,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -302,7 +302,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -324,7 +324,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -346,7 +346,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -371,7 +371,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -395,7 +395,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -416,7 +416,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -437,7 +437,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -463,7 +463,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -486,7 +486,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -506,7 +506,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -526,7 +526,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -550,7 +550,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
-               "AND mablagh=" + Mablagh + " " +
+               "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
                "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') " +
                "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +

@@ -44,7 +44,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -82,7 +82,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -116,7 +116,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -150,7 +150,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -181,7 +181,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -212,7 +212,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -242,7 +242,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=0" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='وصول' " +
@@ -280,7 +280,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -301,7 +301,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             // Issued cheques narrowed to one cheque number across all accounts. Mablagh is
-            // appended with C#'s default double-to-string conversion, so 2500000 appears in the
+            // appended with the invariant culture's double-to-string conversion, so 2500000 appears in the
             // SQL as 2500000 and is compared with = against mablagh. A wrong amount returns an
             // empty table even when the cheque number exists.
             var _a_L_this_sql =
@@ -310,7 +310,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -337,7 +337,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -364,7 +364,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -393,7 +393,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -421,7 +421,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -449,7 +449,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -478,7 +478,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -508,7 +508,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -536,7 +536,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -564,7 +564,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -593,7 +593,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='صدور' " +
@@ -624,7 +624,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +
@@ -649,7 +649,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +
@@ -676,7 +676,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +
@@ -702,7 +702,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +
@@ -731,7 +731,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +
@@ -761,7 +761,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                "   AND mablagh=" + Mablagh +
+                "   AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "')" +
                 " AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "')" +
                 " AND cheks.status_chek='انتقال' " +

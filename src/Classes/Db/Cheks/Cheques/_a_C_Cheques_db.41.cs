@@ -30,14 +30,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // the field itself.
             _o_cmd = new _a_C_mydb();
 
-            // Mablagh is appended without quotes using default double formatting, so 1500000
+            // Mablagh is appended without quotes using invariant-culture double formatting, so 1500000
             // becomes mablagh=1500000 and an exact match is required. Both date windows use
             // BETWEEN, which includes both bounds. A window whose first bound is larger than its
             // second returns no rows. The kol_onv output column joins kol_onv and cheks_kol_onv
             // with a slash between them.
             string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=0 AND kol_no='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' " +
                         "ORDER BY sarresid,date_sanad ";
@@ -66,7 +66,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // database across both tables.
             string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' " +
                         "ORDER BY sarresid,date_sanad ";
@@ -89,7 +89,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // from any of them sort alike.
             string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_G_EscapeSql(ShoChek) + "' " +
                         "ORDER BY sarresid,date_sanad ";
@@ -108,7 +108,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_G_EscapeSql(Bank) + "' " +
                         "ORDER BY sarresid,date_sanad ";
@@ -128,7 +128,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             string sql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques " +
-                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh + " " +
+                        "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
                         "AND (date_sanad BETWEEN '" + _a_G_EscapeSql(DateSnd1) + "' AND '" + _a_G_EscapeSql(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_EscapeSql(DateSarresid1) + "' AND '" + _a_G_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_G_EscapeSql(Jari) + "' " +
                         "ORDER BY sarresid,date_sanad ";

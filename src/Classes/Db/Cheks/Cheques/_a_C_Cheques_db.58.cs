@@ -48,13 +48,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The comma join with cheks.sho_chek=cheques.sho_chek pairs each cheque with its
             // matching cheques rows, so a cheque with several matching rows appears once per
             // match. The status test runs on both tables, so a row is kept only when both carry
-            // the same status word. Mablagh is inserted with double's default string conversion,
+            // the same status word. Mablagh is inserted with double's invariant-culture string conversion,
             // for example 2500000 gives mablagh=2500000, and only exact equality matches.
             string Query = "SELECT cheks.sho_chek," +
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' AND cheks.Jari='" + _a_G_Sql(Jari) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -94,7 +94,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0  ORDER BY sarresid,date_sanad ";
@@ -125,7 +125,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -155,7 +155,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND cheks.bank='" + _a_G_Sql(Bank) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -188,7 +188,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND cheks.Jari='" + _a_G_Sql(Jari) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -222,7 +222,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -253,7 +253,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -284,7 +284,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheks.bank='" + _a_G_Sql(Bank) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -315,7 +315,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheks.Jari='" + _a_G_Sql(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -347,7 +347,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -378,7 +378,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -407,7 +407,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' AND cheks.bank='" + _a_G_Sql(Bank) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -438,7 +438,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' AND cheks.Jari='" + _a_G_Sql(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -478,7 +478,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0  ORDER BY sarresid,date_sanad ";
@@ -506,7 +506,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -536,7 +536,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND cheks.bank='" + _a_G_Sql(Bank) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -564,7 +564,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND cheks.Jari='" + _a_G_Sql(Jari) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -597,7 +597,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -626,7 +626,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
@@ -654,7 +654,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheks.bank='" + _a_G_Sql(Bank) + "'" + " ORDER BY sarresid,date_sanad ";
@@ -682,7 +682,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0 AND kol_no='" + _a_G_Sql(KolNo) + "' AND cheks.Jari='" + _a_G_Sql(Jari) + "' ORDER BY sarresid,date_sanad ";
@@ -712,7 +712,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' ORDER BY sarresid,date_sanad ";
@@ -741,7 +741,7 @@ string Jari)
                         "bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                         "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE " +
                         "cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND" +
-                        " mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
+                        " mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_G_Sql(DateSnd1) + "' AND '" + _a_G_Sql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_Sql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_G_Sql(DateSarresid1) + "' AND '" + _a_G_Sql(DateSarresid2) + "') " +
                         "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'" +
                         " AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + _a_G_Sql(KolNo) + "' AND cheques.sho_chek='" + _a_G_Sql(ShoChek) + "' ORDER BY sarresid,date_sanad ";

@@ -47,7 +47,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -94,7 +94,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -138,7 +138,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -179,7 +179,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -222,7 +222,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -267,7 +267,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -305,7 +305,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -343,7 +343,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -380,7 +380,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -419,7 +419,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -457,7 +457,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -496,7 +496,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -535,7 +535,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -577,7 +577,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -615,7 +615,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -653,7 +653,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -691,7 +691,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -733,7 +733,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -768,7 +768,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -804,7 +804,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -840,7 +840,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -877,7 +877,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +
@@ -915,7 +915,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " FROM cheks,cheques" +
                 " WHERE cheks.sho_chek=cheques.sho_chek" +
                 " AND type_chek=1" +
-                " AND mablagh=" + Mablagh +
+                " AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                 " AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "')" +
                 " AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_SqlText(CheksKolNo) + "' " +
                 " AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "')" +

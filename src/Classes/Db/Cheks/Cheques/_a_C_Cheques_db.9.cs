@@ -14,7 +14,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='انتقال' 
@@ -38,7 +38,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='انتقال' 
@@ -63,7 +63,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -85,7 +85,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -107,7 +107,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh}  
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)}  
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -129,7 +129,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -152,7 +152,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -176,7 +176,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh}  
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)}  
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -200,7 +200,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -222,7 +222,7 @@ ORDER BY sarresid,date_sanad ";
             string sqlText = $@"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek 
 FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh}  
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)}  
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -245,7 +245,7 @@ ORDER BY sarresid,date_sanad ";
             string sqlText = $@"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek 
 FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -267,7 +267,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -289,7 +289,7 @@ ORDER BY sarresid,date_sanad ";
             string sqlText = $@"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek 
 FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -312,7 +312,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh}  
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)}  
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') 
@@ -336,7 +336,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -358,7 +358,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -381,7 +381,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -404,7 +404,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -427,7 +427,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -450,7 +450,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -474,7 +474,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -498,7 +498,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -522,7 +522,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 
@@ -544,7 +544,7 @@ ORDER BY sarresid,date_sanad ";
 FROM cheks,cheques 
 WHERE cheks.sho_chek=cheques.sho_chek 
 AND type_chek=0 
-AND mablagh={Mablagh} 
+AND mablagh={Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture)} 
 AND (date_sanad BETWEEN '{DateSnd1?.Replace("'", "''")}' AND '{DateSnd2?.Replace("'", "''")}') 
 AND (sarresid BETWEEN '{DateSarresid1?.Replace("'", "''")}' AND '{DateSarresid2?.Replace("'", "''")}') 
 AND cheks.status_chek='عودت' 

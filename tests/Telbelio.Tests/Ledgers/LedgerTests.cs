@@ -174,6 +174,7 @@ namespace Telbelio.Tests.Ledgers
         /// <summary>A return on the range's first day: the balance brought forward (7.75 g, fractional) still comes first.</summary>
         [Theory]
         [InlineData("FrMoein", Data.Kh2)]
+        [InlineData("FrKol", Data.Kol2)]
         public void LedgerBringsTheFractionalGoldForwardBeforeAReturnOnTheFirstDay(string form, string code)
         {
             var r = Report(form == "FrKol" ? new Forms.Report1.Daftar.Rial.Kol.FrKol() : (FrReport2)new Forms.Report1.Daftar.Rial.Moein.FrMoein(), code, Data.From, 2, "شرح", "مانده وزن");

@@ -290,7 +290,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "				SET @bes=0 " +
                                                       "			END " +
                                                       "		 " +
-                                                      "	SELECT @snd_date 'date_sanad', " + 
+                                                      "	SELECT * FROM (SELECT @snd_date 'date_sanad', " + 
                                                       "		   @snd_no 'sho_sanad', " + 
                                                       "		   @serial 'serial_moein', " + 
                                                       "		   @snd_sharh 'sharh', " + 
@@ -317,7 +317,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "		   date_sanad BETWEEN @date1 AND @date2 " +
                                                       "		   AND  " +
                                                       "		   (bed_gns!=0 OR bes_gns!=0)   " +
-                                                      "  ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                                                      "  ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                                                       "		    " +
                                                       " END " +
                                                       "ELSE" +
@@ -407,7 +407,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "			END " +
                                                       "		 " +
                                                       "		 " +
-                                                      "	SELECT @snd_date 'date_sanad', " + 
+                                                      "	SELECT * FROM (SELECT @snd_date 'date_sanad', " + 
                                                       "		   @snd_no 'sho_sanad', " + 
                                                       "		   @serial 'serial_moein', " + 
                                                       "		   @snd_sharh 'sharh', " + 
@@ -433,7 +433,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "		   date_sanad BETWEEN @date1 AND @date2 " +
                                                       "		   AND  " +
                                                       "		   (bed_nag!=0 OR bes_nag!=0)   " +
-                                                      "  ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                                                      "  ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                                                       "		    " +
                                                       " END " +
                                                       "ELSE" +
@@ -536,7 +536,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "			SET @bes_r=0 " +
                                                       "		END " +
                                                       "	  " +
-                                                      "	SELECT @snd_date 'date_sanad', " + 
+                                                      "	SELECT * FROM (SELECT @snd_date 'date_sanad', " + 
                                                       "		   @snd_no 'sho_sanad', " + 
                                                       "		   @serial 'serial_moein', " + 
                                                       "		   @snd_sharh 'sharh', " + 
@@ -571,7 +571,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "		   date_sanad BETWEEN @date1 AND @date2 " +
                                                       "		   AND  " +
                                                       "		   (bed_gns!=0 OR bes_gns!=0 OR bed_nag!=0 OR bes_nag!=0)    " +
-                                                      "  ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                                                      "  ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                                                       "		    " +
                                                       " END " +
                                                       "ELSE" +
@@ -662,7 +662,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "			SET @bes=0 " +
                                                       "		END " +
                                                       "	  " +
-                                                      "	SELECT @snd_date 'date_sanad', " + 
+                                                      "	SELECT * FROM (SELECT @snd_date 'date_sanad', " + 
                                                       "		   @snd_no 'sho_sanad', " + 
                                                       "		   @serial 'serial_moein', " + 
                                                       "		   @snd_sharh 'sharh', " + 
@@ -689,7 +689,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "		   date_sanad BETWEEN @date1 AND @date2 " +
                                                       "		   AND  " +
                                                       "		   (bed_gns!=0 OR bes_gns!=0)    " +
-                                                      "  ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                                                      "  ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                                                       "		    " +
                                                       " END " +
                                                       "ELSE" +
@@ -775,7 +775,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "			SET @bes=0 " +
                                                       "		END " +
                                                       "	  " +
-                                                      "	SELECT @snd_date 'date_sanad', " + 
+                                                      "	SELECT * FROM (SELECT @snd_date 'date_sanad', " + 
                                                       "		   @snd_no 'sho_sanad', " + 
                                                       "		   @serial 'serial_moein', " + 
                                                       "		   @snd_sharh 'sharh', " + 
@@ -802,7 +802,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                                                       "		   date_sanad BETWEEN @date1 AND @date2 " +
                                                       "		   AND  " +
                                                       "		   (bed_nag!=0 OR bes_nag!=0)   " +
-                                                      "  ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                                                      "  ) AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                                                       "		    " +
                                                       " END " +
                                                       "ELSE" +

@@ -456,7 +456,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade {
                        "\t\t\tSET @bes=0 " +
                        "\t\tEND " +
                        "\t  " +
-                       "\tSELECT @snd_date 'date_sanad', " +
+                       "\tSELECT * FROM (SELECT @snd_date 'date_sanad', " +
                        "\t\t   @snd_no 'sho_sanad', " +
                        "\t\t   @serial 'serial_moein', " +
                        "\t\t   @snd_sharh 'sharh', " +
@@ -482,7 +482,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade {
                        "\t\t   date_sanad BETWEEN @date1 AND @date2 " +
                        "\t\t   AND  " +
                        "\t\t   (bed_gns!=0 OR bes_gns!=0)      " +
-                       "ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                       ") AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                        "\t\t     " +
                        "END  ELSE BEGIN" +
                        " SELECT date_sanad 'date_sanad', " +
@@ -554,7 +554,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade {
                        "\t\t\tSET @bes=0 " +
                        "\t\tEND " +
                        "\t  " +
-                       "\tSELECT @snd_date 'date_sanad', " +
+                       "\tSELECT * FROM (SELECT @snd_date 'date_sanad', " +
                        "\t\t   @snd_no 'sho_sanad', " +
                        "\t\t   @serial 'serial_moein', " +
                        "\t\t   @snd_sharh 'sharh', " +
@@ -580,7 +580,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade {
                        "\t\t   date_sanad BETWEEN @date1 AND @date2 " +
                        "\t\t   AND  " +
                        "\t\t   (bed_nag!=0 OR bes_nag!=0)      " +
-                       "ORDER BY date_sanad,marjoei DESC,serial_moein " +
+                       ") AS t ORDER BY date_sanad,CASE WHEN sho_sanad=0 AND serial_moein=0 THEN 0 ELSE 1 END,marjoei DESC,serial_moein " +
                        "\t\t     " +
                        "END  ELSE BEGIN" +
                        " SELECT date_sanad 'date_sanad', " +

@@ -113,12 +113,11 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                 _a_L_val = -1;
             }
 
-            // The count only decides whether the update runs at all. The update itself has no
-            // WHERE clause, so once any row lacks type_arz_fr, every JFACTOR row gets 'ریال' in
-            // both noe_arz and type_arz_fr.
+            // The count only decides whether the update runs at all. Only the rows that lack
+            // type_arz_fr get 'ریال' in both noe_arz and type_arz_fr.
             if (_a_L_val > 0)
             {
-                _a_L_query = "UPDATE JFACTOR SET noe_arz='ریال' ,type_arz_fr='ریال'";
+                _a_L_query = "UPDATE JFACTOR SET noe_arz='ریال' ,type_arz_fr='ریال' WHERE type_arz_fr is null OR RTRIM(type_arz_fr)=''";
                 try{
                     _o_cmd._a_G_TransWithOutMessage(_a_L_query);
                 }catch{

@@ -53,7 +53,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                     _o_cmd._a_G_TransWithOutMessage(_ls_cmd);
                 }
                 catch { }
-                _ls_cmd = "UPDATE JFACTOR SET noe_arz='ريال'";
+                _ls_cmd = "UPDATE JFACTOR SET noe_arz='ريال' WHERE noe_arz is null OR RTRIM(noe_arz)=''";
                
                 try
                 {
@@ -76,7 +76,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
                     _o_cmd._a_G_TransWithOutMessage(_ls_cmd);
                 }
                 catch { }
-                _ls_cmd = "UPDATE CHEKS SET noe_arz='ريال'";
+                _ls_cmd = "UPDATE CHEKS SET noe_arz='ريال' WHERE noe_arz is null OR RTRIM(noe_arz)=''";
                 
                 try
                 {

@@ -152,7 +152,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             }
             catch
             {
-                // ignored
+                throw;
             }
 
             return myTable;
@@ -593,7 +593,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             }
             catch
             {
-                // ignored
+                throw;
             }
 
             return _LocalMyTable._a_C_Taraz2;

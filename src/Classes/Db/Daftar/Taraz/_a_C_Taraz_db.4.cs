@@ -77,9 +77,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz2);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz2);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz2, new int[] { 4, 5 });
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz2;
 
@@ -126,9 +129,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz2);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz2);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz2, new int[] { 4, 5 });
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz2;
 
@@ -184,9 +190,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz22);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz22);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz22,new int[] {4,5});
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz22;
 
@@ -233,9 +242,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz22);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz22);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz22, new int[] { 4, 5 });
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz22;
 
@@ -289,9 +301,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz22);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz22);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz22, new int[] { 4, 5 });
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz22;
 
@@ -339,9 +354,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                 _o_cmd._a_G_selectReader(sql, resDB._a_C_Taraz22);
                 new AriaControls()._a_g_SetTarazMande2ColumnGoldRial(resDB._a_C_Taraz22);
                 new AriaFormat()._a_g_SeprateColmn(resDB._a_C_Taraz22, new int[] { 4, 5 });
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return resDB._a_C_Taraz22;
 
@@ -365,9 +383,12 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             try
             {
                 _o_cmd._a_G_selectReader(sql, myTable);
-                _o_cmd._a_G_Close();
             }
             catch { }
+            finally
+            {
+                _o_cmd._a_G_Close();
+            }
 
             return myTable;
 

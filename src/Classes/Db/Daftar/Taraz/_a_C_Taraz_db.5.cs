@@ -267,11 +267,11 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             {
                 for (int mnb2 = 4; mnb2 < 16; mnb2 += 2)
                 {
-                    // The first zero weight ends the whole text, including any rows still left.
-                    // Rows are filled from column 4 without gaps, so a zero there marks the end of
-                    // the data.
+                    // The first zero weight ends this row's part of the text; later rows are still
+                    // read. Rows are filled from column 4 without gaps, so a zero there marks the
+                    // end of the row's data.
                     if (new WelriBex.AriaFormat()._a_gToleReshteAdadi(a_tmpDS._a_C_Dirkard.Rows[mnb][mnb2].ToString()) == 0)
-                        return ghoiu;
+                        break;
                     else
                         ghoiu = ghoiu + " وزن " + a_tmpDS._a_C_Dirkard.Rows[mnb][mnb2].ToString() + " روز " + a_tmpDS._a_C_Dirkard.Rows[mnb][mnb2 + 1].ToString() + "//";
                 }

@@ -141,9 +141,9 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             {
                 for (int i24 = 4; i24 < 16; i24 += 2)
                 {
-                    // The first empty weight column ends the whole output, including any rows that
-                    // follow.
-                    if (new WelriBex.AriaFormat()._a_gToleReshteAdadi(ds._a_C_Dirkard.Rows[i23][i24].ToString()) == 0) return DirkardSTR;
+                    // The first empty weight column ends that row's pairs; the following rows are
+                    // still read.
+                    if (new WelriBex.AriaFormat()._a_gToleReshteAdadi(ds._a_C_Dirkard.Rows[i23][i24].ToString()) == 0) break;
                     DirkardSTR = DirkardSTR + " وزن " + ds._a_C_Dirkard.Rows[i23][i24].ToString() + " روز " + ds._a_C_Dirkard.Rows[i23][i24 + 1].ToString() + "//";
                 }
             }
@@ -210,7 +210,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                     dirkardAmel = 0;
                 }
             }
-            return ds._a_C_Dirkard;
+            return ds._a_C_BedBes;
         }
         #endregion
         #region RIAL bes
@@ -265,7 +265,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
                     dirkardAmel = 0;
                 }
             }
-            return ds._a_C_Dirkard;
+            return ds._a_C_BedBes;
         }
         #endregion
         #region Dirkard RIAL bed

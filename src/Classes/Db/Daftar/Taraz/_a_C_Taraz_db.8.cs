@@ -669,7 +669,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
 
                 }
             }
-            else if (myMandeMoein == 0)
+            if (myMandeMoein == 0)
             {
                 for (int i = 0; i < myTable.Rows.Count; i++)
                 {

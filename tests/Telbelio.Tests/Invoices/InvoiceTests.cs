@@ -216,6 +216,36 @@ namespace Telbelio.Tests.Invoices
                 "ملی", "", "مرکزی", "1234", "1405/01/01", 1d, 0d, 0d, 0d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
 
         [Fact]
+        public void LineWindowListsTheItemsTheAccountHadBefore()
+        {
+            // an item of group 16 sold to the customer before
+            SaveSale("660651", "1651", 1000000);
+            string[] codes = null;
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "3";
+                f._a_P_KolNo = "660651";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // the line window: Enter on an empty item code opens the customer's items; read, closed; Esc
+                Ui.OnShown<FrRizFactor>(r =>
+                {
+                    Ui.OnShown<Telbelio.Menu.Editor.OnvanKala.FrTala>(t =>
+                    {
+                        var g = (DataGridView)t.Controls.Find("_o_grid", true)[0];
+                        codes = g.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[0].Value).Trim()).ToArray();
+                        t.Close();
+                    });
+                    r._a_P_codeKala = "";
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Return));
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                });
+                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+            }));
+            Assert.Contains("1651", codes);
+        }
+
+        [Fact]
         public void CashAndChequePaymentsOnAnInvoice()
         {
             int s = SaveSale("660631", "6631", 3000000, (f, sanad) =>

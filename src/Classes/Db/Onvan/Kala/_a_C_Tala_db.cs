@@ -106,9 +106,9 @@ namespace Telbelio.Classes.Db.Onvan.Kala
        {
            _o_cmd = new _a_C_mydb();
            DataTable myTable = new DataTable();
-           // code_kala>'200' is a string comparison, so it is not numeric. For example '30' sorts
-           // after '200' and is included, while '1000' sorts before it and is left out.
-           string q = "SELECT FACT.code_kala,name_kala,FACT.ayar,FACT.darsad 'darsad',FACT.karmozd 'nerkh1',nerkh2,vazn,grp,kol_no,start1,end1,bar1,darsad_forosh,darsad_khroj,code_kala_1,code_kala_2,code_kala_3,symbul_kala,type_kala,type_arz  FROM TALA,(SELECT  code_kala,ayar,darsad,karmozd FROM FACTOR WHERE kol_no='" + SqlText(KolNo) + "' AND code_kala>'200' GROUP BY code_kala,darsad,ayar,karmozd) AS FACT  WHERE  TALA.code_kala=FACT.code_kala  ORDER BY name_kala collate Persian_100_CI_AI";
+           // code_kala is compared by length first and then as text, so the test is numeric. For
+           // example '30' is left out, while '1000' is included.
+           string q = "SELECT FACT.code_kala,name_kala,FACT.ayar,FACT.darsad 'darsad',FACT.karmozd 'nerkh1',nerkh2,vazn,grp,kol_no,start1,end1,bar1,darsad_forosh,darsad_khroj,code_kala_1,code_kala_2,code_kala_3,symbul_kala,type_kala,type_arz  FROM TALA,(SELECT  code_kala,ayar,darsad,karmozd FROM FACTOR WHERE kol_no='" + SqlText(KolNo) + "' AND (LEN(code_kala)>3 OR (LEN(code_kala)=3 AND code_kala>'200')) GROUP BY code_kala,darsad,ayar,karmozd) AS FACT  WHERE  TALA.code_kala=FACT.code_kala  ORDER BY name_kala collate Persian_100_CI_AI";
            _o_cmd._a_G_selectReader(q,myTable);
            _o_cmd._a_G_Close();
            return myTable;
@@ -135,7 +135,7 @@ namespace Telbelio.Classes.Db.Onvan.Kala
        {
            _o_cmd = new _a_C_mydb();
            DataTable myTable = new DataTable();
-           string q = "SELECT FACT.code_kala,name_kala,FACT.ayar,FACT.darsad 'darsad',FACT.karmozd 'nerkh1',nerkh2,vazn,grp,kol_no,start1,end1,bar1,darsad_forosh,darsad_khroj,code_kala_1,code_kala_2,code_kala_3,symbul_kala,type_kala,type_arz  FROM TALA,(SELECT  code_kala,ayar,darsad,karmozd FROM FACTOR WHERE kol_no='" + SqlText(KolNo) + "' AND code_kala>'200' GROUP BY code_kala,darsad,ayar,karmozd) AS FACT  WHERE  TALA.code_kala=FACT.code_kala AND name_kala LIKE '%" + SqlText(Onvan) + "%' ORDER BY name_kala collate Persian_100_CI_AI";
+           string q = "SELECT FACT.code_kala,name_kala,FACT.ayar,FACT.darsad 'darsad',FACT.karmozd 'nerkh1',nerkh2,vazn,grp,kol_no,start1,end1,bar1,darsad_forosh,darsad_khroj,code_kala_1,code_kala_2,code_kala_3,symbul_kala,type_kala,type_arz  FROM TALA,(SELECT  code_kala,ayar,darsad,karmozd FROM FACTOR WHERE kol_no='" + SqlText(KolNo) + "' AND (LEN(code_kala)>3 OR (LEN(code_kala)=3 AND code_kala>'200')) GROUP BY code_kala,darsad,ayar,karmozd) AS FACT  WHERE  TALA.code_kala=FACT.code_kala AND name_kala LIKE '%" + SqlText(Onvan) + "%' ORDER BY name_kala collate Persian_100_CI_AI";
            _o_cmd._a_G_selectReader(q,myTable);
            _o_cmd._a_G_Close();
            return myTable;
@@ -153,7 +153,9 @@ namespace Telbelio.Classes.Db.Onvan.Kala
        {
            _o_cmd = new _a_C_mydb();
            string q = "SELECT code_kala,name_kala FROM TALA WHERE grp IN (SELECT grp FROM GTALA WHERE LTRIM(grp_type)='سنگ') ORDER BY name_kala collate Persian_100_CI_AI";
-           return _o_cmd._a_G_selectReader(q, myTable);
+           DataTable result = _o_cmd._a_G_selectReader(q, myTable);
+           _o_cmd._a_G_Close();
+           return result;
        }
        public bool _a_G_isKALA_ONVAN(string ONVAN)
        {
@@ -545,6 +547,7 @@ namespace Telbelio.Classes.Db.Onvan.Kala
            String[] str = new string[3];
            _o_cmd = new _a_C_mydb();
            _o_cmd._a_G_selectReader("SELECT code_kala_1,code_kala_2,code_kala_3,symbul_kala  FROM TALA WHERE code_kala='" + SqlText(CodeKala) + "'", _o_myRule);
+           _o_cmd._a_G_Close();
            for (int i = 0; i < 3; i++)
            {
                str[i] = _o_myRule.Rows[0][i].ToString().Trim();
@@ -624,21 +627,20 @@ namespace Telbelio.Classes.Db.Onvan.Kala
            _o_cmd = new _a_C_mydb();
            Taraf = SqlText(Taraf);
            CodeKala = SqlText(CodeKala);
-           // UNION without ALL drops duplicate rows before the outer SUM. If two branches produce
-           // the same signed total, for example two empty branches, or 5 and 5, only one of them
-           // is counted. Each text in noe_factor is listed in both spellings, with Persian and
+           // UNION ALL keeps every branch total before the outer SUM, so equal totals are all
+           // counted. Each text in noe_factor is listed in both spellings, with Persian and
            // with Arabic yeh, so rows saved either way are matched.
            string strSql = "SELECT SUM(vazn)'sVazn' FROM "+
 " (SELECT SUM(vazn) 'vazn' FROM FACTOR "+
 "  WHERE taraf = '"+Taraf+"' AND code_kala = '"+CodeKala+"'"+
 " AND ayar = "+Ayar+" AND(noe_factor = 'خرید' OR noe_factor = 'خريد' OR noe_factor = 'دریافت' OR noe_factor = 'دريافت') "+
-" UNION SELECT SUM(vazn) * -1 'vazn' FROM FACTOR "+
+" UNION ALL SELECT SUM(vazn) * -1 'vazn' FROM FACTOR "+
 " WHERE taraf = '"+Taraf+"' AND code_kala = '"+CodeKala+"' "+
 "AND ayar = "+Ayar+ " AND(noe_factor = 'پرداخت' OR noe_factor = 'فروش') "+
-" UNION SELECT SUM(vazn) * -1 'vazn' FROM FACTOR "+
+" UNION ALL SELECT SUM(vazn) * -1 'vazn' FROM FACTOR "+
 " WHERE kol_no = '"+Taraf+"' AND code_kala = '"+CodeKala+"'"+
 " AND ayar = "+Ayar+" AND(noe_factor = 'خرید' OR noe_factor = 'خريد' OR noe_factor = 'دریافت' OR noe_factor = 'دريافت') "+
-" UNION SELECT SUM(vazn) 'vazn' FROM "+
+" UNION ALL SELECT SUM(vazn) 'vazn' FROM "+
 "  FACTOR WHERE kol_no = '"+Taraf+"' AND code_kala = '"+CodeKala+"'"+
 " AND ayar = "+Ayar +" AND(noe_factor = 'پرداخت' OR noe_factor = 'فروش')) AS VAZN_KHAZANE " ;
            // If no rows match, SUM yields NULL. This method then returns 0, and it also returns 0
@@ -810,13 +812,13 @@ namespace Telbelio.Classes.Db.Onvan.Kala
 " (SELECT SUM(tedad) 'tedad' FROM FACTOR " +
 "  WHERE taraf = '" + Taraf + "' AND code_kala = '" + CodeKala + "'" +
 " AND ayar = " + Ayar + " AND(noe_factor = 'خرید' OR noe_factor = 'خريد' OR noe_factor = 'دریافت' OR noe_factor = 'دريافت') " +
-" UNION SELECT SUM(tedad) * -1 'tedad' FROM FACTOR " +
+" UNION ALL SELECT SUM(tedad) * -1 'tedad' FROM FACTOR " +
 " WHERE taraf = '" + Taraf + "' AND code_kala = '" + CodeKala + "' " +
 "AND ayar = " + Ayar + " AND(noe_factor = 'پرداخت' OR noe_factor = 'فروش') " +
-" UNION SELECT SUM(tedad) * -1 'tedad' FROM FACTOR " +
+" UNION ALL SELECT SUM(tedad) * -1 'tedad' FROM FACTOR " +
 " WHERE kol_no = '" + Taraf + "' AND code_kala = '" + CodeKala + "'" +
 " AND ayar = " + Ayar + " AND(noe_factor = 'خرید' OR noe_factor = 'خريد' OR noe_factor = 'دریافت' OR noe_factor = 'دريافت') " +
-" UNION SELECT SUM(tedad) 'tedad' FROM " +
+" UNION ALL SELECT SUM(tedad) 'tedad' FROM " +
 "  FACTOR WHERE kol_no = '" + Taraf + "' AND code_kala = '" + CodeKala + "'" +
 " AND ayar = " + Ayar + " AND(noe_factor = 'پرداخت' OR noe_factor = 'فروش')) AS TEDAD_KHAZANE ";
            try

@@ -202,6 +202,26 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
+        public void ProfitOfAnAccountWhoseWeightWorkNetsToZeroShowsZeroRates()
+        {
+            const string day = "1404/09/14";
+            // 5 g of an item of a group of type کار وزنی received from the buyer and paid back to him on one invoice
+            Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
+            Editor("toolKala_Click", "25", "ساخته p32", g => TypeCell(g, "نوع", "کار وزنی"), t => Pick(t, "2501", "دستبند p32"));
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try { Invoice(day, new object[] { "دریافت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d }, new object[] { "پرداخت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d }); }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            // on either side, the percent and the fee a gram of the netted item are 0
+            foreach (int side in new[] { 0, 1 })
+            {
+                var sood = Rows(new Forms.Report2.Amalkard.FrSoodkarHesab { _a_P_KolNo = "239211", _a_P_Date1 = day, _a_P_Date2 = day }, f => { f._o_cmbType.SelectedIndex = side; Call(f, "_o_btnDisplay_Click"); });
+                var row = sood.Single(r => r.StartsWith("2501;")).Split(';');
+                Assert.Equal(new[] { "0", "0" }, new[] { row[5], row[6] });
+            }
+        }
+
+        [Fact]
         public void ProfitAndLossSumsTheDaysDebtors()
         {
             string debtors = null;

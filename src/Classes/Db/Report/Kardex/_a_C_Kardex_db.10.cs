@@ -113,7 +113,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     // Column 5 from SQL holds sum(darsad*vazn750)/100, not a percent. Dividing by
                     // the net weight and multiplying by 100 gives the weight-averaged percent.
                     // Example: column 5 = 2 and weight = 20 gives 2/20*100 = 10.
-                    try { _oDarsad = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][5].ToString()) / _oVazn * 100; } catch { _oDarsad = 0; }
+                    try { _oDarsad = _oVazn == 0 ? 0 : Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][5].ToString()) / _oVazn * 100; } catch { _oDarsad = 0; }
                     // Column 3 is the net count (sum_tedad). It is the divisor for the per-unit
                     // fee of count-based and stone items.
                     try { _oKarmozdVoroodi = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][3].ToString()); } catch { _oKarmozdVoroodi = 0; }
@@ -125,13 +125,13 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     {
                         // For count work and stones the unit fee is total fee per piece. Example:
                         // jam 500 over 5 pieces gives 100.
-                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oJam / _oKarmozdVoroodi), FrParameters._isNotRounding, false);
+                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oKarmozdVoroodi == 0 ? 0 : _oJam / _oKarmozdVoroodi), FrParameters._isNotRounding, false);
                         _l._a_C_KardexKarSoodHesab.Rows[i][6] = _oKarmozdKhroogi;
                     }
                     else if (sTypeKala == "کار وزنی" || sTypeKala == "کار وزني")
                     {
                         // For weight work the unit fee is total fee per unit of weight.
-                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oJam / _oVazn), FrParameters._isNotRounding, false);
+                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oVazn == 0 ? 0 : _oJam / _oVazn), FrParameters._isNotRounding, false);
                         _l._a_C_KardexKarSoodHesab.Rows[i][6] = _oKarmozdKhroogi;
                     }
 
@@ -249,18 +249,18 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     catch { sCodeKala = "-1"; }
                     try { _oAyar = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][2].ToString()); } catch { _oAyar = 0; }
                     try { _oVazn = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][4].ToString()); } catch { _oVazn = 0; }
-                    try { _oDarsad = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][5].ToString()) / _oVazn * 100; } catch { _oDarsad = 0; }
+                    try { _oDarsad = _oVazn == 0 ? 0 : Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][5].ToString()) / _oVazn * 100; } catch { _oDarsad = 0; }
                     try { _oKarmozdVoroodi = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][3].ToString()); } catch { _oKarmozdVoroodi = 0; }
                     try { _oJam = Convert.ToDouble(_l._a_C_KardexKarSoodHesab.Rows[i][7].ToString()); } catch { _oJam = 0; }
                     sTypeKala = _o_Tala._a_G_GetTypeKala(sCodeKala);
                     if (sTypeKala == "کار تعدادی" || sTypeKala == "کار تعدادي" || sTypeKala == "سنگ")
                     {
-                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oJam / _oKarmozdVoroodi), FrParameters._isNotRounding, false);
+                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oKarmozdVoroodi == 0 ? 0 : _oJam / _oKarmozdVoroodi), FrParameters._isNotRounding, false);
                         _l._a_C_KardexKarSoodHesab.Rows[i][6] = _oKarmozdKhroogi;
                     }
                     else if (sTypeKala == "کار وزنی" || sTypeKala == "کار وزني")
                     {
-                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oJam / _oVazn), FrParameters._isNotRounding, false);
+                        _oKarmozdKhroogi = new AriaFormat()._a_G_RoundMablagh((_oVazn == 0 ? 0 : _oJam / _oVazn), FrParameters._isNotRounding, false);
                         _l._a_C_KardexKarSoodHesab.Rows[i][6] = _oKarmozdKhroogi;
                     }
 

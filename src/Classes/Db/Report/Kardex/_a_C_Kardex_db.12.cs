@@ -120,19 +120,24 @@ namespace Telbelio.Classes.Db.Report.Kardex
                 if(_l_TypeKala == "کار تعدادی" || _l_TypeKala == "کار تعدادي" || _l_TypeKala == "سنگ")
                 {
                     // darsad = jam_darsad / sum_vazn * 100. For example, 3 over 60 gives 5. A zero
-                    // divisor does not throw with double division; it yields Infinity or NaN.
-                    _l_reader._a_C_KardexKalaSanad.Rows[_l_row][9] = new AriaFormat()._a_G_Rounding((_l_KarmozdDerham / _l_DaryaftTedad) * 100, FrParameters._isNotRounding);
+                    // divisor leaves the column at the 0 the query returned.
+                    if(_l_DaryaftTedad != 0)
+                        _l_reader._a_C_KardexKalaSanad.Rows[_l_row][9] = new AriaFormat()._a_G_Rounding((_l_KarmozdDerham / _l_DaryaftTedad) * 100, FrParameters._isNotRounding);
                     // For count-based items and stones, karmozd is jam_karmozd divided by column 7
                     // (sum_tedad).
-                    _l_reader._a_C_KardexKalaSanad.Rows[_l_row][10] = new AriaFormat()._a_G_RoundMablagh(_l_KarmozdVazn / _l_DaryaftVazn, FrParameters._isNotRounding, false);
+                    if(_l_DaryaftVazn != 0)
+                        _l_reader._a_C_KardexKalaSanad.Rows[_l_row][10] = new AriaFormat()._a_G_RoundMablagh(_l_KarmozdVazn / _l_DaryaftVazn, FrParameters._isNotRounding, false);
                 }
                 else if(_l_TypeKala == "کار وزنی" || _l_TypeKala == "کار وزني")
                 {
                     // Weight-based items use the same darsad formula as the branch above.
-                    _l_reader._a_C_KardexKalaSanad.Rows[_l_row][9] = new AriaFormat()._a_G_Rounding((_l_KarmozdDerham / _l_DaryaftTedad) * 100, FrParameters._isNotRounding);
-                    // For weight-based items, karmozd is jam_karmozd divided by column 8
-                    // (sum_vazn). For example, 1200 over 60 gives 20.
-                    _l_reader._a_C_KardexKalaSanad.Rows[_l_row][10] = new AriaFormat()._a_G_RoundMablagh(_l_KarmozdVazn / _l_DaryaftTedad, FrParameters._isNotRounding, false);
+                    if(_l_DaryaftTedad != 0)
+                    {
+                        _l_reader._a_C_KardexKalaSanad.Rows[_l_row][9] = new AriaFormat()._a_G_Rounding((_l_KarmozdDerham / _l_DaryaftTedad) * 100, FrParameters._isNotRounding);
+                        // For weight-based items, karmozd is jam_karmozd divided by column 8
+                        // (sum_vazn). For example, 1200 over 60 gives 20.
+                        _l_reader._a_C_KardexKalaSanad.Rows[_l_row][10] = new AriaFormat()._a_G_RoundMablagh(_l_KarmozdVazn / _l_DaryaftTedad, FrParameters._isNotRounding, false);
+                    }
                 }
             }
 
@@ -162,12 +167,12 @@ namespace Telbelio.Classes.Db.Report.Kardex
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='خريد' " +
                                     "            AND NOT(code_kala>='150' AND code_kala<='160') AND code_kala NOT IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار تعدادی' OR grp_type='سنگ') ) " +
-                                    "UNION " +
+                                    "UNION ALL " +
                                     "      SELECT kol_no,date_sanad,code_kala,sharh,ayar,tedad 'tedad',vazn750_vorod-vazn750_khroj 'vazn',(jam_khroj-(fee*tedad)) 'karmozd' ,(tedad*fee) 'fee',jam_khroj 'jam' " +
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='خريد' " +
                                     "            AND (code_kala>='150' AND code_kala<='160') " +
-                                    " UNION " +
+                                    " UNION ALL " +
                                     "     SELECT kol_no,date_sanad,code_kala,sharh,ayar,tedad 'tedad',vazn750_vorod-vazn750_khroj 'vazn',(karmozd*(tedad)) 'karmozd' ,(jam_khroj-(karmozd*(tedad))) 'fee',jam_khroj 'jam' " +
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='خريد' " +
@@ -186,12 +191,12 @@ namespace Telbelio.Classes.Db.Report.Kardex
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='فروش' " +
                                     "            AND NOT(code_kala>='150' AND code_kala<='160') AND code_kala NOT IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار تعدادی' OR grp_type='سنگ') ) " +
-                                    "UNION " +
+                                    "UNION ALL " +
                                     "      SELECT kol_no,date_sanad,code_kala,sharh,ayar,tedad 'tedad',vazn750_khroj-vazn750_vorod 'vazn',(jam_vorod-(fee*tedad)) 'karmozd' ,(tedad*fee) 'fee',jam_vorod 'jam' " +
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='فروش' " +
                                     "            AND (code_kala>='150' AND code_kala<='160') " +
-                                    " UNION " +
+                                    " UNION ALL " +
                                     "     SELECT kol_no,date_sanad,code_kala,sharh,ayar,tedad 'tedad',vazn750_khroj-vazn750_vorod 'vazn',(karmozd*(tedad)) 'karmozd' ,(jam_vorod-(karmozd*(tedad))) 'fee',jam_vorod 'jam' " +
 									"       FROM vriz_factor " +
                                     "       WHERE noe_factor='فروش' " +

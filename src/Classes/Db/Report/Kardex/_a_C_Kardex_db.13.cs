@@ -24,8 +24,8 @@ namespace Telbelio.Classes.Db.Report.Kardex
                 for (int i = 0; i < myTable.Rows.Count; i++)
                 {
                     // A row whose type lookup fails or whose weight does not parse is skipped
-                    // silently. If the first weight parses and the second then fails, the first
-                    // has already been added, so the two totals can drift apart.
+                    // silently. Both weights are parsed before either is added, so the two
+                    // totals stay in step.
                     try
                     {
                         TypeKala = new _a_C_Tala_db()._a_G_GetTypeKala(myTable.Rows[i][IndexCodeKala].ToString().Trim());
@@ -34,8 +34,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
                         // and one using the Arabic yeh, because stored type names use either form.
                         if (TypeKala == "کار وزنی" || TypeKala == "کار وزني" || TypeKala == "کار تعدادي" || TypeKala == "کار تعدادی")
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -56,8 +57,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
                         // counted.
                         if ((TypeKala == "سیستم" || TypeKala == "سيستم") && ((new _a_C_Tala_db()._a_G_isReservCodeKalaNotTala(myTable.Rows[i][IndexCodeKala].ToString().Trim()) == false)))
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -77,8 +79,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
                         if (TypeKala == "سنگ")
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -98,8 +101,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
                         // starting with "30", and no type lookup is made.
                         if ((myTable.Rows[i][IndexCodeKala].ToString().Trim().Length == 6) && (myTable.Rows[i][IndexCodeKala].ToString().Trim().Substring(0, 2) == "30"))
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -133,8 +137,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
                         if (TypeKala == "کار وزنی" || TypeKala == "کار وزني" || TypeKala == "کار تعدادي" || TypeKala == "کار تعدادی")
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -153,8 +158,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
                         if ((TypeKala == "سیستم" || TypeKala == "سيستم") && ((new _a_C_Tala_db()._a_G_isReservCodeKalaNotTala(myTable.Rows[i][IndexCodeKala].ToString().Trim()) == false)))
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -174,8 +180,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
                         if (TypeKala == "سنگ")
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
                     }
                     catch
@@ -195,8 +202,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
                         if (TypeKala == "کارگاه")
                         {
-                            Vaznem[0] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
+                            double Vazn = System.Convert.ToDouble(myTable.Rows[i][IndexVazn].ToString().Trim());
                             Vaznem[1] += System.Convert.ToDouble(myTable.Rows[i][IndexVazn750].ToString().Trim());
+                            Vaznem[0] += Vazn;
                         }
 
                     }
@@ -379,7 +387,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
         public double _a_G_getID()
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string Where = "SELECT MAX(code_kala) FROM TALA";
+            string Where = "SELECT MAX(code_kala) FROM TALA WHERE LEN(code_kala) = (SELECT MAX(LEN(code_kala)) FROM TALA)";
             double x = 0;
 
             try { x = System.Convert.ToDouble(_o_cmd._a_G_selectMax(Where)); }

@@ -65,7 +65,7 @@ SELECT kardex.code_kala,tala.name_kala,kardex.ayar,kardex.vazn,kardex.vazn750,ka
     WHERE left(kardex.code_kala,2)=tala.grp 
         AND ((kardex.code_kala>'109' AND kardex.code_kala<'117') 
              OR (kardex.code_kala='118') OR (kardex.code_kala>'124' AND kardex.code_kala<'140') 
-            OR (kardex.code_kala>='150' AND kardex.code_kala<='200') AND (kardex.vazn!=0 OR kardex.tedad!=0)) 
+            OR (kardex.code_kala>='150' AND kardex.code_kala<='200')) AND (kardex.vazn!=0 OR kardex.tedad!=0) 
 UNION 
    (SELECT KARD333.grp 'code_kala',grp_name 'name_kala',ayar,vazn,vazn750,tedad,-1000.99 'karmozd',-1.1 'darsad'
     FROM (SELECT grp,ayar,SUM(vazn)'vazn',SUM(vazn750) 'vazn750',SUM(tedad) 'tedad',-10000 'karmozd',-1.1 'darsad'
@@ -138,7 +138,7 @@ UNION
                         
                         UNION 
                         
-                       SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad 'tedad',jam
+                       SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',jam
                      FROM FACTOR 
                      WHERE (noe_factor='پولي خريد') 
                             AND date_sanad BETWEEN '" + Date1 + @"' AND '" + Date2 + @"'
@@ -415,8 +415,21 @@ ORDER BY kardex.code_kala,kardex.ayar";
                 //حذف مقادیر  جمیع ، تیکه و انس گرم که خرید و فروش ندارد
 
                 _Query += @"SELECT kardex.code_kala,tala.name_kala,kardex.ayar,kardex.vazn,kardex.tedad,-1000.99'karmozd',-1.1 'darsad' FROM (SELECT code_kala,SUM(vazn) 'vazn',ayar,SUM(vazn750)'vazn750',SUM(tedad)'tedad' 
-FROM (SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',karmozd FROM FACTOR WHERE (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') 
-UNION SELECT serial_factor,code_kala,sharh,vazn 'vazn',ayar,vazn750 'vazn750',tedad 'tedad',karmozd FROM FACTOR WHERE (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') ) AS FACT1 
+FROM (SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',karmozd
+FROM FACTOR 
+WHERE ((noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND (left(taraf,2)='10')) 
+UNION  
+SELECT serial_factor,code_kala,sharh,vazn  'vazn',ayar,vazn750  'vazn750',tedad  'tedad',karmozd
+FROM FACTOR 
+WHERE((noe_factor= 'پرداخت' OR noe_factor = 'فروش' OR noe_factor = 'ورود') AND(left(kol_no, 2) = '10')) 
+UNION  
+SELECT serial_factor,code_kala,sharh,vazn 'vazn',ayar,vazn750 'vazn750',tedad 'tedad',karmozd 
+FROM FACTOR 
+WHERE ((noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND (left(taraf,2)='10')) 
+UNION 
+SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',karmozd 
+FROM FACTOR 
+WHERE ((noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND (left(kol_no,2)='10')) ) AS FACT1 
 GROUP BY code_kala,ayar)AS Kardex , TALA 
 WHERE kardex.code_kala=tala.code_kala 
     AND ((kardex.code_kala>'109' AND kardex.code_kala<'117') OR (kardex.code_kala='118') OR (kardex.code_kala>'124' AND kardex.code_kala<'140') 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 using Telbelio.Classes.PUB;
 using Telbelio.Classes.PUB.DB;
@@ -84,7 +85,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
         {
             _o_cmd = new _a_C_mydb();
             DataTable dt = new DataTable();
-            // Ayar is concatenated as a double into the SQL text.
+            // Ayar is concatenated into the SQL text in the invariant culture.
             string sql = "SELECT kardex.code_kala,tala.name_kala,kardex.ayar,kardex.vazn,kardex.tedad,-1000.99'karmozd',-1.1 'darsad' " +
                         "FROM (SELECT code_kala,SUM(vazn) 'vazn',ayar,SUM(vazn750)'vazn750',SUM(tedad)'tedad' " +
                                 "FROM (SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',karmozd " +
@@ -94,7 +95,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                                 "FROM FACTOR " +
                                 "WHERE (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') ) AS FACT1 " +
                                 "GROUP BY code_kala,ayar)AS Kardex , TALA " +
-                        "WHERE kardex.code_kala=tala.code_kala AND ((kardex.code_kala>'109' AND kardex.code_kala<'117') OR (kardex.code_kala='118') OR (kardex.code_kala>'124' AND kardex.code_kala<'140') OR kardex.code_kala>='150') AND (kardex.vazn>0 OR kardex.tedad>0) AND kardex.ayar>=" + Ayar + "  ORDER BY kardex.code_kala,kardex.ayar";
+                        "WHERE kardex.code_kala=tala.code_kala AND ((kardex.code_kala>'109' AND kardex.code_kala<'117') OR (kardex.code_kala='118') OR (kardex.code_kala>'124' AND kardex.code_kala<'140') OR kardex.code_kala>='150') AND (kardex.vazn>0 OR kardex.tedad>0) AND kardex.ayar>=" + Ayar.ToString(CultureInfo.InvariantCulture) + "  ORDER BY kardex.code_kala,kardex.ayar";
             _o_cmd._a_G_selectReader(sql, dt);
             _o_cmd._a_G_Close();
 
@@ -268,7 +269,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                                                         "ORDER BY date_sanad,serial_factor";
             else sql = "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' " +
                                 "FROM(SELECT serial_factor,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri,tik_kardex " +
-                                                    "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
+                                                    "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,jam 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
                                                         "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + code + "'  AND (taraf='" + taraf + "') " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',jam 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
@@ -309,32 +310,32 @@ namespace Telbelio.Classes.Db.Report.Kardex
                                 "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri " +
                                                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' AND kol_no!=taraf) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' AND kol_no!=taraf) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' AND kol_no!=taraf) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' AND kol_no!=taraf) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                                         "ORDER BY date_sanad,serial_factor";
             else sql = "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' " +
                                 "FROM(SELECT serial_factor,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri,tik_kardex " +
                                                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,jam 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',jam 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' ) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' ) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,jam 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' ) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' ) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',jam 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + code + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + code + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                                         "ORDER BY date_sanad,serial_factor";
             // The returned columns match _a_G_ListKardexJozRial, so one grid layout can show both.
@@ -364,16 +365,16 @@ namespace Telbelio.Classes.Db.Report.Kardex
                                 "FROM(SELECT serial_factor,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri,tik_kardex " +
                                                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' ) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' ) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar + " AND (kol_no='" + taraf + "' ) " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" + taraf + "' ) " +
                                                         "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                                                         "FROM factor " +
-                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar + " AND (taraf='" + taraf + "') " +
+                                                        "WHERE  (date_sanad BETWEEN '" + date1 + "' AND '" + date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + grp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + taraf + "') " +
                                                         ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                                         "ORDER BY date_sanad,serial_factor";
             _o_cmd._a_G_selectReader(sql, dt);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using Telbelio.Classes.PUB.DB;
 namespace Telbelio.Classes.Db.Report.Kardex
 {
@@ -37,16 +38,16 @@ namespace Telbelio.Classes.Db.Report.Kardex
                 select =
                     "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM"+
                     "(SELECT serial_factor,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri,tik_kardex "+ 
-                    "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
-                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                    "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,jam 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
+                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND (taraf='" + Taraf + "') " +
+                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',jam 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
+                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND (kol_no='" +
                                            Taraf + "' ) " +
-                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,jam 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
+                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND (kol_no='" +
                                            Taraf + "' ) " +
-                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
+                                           "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',jam 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
+                                           Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND (taraf='" + Taraf + "') " +
                                            ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri "+
                                            "ORDER BY date_sanad,serial_factor";
 
@@ -68,15 +69,15 @@ namespace Telbelio.Classes.Db.Report.Kardex
             if (CodeKala != "140" && CodeKala != "145" && CodeKala != "141" && CodeKala != "146")
                 select =
                     "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + Taraf + "') " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" +
                     Taraf + "' AND kol_no!=taraf) " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" +
                     Taraf + "' AND kol_no!=taraf) " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + Taraf + "') " +
                     ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                     "ORDER BY date_sanad,serial_factor";
             else
@@ -84,15 +85,15 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM" +
                     "(SELECT serial_factor,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri,tik_kardex " +
                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + Taraf + "') " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" +
                     Taraf + "' ) " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (kol_no='" +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (kol_no='" +
                     Taraf + "' ) " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND (taraf='" + Taraf + "') " +
+                    Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND (taraf='" + Taraf + "') " +
                     ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                     "ORDER BY date_sanad,serial_factor";
 
@@ -113,9 +114,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
             string select =
                 "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM"+
                 "(SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + CodeGrp + "' AND ayar=" + Ayar + " "+
+                                Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND SUBSTRING(code_kala,1,2)='" + CodeGrp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " "+
                 "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + CodeGrp + "' AND ayar=" + Ayar + "  ) AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
+                                Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND SUBSTRING(code_kala,1,2)='" + CodeGrp + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + "  ) AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                 "ORDER BY date_sanad,serial_factor";
 
             _o_cmd._a_G_selectReader(select, tbl);
@@ -136,26 +137,26 @@ namespace Telbelio.Classes.Db.Report.Kardex
                 select =
                     "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM"+
                     "(SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)='10' "+
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)='10' "+
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)!='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)!='10' "+
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,taraf 'kol_no',0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)!='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)!='10' "+
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)!='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)!='10' "+
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,taraf 'kol_no',vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " AND SUBSTRING(taraf,1,2)!='10' "+
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " AND SUBSTRING(taraf,1,2)!='10' "+
                                             ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                             "ORDER BY date_sanad,serial_factor";
             else
                 select =
                     "SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onv 'onvan_hes',varedat,saderat,fee,darsad,tedad,mande_vazn,mande_tedad,onv_tala,tala_rey,onvan_hes 'tala_reygiri' FROM"+
                     "(SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + " " +
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " " +
                                             "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" +
-                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar + "  ) AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
+                                            Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala + "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + "  ) AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3 LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri " +
                                             "ORDER BY date_sanad,serial_factor";
             _o_cmd._a_G_selectReader(select, tbl);
             _o_cmd._a_G_Close();

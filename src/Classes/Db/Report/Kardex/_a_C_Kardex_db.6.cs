@@ -365,12 +365,13 @@ namespace Telbelio.Classes.Db.Report.Kardex
             Date1 = _a_G_SqlText(Date1);
             Date2 = _a_G_SqlText(Date2);
             KolNo = _a_G_SqlText(KolNo);
+            TypeArz = _a_G_SqlText(TypeArz);
 
             string Select =
                 "SELECT     jew_code,code_kala,sharh_kala,tedad,vazn,ayar,vazn750,code_sang,vaziat,sho_sanad1,madrak_sanad1,date_sanad1,kol_no1,kol_onv1,darsad,karmozd11 'karmozd1',fee1,jam1,sho_sanad2,madrak_sanad2,date_sanad2,kol_no2,kol_onv2,karmozd2,darsad2,fee2,jam2,sood_karmozd,sood_fee,sood_jam," +
                 "[marjoei] ,[darsad_barcode], [darsad_forosh],[darsad_khroj],[karmozd_khroj],[type_arz_fr],[serial_code],[taraf],[TID_RF_ID],sharh1,sharh2,fee_arz_fr,karmozd_arz_fr " +
                 " FROM JFACTOR " +
-                " WHERE date_sanad1 BETWEEN '" + Date1 + "' AND '" + Date2 + "' AND kol_no2='" + KolNo + "' " +
+                " WHERE date_sanad1 BETWEEN '" + Date1 + "' AND '" + Date2 + "' AND kol_no2='" + KolNo + "' AND noe_arz='" + TypeArz + "'" +
                  " " +
             " ORDER BY jew_code";
 

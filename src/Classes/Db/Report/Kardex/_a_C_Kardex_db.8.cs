@@ -3,6 +3,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
     using Classes.PUB.DB;
     using System;
     using System.Data;
+    using System.Globalization;
 
    public partial class _a_C_Kardex_db
     {
@@ -428,7 +429,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                        "                     FROM FACTOR" +
                        "                 WHERE (noe_factor='پرداخت' OR noe_factor='فروش' ) AND (code_kala='" + _f_SqlText(CodeKala) + "')) factor2" +
                        "          GROUP BY daryaft_tala,ayar,daryaft_tala_onv,daryaft_tala,tala_rey,tala_reygiri) Kardex1" +
-                       "      WHERE vazn!=0 AND ayar="+Ayar.ToString()+" )KARD22 LEFT JOIN vDaryaftiKardex" +
+                       "      WHERE vazn!=0 AND ayar="+Ayar.ToString(CultureInfo.InvariantCulture)+" )KARD22 LEFT JOIN vDaryaftiKardex" +
                        "      ON KARD22.daryaft_tala=vDaryaftiKardex.daryaft_tala) KARD055 LEFT JOIN ONVJOZ ON KARD055.tala_reygiri=ONVJOZ.kol_no ORDER BY ayar,daryaft_tala_onv";
 
             }
@@ -449,7 +450,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                            "                     FROM FACTOR" +
                            "                 WHERE (noe_factor='پرداخت' OR noe_factor='فروش' ) AND (code_kala='" + _f_SqlText(CodeKala) + "')) factor2" +
                            "          GROUP BY daryaft_tala,ayar,daryaft_tala_onv,daryaft_tala) Kardex1" +
-                           "      WHERE vazn!=0 AND ayar=" + Ayar.ToString() + " )KARD22 LEFT JOIN vDaryaftiKardex" +
+                           "      WHERE vazn!=0 AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) + " )KARD22 LEFT JOIN vDaryaftiKardex" +
                            "      ON KARD22.daryaft_tala=vDaryaftiKardex.daryaft_tala) KARD055 ORDER BY ayar,daryaft_tala_onv";
             }
             _o_cmd._a_G_selectReader(_a_Query, _a_Ref);

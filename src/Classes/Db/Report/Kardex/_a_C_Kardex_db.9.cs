@@ -25,7 +25,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
             // weight and outgoing rows (payment or sale) get a negative one. They are then summed
             // per daryaft_tala and ayar, and only groups with a nonzero net are kept. UNION
             // removes rows that are identical in every column, serial_factor included.
-            string sql = "KARD22.daryaft_tala 'daryaft_tala',vazn,ayar,daryaft_tala_onv,tala_rey,tala_reygiri,date_sanad,taraf_no,taraf_onv,KARD055.tala_reygiri 'tala_reygiri_code'   " +
+            string sql = "SELECT KARD22.daryaft_tala 'daryaft_tala',vazn,ayar,daryaft_tala_onv,tala_rey,tala_reygiri,date_sanad,taraf_no,taraf_onv,KARD22.tala_reygiri 'tala_reygiri_code'   " +
 "FROM" +
 "(SELECT daryaft_tala,vazn,ayar,daryaft_tala_onv,tala_rey,tala_reygiri FROM " +
 " (SELECT daryaft_tala,SUM(vazn) 'vazn',ayar,daryaft_tala_onv,tala_rey,tala_reygiri " +

@@ -306,7 +306,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
             _o_cmd = new _a_C_mydb();
             var dt = new DataTable();
             // Added condition for kala that do not need work, like luxury customer order, because the price must not be taken from karkhane price
-            var sql = "SELECT code_kala, name_kala, ayar, vazn, tedad, karmozd, darsad FROM " +
+            var sql = "SELECT code_kala, name_kala, ayar, vazn, vazn750, tedad, karmozd, darsad FROM " +
                       "(SELECT kardex.code_kala,tala.name_kala,kardex.ayar,kardex.vazn,kardex.vazn750,kardex.tedad,-1000.99'karmozd',-1.1 'darsad' " +
                       "FROM (SELECT code_kala,SUM(vazn) 'vazn',ayar,SUM(vazn750)'vazn750',SUM(tedad)'tedad' FROM (SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750'," +
                       "tedad*-1 'tedad',karmozd FROM FACTOR WHERE (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 +

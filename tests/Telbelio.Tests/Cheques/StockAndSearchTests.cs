@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Telbelio.Classes.Db.Onvan.Hesab;
 using Telbelio.Classes.Db.Sanad.Factor;
@@ -59,6 +61,36 @@ namespace Telbelio.Tests.Cheques
                     var rows = Grid(g).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
                     Assert.Single(rows);
                     Assert.Equal("99601", rows[0].Cells[1].Value.ToString().Trim());
+                });
+            });
+        }
+
+        [Fact]
+        public void WeightSearchFindsAFractionalWeightTypedInTheShopsLocale()
+        {
+            // a sale with a second line of 2.375 g, saved in the invoice window
+            var sms = Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact;
+            Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            int sanad;
+            try
+            {
+                sanad = Invoices.InvoiceTests.SaveSale("660695", "6695", 1000000, (f, s) => Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, s, "فروش", "6695", "کالا 6695", "660603", "موجودی فروش", "", "", "", "", "", "", "",
+                    1d, 2.375d, 750d, 2.375d, 0d, 0d, 0d, 2000000d, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, ""));
+            }
+            finally { Telbelio.Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            Ui.Run(() =>
+            {
+                // the shop's Persian locale, whose decimal separator is not a period: the weight typed as it shows numbers
+                var fa = new CultureInfo("fa-IR");
+                Thread.CurrentThread.CurrentCulture = fa;
+                Ui.WithForm(new FrSrch { _a_P_id = "1", _a_P_TypeForm = false }, g =>
+                {
+                    g._a_P_TypeReport1 = 3;
+                    g._a_P_Value = 2.375.ToString(fa);
+                    g._a_P_Range = 0;
+                    g.GetType().GetMethod("_o_btnDisplay_Click", F).Invoke(g, new object[] { null, EventArgs.Empty });
+                    var rows = Grid(g).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                    Assert.Contains(rows, r => r.Cells[1].Value.ToString().Trim() == sanad.ToString());
                 });
             });
         }

@@ -1,6 +1,7 @@
 using Telbelio.Classes.PUB.DB;
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace Telbelio.Classes.Db.Report.Search
 {
@@ -24,7 +25,7 @@ namespace Telbelio.Classes.Db.Report.Search
                 "jam " +
                 "FROM FACTOR,ONVJOZ " +
                 "WHERE ONVJOZ.kol_no=FACTOR.kol_no AND " +
-                " FACTOR.vazn BETWEEN " + (Vazn - Range).ToString() + " AND " + (Vazn + Range).ToString();
+                " FACTOR.vazn BETWEEN " + (Vazn - Range).ToString(CultureInfo.InvariantCulture) + " AND " + (Vazn + Range).ToString(CultureInfo.InvariantCulture);
 
             myTable = _o_cmd._a_G_selectReader(sql1, myTable);
             _o_cmd._a_G_Close();
@@ -47,7 +48,7 @@ namespace Telbelio.Classes.Db.Report.Search
                 "jam " +
                 "FROM FACTOR,ONVJOZ " +
                 "WHERE ONVJOZ.kol_no=FACTOR.kol_no AND " +
-                " FACTOR.karmozd BETWEEN " + (Karmozd - Range).ToString() + " AND " + (Karmozd + Range).ToString();
+                " FACTOR.karmozd BETWEEN " + (Karmozd - Range).ToString(CultureInfo.InvariantCulture) + " AND " + (Karmozd + Range).ToString(CultureInfo.InvariantCulture);
 
             myTable = _o_cmd._a_G_selectReader(sql1, myTable);
             _o_cmd._a_G_Close();
@@ -70,7 +71,7 @@ namespace Telbelio.Classes.Db.Report.Search
                 "jam " +
                 "FROM FACTOR,ONVJOZ " +
                 "WHERE ONVJOZ.kol_no=FACTOR.kol_no AND " +
-                " FACTOR.fee BETWEEN " + (Fee - Range).ToString() + " AND " + (Fee + Range).ToString();
+                " FACTOR.fee BETWEEN " + (Fee - Range).ToString(CultureInfo.InvariantCulture) + " AND " + (Fee + Range).ToString(CultureInfo.InvariantCulture);
 
             myTable = _o_cmd._a_G_selectReader(sql1, myTable);
             _o_cmd._a_G_Close();
@@ -93,7 +94,7 @@ namespace Telbelio.Classes.Db.Report.Search
                 "jam " +
                 "FROM FACTOR,ONVJOZ " +
                 "WHERE ONVJOZ.kol_no=FACTOR.kol_no AND " +
-                " FACTOR.jam BETWEEN " + (Jam - Range).ToString() + " AND " + (Jam + Range).ToString();
+                " FACTOR.jam BETWEEN " + (Jam - Range).ToString(CultureInfo.InvariantCulture) + " AND " + (Jam + Range).ToString(CultureInfo.InvariantCulture);
 
             myTable = _o_cmd._a_G_selectReader(sql1, myTable);
             _o_cmd._a_G_Close();

@@ -73,7 +73,7 @@ namespace Telbelio.Tests.Reports
 
         static T Day<T>(T f) where T : FrReport2 { f._a_P_Date1 = f._a_P_Date2 = Data.Day; return f; }
 
-        /// <summary>One invoice of <paramref name="day"/> to the customer, in the invoice window: its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, fineness, weight of 750, labour, total).</summary>
+        /// <summary>One invoice of <paramref name="day"/> to the customer, in the invoice window: its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, fineness, weight of 750, labour, total, and true for a returned line).</summary>
         static void Invoice(string day, params object[][] lines)
         {
             Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
@@ -84,7 +84,7 @@ namespace Telbelio.Tests.Reports
                 Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
                 foreach (var l in lines)
                     Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
-                        l[3], l[4], 750d, l[5], 0d, l[6], 0d, l[7], 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                        l[3], l[4], 750d, l[5], 0d, l[6], 0d, l[7], 0d, 0d, "", 0d, 0, "", "", "", l.Length > 8 && (bool)l[8], 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
                 Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
             }));
         }
@@ -181,6 +181,48 @@ namespace Telbelio.Tests.Reports
 
             var riz = new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 2, _a_P_Date1 = d1, _a_P_Date2 = d2, _a_P_TypeForm = false };
             Assert.Contains(Rows(riz, f => f._a_G_SetData()), r => r.Contains(";1121;") && r.Contains("239211"));
+        }
+
+        [Fact]
+        public void BalanceSheetShowsADayWhoseGoldIsReturnedAndKeepsCashPaymentsApart()
+        {
+            const string d = "1404/09/05";
+            Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
+            Editor("toolKala_Click", "11", null, null, t => Pick(t, "1121", "طلای p21"));
+            Editor("toolKala_Click", "1", null, null, t => Pick(t, "100", "وجه p41"));
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
+            {
+                // 5 g of gold received and the same 5 g given back as a return; 300,000 received in cash (10),
+                // 200,000 received and 700,000 paid out as item 100
+                Invoice(d, new object[] { "دریافت", "1121", "160001", 1d, 5d, 5d, 0d, 0d }, new object[] { "پرداخت", "1121", "120000", 1d, 5d, 5d, 0d, 0d, true },
+                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d }, new object[] { "دریافت", "100", "100000", 0d, 0d, 0d, 0d, 200000d },
+                    new object[] { "پرداخت", "100", "100000", 0d, 0d, 0d, 0d, 700000d });
+            }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            string[] sum = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
+                try
+                {
+                    f._a_P_Date1 = f._a_P_Date2 = d;
+                    Call(f, "_o_btnDisplay_Click");
+                    sum = Texts(Grid(f));
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            // the gold received nets to nothing, and the summary is still shown
+            Assert.StartsWith("03;دریافت طلا;0;", sum.Single(r => r.StartsWith("03;")));
+            // cash received: 300,000 and 200,000; cash paid: the 700,000 alone
+            Assert.EndsWith(";500000", sum.Single(r => r.StartsWith("12;")));
+            Assert.EndsWith(";700000", sum.Single(r => r.StartsWith("15;")));
+            // the lines behind them: the item 100 receipt among the receipts, the payment among the payments
+            var received = Rows(new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 15, _a_P_Date1 = d, _a_P_Date2 = d, _a_P_TypeForm = false }, f => f._a_G_SetData());
+            Assert.Contains("دریافت", received.Single(r => r.Contains(";100;")));
+            var paid = Rows(new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 18, _a_P_Date1 = d, _a_P_Date2 = d, _a_P_TypeForm = false }, f => f._a_G_SetData());
+            Assert.Contains("پرداخت", paid.Single(r => r.Contains(";100;")));
         }
 
         [Fact]

@@ -459,14 +459,14 @@ namespace Telbelio.Classes.Db.Reports.Bilan
 (
         SELECT serial_factor,date_sanad,sho_sanad,code_kala, kol_no,noe_factor,tedad,vazn,ayar,vazn750,karmozd,darsad,fee,jam
         FROM(SELECT serial_factor, sho_sanad,date_sanad, kol_no, taraf, code_kala, noe_factor, marjoei,tedad, vazn, ayar, vazn750, karmozd, darsad,fee, jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')))
               AND(noe_factor = 'دریافت')
 
          UNION 
 
          SELECT serial_factor,date_sanad,sho_sanad,code_kala, kol_no,noe_factor,(tedad*-1) 'tedad',(vazn*-1) 'vazn',ayar,(vazn750*-1) 'vazn750',karmozd,darsad,fee,(jam*-1) 'jam'
         FROM(SELECT serial_factor, sho_sanad,date_sanad, kol_no, code_kala, noe_factor, marjoei,tedad, vazn, ayar, vazn750, karmozd, darsad,fee, jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'پرداخت')
        )
  AS aaa ,ONVJOZ,TALA WHERE aaa.kol_no=ONVJOZ.kol_no AND aaa.code_kala=TALA.code_kala ORDER BY date_sanad,serial_factor";
@@ -509,14 +509,14 @@ namespace Telbelio.Classes.Db.Reports.Bilan
 (
         SELECT serial_factor,date_sanad,sho_sanad,code_kala, kol_no,noe_factor,tedad,vazn,ayar,vazn750,karmozd,darsad,fee,jam
         FROM(SELECT serial_factor, sho_sanad,date_sanad, kol_no, taraf, code_kala, noe_factor, marjoei,tedad, vazn, ayar, vazn750, karmozd, darsad,fee, jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')))
               AND(noe_factor = 'پرداخت')
 
          UNION 
 
          SELECT serial_factor,date_sanad,sho_sanad,code_kala, kol_no,noe_factor,(tedad*-1) 'tedad',(vazn*-1) 'vazn',ayar,(vazn750*-1) 'vazn750',karmozd,darsad,fee,(jam*-1) 'jam'
         FROM(SELECT serial_factor, sho_sanad,date_sanad, kol_no, code_kala, noe_factor, marjoei,tedad, vazn, ayar, vazn750, karmozd, darsad,fee, jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'دریافت')
        )
  AS aaa ,ONVJOZ,TALA WHERE aaa.kol_no=ONVJOZ.kol_no AND aaa.code_kala=TALA.code_kala ORDER BY date_sanad,serial_factor";
@@ -615,8 +615,8 @@ namespace Telbelio.Classes.Db.Reports.Bilan
  UNION ";
                    // Gold receipt row. The average fineness is ayar = vazn750 × 750 / vazn,
                    // rounded to 1 decimal. For example, vazn 10 and vazn750 8 give 600.0. A zero
-                   // net weight makes this division fail, and a NULL net weight gives NULL.
-                   _L_str_SQL += @"SELECT '03' 'radif','دریافت طلا' 'sharh',ROUND(SUM(vazn1 - vazn2), 2) 'vazn',ROUND(((SUM(vazn11 - vazn22) * 750) / SUM(vazn1 - vazn2)), 1) 'ayar',ROUND(SUM(vazn11 - vazn22), 2) 'vazn750',ROUND((SUM(jam) / SUM(vazn1 - vazn2)), 0) 'karmozd',SUM(darsad) 'darsad',0 'fee',ROUND(SUM(jam), 0) 'jam_karmozd',ROUND(SUM(darsad), 2) 'jam_darsad',0 'jam_fee',ROUND(SUM(jam), 0) 'jam_sum' FROM
+                   // net weight or a NULL net weight gives NULL.
+                   _L_str_SQL += @"SELECT '03' 'radif','دریافت طلا' 'sharh',ROUND(SUM(vazn1 - vazn2), 2) 'vazn',ROUND(((SUM(vazn11 - vazn22) * 750) / NULLIF(SUM(vazn1 - vazn2), 0)), 1) 'ayar',ROUND(SUM(vazn11 - vazn22), 2) 'vazn750',ROUND((SUM(jam) / NULLIF(SUM(vazn1 - vazn2), 0)), 0) 'karmozd',SUM(darsad) 'darsad',0 'fee',ROUND(SUM(jam), 0) 'jam_karmozd',ROUND(SUM(darsad), 2) 'jam_darsad',0 'jam_fee',ROUND(SUM(jam), 0) 'jam_sum' FROM
 (
        SELECT SUM(vazn)'vazn1', 0 'vazn2', SUM(vazn750)'vazn11', 0 'vazn22', SUM(darsad) 'darsad', SUM(jam) 'jam'
        FROM(SELECT serial_factor, sho_sanad, kol_no, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd, ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01 
@@ -857,21 +857,21 @@ namespace Telbelio.Classes.Db.Reports.Bilan
         WHERE SUBSTRING(kol_no, 1, 2) = '19'
               AND(noe_factor = 'پرداخت')
 
-         UNION 
+         UNION ALL
 
          SELECT SUM(vazn)'vazn1', 0 'vazn2', SUM(vazn750) 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', 0 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd) 'karmozd', ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact02
         WHERE SUBSTRING(taraf, 1, 2) = '19'
               AND(noe_factor = 'دریافت')
 
-         UNION 
+         UNION ALL
 
          SELECT 0'vazn1', SUM(vazn) 'vazn2', 0 'vazn11', SUM(vazn750) 'vazn22', 0 'karmozd', 0 'darsad', 0 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd, ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
         WHERE SUBSTRING(kol_no, 1, 2) = '19'
               AND(noe_factor = 'دریافت')
 
-         UNION 
+         UNION ALL
 
          SELECT 0'vazn1', SUM(vazn) 'vazn2', 0 'vazn11', SUM(vazn750) 'vazn22', 0 'karmozd', 0 'darsad', 0 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd, ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
@@ -880,20 +880,20 @@ namespace Telbelio.Classes.Db.Reports.Bilan
     )
  AS aaa ";
                 // Cash and bank received row. Both parts sum jam positively; neither is negated.
-                // The same operator-precedence grouping as detail case 15 applies.
+                // The item and account tests are the same as in detail case 15.
                 _L_str_SQL += @"  UNION 
  SELECT '12' 'radif','جمع دریافتی وجه نقد و بانک ' 'sharh',0 'vazn',0 'ayar',0 'vazn750',0 'karmozd',0 'darsad',0 'fee',0 'jam_karmozd',0 'jam_darsad',0 'jam_fee',ROUND(SUM(jam), 0) 'jam_sum' FROM
 (
         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')))
               AND(noe_factor = 'دریافت')
 
-         UNION 
+         UNION ALL 
 
          SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'پرداخت')
      )
  AS aaa ";
@@ -918,20 +918,20 @@ namespace Telbelio.Classes.Db.Reports.Bilan
      )
  AS aaa ";
                 // Cash and bank paid row. It uses the same structure as row 12 with the directions
-                // swapped, and the same risk of equal parts being merged by UNION.
+                // swapped.
                 _L_str_SQL += @"  UNION 
  SELECT '15' 'radif','جمع پرداختی وجه نقد و بانک ' 'sharh',0 'vazn',0 'ayar',0 'vazn750',0 'karmozd',0 'darsad',0 'fee',0 'jam_karmozd',0 'jam_darsad',0 'jam_fee',ROUND(SUM(jam), 0) 'jam_sum' FROM
 (
         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(taraf, 1, 2) = '10' OR SUBSTRING(taraf, 1, 2) = '11')))
               AND(noe_factor = 'پرداخت')
 
-         UNION 
+         UNION ALL 
 
          SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
-        WHERE(code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11'))
+        WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'دریافت')
      )
  AS aaa ";
@@ -966,21 +966,21 @@ namespace Telbelio.Classes.Db.Reports.Bilan
                AND marjoei = 0
                AND(noe_factor IN('پرداخت', 'فروش'))
                AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار وزنی'))))
-         UNION
+         UNION ALL
         SELECT SUM(vazn)'vazn1', 0 'vazn2', SUM(vazn750) 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
        FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd) 'karmozd', ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
        WHERE              SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
               AND marjoei = 0
               AND(noe_factor IN('پرداخت', 'فروش'))
               AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار تعدادی'))))
-         UNION
+         UNION ALL
         SELECT SUM(vazn)'vazn1', 0 'vazn2', SUM(vazn750) 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd) 'karmozd', ((darsad * vazn750) / 100) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
         WHERE              SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
               AND(noe_factor IN('پرداخت', 'فروش'))
               AND marjoei = 0
               AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('سنگ'))))
-         UNION 
+         UNION ALL 
          SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(sum_karmozd) 'karmozd', SUM(sum_darsad) 'darsad', 0 'jam'
         FROM
         (
@@ -1098,7 +1098,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
         ) AS GHEIMAT
       ON MOJOD.code_kala = GHEIMAT.code_kala AND MOJOD.ayar = GHEIMAT.ayar
       ) AS  FFF
-      UNION 
+      UNION ALL 
        SELECT 0 'vazn1', SUM(vazn) 'vazn2', 0 'vazn11', SUM(vazn750) 'vazn22', 0 'karmozd', 0 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1106,7 +1106,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('دریافت', 'خرید'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار وزنی'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1114,7 +1114,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('دریافت', 'خرید'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار وزنی'))))
-        UNION
+        UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1122,7 +1122,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('دریافت', 'خرید'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار وزنی'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (vazn * karmozd) 'karmozd', (((darsad * vazn750) / 100) ) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1130,7 +1130,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('پرداخت', 'فروش'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار وزنی'))))
-       UNION 
+       UNION ALL 
        SELECT 0 'vazn1', SUM(vazn) 'vazn2', 0 'vazn11', SUM(vazn750) 'vazn22', 0 'karmozd', 0 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE 
@@ -1138,7 +1138,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
              AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
              AND(noe_factor IN('دریافت', 'خرید'))
              AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار تعدادی'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE 
@@ -1146,7 +1146,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
              AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
              AND(noe_factor IN('دریافت', 'خرید'))
              AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار تعدادی'))))
-       UNION
+       UNION ALL
       SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE 
@@ -1154,7 +1154,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
              AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
              AND(noe_factor IN('دریافت', 'خرید'))
              AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار تعدادی'))))
-       UNION
+       UNION ALL
       SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * 1) 'karmozd', (((darsad * vazn750) / 100) * 1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE 
@@ -1162,7 +1162,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
              AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
              AND(noe_factor IN('پرداخت', 'فروش'))
              AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('کار تعدادی'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1170,7 +1170,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('دریافت', 'خرید'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('سنگ'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * -1) 'karmozd', (((darsad * vazn750) / 100) * -1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE
@@ -1178,7 +1178,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
             AND SUBSTRING(kol_no, 1, 2) NOT IN('30', '40', '90') AND SUBSTRING(kol_no, 1, 2) > '19'
             AND(noe_factor IN('دریافت', 'خرید'))
             AND code_kala IN(SELECT code_kala FROM TALA WHERE(grp IN(SELECT grp FROM GTALA WHERE grp_type IN('سنگ'))))
-       UNION
+       UNION ALL
        SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', SUM(karmozd) 'karmozd', SUM(darsad) 'darsad', 0 'jam'
       FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, (tedad * karmozd * 1) 'karmozd', (((darsad * vazn750) / 100) * 1) 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
       WHERE

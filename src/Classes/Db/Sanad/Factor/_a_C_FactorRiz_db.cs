@@ -41,8 +41,8 @@ namespace Telbelio.Classes.Db.Sanad.Factor
 
         /// <summary>
         /// Inserts one line item and does nothing at all when SndDate is not exactly 10 characters
-        /// long. The numbers are concatenated using the current culture's formatting, so a culture
-        /// with a comma decimal separator would change the text of the statement.
+        /// long. The weights are written with invariant formatting; the other numbers are
+        /// concatenated using the current culture's formatting.
         /// </summary>
         public void _a_G_InsertFactorRiz(double RecordNo, int SndNo, string SndDate, string SndTime, int KolNo, string KolOnv, string CodeKala, string NameKala, double Vazn, double Vazn750, double VaznSang, double VaznKol)
         {
@@ -73,10 +73,10 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                 + _a_G_SqlText(KolOnv) + "','"
                 + _a_G_SqlText(CodeKala) + "','"
                 + _a_G_SqlText(NameKala) + "', "
-                + Vazn + " , "
-                + Vazn750 + " , "
-                + VaznSang + " , "
-                + VaznKol
+                + Vazn.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , "
+                + Vazn750.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , "
+                + VaznSang.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , "
+                + VaznKol.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 + ")";
             _o_cmd._a_G_Trans(Sql);
             _o_cmd._a_G_Close();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using WelriBex;
 using Telbelio.Classes.Db.Admin.Users;
 using Telbelio.Menu.Utils;
@@ -110,9 +111,9 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           SqlText(JewCode) + "','" +
                           SqlText(CodeKala) + "','" +
                           SqlText(SharhKala) + "', " +
-                          Vazn.ToString() + " , " +
-                          Ayar.ToString() + " , " +
-                          Vazn750.ToString() + " ,'" +
+                          Vazn.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Ayar.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Vazn750.ToString(CultureInfo.InvariantCulture) + " ,'" +
                           SqlText(CodeSang) + "','" +
                           SqlText(Vaziat) + "', " +
                           ShoSanad1 .ToString()+ ",'" +
@@ -120,48 +121,48 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           SqlText(Date1) + "','" +
                           SqlText(KolNo1) + "','" +
                           SqlText(KolOnv1) + "', " +
-                          Karmozd1.ToString() + " , " +
-                          Fee1.ToString() + ", " +
-                          Jam1.ToString() + ",'" +
+                          Karmozd1.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Fee1.ToString(CultureInfo.InvariantCulture) + ", " +
+                          Jam1.ToString(CultureInfo.InvariantCulture) + ",'" +
 
                           SqlText(Sang1Code) + "','" +
                           SqlText(Sang1Noe) + "', " +
                           Sang1Tedad .ToString()+ " , " +
-                          Sang1Vazn.ToString() + " , " +
-                          Sang1Fee.ToString() + " , " +
-                          Sang1Mozd.ToString() + ", " +
-                          Sang1Jam.ToString() + ",'" +
+                          Sang1Vazn.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang1Fee.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang1Mozd.ToString(CultureInfo.InvariantCulture) + ", " +
+                          Sang1Jam.ToString(CultureInfo.InvariantCulture) + ",'" +
 
                           SqlText(Sang2Code) + "','" +
                           SqlText(Sang2Noe) + "', " +
                           Sang2Tedad.ToString() + " , " +
-                          Sang2Vazn.ToString() + " , " +
-                          Sang2Fee.ToString() + " , " +
-                          Sang2Mozd.ToString() + ", " +
-                          Sang2Jam.ToString() + ",'" +
+                          Sang2Vazn.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang2Fee.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang2Mozd.ToString(CultureInfo.InvariantCulture) + ", " +
+                          Sang2Jam.ToString(CultureInfo.InvariantCulture) + ",'" +
 
                           SqlText(Sang3Code) + "','" +
                           SqlText(Sang3Noe) + "', " +
                           Sang3Tedad.ToString() + " , " +
-                          Sang3Vazn.ToString() + " , " +
-                          Sang3Fee.ToString() + " , " +
-                          Sang3Mozd.ToString() + ", " +
-                          Sang3Jam.ToString() + ",'" +
+                          Sang3Vazn.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang3Fee.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang3Mozd.ToString(CultureInfo.InvariantCulture) + ", " +
+                          Sang3Jam.ToString(CultureInfo.InvariantCulture) + ",'" +
 
                           SqlText(Sang4Code) + "','" +
                           SqlText(Sang4Noe) + "', " +
                           Sang4Tedad.ToString() + " , " +
-                          Sang4Vazn.ToString() + " , " +
-                          Sang4Fee.ToString() + " , " +
-                          Sang4Mozd.ToString() + ", " +
-                          Sang4Jam.ToString() + ", " +
+                          Sang4Vazn.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang4Fee.ToString(CultureInfo.InvariantCulture) + " , " +
+                          Sang4Mozd.ToString(CultureInfo.InvariantCulture) + ", " +
+                          Sang4Jam.ToString(CultureInfo.InvariantCulture) + ", " +
 
-                          JamMekhraj.ToString() + " , " +
-                          JamSang.ToString() + " , " +
-                          JamKol1.ToString() + " , " +
-                          DarsadTamam.ToString() + " , " +
-                          JamDarsadTamam.ToString() + " , " +
-                          JamKol2.ToString() + ")";
+                          JamMekhraj.ToString(CultureInfo.InvariantCulture) + " , " +
+                          JamSang.ToString(CultureInfo.InvariantCulture) + " , " +
+                          JamKol1.ToString(CultureInfo.InvariantCulture) + " , " +
+                          DarsadTamam.ToString(CultureInfo.InvariantCulture) + " , " +
+                          JamDarsadTamam.ToString(CultureInfo.InvariantCulture) + " , " +
+                          JamKol2.ToString(CultureInfo.InvariantCulture) + ")";
             // The activity entry below is written only after this statement has been sent and the
             // connection closed. If the insert throws, no log line is recorded.
             _o_cmd._a_G_Trans(aSql);
@@ -200,16 +201,16 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           "',date_sanad2='" + SqlText(Date2) +
                           "',kol_no2='" + SqlText(KolNo2) +
                           "',kol_onv2='" + SqlText(KolOnv2) +
-                          "',karmozd2= " + Karmozd2 +
-                          " ,fee2= " + Fee2 +
-                          " ,jam2= " + Jam2 +
-                          " ,darsad_foro= " + DarsadForo +
-                          " ,jam_darsad_foro= " + JamDarsadForo +
-                          " ,jam_kol3= " + JamKol3  +
+                          "',karmozd2= " + Karmozd2.ToString(CultureInfo.InvariantCulture) +
+                          " ,fee2= " + Fee2.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam2= " + Jam2.ToString(CultureInfo.InvariantCulture) +
+                          " ,darsad_foro= " + DarsadForo.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam_darsad_foro= " + JamDarsadForo.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam_kol3= " + JamKol3.ToString(CultureInfo.InvariantCulture)  +
 
-                          " ,sood_karmozd= " + SoodKarmozd +
-                          " ,sood_fee= " + SoodFee +
-                          " ,sood_jam= " + SoodJam +
+                          " ,sood_karmozd= " + SoodKarmozd.ToString(CultureInfo.InvariantCulture) +
+                          " ,sood_fee= " + SoodFee.ToString(CultureInfo.InvariantCulture) +
+                          " ,sood_jam= " + SoodJam.ToString(CultureInfo.InvariantCulture) +
 
                           "WHERE jew_code='" + 
                           SqlText(JewCode)  + 
@@ -246,16 +247,16 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                           "',date_sanad2='" + SqlText(Date2) +
                           "',kol_no2='" + SqlText(KolNo2) +
                           "',kol_onv2='" + SqlText(KolOnv2) +
-                          "',karmozd2= " + Karmozd2 +
-                          " ,fee2= " + Fee2 +
-                          " ,jam2= " + Jam2 +
-                          " ,darsad_foro= " + DarsadForo +
-                          " ,jam_darsad_foro= " + JamDarsadForo +
-                          " ,jam_kol3= " + JamKol3 +
+                          "',karmozd2= " + Karmozd2.ToString(CultureInfo.InvariantCulture) +
+                          " ,fee2= " + Fee2.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam2= " + Jam2.ToString(CultureInfo.InvariantCulture) +
+                          " ,darsad_foro= " + DarsadForo.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam_darsad_foro= " + JamDarsadForo.ToString(CultureInfo.InvariantCulture) +
+                          " ,jam_kol3= " + JamKol3.ToString(CultureInfo.InvariantCulture) +
 
-                          " ,sood_karmozd= " + SoodKarmozd +
-                          " ,sood_fee= " + SoodFee +
-                          " ,sood_jam= " + SoodJam +
+                          " ,sood_karmozd= " + SoodKarmozd.ToString(CultureInfo.InvariantCulture) +
+                          " ,sood_fee= " + SoodFee.ToString(CultureInfo.InvariantCulture) +
+                          " ,sood_jam= " + SoodJam.ToString(CultureInfo.InvariantCulture) +
 
                           "WHERE jew_code='" +
                           SqlText(JewCode) +

@@ -470,7 +470,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
 
             DataTable _tempTb = new DataTable();
             string _tempQQQ;
-            _tempQQQ = "SELECT     jew_code,code_kala,sharh_kala,vazn,ayar,vazn750,code_sang,vaziat,sho_sanad1,madrak_sanad1,date_sanad1,kol_no1,kol_onv1,darsad,karmozd1,fee1,jam1,sho_sanad2,madrak_sanad2,kol_no2,kol_onv2,date_sanad2,darsad2,karmozd2,fee2,jam2,sood_karmozd,sood_fee,sood_jam,marjoei,tedad, karmozd11,darsad_barcode,darsad_forosh,darsad_khroj,karmozd_khroj,ax_url,serial_code,noe_arz,type_arz_fr,serial_factor,taraf,TID_RF_ID,sharh1,sharh2,fee_arz_fr,karmozd_arz_fr FROM JFACTOR WHERE jew_code='" + _a_G_SqlText(JewCode) + "' AND vaziat='موجود' ";
+            _tempQQQ = "SELECT     jew_code,code_kala,sharh_kala,vazn,ayar,vazn750,code_sang,vaziat,sho_sanad1,madrak_sanad1,date_sanad1,kol_no1,kol_onv1,darsad,karmozd1,fee1,jam1,sho_sanad2,madrak_sanad2,kol_no2,kol_onv2,date_sanad2,darsad2,karmozd2,fee2,jam2,sood_karmozd,sood_fee,sood_jam,marjoei,tedad, karmozd11,darsad_barcode,darsad_forosh,darsad_khroj,karmozd_khroj,ax_url,serial_code,noe_arz,type_arz_fr,serial_factor,taraf,TID_RF_ID,sharh1,sharh2,fee_arz_fr,karmozd_arz_fr FROM JFACTOR WHERE jew_code='" + _a_G_SqlText(JewCode) + "' ";
             myTable = _o_cmd._a_G_selectReader(_tempQQQ, myTable);
             _o_cmd._a_G_Close();
             return myTable;
@@ -734,8 +734,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                 if (Ayar != 0)
                 {
                     // When _feeDarVazn is set, the first gold term uses Vazn instead of Vazn750.
-                    // The margin part still uses Vazn750, so the two branches give different
-                    // totals for the same input.
+                    // The margin part uses the same base as the total.
                     if (FrParameters._feeDarVazn == false)
                     {
                         _tempQQQ[3] = (Vazn * Karmozd + (Vazn750 * (Fee))) + ((Vazn750 * Darsad / 100) * Fee) + (((Vazn * Karmozd) + (Vazn750 * (Fee)) + ((Vazn750 * Darsad / 100) * Fee)) * SoodForosh / 100);
@@ -743,7 +742,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
                     }
                     else
                     {
-                        _tempQQQ[3] = (Vazn * Karmozd + (Vazn * (Fee))) + ((Vazn750 * Darsad / 100) * Fee) + (((Vazn * Karmozd) + (Vazn750 * (Fee)) + ((Vazn750 * Darsad / 100) * Fee)) * SoodForosh / 100);
+                        _tempQQQ[3] = (Vazn * Karmozd + (Vazn * (Fee))) + ((Vazn750 * Darsad / 100) * Fee) + (((Vazn * Karmozd) + (Vazn * (Fee)) + ((Vazn750 * Darsad / 100) * Fee)) * SoodForosh / 100);
 
                     }//------فرمول ایجاد درصد با کارمزد
                     // The gold value is taken back out and the rest is spread over Vazn. A zero
@@ -1288,7 +1287,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
 
 
         /// <summary>
-        /// Returns "" when the lookup throws. The connection is closed only on the success path.
+        /// Returns "" when the lookup throws. The connection is closed on both paths.
         /// </summary>
         public string _a_G_GetAxFName(string JewCode, double SerialCode)
         {
@@ -1302,6 +1301,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
             }
             catch
             {
+                _o_cmd._a_G_Close();
             }
 
             return _tempQQQ;
@@ -1324,6 +1324,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
             }
             catch
             {
+                _o_cmd._a_G_Close();
                 return "0000/01/01";
             }
         }
@@ -1345,6 +1346,7 @@ namespace Telbelio.Classes.Db.Sanad.Factor
             }
             catch
             {
+                _o_cmd._a_G_Close();
                 return "9999/12/30";
             }
         }

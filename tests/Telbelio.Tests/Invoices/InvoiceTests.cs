@@ -103,7 +103,7 @@ namespace Telbelio.Tests.Invoices
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
         /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in the group of its first two digits)
         /// are made first in Frm1's account titles and goods.</remarks>
-        internal static int SaveSale(string kol, string code, double amount, Action<FrFactor, int> more = null)
+        internal static int SaveSale(string kol, string code, double amount, Action<FrFactor, int> more = null, double weight = 1d, string culture = null)
         {
             Titles.TitleTests.Editor("toolOnvan_Click", "66", "حساب‌های فاکتور", null, j =>
             {
@@ -119,17 +119,27 @@ namespace Telbelio.Tests.Invoices
             int sanad = 0;
             Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
             {
+                if (culture != null) System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(culture); // the shop's Windows locale
                 sanad = f._a_P_CurrentSanad;
                 Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
                 f._a_P_NoeSanad = "3";
                 f._a_P_KolNo = kol;
                 Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
                 Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "فروش", code, "کالا " + code, "660603", "موجودی فروش", "", "", "", "", "", "", "",
-                    1d, 1d, 750d, 1d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                    1d, weight, 750d, weight, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
                 more?.Invoke(f, sanad);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
             }));
             return sanad;
+        }
+
+        [Fact]
+        public void FractionalWeightIsPostedUnderThePersianLocale()
+        {
+            // 2.5 g sold on a shop computer whose Windows locale is Persian (decimal separator "/")
+            int s = SaveSale("660693", "6693", 1000000, weight: 2.5, culture: "fa-IR");
+            // the stock account is credited with the weight as typed
+            Assert.Equal(2.5d, Convert.ToDouble(Scalar("SELECT bedbesgns FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660603' AND flag=1", s)));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using Telbelio.Classes.PUB.DB;
 
 namespace Telbelio.Classes.Db.Sanad.Sanad
@@ -24,8 +25,8 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
 
         /// <summary>
         /// Doubles single quotes so text can sit inside a SQL string literal; null becomes an empty
-        /// string. Every text value in these queries goes through it. Numbers are concatenated as
-        /// they are.
+        /// string. Every text value in these queries goes through it. Fractional numbers are written
+        /// with the invariant culture.
         /// </summary>
         static string _f_Safe(string Value)
         {
@@ -43,9 +44,9 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
         {
             _o_cmd = new _a_C_mydb();
             string Date_Miladi = new WelriBex.AriaDate()._f_GetDateMiladi(DateSanad);
-            // Numbers are concatenated with the current culture's ToString, so a culture with a
-            // comma decimal separator would put "1,5" into the SQL and shift the value list.
-            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag + " , " + BedBesGns + " , " + Marjoei + " , " + Dolar + " , " + Euro + " , " + Derham + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic + " ,'ريال','" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2 + " )";
+            // Fractional numbers are written with the invariant culture, so the decimal separator
+            // is always a dot and the value list keeps its shape.
+            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag.ToString(CultureInfo.InvariantCulture) + " , " + BedBesGns.ToString(CultureInfo.InvariantCulture) + " , " + Marjoei + " , " + Dolar.ToString(CultureInfo.InvariantCulture) + " , " + Euro.ToString(CultureInfo.InvariantCulture) + " , " + Derham.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic.ToString(CultureInfo.InvariantCulture) + " ,'ريال','" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2.ToString(CultureInfo.InvariantCulture) + " )";
             _o_cmd._a_G_Trans(SQL);
            
             _o_cmd._a_G_Close();
@@ -58,7 +59,7 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
         {
             _o_cmd = new _a_C_mydb();
             string Date_Miladi = new WelriBex.AriaDate()._f_GetDateMiladi(DateSanad);
-            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, havale_no, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag + " , " + BedBesGns + " , " + Marjoei + " , " + Dolar + " , " + Euro + " , " + Derham + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic + " ,'ريال' , " + HavaleNo + " ,'" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2 + " )";
+            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, havale_no, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag.ToString(CultureInfo.InvariantCulture) + " , " + BedBesGns.ToString(CultureInfo.InvariantCulture) + " , " + Marjoei + " , " + Dolar.ToString(CultureInfo.InvariantCulture) + " , " + Euro.ToString(CultureInfo.InvariantCulture) + " , " + Derham.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic.ToString(CultureInfo.InvariantCulture) + " ,'ريال' , " + HavaleNo + " ,'" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2.ToString(CultureInfo.InvariantCulture) + " )";
             _o_cmd._a_G_Trans(SQL);
            
             _o_cmd._a_G_Close();
@@ -72,7 +73,7 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
         {
             _o_cmd = new _a_C_mydb();
             string Date_Miladi = new WelriBex.AriaDate()._f_GetDateMiladi(DateSanad);
-            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag + " , " + BedBesGns + " , " + Marjoei + " , " + Dolar + " , " + Euro + " , " + Derham + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic + " ,'" + _f_Safe(NoeArz) + "','" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2 + " )";
+            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag.ToString(CultureInfo.InvariantCulture) + " , " + BedBesGns.ToString(CultureInfo.InvariantCulture) + " , " + Marjoei + " , " + Dolar.ToString(CultureInfo.InvariantCulture) + " , " + Euro.ToString(CultureInfo.InvariantCulture) + " , " + Derham.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeArz) + "','" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "', " + BedBesGns2.ToString(CultureInfo.InvariantCulture) + " )";
             _o_cmd._a_G_Trans(SQL);
             
             _o_cmd._a_G_Close();
@@ -84,7 +85,7 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
             string Date_Miladi = new WelriBex.AriaDate()._f_GetDateMiladi(DateSanad);            
             // This overload quotes BedBesGns2 as a string literal while the other three pass it as
             // a bare number; the column receives text here.
-            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, havale_no, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag + " , " + BedBesGns + " , " + Marjoei + " , " + Dolar + " , " + Euro + " , " + Derham + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic + " ,'" + _f_Safe(NoeArz) + "', " + HavaleNo + ",'" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "','" + BedBesGns2 + "')";                        
+            string SQL = "INSERT INTO MOEIN (sho_sanad,date_sanad,kol_no,sharh,flag,bedbesnag,bedbesgns,marjoei,dolar,euro,derham,noe_sanad, vazn_pelastic, noe_arz, havale_no, date2, date_sanad_miladi, bedbesgns2) VALUES    ( " + ShoSanad + " ,'" + _f_Safe(DateSanad) + "','" + _f_Safe(KolNo) + "','" + _f_Safe(Sharh) + "', " + Flag + " , " + BedBesNag.ToString(CultureInfo.InvariantCulture) + " , " + BedBesGns.ToString(CultureInfo.InvariantCulture) + " , " + Marjoei + " , " + Dolar.ToString(CultureInfo.InvariantCulture) + " , " + Euro.ToString(CultureInfo.InvariantCulture) + " , " + Derham.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeSanad) + "', " + VaznPlastic.ToString(CultureInfo.InvariantCulture) + " ,'" + _f_Safe(NoeArz) + "', " + HavaleNo + ",'" + _f_Safe(Date2) + "','" + _f_Safe(Date_Miladi) + "','" + BedBesGns2.ToString(CultureInfo.InvariantCulture) + "')";                        
             _o_cmd._a_G_Trans(SQL);
 
             _o_cmd._a_G_Close();
@@ -111,7 +112,7 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
         {
             us_id = (new WelriBex.BelvaTro())._a_G_Encoding(us_id);
             _o_cmd = new _a_C_mydb();
-            string SQL = "UPDATE MOEIN SET vazn_pelastic=" + VaznPelastic + " WHERE sho_sanad=" + ShoSanad.ToString();
+            string SQL = "UPDATE MOEIN SET vazn_pelastic=" + VaznPelastic.ToString(CultureInfo.InvariantCulture) + " WHERE sho_sanad=" + ShoSanad.ToString();
             _o_cmd._a_G_Trans(SQL);
        
             _o_cmd._a_G_Close();

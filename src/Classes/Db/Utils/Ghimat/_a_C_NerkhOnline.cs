@@ -76,7 +76,8 @@ namespace Telbelio.Classes.Db.Utils.Ghimat
             // Color.FromArgb throws ArgumentException unless the alpha is 0 to 255. The default of
             // 0 leaves the background fully see-through.
             Color backColor = Color.FromArgb(_a_P_Opacity, this.BackColor);
-            e.Graphics.FillRectangle(new SolidBrush(backColor), e.ClipRectangle);
+            using (SolidBrush brush = new SolidBrush(backColor))
+                e.Graphics.FillRectangle(brush, e.ClipRectangle);
         }
         #endregion
 

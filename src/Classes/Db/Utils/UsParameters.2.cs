@@ -259,7 +259,7 @@ namespace Telbelio.Classes.Db.Utils
                 }
                 catch
                 {
-                    _o_TxTBkupAddress.Text = "0";
+                    _o_TxTBkupAddress.Text = "";
                 }
             }
         }

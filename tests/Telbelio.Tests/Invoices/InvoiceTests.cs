@@ -100,6 +100,39 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND (kol_no IS NULL OR RTRIM(kol_no)='')", sanad));
         }
 
+        [Fact]
+        public void PurchaseInvoiceTotalTakesItsMoneyBuyLine()
+        {
+            Titles.TitleTests.Editor("toolOnvan_Click", "66", "حساب‌های فاکتور", null, j =>
+            {
+                Titles.TitleTests.Pick(j, "660603", "موجودی فروش");
+                Titles.TitleTests.AddTitle(j, "فروشنده 660615", "660615");
+            });
+            Titles.TitleTests.Editor("toolKala_Click", "66", "کالای فاکتور", null, t =>
+            {
+                Titles.TitleTests.AddTitle(t, "کالا 6615", "6615");
+                Titles.TitleTests.TypeCell(t, "عیار", "750");
+                Titles.TitleTests.TypeCell(t, "حساب", "660603");
+            });
+            int sanad = 0;
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                sanad = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "2";
+                f._a_P_KolNo = "660615";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // a gold line and a money-buy line (the line window's type list spells it "پولي خريد")
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "خريد", "6615", "کالا 6615", "660603", "موجودی فروش", "", "", "", "", "", "", "",
+                    1d, 4d, 750d, 4d, 0d, 0d, 0d, 120000000d, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, "پولي خريد", "6615", "کالا 6615", "660603", "موجودی فروش", "", "", "", "", "", "", "",
+                    1d, 2d, 750d, 2d, 0d, 0d, 0d, 50000000d, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            // the seller is credited with both lines
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660615' AND flag=1 AND bedbesnag=170000000", sanad));
+        }
+
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
         /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in the group of its first two digits)
         /// are made first in Frm1's account titles and goods.</remarks>

@@ -548,7 +548,7 @@ namespace Telbelio.Classes.PUB.CTRL
                     RowHeadersDefaultCellStyle.Font = new Font(RowHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * RowHeadersDefaultCellStyle.Font.Size, RowHeadersDefaultCellStyle.Font.Style);
                     RowsDefaultCellStyle.Font = new Font(RowsDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * RowsDefaultCellStyle.Font.Size, RowsDefaultCellStyle.Font.Style);
                     DefaultCellStyle.Font = new Font(DefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * DefaultCellStyle.Font.Size, DefaultCellStyle.Font.Style);
-                    ColumnHeadersDefaultCellStyle.Font = new Font(ColumnHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * ColumnHeadersDefaultCellStyle.Font.Size, RowHeadersDefaultCellStyle.Font.Style);
+                    ColumnHeadersDefaultCellStyle.Font = new Font(ColumnHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * ColumnHeadersDefaultCellStyle.Font.Size, ColumnHeadersDefaultCellStyle.Font.Style);
                 }
                 catch { }
             }
@@ -559,7 +559,7 @@ namespace Telbelio.Classes.PUB.CTRL
                     RowHeadersDefaultCellStyle.Font = new Font(RowHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * RowHeadersDefaultCellStyle.Font.Size, RowHeadersDefaultCellStyle.Font.Style);
                     RowsDefaultCellStyle.Font = new Font(RowsDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX / 2) * RowsDefaultCellStyle.Font.Size, RowsDefaultCellStyle.Font.Style);
                     DefaultCellStyle.Font = new Font(DefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX / 2) * DefaultCellStyle.Font.Size, DefaultCellStyle.Font.Style);
-                    ColumnHeadersDefaultCellStyle.Font = new Font(ColumnHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * ColumnHeadersDefaultCellStyle.Font.Size, RowHeadersDefaultCellStyle.Font.Style);
+                    ColumnHeadersDefaultCellStyle.Font = new Font(ColumnHeadersDefaultCellStyle.Font.FontFamily.Name, Convert.ToSingle(ZaribX) * ColumnHeadersDefaultCellStyle.Font.Size, ColumnHeadersDefaultCellStyle.Font.Style);
                 }
                 catch { }
             }
@@ -878,7 +878,7 @@ namespace Telbelio.Classes.PUB.CTRL
                         try
                         {
                             myKalaName = Rows[i].Cells[myCellCodeKala].Value.ToString().Trim();
-                            if (myKalaName != "106" && myKalaName != "107" && myKalaName != "117" && myKalaName != "119" && myKalaName != "120" && myKalaName != "121" && myKalaName != "122" && myKalaName != "123" && myKalaName != "124" && myKalaName != "140" && myKalaName != "145" && myKalaName != "141" && myKalaName != "146" || myKalaName == "120" & isKore|| (myKalaName == "115" || myKalaName == "117" || myKalaName == "119")&&isAllSum)
+                            if (myKalaName != "106" && myKalaName != "107" && myKalaName != "117" && myKalaName != "115" && myKalaName != "119" && myKalaName != "120" && myKalaName != "121" && myKalaName != "122" && myKalaName != "123" && myKalaName != "124" && myKalaName != "140" && myKalaName != "145" && myKalaName != "141" && myKalaName != "146" || myKalaName == "120" & isKore|| (myKalaName == "115" || myKalaName == "117" || myKalaName == "119")&&isAllSum)
                             {
                                 if (new WelriBex.AriaFormat()._a_gToleReshteAdadi(Rows[i].Cells[myCell].Value.ToString()) != 0)
                                 {
@@ -995,7 +995,7 @@ namespace Telbelio.Classes.PUB.CTRL
                                 SumGrid = SumGrid - Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
                             else if ((myKalaName == "119" || myKalaName == "115") && (TypeSanad == "پرداخت") && (myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولي خريد" || myTypeFact == "فروش"))
                                 SumGrid = SumGrid + Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
-                            else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "خرید" || myTypeFact == "خريد" || myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولی خريد"))
+                            else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "خرید" || myTypeFact == "خريد" || myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولی خريد" || myTypeFact == "پولي خريد"))
                                 SumGrid = SumGrid + Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
                             else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "فروش" || myTypeFact == "پرداخت" || myTypeFact == "پولی فروش" || myTypeFact == "پولي فروش"))
                                 SumGrid = SumGrid - Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
@@ -1045,7 +1045,7 @@ namespace Telbelio.Classes.PUB.CTRL
                             SumGrid = SumGrid + Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
                         else if ((TypeSanad == "پرداخت") && (myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولي خريد" || myTypeFact == "فروش"))
                             SumGrid = SumGrid - Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
-                        else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "خرید" || myTypeFact == "خريد" || myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولی خريد"))
+                        else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "خرید" || myTypeFact == "خريد" || myTypeFact == "دریافت" || myTypeFact == "دريافت" || myTypeFact == "پولی خرید" || myTypeFact == "پولی خريد" || myTypeFact == "پولي خريد"))
                             SumGrid = SumGrid + Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));
                         else if ((TypeSanad == "خرید" || TypeSanad == "خريد") && (myTypeFact == "فروش" || myTypeFact == "پرداخت" || myTypeFact == "پولی فروش" || myTypeFact == "پولي فروش"))
                             SumGrid = SumGrid - Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(Rows[i].Cells[myCell].Value.ToString().Trim()));

@@ -133,6 +133,38 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660615' AND flag=1 AND bedbesnag=170000000", sanad));
         }
 
+        /// <summary>Keys typed into a box one by one, as the keyboard sends them (WM_CHAR).</summary>
+        static void Type(TextBox box, string keys)
+        {
+            var wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in keys) wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+        }
+
+        [Fact]
+        public void LineWindowCodeBoxKeepsOutAStrayLetter()
+        {
+            Titles.TitleTests.Editor("toolOnvan_Click", "66", "حساب‌های فاکتور", null, j => Titles.TitleTests.AddTitle(j, "مشتری 660616", "660616"));
+            string typed = null;
+            Ui.Run(() => Ui.WithForm(NewFactor(true), f =>
+            {
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_KolNo = "660616";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                // the line window: an item code typed with a slip of the finger, then Esc
+                Ui.OnShown<FrRizFactor>(r =>
+                {
+                    var box = (TextBox)r.GetType().GetField("_o_TxTCodeKala", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(r);
+                    box.Focus();
+                    box.Text = "";
+                    Type(box, "66x15");
+                    typed = box.Text;
+                    Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                });
+                Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal("6615", typed);
+        }
+
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
         /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in the group of its first two digits)
         /// are made first in Frm1's account titles and goods.</remarks>

@@ -70,10 +70,10 @@ namespace Telbelio.Classes.PUB.CTRL
         }       
         private void AriaMTxtBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // A key is allowed if it is a digit or backspace (8), or if the trimmed text is
-            // shorter than _a_p_MaxLength. With the default of 0, only digits and backspace get
-            // through.
-            if (char.IsDigit(e.KeyChar) || e.KeyChar==8 || this.Text.Trim().Length<_a_p_MaxLength)
+            // A key is allowed if it is a control key such as backspace or Ctrl+C, or a digit
+            // while the trimmed text, less any selection it replaces, is shorter than
+            // _a_p_MaxLength. With the default of 0, digits are not limited.
+            if (char.IsControl(e.KeyChar) || (char.IsDigit(e.KeyChar) && (_a_p_MaxLength<=0 || this.Text.Trim().Length-this.SelectionLength<_a_p_MaxLength)))
             {
 
                 e.Handled = false;

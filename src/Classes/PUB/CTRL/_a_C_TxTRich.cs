@@ -43,6 +43,7 @@ namespace Telbelio.Classes.PUB.CTRL
             if (e.KeyCode == Keys.Return)
             {
                 // SendKeys.Send queues the Tab to whichever window is active.
+                e.SuppressKeyPress = true;
                 System.Windows.Forms.SendKeys.Send("{tab}");
             }
         }

@@ -66,6 +66,11 @@ namespace Telbelio.Classes.PUB.FILE
                 {
                     i = j;
                     selected = true;
+                    if (str[j] == '$')
+                    {
+                        break;
+                    }
+                    num++;
                 }
                 else if ((selected == false) && (str[j] == '$'))
                 {

@@ -138,6 +138,7 @@ namespace Telbelio.Classes.PUB.List.En
             _isEditor = isEditor;
             EndHesab = _TypeHesabEnd.ToString();
             _TypeList = TypeList;
+            _isEscKol = false;
 
             // Shortcut: a six-digit code that already exists as a تفصیل account is accepted
             // directly, without opening any dialog.
@@ -163,7 +164,10 @@ namespace Telbelio.Classes.PUB.List.En
                             return _result;
                         }
                         else
+                        {
+                            OldCode = _numHesab;
                             _f_tafzil(_numHesab);
+                        }
                     }
                 }
                 // Reached when the code is not a کل account. It is also reached after the تفصیل
@@ -262,6 +266,7 @@ namespace Telbelio.Classes.PUB.List.En
             _isEditor = isEditor;
             _TypeList = TypeList; 
             EndKala = _TypeKalaEnd.ToString();
+            _isEscKala1 = false;
 
             // If the code is not an existing item at either end, the full item list opens with
             // KolNo "0" instead of the group dialog.
@@ -397,7 +402,9 @@ namespace Telbelio.Classes.PUB.List.En
 
             }
 
+            FrOnvJoz frmShown = _o_frmTafzil;
             _o_frmTafzil.ShowDialog();
+            frmShown.Dispose();
         }
 
         /// <summary>
@@ -428,7 +435,9 @@ namespace Telbelio.Classes.PUB.List.En
             {
 
             }
+            FrOnvJoz frmShown = _o_frmTafzil;
             _o_frmTafzil.ShowDialog();
+            frmShown.Dispose();
         }
         private void _f_kala1(string _numKala)
         {
@@ -476,7 +485,9 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
+            FrTala frmShown = _o_frmTala;
             _o_frmTala.ShowDialog();
+            frmShown.Dispose();
         }
 
         /// <summary>
@@ -501,7 +512,9 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
+            FrTala frmShown = _o_frmTala;
             _o_frmTala.ShowDialog();
+            frmShown.Dispose();
         }
 
         private void _f_kalaAll3Group(string _numGroup)
@@ -521,7 +534,9 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_numGroup) + " " + _numGroup;
+            FrTala frmShown = _o_frmTala;
             _o_frmTala.ShowDialog();
+            frmShown.Dispose();
         }
         #endregion
 
@@ -605,8 +620,11 @@ namespace Telbelio.Classes.PUB.List.En
                 _isESC = true;
                 _isShowTafzil = false;
                 _o_frmTafzil.Hide();
-                _o_frmKol.Hide();
-                _o_frmKol.Close();
+                if (_o_frmKol != null)
+                {
+                    _o_frmKol.Hide();
+                    _o_frmKol.Close();
+                }
                 _o_frmTafzil.Close();
                 _f_kol(OldCode);
             }

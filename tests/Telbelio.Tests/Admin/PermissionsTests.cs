@@ -50,5 +50,43 @@ namespace Telbelio.Tests.Admin
             Assert.False(Shown("9124"));
             Assert.True(Shown("1"));
         }
+
+        static void Key(Form list, Keys k) =>
+            typeof(Classes.Db.Onvan._a_C_FrOnvList).GetMethod("_o_grid_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { list, new KeyEventArgs(k) });
+
+        /// <summary>On the permissions screen "کالا" is chosen and an unknown goods code typed and left: the group list
+        /// opens, Enter on a group opens its items, Esc there goes back to the groups and Esc leaves them; nothing was
+        /// picked, so the typed code stays and no group is taken for the goods code.</summary>
+        [Fact]
+        public void GoodsLookupLeftWithEscapeAfterGoingBackTakesNothing()
+        {
+            string group = Titles.TitleTests.Editor("toolKala_Click", null, "گروه مجوز", null, t => Titles.TitleTests.AddTitle(t, "کالای مجوز"));
+            Ui.Run(() => SaveUser("9125", "Ali", "1", true));
+            string code = null, name = null;
+            Ui.Run(() =>
+            {
+                Ui.OnShown<FrmUserPermissions>(p =>
+                {
+                    Ui.OnShown<Menu.Editor.OnvanKala.FrGrp>(g =>
+                    {
+                        Ui.OnShown<Menu.Editor.OnvanKala.FrTala>(t => { Ui.OnShown<Menu.Editor.OnvanKala.FrGrp>(x => Key(x, Keys.Escape)); Key(t, Keys.Escape); });
+                        Titles.TitleTests.Pick((Classes.Db.Onvan._a_C_FrOnvList)g, group, null);
+                        Key(g, Keys.Enter);
+                    });
+                    Field<ComboBox>(p, "_o_cmbTypeKala").SelectedIndex = 0;
+                    Field<Control>(p, "_o_TxTCodeKala").Text = "9871";
+                    Call(p, "_o_TxTCodeKala_Leave", null, System.EventArgs.Empty);
+                    code = p._a_P_KalaNo; name = p._a_P_KalaOnv;
+                    p.DialogResult = DialogResult.Cancel; // leaves the screen (under Mono its Close is lost after the nested lists)
+                });
+                Ui.WithForm(new FrmUserPop { _a_P_id = "1", _a_P_TypeTrans = false }, f =>
+                {
+                    f._a_P_CurrentID = "9125"; f._a_P_User_Name = "Ali";
+                    Call(f, "_o_btnPermissionUser_Click", null, null);
+                });
+            });
+            Assert.Equal("9871", code);
+            Assert.Equal("", name);
+        }
     }
 }

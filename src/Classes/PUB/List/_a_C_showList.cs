@@ -127,6 +127,7 @@ namespace Telbelio.Classes.PUB.List
         {
             _isEditor = isEditor;
             EndHesab = _TypeHesabEnd.ToString();
+            _isEscKol = false;
             _TypeList = TypeList;
             // A six-digit code that already exists as a detail account is taken directly when the
             // range ends at detail, and no dialog is opened.
@@ -238,6 +239,7 @@ namespace Telbelio.Classes.PUB.List
             _isEditor = isEditor;
             _TypeList = TypeList;
             EndKala = _TypeKalaEnd.ToString();
+            _isEscKala1 = false;
             // When the range is gold to gold and the code is not a known gold item, the full list
             // opens with KolNo "0" and no group filter.
             if (_TypeKalaStart.ToString() == "کالا3" && _TypeKalaEnd.ToString() == "کالا3" && !new _a_C_Tala_db()._a_G_isKala(_numKala))
@@ -359,7 +361,10 @@ namespace Telbelio.Classes.PUB.List
             catch
             {
             }
-            _o_frmTafzil.ShowDialog();
+            using (FrOnvJoz frmTafzil = _o_frmTafzil)
+            {
+                frmTafzil.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -390,7 +395,10 @@ namespace Telbelio.Classes.PUB.List
             catch
             {
             }
-            _o_frmTafzil.ShowDialog();
+            using (FrOnvJoz frmTafzil = _o_frmTafzil)
+            {
+                frmTafzil.ShowDialog();
+            }
         }
 
         private void _f_kala1(string _numKala)
@@ -438,7 +446,10 @@ namespace Telbelio.Classes.PUB.List
             // Unlike the detail caption, this lookup is not wrapped in a try block, so a failure
             // here stops the dialog from opening.
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
-            _o_frmTala.ShowDialog();
+            using (FrTala frmTala = _o_frmTala)
+            {
+                frmTala.ShowDialog();
+            }
         }
 
         private void _f_kalaAll3(string _numKala, string KolNo)
@@ -463,7 +474,10 @@ namespace Telbelio.Classes.PUB.List
             {
             }
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
-            _o_frmTala.ShowDialog();
+            using (FrTala frmTala = _o_frmTala)
+            {
+                frmTala.ShowDialog();
+            }
         }
 
         private void _f_kalaAll3Group(string _numGroup)
@@ -484,7 +498,10 @@ namespace Telbelio.Classes.PUB.List
             {
             }
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_numGroup) + " " + _numGroup;
-            _o_frmTala.ShowDialog();
+            using (FrTala frmTala = _o_frmTala)
+            {
+                frmTala.ShowDialog();
+            }
         }
 
         private void _o_frmKol__a_e_enterKey()
@@ -544,6 +561,8 @@ namespace Telbelio.Classes.PUB.List
             try
             {
                 _isEscKol = true;
+                _result[0] = "";
+                _result[1] = "";
                 _o_frmKol.Close();
             }
             catch
@@ -575,6 +594,8 @@ namespace Telbelio.Classes.PUB.List
             try
             {
                 _isEscKala1 = true;
+                _result[0] = "";
+                _result[1] = "";
                 _o_frmGrp.Close();
             }
             catch

@@ -546,9 +546,11 @@ namespace Telbelio.Forms.Admin.Admin
             {
                 if (_a_P_CurrentID != -1)
                 {
-                    FrmViewFact _entity = new FrmViewFact();
-                    _entity._a_G_SetData(_a_P_CurrentID, _a_P_CurrentSanad);
-                    _entity.ShowDialog();
+                    using (FrmViewFact _entity = new FrmViewFact())
+                    {
+                        _entity._a_G_SetData(_a_P_CurrentID, _a_P_CurrentSanad);
+                        _entity.ShowDialog();
+                    }
                 }
             }
         }

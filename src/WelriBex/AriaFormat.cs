@@ -405,6 +405,7 @@ namespace WelriBex
                 case "سال": return "Year";
                 case "نام کاربر": return "User name";
                 case "نام کاربر غلط است": return "The user name is wrong";
+                case "توکن صحیح نمی باشد": return "The token is wrong";
                 case "کلمه عبور": return "Password";
                 case "نسخه": return "Version ";
                 case "ورود": return "Login";

@@ -198,7 +198,7 @@ namespace Telbelio.Forms.Admin.Admin
 
         /// <summary>
         /// Both are static, so a token requested in one instance of this dialog is still accepted
-        /// in another opened later in the same process, until a wrong entry cancels it.
+        /// in another opened later for the same user in the same process, until a wrong entry cancels it.
         /// </summary>
         static string _EmailPassOne = "NULL";
         static bool _isGetPassEmail = false;
@@ -457,7 +457,7 @@ namespace Telbelio.Forms.Admin.Admin
             }
             else
             {
-                if (_isGetPassEmail)
+                if (_isGetPassEmail && _emailUser == _a_P_id)
                 {
                     if (_a_P_Psw_Old == (_EmailPassOne.ToString()))
                     {
@@ -471,7 +471,7 @@ namespace Telbelio.Forms.Admin.Admin
                     if (Program.MyLanguge == "PERSIAN") new MsgBox().ShowMessage(Handle.ToInt32(), "توکن صحیح نمی باشد", "! اخطار ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     else
                         new MsgBox().ShowMessage(Handle.ToInt32(),
-                            new AriaFormat()._a_G_GET_TRANSLATION("نام کاربر غلط است", Program.MyLanguge),
+                            new AriaFormat()._a_G_GET_TRANSLATION("توکن صحیح نمی باشد", Program.MyLanguge),
                             new AriaFormat()._a_G_GET_TRANSLATION("اخطار", Program.MyLanguge),
                             new AriaFormat()._a_G_GET_TRANSLATION("تایید", Program.MyLanguge), "",
                             "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -500,6 +500,7 @@ namespace Telbelio.Forms.Admin.Admin
                 _EmailPassOne = new BelvaTro()._a_G_GetHashToken(6);
                 // The id is passed as the user label that appears in the e-mail subject.
                 _F_sendEmailPass(_a_P_UserEmail, _EmailPassOne, _a_P_id);
+                _emailUser = _a_P_id;
                 _isGetPassEmail = true;
             }
             catch

@@ -120,6 +120,33 @@ namespace Telbelio.Tests.Admin
             Assert.True(new _a_C_Users_db()._a_G_isUserPass("9122", "x"));
         }
 
+        /// <summary>The users screen from the main window: Insert, a name and password typed but no user ID, Save;
+        /// the pop-up refuses it and no user with an empty ID is stored.</summary>
+        [Fact]
+        public void UserWithoutAnIdIsRefused()
+        {
+            bool open = false;
+            Ui.Run(() =>
+            {
+                var main = Login();
+                Call(main, "toolUsMng_Click", null, null);
+                var users = Application.OpenForms.OfType<FrmUser>().Single();
+                Ui.OnShown<FrmUserPop>(f =>
+                {
+                    Field<Control>(f, "_o_TxTUsername").Text = "NoId";
+                    Field<Control>(f, "_o_TxTPasword").Text = "55";
+                    Field<Control>(f, "_o_TxTPasswordConfirm").Text = "55";
+                    Call(f, "_o_btn_Click", null, null);
+                    open = f.Visible;
+                    f.Close();
+                });
+                Call(users, "_o_grid_KeyDown", Field<DataGridView>(users, "_o_grid"), new KeyEventArgs(Keys.Insert));
+                users.Close(); Logout(main);
+            });
+            Assert.True(open);
+            Assert.Equal(0, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM psw WHERE username=@u", "")));
+        }
+
         [Fact]
         public void PasswordIsChangedOnlyWithTheOldOne()
         {

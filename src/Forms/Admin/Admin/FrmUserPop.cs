@@ -269,6 +269,19 @@ namespace Telbelio.Forms.Admin.Admin
                                 _o_TxTPasword.SelectAll();
                                 return;
                             }
+                            if (_a_P_CurrentID == "")
+                            {
+                                new WelriBex.MsgBox().ShowMessage(Handle.ToInt32(),
+                                    "شناسه کاربر وارد نشده است",
+                                     "اشکال اطلاعات ",
+                                     "تایید", "", "",
+                                     MessageBoxButtons.OK,
+                                     MessageBoxIcon.Warning,
+                                     MessageBoxDefaultButton.Button1,
+                                     MessageBoxOptions.RightAlign);
+                                _o_TxTUserID.Focus();
+                                return;
+                            }
                             // The duplicate-ID check runs only when creating a user. An edit
                             // writes to the row of the ID in the disabled ID box.
                             if (new _a_C_Users_db()._a_G_isUser(_a_P_CurrentID))
@@ -305,7 +318,7 @@ namespace Telbelio.Forms.Admin.Admin
                     }
                     catch (Exception _p_e)
                     {
-                        // Only the exception message is shown. The form still closes afterwards.
+                        // Only the exception message is shown. The form stays open.
                         new WelriBex.MsgBox().ShowMessage(Handle.ToInt32(),
                            "مشکل در ثبت اطلاعات وجود دارد" + "\r " + _p_e.Message,
                             "! ویرایش اطلاعات ",
@@ -314,9 +327,9 @@ namespace Telbelio.Forms.Admin.Admin
                             MessageBoxIcon.Information,
                             MessageBoxDefaultButton.Button1,
                                 MessageBoxOptions.RightAlign);
+                        return;
                     }
-                    // Raised after every save attempt, including one that failed and was reported
-                    // in the catch block, and the form then closes. Invoking an event that has no
+                    // Raised after a successful save, and the form then closes. Invoking an event that has no
                     // handler throws a NullReferenceException, so the opener must subscribe before
                     // the user can press Save.
                     _a_e_enterُSabt();

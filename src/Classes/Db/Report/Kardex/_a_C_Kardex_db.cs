@@ -78,7 +78,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
                       "SELECT serial_factor,code_kala,sharh,vazn 'vazn',ayar,vazn750 'vazn750',tedad 'tedad',jam*-1 FROM FACTOR WHERE (noe_factor='پولي فروش') " +
                       "AND date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + "' AND (kol_no='" + Taraf + "') " +
                       "UNION " +
-                      "SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750 *-1 'vazn750',tedad 'tedad',jam FROM FACTOR WHERE (noe_factor='پولي خريد') " +
+                      "SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750 *-1 'vazn750',tedad*-1 'tedad',jam FROM FACTOR WHERE (noe_factor='پولي خريد') " +
                       "AND date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + "' AND (kol_no='" + Taraf + "') " +
                       "UNION " +
                       "SELECT serial_factor,code_kala,sharh,vazn*-1 'vazn',ayar,vazn750*-1 'vazn750',tedad*-1 'tedad',jam*-1 'jam' FROM FACTOR WHERE (noe_factor='دریافت' OR noe_factor='خروج') " +

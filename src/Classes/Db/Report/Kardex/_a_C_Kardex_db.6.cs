@@ -1,5 +1,6 @@
 using Telbelio.Classes.PUB.DB;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using Telbelio.Classes.Public.Db;
 using DataSet = Telbelio.Classes.Public.Db.DataSet;
@@ -45,23 +46,23 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     "FROM(SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri " +
                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor " +
                     "WHERE (date_sanad BETWEEN '" + Date1 +"' AND '" + Date2 +
-                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" AND SUBSTRING(taraf,1,2)='10' " +
+                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" AND SUBSTRING(taraf,1,2)='10' " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" + Date1 +"' AND '" + Date2 +"') " +
-                    "AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" AND SUBSTRING(taraf,1,2)='10' " +
+                    "AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" AND SUBSTRING(taraf,1,2)='10' " +
 
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                     "FROM factor WHERE (date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 +
-                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" AND  SUBSTRING(taraf,1,2)!='10' " +
+                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" AND  SUBSTRING(taraf,1,2)!='10' " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,taraf 'kol_no',0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                     "FROM factor WHERE (date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='خروج') " +
-                    "AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" AND  SUBSTRING(taraf,1,2)!='10' " +
+                    "AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" AND  SUBSTRING(taraf,1,2)!='10' " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                     "FROM factor WHERE (date_sanad BETWEEN '" + Date1 +"' AND '" + Date2 +
-                    "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" " +
+                    "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" " +
                     "AND  SUBSTRING(taraf,1,2)!='10' " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,taraf 'kol_no',vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri " +
                     "FROM factor WHERE (date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + "') AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='ورود') AND code_kala='" + CodeKala +
-                    "' AND ayar=" + Ayar +" AND  SUBSTRING(taraf,1,2)!='10' " +
+                    "' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" AND  SUBSTRING(taraf,1,2)!='10' " +
                     ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3  LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri ORDER BY date_sanad,serial_factor";
             else
                 Select =
@@ -69,11 +70,11 @@ namespace Telbelio.Classes.Db.Report.Kardex
                     "FROM(SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,onvjoz.onvan_hes 'onv',varedat,saderat,karmozd 'fee',darsad,tedad,0'mande_vazn',0'mande_tedad',daryaft_tala_onv 'onv_tala',tala_rey,tala_reygiri " +
                     "FROM (SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,vazn 'varedat',0 'saderat',karmozd,tedad,darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor " +
                     "WHERE (date_sanad BETWEEN '" + Date1 +"' AND '" + Date2 +
-                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" " +
+                    "') AND (noe_factor='دریافت' OR noe_factor='خرید' OR noe_factor='پولي خريد') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" " +
                     "UNION SELECT serial_factor,tik_kardex,date_sanad,sho_sanad,kol_no,0 'varedat',vazn 'saderat',karmozd,tedad*-1 'tedad',darsad,daryaft_tala_onv,tala_rey,tala_reygiri FROM factor WHERE (date_sanad BETWEEN '" + Date1 +
                     "' AND '" + Date2 +
                     "') " +
-                    "AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar +" " +
+                    "AND (noe_factor='پرداخت' OR noe_factor='فروش' OR noe_factor='پولي فروش') AND code_kala='" + CodeKala +"' AND ayar=" + Ayar.ToString(CultureInfo.InvariantCulture) +" " +
                     " " +
                     ") AS KARDEX_JOZ,onvjoz WHERE onvjoz.kol_no=kardex_joz.kol_no) AS KARD3  LEFT JOIN onvjoz ON onvjoz.kol_no=KARD3.tala_reygiri ORDER BY date_sanad,serial_factor";
 

@@ -111,6 +111,63 @@ namespace Telbelio.Tests.Cheques
             Assert.Equal("-50,000", Show(rial, f => f._a_G_SetData()).Single().Split(';')[10]);
         }
 
+        /// <summary>One invoice of D to <paramref name="kol"/> in the invoice window, of the kind <paramref name="noe"/> (the kind box's index): its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, total).</summary>
+        static void Invoice(string kol, string noe, params object[][] lines)
+        {
+            var sms = FrParameters._isNotSendSmsFact;
+            FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
+            {
+                Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
+                {
+                    int sanad = f._a_P_CurrentSanad;
+                    Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                    f._a_P_Date = D; f._a_P_NoeSanad = noe; f._a_P_KolNo = kol;
+                    Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                    foreach (var l in lines)
+                        Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
+                            l[3], l[4], 750d, l[4], 0d, 0d, 0d, l[5], 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                    Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                }));
+            }
+            finally { FrParameters._isNotSendSmsFact = sms; }
+        }
+
+        [Fact]
+        public void SellersCardsTakeOffTheMoneyPurchasesCountAndLeaveOutTheEvenedItem()
+        {
+            const string seller = "239972", stock = "239973";
+            // the seller and two coins of a group of its own, typed into the title windows
+            Titles.TitleTests.Editor("toolOnvan_Click", "23", "اشخاص", null, j => { Titles.TitleTests.Pick(j, seller, "p9 فروشنده پولی"); Titles.TitleTests.Pick(j, stock, "p9 موجودی سکه"); });
+            Titles.TitleTests.Editor("toolKala_Click", "13", "p9 سکه ها", null, t =>
+            {
+                foreach (var c in new[] { "1301", "1302" })
+                {
+                    Titles.TitleTests.AddTitle(t, "p9 سکه " + c, c);
+                    Titles.TitleTests.TypeCell(t, "عیار", "750");
+                    Titles.TitleTests.TypeCell(t, "حساب", stock);
+                }
+            });
+            // two pieces of 3 g bought from the seller for money (the purchase item 145), then 2 g of one coin taken and given back and 1 g of the other taken
+            Invoice(seller, "4", new object[] { "پولي خريد", "145", "160001", 2d, 3d, 600000d });
+            Invoice(seller, "3", new object[] { "دریافت", "1301", stock, 1d, 2d, 0d }, new object[] { "پرداخت", "1301", stock, 1d, 2d, 0d },
+                new object[] { "دریافت", "1302", stock, 1d, 1d, 0d });
+            string[] kol = null, grp = null;
+            Ui.Run(() =>
+            {
+                var k = Titles.TransferTests.FromMain<FrKardexKol>("toolKardex_Click");
+                try { k._a_P_Code = seller; k._a_P_Date1 = D; k._a_P_Date2 = D; Call(k, "_o_btnDisplay_Click"); kol = ByCaption(k, "کد کالا", "وزن", "تعداد"); }
+                finally { k.Close(); k.Dispose(); }
+                var g = Titles.TransferTests.FromMain<FrKardexKolGrp>("موجودیگروهبندیکالاToolStripMenuItem_Click");
+                try { g._a_P_Code = seller; g._a_P_Date1 = D; g._a_P_Date2 = D; Call(g, "_o_btnDisplay_Click"); grp = ByCaption(g, "کد کالا", "نام کالا", "عیار", "وزن"); }
+                finally { g.Close(); g.Dispose(); }
+            });
+            // the pieces left the seller with their weight
+            Assert.Equal("145;-3.000;-2.00", kol.Single(r => r.StartsWith("145;")));
+            // the coin given back nets to nothing and is not listed
+            Assert.Equal(new[] { "1302;p9 سکه ها;750.00;-1.000" }, grp.Where(r => r.StartsWith("130")));
+        }
+
         [Fact]
         public void GoldWorkshopStockAndConditionalCards()
         {

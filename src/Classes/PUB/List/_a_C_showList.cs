@@ -155,6 +155,7 @@ namespace Telbelio.Classes.PUB.List
                             }
                             // An existing top-level code with a detail end opens the detail list
                             // under it. The method then still falls through to _f_kol below.
+                            OldCode = _numHesab;
                             _f_tafzil(_numHesab);
                         }
                     }
@@ -577,8 +578,11 @@ namespace Telbelio.Classes.PUB.List
                 _isESC = true;
                 _isShowTafzil = false;
                 _o_frmTafzil.Hide();
-                _o_frmKol.Hide();
-                _o_frmKol.Close();
+                if (_o_frmKol != null)
+                {
+                    _o_frmKol.Hide();
+                    _o_frmKol.Close();
+                }
                 _o_frmTafzil.Close();
                 // Escape on the detail list returns the user to the top-level list. OldCode here
                 // is the last code chosen, which may be a detail code.

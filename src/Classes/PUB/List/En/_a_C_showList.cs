@@ -602,6 +602,8 @@ namespace Telbelio.Classes.PUB.List.En
             try
             {
                 _isEscKol = true;
+                _result[0] = "";
+                _result[1] = "";
                 _o_frmKol.Close();
             }
             catch
@@ -639,6 +641,8 @@ namespace Telbelio.Classes.PUB.List.En
             try
             {
                 _isEscKala1 = true;
+                _result[0] = "";
+                _result[1] = "";
                 _o_frmGrp.Close();
             }
             catch

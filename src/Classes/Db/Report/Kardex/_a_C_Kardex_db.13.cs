@@ -337,7 +337,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
         {
             System.Data.DataTable myTable = new System.Data.DataTable();
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            _o_cmd._a_G_selectReader("SELECT TOP(5) COUNT(code_kala)'tedad',code_kala FROM FACTOR WHERE code_kala>'200' AND kol_no='" + _a_G_SqlText(KolNo) + "' GROUP BY code_kala ORDER BY tedad DESC ", myTable);
+            _o_cmd._a_G_selectReader("SELECT TOP(5) COUNT(code_kala)'tedad',code_kala FROM FACTOR WHERE (LEN(code_kala)>3 OR (LEN(code_kala)=3 AND code_kala>'200')) AND kol_no='" + _a_G_SqlText(KolNo) + "' GROUP BY code_kala ORDER BY tedad DESC ", myTable);
             _o_cmd._a_G_Close();
             RowCount = myTable.Rows.Count;
             string[] Code = new string[myTable.Rows.Count];

@@ -402,9 +402,10 @@ namespace Telbelio.Classes.PUB.List.En
 
             }
 
-            FrOnvJoz frmShown = _o_frmTafzil;
-            _o_frmTafzil.ShowDialog();
-            frmShown.Dispose();
+            using (FrOnvJoz frmShown = _o_frmTafzil)
+            {
+                frmShown.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -435,9 +436,10 @@ namespace Telbelio.Classes.PUB.List.En
             {
 
             }
-            FrOnvJoz frmShown = _o_frmTafzil;
-            _o_frmTafzil.ShowDialog();
-            frmShown.Dispose();
+            using (FrOnvJoz frmShown = _o_frmTafzil)
+            {
+                frmShown.ShowDialog();
+            }
         }
         private void _f_kala1(string _numKala)
         {
@@ -485,9 +487,10 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
-            FrTala frmShown = _o_frmTala;
-            _o_frmTala.ShowDialog();
-            frmShown.Dispose();
+            using (FrTala frmShown = _o_frmTala)
+            {
+                frmShown.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -512,9 +515,10 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_o_frmTala._a_P_Grp) + " " + _o_frmTala._a_P_Grp;
-            FrTala frmShown = _o_frmTala;
-            _o_frmTala.ShowDialog();
-            frmShown.Dispose();
+            using (FrTala frmShown = _o_frmTala)
+            {
+                frmShown.ShowDialog();
+            }
         }
 
         private void _f_kalaAll3Group(string _numGroup)
@@ -534,9 +538,10 @@ namespace Telbelio.Classes.PUB.List.En
             catch { }
 
             _o_frmTala.Text = _o_frmTala.Text.Trim() + "   " + new _a_C_Grp_db()._a_G_GetGrp(_numGroup) + " " + _numGroup;
-            FrTala frmShown = _o_frmTala;
-            _o_frmTala.ShowDialog();
-            frmShown.Dispose();
+            using (FrTala frmShown = _o_frmTala)
+            {
+                frmShown.ShowDialog();
+            }
         }
         #endregion
 

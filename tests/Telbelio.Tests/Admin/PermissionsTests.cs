@@ -51,9 +51,6 @@ namespace Telbelio.Tests.Admin
             Assert.True(Shown("1"));
         }
 
-        static void Key(Form list, Keys k) =>
-            typeof(Classes.Db.Onvan._a_C_FrOnvList).GetMethod("_o_grid_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { list, new KeyEventArgs(k) });
-
         /// <summary>On the permissions screen "کالا" is chosen and an unknown goods code typed and left: the group list
         /// opens, Enter on a group opens its items, Esc there goes back to the groups and Esc leaves them; nothing was
         /// picked, so the typed code stays and no group is taken for the goods code.</summary>
@@ -69,9 +66,9 @@ namespace Telbelio.Tests.Admin
                 {
                     Ui.OnShown<Menu.Editor.OnvanKala.FrGrp>(g =>
                     {
-                        Ui.OnShown<Menu.Editor.OnvanKala.FrTala>(t => { Ui.OnShown<Menu.Editor.OnvanKala.FrGrp>(x => Key(x, Keys.Escape)); Key(t, Keys.Escape); });
+                        Ui.OnShown<Menu.Editor.OnvanKala.FrTala>(t => { Ui.OnShown<Menu.Editor.OnvanKala.FrGrp>(x => Titles.TitleTests.Key(x, Keys.Escape)); Titles.TitleTests.Key(t, Keys.Escape); });
                         Titles.TitleTests.Pick((Classes.Db.Onvan._a_C_FrOnvList)g, group, null);
-                        Key(g, Keys.Enter);
+                        Titles.TitleTests.Key(g, Keys.Enter);
                     });
                     Field<ComboBox>(p, "_o_cmbTypeKala").SelectedIndex = 0;
                     Field<Control>(p, "_o_TxTCodeKala").Text = "9871";

@@ -111,28 +111,6 @@ namespace Telbelio.Tests.Cheques
             Assert.Equal("-50,000", Show(rial, f => f._a_G_SetData()).Single().Split(';')[10]);
         }
 
-        /// <summary>One invoice of D to <paramref name="kol"/> in the invoice window, of the kind <paramref name="noe"/> (the kind box's index): its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, total).</summary>
-        static void Invoice(string kol, string noe, params object[][] lines)
-        {
-            var sms = FrParameters._isNotSendSmsFact;
-            FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try
-            {
-                Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
-                {
-                    int sanad = f._a_P_CurrentSanad;
-                    Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                    f._a_P_Date = D; f._a_P_NoeSanad = noe; f._a_P_KolNo = kol;
-                    Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                    foreach (var l in lines)
-                        Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
-                            l[3], l[4], 750d, l[4], 0d, 0d, 0d, l[5], 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
-                    Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
-                }));
-            }
-            finally { FrParameters._isNotSendSmsFact = sms; }
-        }
-
         [Fact]
         public void SellersCardsTakeOffTheMoneyPurchasesCountAndLeaveOutTheEvenedItem()
         {
@@ -149,9 +127,15 @@ namespace Telbelio.Tests.Cheques
                 }
             });
             // two pieces of 3 g bought from the seller for money (the purchase item 145), then 2 g of one coin taken and given back and 1 g of the other taken
-            Invoice(seller, "4", new object[] { "پولي خريد", "145", "160001", 2d, 3d, 600000d });
-            Invoice(seller, "3", new object[] { "دریافت", "1301", stock, 1d, 2d, 0d }, new object[] { "پرداخت", "1301", stock, 1d, 2d, 0d },
-                new object[] { "دریافت", "1302", stock, 1d, 1d, 0d });
+            var sms = FrParameters._isNotSendSmsFact;
+            FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
+            {
+                Reports.ReportsTests.Invoice(D, "4", seller, new object[] { "پولي خريد", "145", "160001", 2d, 3d, 3d, 0d, 600000d });
+                Reports.ReportsTests.Invoice(D, "3", seller, new object[] { "دریافت", "1301", stock, 1d, 2d, 2d, 0d, 0d }, new object[] { "پرداخت", "1301", stock, 1d, 2d, 2d, 0d, 0d },
+                    new object[] { "دریافت", "1302", stock, 1d, 1d, 1d, 0d, 0d });
+            }
+            finally { FrParameters._isNotSendSmsFact = sms; }
             string[] kol = null, grp = null;
             Ui.Run(() =>
             {

@@ -74,13 +74,16 @@ namespace Telbelio.Tests.Reports
         static T Day<T>(T f) where T : FrReport2 { f._a_P_Date1 = f._a_P_Date2 = Data.Day; return f; }
 
         /// <summary>One invoice of <paramref name="day"/> to the customer, in the invoice window: its lines as FrRizFactor hands them on (kind, item, counter account, count, weight, fineness, weight of 750, labour, total, and true for a returned line).</summary>
-        static void Invoice(string day, params object[][] lines)
+        static void Invoice(string day, params object[][] lines) => Invoice(day, "3", "239211", lines);
+
+        /// <summary>The same, of the kind <paramref name="noe"/> (the kind box's index) to <paramref name="kol"/>.</summary>
+        internal static void Invoice(string day, string noe, string kol, params object[][] lines)
         {
             Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
             {
                 int sanad = f._a_P_CurrentSanad;
                 Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                f._a_P_Date = day; f._a_P_NoeSanad = "3"; f._a_P_KolNo = "239211";
+                f._a_P_Date = day; f._a_P_NoeSanad = noe; f._a_P_KolNo = kol;
                 Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
                 foreach (var l in lines)
                     Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",

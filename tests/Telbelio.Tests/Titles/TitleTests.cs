@@ -28,7 +28,7 @@ namespace Telbelio.Tests.Titles
             }
         }
 
-        static void Key(Form list, Keys k) =>
+        internal static void Key(Form list, Keys k) =>
             typeof(_a_C_FrOnvList).GetMethod("_o_grid_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { list, new KeyEventArgs(k) });
 
         static Control Box(Form f, string name) => f.Controls.Find(name, true)[0];

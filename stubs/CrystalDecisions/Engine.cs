@@ -38,6 +38,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             _dataSource = dataSet;
         }
 
+        /// <summary>Unloads the report: it lets go of its data.</summary>
+        public void Close()
+        {
+            _dataSource = null;
+        }
+
         /// <summary>Writes the report to fileName: a PDF listing the rows, or tab-separated text for Excel.</summary>
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {

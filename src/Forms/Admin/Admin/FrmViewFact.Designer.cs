@@ -57,6 +57,7 @@ namespace Telbelio.Forms.Admin.Admin
             this.Name = "FrmViewFact";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فاکتور ";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrTafzil_FormClosed);
             this.ResumeLayout(false);
 
         }

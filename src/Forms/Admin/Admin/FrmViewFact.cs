@@ -88,6 +88,10 @@ namespace Telbelio.Forms.Admin.Admin
                 this._o_Th.Abort();
                 this._o_udp2.Close();
             }
+            IDisposable o_rpt = this.crystalReportViewer1.ReportSource as IDisposable;
+            this.crystalReportViewer1.ReportSource = null;
+            if (o_rpt != null)
+                o_rpt.Dispose();
         }
 
         private void _f_sendMsg()
@@ -140,7 +144,10 @@ namespace Telbelio.Forms.Admin.Admin
             this._f_setData4Prn(ShoSnd2, ShoSnd);
 
             crystal_rpt.SetDataSource(this._o_ds);
+            IDisposable o_oldRpt = this.crystalReportViewer1.ReportSource as IDisposable;
             this.crystalReportViewer1.ReportSource = crystal_rpt;
+            if (o_oldRpt != null)
+                o_oldRpt.Dispose();
         }
 
         private void _f_setValue4SharhFactor()

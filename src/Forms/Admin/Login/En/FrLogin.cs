@@ -200,11 +200,16 @@ namespace Telbelio.Forms.Admin.Login.En
             {
                 connection = new SqlConnection("server=.\\sqlexpress;database=sysAcc;integrated security=true");
             }
-            connection.Open();
-            SqlDataReader dataReader = new SqlCommand("SELECT sal,name FROM sal", connection).ExecuteReader();
-            dataTable.Load(dataReader);
-            dataReader.Close();
-            connection.Close();
+            using (connection)
+            {
+                connection.Open();
+                using (SqlDataReader dataReader = new SqlCommand("SELECT sal,name FROM sal", connection).ExecuteReader())
+                {
+                    dataTable.Load(dataReader);
+                    dataReader.Close();
+                }
+                connection.Close();
+            }
             this._o_CmbSal._a_G_SetData(dataTable, 1, 0);
             // Preselects the last row as loaded. With no rows this sets -1, which leaves nothing
             // selected.

@@ -89,7 +89,7 @@ namespace Telbelio.Forms.Admin.Login
         public string _a_P_id
         {
             get { return _o_txtUsID.Text; }
-            set { _us_id = value; }
+            set { _us_id = value; _o_txtUsID.Text = value; }
         }
         public string _a_P_Pass
         {
@@ -177,11 +177,14 @@ namespace Telbelio.Forms.Admin.Login
                 Cnn =
                     new System.Data.SqlClient.SqlConnection("server=.\\sqlexpress;database=sysAcc;integrated security=true");
             }
-            Cnn.Open();
-            var rs = new System.Data.SqlClient.SqlCommand("SELECT sal,name FROM sal", Cnn).ExecuteReader();
-            mydt.Load(rs);
-            rs.Close();
-            Cnn.Close();
+            using (Cnn)
+            {
+                Cnn.Open();
+                var rs = new System.Data.SqlClient.SqlCommand("SELECT sal,name FROM sal", Cnn).ExecuteReader();
+                mydt.Load(rs);
+                rs.Close();
+                Cnn.Close();
+            }
 
 
             _o_CmbSal._a_G_SetData(mydt, 1, 0);
@@ -430,7 +433,19 @@ namespace Telbelio.Forms.Admin.Login
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                                 return;
                             }
-                            (new _a_C_mydb("sysAcc"))._a_G_Trans("DELETE FROM sal WHERE sal='" + ("" + _o_CmbSal._a_P_CurrentID).Replace("'", "''") + "'");
+                            if (!(new _a_C_mydb("sysAcc"))._a_G_Trans("DELETE FROM sal WHERE sal='" + ("" + _o_CmbSal._a_P_CurrentID).Replace("'", "''") + "'"))
+                            {
+                                new MsgBox().ShowMessage(
+                                    Handle.ToInt32(),
+                                    " سال مالی " + _o_CmbSal.Text +
+                                    " حذف نشد " +
+                                    "",
+                                    "خطا عملیات حذف ",
+                                    "تایید", "",
+                                    "",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                                return;
+                            }
                             new MsgBox().ShowMessage(
                                 Handle.ToInt32(),
                                 " سال مالی " + _o_CmbSal.Text +

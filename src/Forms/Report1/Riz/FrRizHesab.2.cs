@@ -979,6 +979,14 @@ namespace Telbelio.Forms.Report1.Riz
         {
             try
             {
+                _o_lblSumBedTala.Text = "";
+                _o_lblSumBesTala.Text = "";
+                _o_lblTashkhisTala.Text = "";
+                _o_lblMandeTala.Text = "";
+                _o_lblSumBedRial.Text = "";
+                _o_lblSumBesRial.Text = "";
+                _o_lblTashkhisRial.Text = "";
+                _o_lblMandeRial.Text = "";
                 if (_o_grid.Columns[15].Visible)
                 {
                     // Without sum access the debit and credit totals are blanked, but the last-row
@@ -1012,7 +1020,7 @@ namespace Telbelio.Forms.Report1.Riz
                     }
                     _o_lblTashkhisTala.Text = _o_grid[21, _o_grid._a_p_RowCount - 1].Value.ToString();
                     // On an empty grid the row index is -1 and the read throws. The outer catch
-                    // then leaves every label not yet set with its previous text.
+                    // then leaves every label not yet set blank.
                     _o_lblMandeTala.Text = new AriaFormat()._a_G_ChangeDotToFloatPoint(new AriaFormat()._a_G_Rounding(System.Convert.ToDouble(_o_grid[22, _o_grid._a_p_RowCount - 1].Value.ToString().Trim()), FrParameters._isNotRounding).ToString());
                 }
                 if (_isAccessSum)

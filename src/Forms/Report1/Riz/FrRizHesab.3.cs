@@ -41,6 +41,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else if (s == "No")
             {
@@ -48,6 +49,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else
             {
@@ -55,6 +57,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             return true;
         }
@@ -77,6 +80,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else if (s == "No")
             {
@@ -84,6 +88,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else
             {
@@ -91,6 +96,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.PortableDocFormat, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
 
             // With no token, the PDF has already been exported, is not deleted, and the method
@@ -137,9 +143,9 @@ namespace Telbelio.Forms.Report1.Riz
                 o_dlg.ShowDialog();
 
                 // Cancelling leaves FileName empty and ends the export without asking for a style.
-                // ".xls" is always appended, so a name typed as "a.xls" becomes "a.xls.xls".
+                // ".xls" is appended only when the name does not already end with it.
                 if (o_dlg.FileName != "")
-                    _l_st_FilePath = o_dlg.FileName + ".xls";
+                    _l_st_FilePath = o_dlg.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? o_dlg.FileName : o_dlg.FileName + ".xls";
                 else
                     return;
             }
@@ -158,6 +164,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.Excel, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else if (s == "No")
             {
@@ -165,6 +172,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.Excel, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
             else
             {
@@ -172,6 +180,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _l_o_rpt.SetDataSource(_o_ds);
                 _l_o_rpt.ExportToDisk(ExportFormatType.Excel, _l_st_FilePath);
+                _l_o_rpt.Close(); _l_o_rpt.Dispose();
             }
         }
 

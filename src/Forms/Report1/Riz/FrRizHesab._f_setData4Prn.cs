@@ -414,8 +414,8 @@ namespace Telbelio.Forms.Report1.Riz
 
         /// <summary>
         /// Returns false only when a permission row's code, taken from characters 4 to 9 of column
-        /// 1, matches KolNo and its flag is "0". Any exception, such as a code shorter than 10
-        /// characters, ends the scan with true.
+        /// 1, matches KolNo and its flag is "0". Rows whose code is shorter than 10 characters are
+        /// skipped; any other exception ends the scan with true.
         /// </summary>
         bool _f_isAccessHesab(string KolNo)
         {
@@ -424,6 +424,7 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 for (int i = 0; i < _o_dtUserPermisions.Rows.Count; i++)
                 {
+                    if (_o_dtUserPermisions.Rows[i][1].ToString().Length < 10) continue;
                     if (KolNo == _o_dtUserPermisions.Rows[i][1].ToString().Substring(4, 6) && "0" == _o_dtUserPermisions.Rows[i][2].ToString())
                     {
                         return false;
@@ -586,6 +587,7 @@ namespace Telbelio.Forms.Report1.Riz
                 CrystalDecisions.Windows.Forms.CrystalReportViewer _o_Crv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 _o_Crv.ReportSource = _o_rpt;
                 _o_Crv.PrintReport();
+                _o_Crv.Dispose(); _o_rpt.Close(); _o_rpt.Dispose();
             }
             else if (a == "No")
             {
@@ -595,6 +597,7 @@ namespace Telbelio.Forms.Report1.Riz
                 CrystalDecisions.Windows.Forms.CrystalReportViewer _o_Crv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 _o_Crv.ReportSource = _o_rpt;
                 _o_Crv.PrintReport();
+                _o_Crv.Dispose(); _o_rpt.Close(); _o_rpt.Dispose();
             }
             else
             {
@@ -606,6 +609,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _f_setData4Prn();
                     _o_rpt.SetDataSource(_o_ds);
                     _o_rpt.PrintToPrinter(1, true, 0, 0);
+                    _o_rpt.Close(); _o_rpt.Dispose();
                 }
                 else
                 {
@@ -613,6 +617,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _f_setData4Prn();
                     _o_rpt.SetDataSource(_o_ds);
                     _o_rpt.PrintToPrinter(1, true, 0, 0);
+                    _o_rpt.Close(); _o_rpt.Dispose();
                 }
             }
         }
@@ -625,9 +630,8 @@ namespace Telbelio.Forms.Report1.Riz
                 SaveFileDialog fd = new SaveFileDialog();
                 fd.ShowDialog();
 
-                // ".pdf" is always added, so a name that already ends in .pdf is saved with a
-                // doubled extension.
-                if (fd.FileName != "") filename = fd.FileName + ".pdf";
+                // ".pdf" is added unless the name already ends in it.
+                if (fd.FileName != "") filename = fd.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? fd.FileName : fd.FileName + ".pdf";
                 else return;
             }
             else
@@ -670,6 +674,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _o_rpt.SetDataSource(_o_ds);
                 _o_rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, filename);
+                _o_rpt.Close(); _o_rpt.Dispose();
             }
             else if (a == "No")
             {
@@ -677,6 +682,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _o_rpt.SetDataSource(_o_ds);
                 _o_rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, filename);
+                _o_rpt.Close(); _o_rpt.Dispose();
             }
             else
             {
@@ -684,6 +690,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 _o_rpt.SetDataSource(_o_ds);
                 _o_rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, filename);
+                _o_rpt.Close(); _o_rpt.Dispose();
             }
         }
     }

@@ -106,6 +106,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _o_frmSrchValues = new Telbelio.Menu.Editor.OnvanKala.FrPopSrch();
                 _o_frmSrchValues._a_e_enterKey+=new Menu.Editor.OnvanKala.FrPopSrch._a_E_Key(_o_frmSrchValues__a_e_enterKey);
                 _o_frmSrchValues.ShowDialog();
+                _o_frmSrchValues.Dispose();
             }
             else if (e.KeyCode == Keys.Escape)
             {
@@ -253,6 +254,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _o_frm._a_e_escForm += new Menu.Editor.Sanad.FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
                 _o_frm.Location = new Point(0, 0);
                 _o_frm.ShowDialog();
+                _o_frm.Dispose();
             }
             else
             {
@@ -266,6 +268,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _o_frm._a_e_escForm2 += new Menu.Editor.Kargah.FrKargah._a_E_OnvEvents(_o_frm__a_e_escForm2);
                 _o_frm.Location = new Point(0, 0);
                 _o_frm.ShowDialog();
+                _o_frm.Dispose();
             }
             
         }
@@ -442,9 +445,10 @@ namespace Telbelio.Forms.Report1.Riz
                 string source = Encoding.ASCII.GetString(recivedData);
                 // The local counter only takes the received value, so later sends continue from
                 // the highest number seen.
-                if (Convert.ToInt16(source) != _counter)
+                short _received;
+                if (short.TryParse(source, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(source);
+                    _counter = _received;
                 }
             }
         }
@@ -726,11 +730,11 @@ namespace Telbelio.Forms.Report1.Riz
                     if (ShoSanad1 == 0 || ShoSanad1 == __Sanad)
                         _isBigger = true;
 
-                    // _isSmaller is set before the removal test, so the ShoSanad2 row itself is
-                    // removed along with every row after it.
+                    // _isSmaller is set before the removal test; rows of ShoSanad2 itself are
+                    // kept, and every row after them is removed.
                     if (__Sanad == ShoSanad2)
                         _isSmaller = true;
-                    if (!_isBigger || _isSmaller)
+                    if (!_isBigger || (_isSmaller && __Sanad != ShoSanad2))
                     {
                         _o_ds._a_C_RizHesab.Rows.RemoveAt(I);
                         I--;

@@ -377,12 +377,13 @@ namespace Telbelio.Forms.Report1.Riz
                         bln1 = true;
                     if (myShoSanad == ShoSanad2)
                         bln2 = true;
-                    // Reads as (!bln1) | bln2. Once bln1 turns true on a row numbered ShoSanad1
-                    // (or at once when ShoSanad1 is 0), rows stop being removed. Once bln2 turns
-                    // true on a row numbered ShoSanad2, that row and every later row are removed.
+                    // Reads as (!bln1) | (bln2 and not ShoSanad2). Once bln1 turns true on a row
+                    // numbered ShoSanad1 (or at once when ShoSanad1 is 0), rows stop being removed.
+                    // Once bln2 turns true on a row numbered ShoSanad2, every later row not
+                    // numbered ShoSanad2 is removed.
                     // Example: with 5 and 9, rows before the first 5 go, then rows are kept until
-                    // the first 9, and that 9 and all rows after it go. This depends on row order.
-                    if (!bln1 | bln2)
+                    // the 9 rows, and all other rows after them go. This depends on row order.
+                    if (!bln1 | (bln2 && myShoSanad != ShoSanad2))
                     {
                         _o_ds._a_C_RizHesab.Rows.RemoveAt(i);
                         i--;//MD20090618 -34-
@@ -689,6 +690,14 @@ namespace Telbelio.Forms.Report1.Riz
         }
         private void _f_setSumBedBes()
         {
+            _o_lblSumBedTala.Text = "0";
+            _o_lblSumBesTala.Text = "0";
+            _o_lblTashkhisTala.Text = "---";
+            _o_lblMandeTala.Text = "0";
+            _o_lblSumBedRial.Text = "0";
+            _o_lblSumBesRial.Text = "0";
+            _o_lblTashkhisRial.Text = "---";
+            _o_lblMandeRial.Text = "0";
             try
             {
                 // When column 15 is visible, the weight totals come from columns 15 to 18;
@@ -700,7 +709,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _o_lblSumBesTala.Text = new AriaFormat()._a_G_ChangeDotToFloatPoint(_o_grid._a_g_SumClm(16).ToString());
                     // The type and remaining balance are read from the last row, which holds the
                     // running balance. With no rows the index is -1, the exception is caught, and
-                    // the labels keep their old text.
+                    // the labels keep their reset text.
                     _o_lblTashkhisTala.Text = _o_grid[17, _o_grid._a_p_RowCount - 1].Value.ToString();
                     _o_lblMandeTala.Text = new AriaFormat()._a_G_ChangeDotToFloatPoint(new AriaFormat()._a_G_Rounding(
                         Convert.ToDouble(_o_grid[18, _o_grid._a_p_RowCount - 1].Value.ToString().Trim()), FrParameters._isNotRounding).ToString());

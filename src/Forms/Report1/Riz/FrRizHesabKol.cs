@@ -363,7 +363,7 @@ namespace Telbelio.Forms.Report1.Riz
         }
         /// <summary>
         /// Blocks forever on port 9876, so it must run off the UI thread. A payload that
-        /// Convert.ToInt16 cannot parse throws and ends the loop.
+        /// does not parse as a short number is ignored.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -374,9 +374,10 @@ namespace Telbelio.Forms.Report1.Riz
                 var endpoint = new IPEndPoint(IPAddress.Any, 9876);
                 var responseBytes = _o_udp2.Receive(ref endpoint);
                 var response = Encoding.ASCII.GetString(responseBytes);
-                if (Convert.ToInt16(response) != _counter)
+                short _value;
+                if (short.TryParse(response, out _value) && _value != _counter)
                 {
-                    _counter = Convert.ToInt16(response);
+                    _counter = _value;
                 }
             }
         }
@@ -488,7 +489,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _Arr[17] = "HAVALE";
                 if (_o_chkNaghdi.Checked)
                     _Arr[18] = "NAGHDI";
-                if (!(_o_chkGeram.Checked || _o_chkRob.Checked || _o_chkNim.Checked || _o_chkAzad.Checked ||
+                if (!(_o_chkKhFr.Checked || _o_chkGeram.Checked || _o_chkRob.Checked || _o_chkNim.Checked || _o_chkAzad.Checked ||
                 _o_chkEmam.Checked || _o_chkTala.Checked || _o_chk154.Checked || _o_chk155.Checked || _o_chk156.Checked || _o_chk158.Checked
                 || _o_chk159.Checked || _o_chk160.Checked || _o_chk2000.Checked || _o_chk100.Checked || _o_chkCode.Checked || _o_chkHavale.Checked || _o_chkNaghdi.Checked) || _o_chkAll.Checked)
                     _All = true;
@@ -503,9 +504,8 @@ namespace Telbelio.Forms.Report1.Riz
                     _isDelete = true;
                     for (int _Kh = 0; _Kh < 19; _Kh++)
                     {
-                        // _All leaves out the KhFr box, but the outer condition counts it. So when
-                        // KhFr is the only box ticked, every row is kept here, and the KhFr rule
-                        // below never sees a row marked for deletion.
+                        // _All is set only when no filter box is ticked or the All box is, and
+                        // then every row is kept here.
                         if (_All)
                         {
                             _isDelete = false;

@@ -442,6 +442,9 @@ namespace Telbelio.Forms.Report1.Riz {
                 crystalReportViewer2.ReportSource = rptRiz1;
                 // The viewer is not added to any form; it is used only to call PrintReport.
                 crystalReportViewer2.PrintReport();
+                crystalReportViewer2.Dispose();
+                rptRiz1.Close();
+                rptRiz1.Dispose();
             }
             else
             {
@@ -454,6 +457,9 @@ namespace Telbelio.Forms.Report1.Riz {
                     CrystalReportViewer crystalReportViewer3 = new CrystalReportViewer();
                     crystalReportViewer3.ReportSource = rptRiz2;
                     crystalReportViewer3.PrintReport();
+                    crystalReportViewer3.Dispose();
+                    rptRiz2.Close();
+                    rptRiz2.Dispose();
                 }
                 else
                 {
@@ -469,6 +475,8 @@ namespace Telbelio.Forms.Report1.Riz {
                         // This prints one copy, collated. A start and end page of 0 print all
                         // pages.
                         rptRiz11.PrintToPrinter(1, true, 0, 0);
+                        rptRiz11.Close();
+                        rptRiz11.Dispose();
                     }
                     else
                     {
@@ -476,13 +484,15 @@ namespace Telbelio.Forms.Report1.Riz {
                         this._f_setData4Prn();
                         rptRiz111.SetDataSource(this._o_ds);
                         rptRiz111.PrintToPrinter(1, true, 0, 0);
+                        rptRiz111.Close();
+                        rptRiz111.Dispose();
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Exports to PDF. On a local install the user picks a name and ".pdf" is appended to it.
+        /// Exports to PDF. On a local install the user picks a name and ".pdf" is appended unless it ends in it.
         /// In cloud mode the file goes to MyDesktopUrl with a date and time stamp in its name.
         /// </summary>
         private void _f_set4PDF()
@@ -498,7 +508,7 @@ namespace Telbelio.Forms.Report1.Riz {
                 bool flag2 = saveFileDialog.FileName != "";
                 if (flag2)
                 {
-                    text = saveFileDialog.FileName + ".pdf";
+                    text = saveFileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".pdf";
                 }
                 else
                 {
@@ -519,6 +529,8 @@ namespace Telbelio.Forms.Report1.Riz {
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
                 rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.Close();
+                rptRiz1.Dispose();
             }
             else
             {
@@ -529,6 +541,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
                     rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.Close();
+                    rptRiz2.Dispose();
                 }
                 else
                 {
@@ -536,6 +550,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
                     rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.Close();
+                    rptRiz11.Dispose();
                 }
             }
         }
@@ -569,6 +585,8 @@ namespace Telbelio.Forms.Report1.Riz {
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
                 rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.Close();
+                rptRiz1.Dispose();
             }
             else
             {
@@ -579,6 +597,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
                     rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.Close();
+                    rptRiz2.Dispose();
                 }
                 else
                 {
@@ -586,6 +606,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
                     rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.Close();
+                    rptRiz11.Dispose();
                 }
             }
             // Returns true for every layout choice, because the third answer exports the full
@@ -618,6 +640,8 @@ namespace Telbelio.Forms.Report1.Riz {
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
                 rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.Close();
+                rptRiz1.Dispose();
             }
             else
             {
@@ -628,6 +652,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
                     rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.Close();
+                    rptRiz2.Dispose();
                 }
                 else
                 {
@@ -635,6 +661,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
                     rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.Close();
+                    rptRiz11.Dispose();
                 }
             }
             // Without a token the form is not opened and a message is shown instead. The exported
@@ -670,7 +698,7 @@ namespace Telbelio.Forms.Report1.Riz {
         }
 
         /// <summary>
-        /// Same flow as _f_set4PDF, but exports with ExportFormatType.Excel and appends ".xls".
+        /// Same flow as _f_set4PDF, but exports with ExportFormatType.Excel and appends ".xls" unless the name ends in it.
         /// Here the first layout button is the default.
         /// </summary>
         private void _f_set4Excel()
@@ -684,7 +712,7 @@ namespace Telbelio.Forms.Report1.Riz {
                 bool flag2 = saveFileDialog.FileName != "";
                 if (flag2)
                 {
-                    text = saveFileDialog.FileName + ".xls";
+                    text = saveFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".xls";
                 }
                 else
                 {
@@ -703,6 +731,8 @@ namespace Telbelio.Forms.Report1.Riz {
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
                 rptRiz1.ExportToDisk(ExportFormatType.Excel, text);
+                rptRiz1.Close();
+                rptRiz1.Dispose();
             }
             else
             {
@@ -713,6 +743,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
                     rptRiz2.ExportToDisk(ExportFormatType.Excel, text);
+                    rptRiz2.Close();
+                    rptRiz2.Dispose();
                 }
                 else
                 {
@@ -720,6 +752,8 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
                     rptRiz11.ExportToDisk(ExportFormatType.Excel, text);
+                    rptRiz11.Close();
+                    rptRiz11.Dispose();
                 }
             }
         }

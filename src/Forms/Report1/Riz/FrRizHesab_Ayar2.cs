@@ -608,11 +608,10 @@ namespace Telbelio.Forms.Report1.Riz
                 var receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 var returnData = Encoding.ASCII.GetString(receiveBytes);
 
-                // Convert.ToInt16 throws on text that is not a number or lies outside the Int16
-                // range. That exception leaves the loop and ends the listener.
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }
@@ -699,10 +698,9 @@ namespace Telbelio.Forms.Report1.Riz
             new AriaFormat()._a_g_DeleteKama(_o_ds._a_C_RizHesab, 19);
             new AriaFormat()._a_g_DeleteKama(_o_ds._a_C_RizHesab, 20);
             new AriaFormat()._a_g_DeleteKama(_o_ds._a_C_RizHesab, 22);
-            // This compares the full code with the two-character prefix, so only a code that is
-            // exactly those two characters gets the _a_G_SetSumRizKhFr totals. A longer code with
-            // the same prefix still loads the KhFr rows above but gets _a_G_SetSumRiz here.
-            if (strfk_kol == _a_P_Code)
+            // This uses the same two-character prefix test as the load above, so every code that
+            // loads the KhFr rows also gets the _a_G_SetSumRizKhFr totals.
+            if (strfk_kol == _a_P_Code.Substring(0, 2))
                 new BelvaTro()._a_G_SetSumRizKhFr(_o_ds._a_C_RizHesab, false, false);
             else
                 new BelvaTro()._a_G_SetSumRiz(_o_ds._a_C_RizHesab);
@@ -775,16 +773,16 @@ namespace Telbelio.Forms.Report1.Riz
                         val = 0;
                     }
                     // Both flags stay set once raised. Rows are kept from the first row whose
-                    // number equals ShoSanad1 until the row whose number equals ShoSanad2. That
-                    // row and every later row are removed. For example, with numbers 3, 5, 7, 9
-                    // and a range of 5 to 9, rows 5 and 7 remain.
+                    // number equals ShoSanad1 through the rows whose number equals ShoSanad2.
+                    // Every later row is removed. For example, with numbers 3, 5, 7, 9, 11 and a
+                    // range of 5 to 9, rows 5, 7 and 9 remain.
                     if (ShoSanad1 == 0 || ShoSanad1 == val)
                         ShoSanad_Filter1 = true;
                     if (val == ShoSanad2)
                         ShoSanad_Filter2 = true;
 
 
-                    if (!ShoSanad_Filter1 | ShoSanad_Filter2)
+                    if (!ShoSanad_Filter1 | (ShoSanad_Filter2 && val != ShoSanad2))
                     {
                         _o_ds._a_C_RizHesab.Rows.RemoveAt(i);
                         i--;

@@ -221,9 +221,10 @@ namespace Telbelio.Forms.Report2.Bilan
                 Byte[] receiveBytes = _o_udp2.Receive(ref remoteIpEndPoint);
 
                 string returnData = Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(returnData) != _counter)
+                short _value;
+                if (short.TryParse(returnData, out _value) && _value != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _value;
                 }
             }
         }
@@ -423,6 +424,8 @@ namespace Telbelio.Forms.Report2.Bilan
             // The viewer is never placed on a form and is used only to send the report to the
             // printer.
             _and_Viewer.PrintReport();
+            _and_R.Close();
+            _and_R.Dispose();
 
         }
 
@@ -450,6 +453,7 @@ namespace Telbelio.Forms.Report2.Bilan
             _frm._a_e_escForm += _o_frm__a_e_escForm;
             _frm.Location = new Point(0, 0);
             _frm.ShowDialog();
+            _frm.Dispose();
         }
 
         private void _o_frm__a_e_escForm(Boolean isEdit)

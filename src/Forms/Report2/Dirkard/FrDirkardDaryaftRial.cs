@@ -353,10 +353,6 @@ namespace Telbelio.Forms.Report2.Dirkard
 			this._o_frmFilter._a_P_Length = 2;
 			this._o_frmFilter._a_e_enterKey += _o_frmFilter__a_e_enterKey;
 			this._o_frmFilter.ShowDialog();
-			// This is set once the dialog returns, whatever the user chose. Later Insert reloads
-			// and prints then use the filter queries, with KolNo1Filter/KolNo2Filter still "-1" if
-			// the dialog never raised enterKey.
-			this._isFilter = true;
 		}
 
 
@@ -470,6 +466,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 			// The filter dialog's two codes become the range bounds passed to the Filter queries.
 			this.KolNo1Filter = this._o_frmFilter._a_P_Code1.ToString();
 			this.KolNo2Filter = this._o_frmFilter._a_P_Code2.ToString();
+			// Later Insert reloads and prints use the filter queries once a range is confirmed.
+			this._isFilter = true;
 			this._f_setDataFilter();
 		}
 
@@ -484,14 +482,17 @@ namespace Telbelio.Forms.Report2.Dirkard
 
 		/// <summary>
 		/// Runs when the quick receipt/payment dialog confirms. The date is reset to element 1 of
-		/// _a_G_MIN_MAX, the value Escape also restores. The list then reloads through _f_setData,
-		/// which does not apply the range filter, and the code saved in _oldKolNo is searched for
-		/// again in column 0.
+		/// _a_G_MIN_MAX, the value Escape also restores. The list then reloads through
+		/// _f_setDataFilter while the range filter is on, else through _f_setData, and the code
+		/// saved in _oldKolNo is searched for again in column 0.
 		/// </summary>
 		private void _o_frmQuickFact__a_e_enterKey()
 		{
 			this._a_P_Date = new _a_C_Daftar_db()._a_G_MIN_MAX()[1];
-			this._f_setData();
+			if (this._isFilter)
+				this._f_setDataFilter();
+			else
+				this._f_setData();
 			try
 			{
 				this._o_grid._a_g_FindRows(this._o_grid._a_G_Searching2(this._oldKolNo, 0));
@@ -508,6 +509,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 
 		private void _o_btnQuickFact_Click(object sender, EventArgs e)
 		{
+			if (this._o_grid._a_p_RowCount == 0)
+				return;
 
 
 			this._o_frmQuickFact = new FrPopQuickFact();
@@ -573,9 +576,10 @@ namespace Telbelio.Forms.Report2.Dirkard
 				IPEndPoint ep = new IPEndPoint(IPAddress.Any, 9876);
 				Byte[] senddata = this._o_udp2.Receive(ref ep);
 				string counter = Encoding.ASCII.GetString(senddata);
-				if (Convert.ToInt16(counter) != this._counter)
+				short _received;
+				if (short.TryParse(counter, out _received) && _received != this._counter)
 				{
-					this._counter = Convert.ToInt16(counter);
+					this._counter = _received;
 				}
 			}
 		}
@@ -728,6 +732,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 				_a_C_rptDirkardRial rpt = new _a_C_rptDirkardRial();
 				rpt.SetDataSource(this._o_ds);
 				rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, FileName);
+				rpt.Close();
+				rpt.Dispose();
 			}
 			else
 			{
@@ -736,6 +742,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 				_a_C_rptBedBesHesab rpt = new _a_C_rptBedBesHesab();
 				rpt.SetDataSource(this._o_ds);
 				rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, FileName);
+				rpt.Close();
+				rpt.Dispose();
 			}
 
 
@@ -790,10 +798,10 @@ namespace Telbelio.Forms.Report2.Dirkard
 						if ("0" == dtPermissionTable.Rows[i][2].ToString())
 						{
 							dtTarazTable.Rows.RemoveAt(ii);
-							// Breaking after RemoveAt keeps the index from stepping over the row
-							// that just shifted into place. It also means each permission row
-							// removes at most one matching account row.
-							break;
+							// Stepping the index back after RemoveAt keeps it from stepping over
+							// the row that just shifted into place, so every matching account row
+							// is removed.
+							ii--;
 						}
 					}
 
@@ -806,6 +814,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 
 		private void _f_setViewCurrentKolNo()
 		{
+			if (this._o_grid._a_p_RowCount == 0)
+				return;
 
 			// The second button (No) opens the ledger from element 0 of _a_G_MIN_MAX up to the
 			// list date. The first button opens the detail statement with the two dates from
@@ -907,6 +917,9 @@ namespace Telbelio.Forms.Report2.Dirkard
 			CrystalDecisions.Windows.Forms.CrystalReportViewer rv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
 			rv.ReportSource = rpt;
 			rv.PrintReport();
+			rv.Dispose();
+			rpt.Close();
+			rpt.Dispose();
 		}
 
 		private void _f_set4Prn2()
@@ -921,6 +934,9 @@ namespace Telbelio.Forms.Report2.Dirkard
 			CrystalDecisions.Windows.Forms.CrystalReportViewer rv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
 			rv.ReportSource = rpt;
 			rv.PrintReport();
+			rv.Dispose();
+			rpt.Close();
+			rpt.Dispose();
 		}
 
 		private void _f_set4PDF()
@@ -931,10 +947,10 @@ namespace Telbelio.Forms.Report2.Dirkard
 			{
 				System.Windows.Forms.SaveFileDialog fldlg = new System.Windows.Forms.SaveFileDialog();
 				fldlg.ShowDialog();
-				// ".pdf" is appended to whatever name was chosen. An empty name, as from a
-				// cancelled dialog, ends the export.
+				// ".pdf" is appended unless the chosen name already ends with it. An empty name, as
+				// from a cancelled dialog, ends the export.
 				if (fldlg.FileName != "")
-					FileName = fldlg.FileName + ".pdf";
+					FileName = fldlg.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? fldlg.FileName : fldlg.FileName + ".pdf";
 				else return;
 			}
 			else
@@ -946,6 +962,8 @@ namespace Telbelio.Forms.Report2.Dirkard
 			this._f_setData4Prn();
 			rpt.SetDataSource(this._o_ds);
 			rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, FileName);
+			rpt.Close();
+			rpt.Dispose();
 
 		}
 

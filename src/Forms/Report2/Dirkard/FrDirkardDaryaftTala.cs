@@ -578,9 +578,10 @@ namespace Telbelio.Forms.Report2.Dirkard
                 IPEndPoint object1 = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] recievedata = _o_udp2.Receive(ref object1);
                 string sortText = Encoding.ASCII.GetString(recievedata);
-                if (Convert.ToInt16(sortText) != _counter)
+                short _received;
+                if (short.TryParse(sortText, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(sortText);
+                    _counter = _received;
                 }
             }
         }
@@ -855,13 +856,12 @@ namespace Telbelio.Forms.Report2.Dirkard
                 {
                     // Each permission row carries an account code in characters 4 to 9 of its
                     // column 1, so that column must be at least 10 characters long or Substring
-                    // throws. When column 2 is "0", the matching account row is removed. The break
-                    // means only the first match is removed for each permission row.
+                    // throws. When column 2 is "0", every matching account row is removed.
                     if ((dtPermissionTable.Rows[i][1].ToString().Substring(4, 6) == dtTarazTable.Rows[j][0].ToString())
                         && dtPermissionTable.Rows[i][2].ToString() == "0")
                     {
                         dtTarazTable.Rows.RemoveAt(j);
-                        break;
+                        j--;
                     }
 
                 }
@@ -876,6 +876,9 @@ namespace Telbelio.Forms.Report2.Dirkard
             CrystalDecisions.Windows.Forms.CrystalReportViewer crv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             crv.ReportSource = rp;
             crv.PrintReport();
+            crv.Dispose();
+            rp.Close();
+            rp.Dispose();
         }
         private void _f_set4PDF()
         {
@@ -887,7 +890,7 @@ namespace Telbelio.Forms.Report2.Dirkard
                 // An empty file name after the dialog means it was cancelled, and nothing is
                 // exported.
                 if (sf.FileName != "")
-                    _path = sf.FileName + ".pdf";
+                    _path = sf.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? sf.FileName : sf.FileName + ".pdf";
                 else
                     return;
             }
@@ -902,6 +905,8 @@ namespace Telbelio.Forms.Report2.Dirkard
             _f_setData4Prn();
             rp.SetDataSource(_o_ds);
             rp.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _path);
+            rp.Close();
+            rp.Dispose();
         }
         private bool _f_set4PDFEmail()
         {
@@ -922,6 +927,8 @@ namespace Telbelio.Forms.Report2.Dirkard
             _f_setData4Prn();
             rp.SetDataSource(_o_ds);
             rp.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _path);
+            rp.Close();
+            rp.Dispose();
             return true;
         }
         private bool _f_set4PDFTelegram()
@@ -942,6 +949,8 @@ namespace Telbelio.Forms.Report2.Dirkard
             _a_C_rptDirkard rp = new _a_C_rptDirkard();
             rp.SetDataSource(_o_ds);
             rp.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _path);
+            rp.Close();
+            rp.Dispose();
 
             if (FrParameters._TOKEN_TELEGRAM != "")
             {

@@ -357,7 +357,7 @@ namespace Telbelio.Forms.Report2.Dirkard
 
         /// <summary>
         /// Blocks on port 9876 and adopts any counter value it receives that differs from the local
-        /// one. Convert.ToInt16 throws on text that is not a number in the Int16 range.
+        /// one.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -367,9 +367,10 @@ namespace Telbelio.Forms.Report2.Dirkard
                 var remoteIPEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 var content = _o_udp2.Receive(ref remoteIPEndPoint);
                 string returnData = Encoding.ASCII.GetString(content);
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }
@@ -576,7 +577,16 @@ namespace Telbelio.Forms.Report2.Dirkard
             CrystalReportViewer _o_view = new CrystalReportViewer();
             _o_view.ReportSource = o_prm;
             // Prints straight from a viewer that is never shown.
-            _o_view.PrintReport();
+            try
+            {
+                _o_view.PrintReport();
+            }
+            finally
+            {
+                _o_view.Dispose();
+                o_prm.Close();
+                o_prm.Dispose();
+            }
         }
         void _f_set4PDF()
         {
@@ -586,10 +596,9 @@ namespace Telbelio.Forms.Report2.Dirkard
                 SaveFileDialog _o_save = new SaveFileDialog();
                 DialogResult result = _o_save.ShowDialog();
                 // The dialog result is ignored, and an empty file name is treated as cancel.
-                // ".pdf" is always appended, so a name typed with the extension ends in
-                // ".pdf.pdf".
+                // ".pdf" is appended unless the chosen name already ends in it.
                 if (_o_save.FileName != "")
-                    FileName = _o_save.FileName + ".pdf";
+                    FileName = _o_save.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? _o_save.FileName : _o_save.FileName + ".pdf";
                 else
                     return;
             }
@@ -603,7 +612,15 @@ namespace Telbelio.Forms.Report2.Dirkard
             _a_C_rptDirkard o_prm = new _a_C_rptDirkard();
             _f_setData4Prn();
             o_prm.SetDataSource(_o_ds);
-            o_prm.ExportToDisk(ExportFormatType.PortableDocFormat, FileName);
+            try
+            {
+                o_prm.ExportToDisk(ExportFormatType.PortableDocFormat, FileName);
+            }
+            finally
+            {
+                o_prm.Close();
+                o_prm.Dispose();
+            }
 
 
         }

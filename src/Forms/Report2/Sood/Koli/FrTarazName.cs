@@ -280,9 +280,10 @@ namespace Telbelio.Forms.Report2.Sood.Koli
                     IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                     Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                     string returnData = Encoding.ASCII.GetString(receiveBytes);
-                    if (Convert.ToInt16(returnData) != _counter)
+                    short _received;
+                    if (short.TryParse(returnData, out _received) && _received != _counter)
                     {
-                        _counter = Convert.ToInt16(returnData);
+                        _counter = _received;
                     }
                 }
             }
@@ -409,7 +410,7 @@ namespace Telbelio.Forms.Report2.Sood.Koli
                 double soodZyan = 0, rialSoodZyan = 0, tSoodZyan = 0;
                 double sumTSoodZyan = 0, sumRialSoodZyan = 0;
                 System.Data.DataRow row = _o_ds._a_C_Sood.New_a_C_SoodRow();
-                // Any exception ends the calculation with no message. Labels already written keep
+                // Any exception ends the calculation and shows its message. Labels already written keep
                 // the new values, and the rest keep those of the previous run.
                 try
                 {
@@ -632,7 +633,7 @@ namespace Telbelio.Forms.Report2.Sood.Koli
                     else
                     {
                         rialSoodZyan = new AriaFormat()._a_G_RoundMablagh(soodZyan * _a_P_Fee * FrParameters._ayarMabna / 100 + soodZyan2, FrParameters._isNotRounding, false);
-                        tSoodZyan = new AriaFormat()._a_G_Rounding(soodZyan2 / _a_P_Fee * 100 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                        tSoodZyan = new AriaFormat()._a_G_Rounding(rialSoodZyan / _a_P_Fee * 100 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                     }
                     // The sign is flipped only for display. The unflipped values go into the
                     // totals below.
@@ -668,7 +669,7 @@ namespace Telbelio.Forms.Report2.Sood.Koli
                     _o_lblSoodZyanRial.Text = new AriaFormat()._a_g_SetSeprator(sumRialSoodZyan.ToString());
                     _o_lblSoodZyanTala.Text =  new AriaFormat()._a_G_ChangeDotToFloatPoint(sumTSoodZyan.ToString());
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             
             }
 
@@ -911,6 +912,7 @@ namespace Telbelio.Forms.Report2.Sood.Koli
             _f_setMandeArz();
             _o_frmNerkh._a_P_Data = _o_ds._a_C_KalaArz;
             _o_frmNerkh.ShowDialog();
+            _o_frmNerkh.Dispose();
         }
 
         private void _o_frmNerkh__a_e_enterKey()

@@ -181,7 +181,7 @@ namespace Telbelio
             {
                 // The keyboard layout is switched to English for the file dialogs. Both the normal
                 // path and the outer catch switch it back to Farsi, so every exit after this point
-                // must do the same. The early returns above do not.
+                // must do the same.
                 var _O_EngConv = new AriaControls();
                 _O_EngConv.english();
 
@@ -194,13 +194,16 @@ namespace Telbelio
                     {
                         var saveFileDialog1 = new SaveFileDialog();
                         saveFileDialog1.ShowDialog();
-                        // The user gives no extension, so ".zip" is added to the chosen name.
-                        // Entering "data" produces "data.zip". Closing the dialog leaves FileName
+                        // ".zip" is added unless the chosen name already ends in it: entering "data"
+                        // produces "data.zip". Closing the dialog leaves FileName
                         // empty and the method returns before anything is written.
                         if (saveFileDialog1.FileName != "")
-                            tURL = saveFileDialog1.FileName + ".zip";
+                            tURL = saveFileDialog1.FileName.EndsWith(".zip", StringComparison.OrdinalIgnoreCase) ? saveFileDialog1.FileName : saveFileDialog1.FileName + ".zip";
                         else
+                        {
+                            _O_EngConv.farsi();
                             return;
+                        }
                     }
                     else
                     {
@@ -224,9 +227,12 @@ namespace Telbelio
                             var saveFileDialog1 = new SaveFileDialog();
                             saveFileDialog1.ShowDialog();
                             if (saveFileDialog1.FileName != "")
-                                tURL = saveFileDialog1.FileName + ".zip";
+                                tURL = saveFileDialog1.FileName.EndsWith(".zip", StringComparison.OrdinalIgnoreCase) ? saveFileDialog1.FileName : saveFileDialog1.FileName + ".zip";
                             else
+                            {
+                                _O_EngConv.farsi();
                                 return;
+                            }
                         }
                         else
                         {
@@ -241,7 +247,10 @@ namespace Telbelio
                         if (msgResult == "No")
                             bkupLocal = true;
                         else
+                        {
+                            _O_EngConv.farsi();
                             return;
+                        }
                     }
                 }
 
@@ -383,9 +392,9 @@ namespace Telbelio
                             //check whether zip or bak
                             FrProgress _o_frm;
                             // The type is chosen from the last three characters, compared
-                            // case-sensitively. A file ending in ".ZIP" is therefore treated as a
-                            // .bak.
-                            if (bkupFile.Substring(bkupFile.Length - 3, 3) == "zip")
+                            // without regard to case. A file ending in ".ZIP" is therefore treated
+                            // as a zip.
+                            if (string.Equals(bkupFile.Substring(bkupFile.Length - 3, 3), "zip", StringComparison.OrdinalIgnoreCase))
                             {
                                 var bkupZipFile = new FileInfo(bkupFile);
                                 // A zip is extracted first, and the extracted file is what gets

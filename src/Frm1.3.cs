@@ -119,10 +119,9 @@ namespace Telbelio
                             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "نگهداری اطلاعات روی هارد با موفقیت انجام شد", "! اتمام نگهداری اطلاعات ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         else
                             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "نگهداری اطلاعات روی هارد با موفقیت انجام نشد", "! خطای نگهداری ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                        // The backup email is sent even when _mR is false. In that case
-                        // strFilePatch still names the .bak path, which was either not written or
-                        // not zipped.
-                        if (Program.IsSendEmail)
+                        // The backup email is sent only when _mR is true, so strFilePatch then
+                        // names the zipped backup.
+                        if (Program.IsSendEmail && _mR)
                         {
                             if (!Telbelio.Menu.Utils.FrParameters._isNotSendBkupDaily)
                             {
@@ -136,13 +135,14 @@ namespace Telbelio
 
                         #region Backup to rom
 
-                        // _mR is reset so the USB result below depends only on the file check
+                        // _mR is reset so the USB result below depends only on the checks
                         // after the loop.
                         _mR = false;
+                        bool _mUsbFail = false;
 
                         // Every removable drive gets a copy. strUsbFilePatch keeps the last
-                        // drive's path, so the success check after the loop looks only at that
-                        // drive.
+                        // drive's path, and a failed copy to any drive is recorded, so the
+                        // success check after the loop covers every drive.
                         foreach (System.IO.DriveInfo o_drive in System.IO.DriveInfo.GetDrives())
                         {
                             //دستگاه های مگنتی مثل فلش
@@ -172,13 +172,13 @@ namespace Telbelio
                                     }
 
                                 }
-                                catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
+                                catch (Exception ex) { _mUsbFail = true; System.Windows.Forms.MessageBox.Show(ex.Message); }
                             }
                         }
 
                         // With no removable drive present, strUsbFilePatch is still "d:\", so the
                         // check is on that path.
-                        if (System.IO.File.Exists(strUsbFilePatch))
+                        if (System.IO.File.Exists(strUsbFilePatch) && !_mUsbFail)
                             _mR = true;
 
                         if (_mR)
@@ -283,13 +283,13 @@ namespace Telbelio
                 string strSal = FM.ToString();
 
                 // Quarter-end days in the Persian calendar. Months 1 to 6 have 31 days, months 7
-                // to 11 have 30, and month 12 has 29 (30 in leap years, which is not matched
+                // to 11 have 30, and month 12 has 29 (30 in leap years, read from the calendar
                 // here). The check repeats after the prompt with the same values.
-                if ((FM == 3 && FR == 31) || (FM == 6 && FR == 31) || (FM == 9 && FR == 30) || (FM == 12 && FR == 29))
+                if ((FM == 3 && FR == 31) || (FM == 6 && FR == 31) || (FM == 9 && FR == 30) || (FM == 12 && FR == new System.Globalization.PersianCalendar().GetDaysInMonth(FY, 12)))
                 {
                     if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات عملکرد فصلی جهت مدیر سیستم پیامک شود؟", "! ارسال پیامک ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
-                        if ((FM == 3 && FR == 31) || (FM == 6 && FR == 31) || (FM == 9 && FR == 30) || (FM == 12 && FR == 29))
+                        if ((FM == 3 && FR == 31) || (FM == 6 && FR == 31) || (FM == 9 && FR == 30) || (FM == 12 && FR == new System.Globalization.PersianCalendar().GetDaysInMonth(FY, 12)))
                         {
                             string strSharh = "";
                             string FMStr2 = "";
@@ -355,14 +355,14 @@ namespace Telbelio
                     }
                 }
 
-                // Last day of a Persian month. Month 12 matches on both 29 and 30, so leap and
-                // common years are covered. A quarter-end day also matches here, which gives a
+                // Last day of a Persian month; for month 12 the calendar gives 29, or 30 in leap
+                // years. A quarter-end day also matches here, which gives a
                 // quarterly prompt and then a monthly prompt on the same exit.
-                if ((FM < 7 && FR == 31) || (FM > 6 && FR == 30) || (FM == 12 && (FR == 30 || FR == 29)))
+                if ((FM < 7 && FR == 31) || (FM > 6 && FR == 30) || (FM == 12 && FR == new System.Globalization.PersianCalendar().GetDaysInMonth(FY, 12)))
                 {
                     if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات عملکرد ماهانه جهت مدیر سیستم پیامک شود؟", "! ارسال پیامک ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
-                        if ((FM < 7 && FR == 31) || (FM > 6 && FR == 30) || (FM == 12 && (FR == 30 || FR == 29)))
+                        if ((FM < 7 && FR == 31) || (FM > 6 && FR == 30) || (FM == 12 && FR == new System.Globalization.PersianCalendar().GetDaysInMonth(FY, 12)))
                         {
                             string strSharh = "";
                             string FMStr = "";
@@ -459,8 +459,8 @@ namespace Telbelio
             #region Send Email 
             if (Program.IsSendEmail)
             {
-                // Only the daily statistics email is gated on an admin address being set. The
-                // balance email below is not.
+                // The daily statistics email and the balance email below are both gated on an
+                // admin address being set.
                 if (Telbelio.Menu.Utils.FrParameters._adminEmail.Trim() != "")
                 {
                     if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات عملکرد جهت مدیر سیستم ارسال گردد؟", "! ارسال ایمیل ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
@@ -497,9 +497,9 @@ namespace Telbelio
                     }
                 }
 
-                // The daily balance PDF is emailed without a prompt, whenever IsSendEmail is set
-                // and _isNotSendTarazDaily is not.
-                if (!Telbelio.Menu.Utils.FrParameters._isNotSendTarazDaily)
+                // The daily balance PDF is emailed without a prompt, whenever IsSendEmail is set,
+                // an admin address is set and _isNotSendTarazDaily is not.
+                if (!Telbelio.Menu.Utils.FrParameters._isNotSendTarazDaily && Telbelio.Menu.Utils.FrParameters._adminEmail.Trim() != "")
                 {
                     string strFilePatch = "";
                     strFilePatch = Telbelio.Menu.Utils.FrParameters._BkupURL + "\\_EMAIL_TARAZ_ROOZ" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + ".pdf";

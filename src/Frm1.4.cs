@@ -687,7 +687,11 @@ namespace Telbelio
                     return;
                 try
                 {
-                    BackgroundImage = Image.FromFile(_l_OpenFileDialog.FileName);
+                    Image _l_Old = BackgroundImage;
+                    using (Image _l_Img = Image.FromFile(_l_OpenFileDialog.FileName))
+                        BackgroundImage = new Bitmap(_l_Img);
+                    if (_l_Old != null)
+                        _l_Old.Dispose();
                     File.Copy(_l_OpenFileDialog.FileName, Application.StartupPath + @"\Back\Back.jpg", true);
                 }
                 catch

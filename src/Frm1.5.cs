@@ -324,8 +324,16 @@ namespace Telbelio
         {
             this._f_setData4Prn();
             var cr = new Classes.Db.Print._a_C_rptTaraz();
-            ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).SetDataSource(_o_ds);
-            ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, FName);
+            try
+            {
+                ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).SetDataSource(_o_ds);
+                ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, FName);
+            }
+            finally
+            {
+                ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).Close();
+                ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(cr)).Dispose();
+            }
         }
 
         private void _f_setData4Prn()
@@ -834,8 +842,8 @@ namespace Telbelio
                                         bkupPath = zipFile.FullName;
                                     }
                                 }
-                                // This is skipped when the backup throws; the empty catch then
-                                // swallows the error and leaves the timer disabled.
+                                // This is skipped when the backup throws; the catch below then
+                                // turns the timer back on.
                                 timer1.Enabled = true;
                             }
                         }
@@ -843,6 +851,7 @@ namespace Telbelio
                 }
                 catch
                 {
+                    timer1.Enabled = true;
                 }
             }
         }

@@ -1584,7 +1584,7 @@ public class FrHavale : Form
             if (_a_P_TypeUsID == "اپراتور") return;
             var frm = new FrMoeinArz();
             frm._a_P_id = _a_P_id;
-            frm._a_P_id = _a_P_TypeUsID;
+            frm._a_P_TypeUsID = _a_P_TypeUsID;
             frm.Location = new Point(0, 0);
             frm._a_P_TypeForm = false;
             frm.ShowDialog();
@@ -1594,7 +1594,7 @@ public class FrHavale : Form
             if (_a_P_TypeUsID == "اپراتور") return;
             var frm = new FrMoein();
             frm._a_P_id = _a_P_id;
-            frm._a_P_id = _a_P_TypeUsID;
+            frm._a_P_TypeUsID = _a_P_TypeUsID;
             frm.Location = new Point(0, 0);
             frm._a_P_TypeForm = false;
             frm.ShowDialog();
@@ -1725,7 +1725,7 @@ public class FrHavale : Form
                 Fee, Jam, "", FeeHazine, JamHazine, _a_P_TypeHavaleTitle,
                 _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, SanadNo,
                 myDate, _a_P_id);
-            new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_InsertLOG_ALL(serial,
+            new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_InsertLOG_ALL(SanadNo,
                 int.Parse(new _a_C_Moein_db()._a_G_getID_LOG()), _TypeTrans, false.ToString(), _a_P_id);
             // After an edit the grid reloads and keeps the cursor on the edited cell.
             _f_setDataUp();
@@ -1754,7 +1754,7 @@ public class FrHavale : Form
         SanadNoFr = SanadNoKh + 1;
 
         _f_INS2(KolNoKh, KolNoFr, KolOnvKh, KolOnvFr, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle,
-            "خرید" + KolOnvFr, "فروش" + KolNoFr, Meghdar, FeeKh, FeeFr, JamKh, JamFr, "", "", 0, 0, 0, 0,
+            "خرید" + KolOnvFr, "فروش" + KolOnvKh, Meghdar, FeeKh, FeeFr, JamKh, JamFr, "", "", 0, 0, 0, 0,
             _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, _a_P_TypeHavaleID, 0, 0, 0, 1,
             SanadNoKh,
             SanadNoFr, myDate, _a_P_id);
@@ -1968,7 +1968,7 @@ public class FrHavale : Form
             _currentID4Edit = Convert.ToDouble(_a_P_CurrentID);
             if (_a_P_Current_KH_FR == "0")
             {
-                _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoKH, _a_P_CurrentKolOnvKH, "", "",
+                _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoKH, _a_P_CurrentKolNoKH, "", "",
                     _a_P_CurrentKalaCodeKH, _a_P_CurrentKalaOnvKH, _a_P_CurrentMeghdarKH, 0, 0, 0,
                     _a_P_CurrentFeeKH, _a_P_CurrentJamKH, "0", 0, "پولي خريد", _a_P_TypeHavaleTitle, "دريافت", 0, "",
                     "پرداخت", _a_P_CurrentHazinehJamKH);
@@ -1980,7 +1980,7 @@ public class FrHavale : Form
             }
             else
             {
-                _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoFR, _a_P_CurrentKolOnvFR, "", "",
+                _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoFR, _a_P_CurrentKolNoFR, "", "",
                     _a_P_CurrentKalaCodeFR, _a_P_CurrentKalaOnvFR, _a_P_CurrentMeghdarFR, 0, 0, 0,
                     _a_P_CurrentFeeFR, _a_P_CurrentJamFR, "1", 0, "پولي فروش", _a_P_TypeHavaleTitle, "پرداخت", 1,
                     "",
@@ -2303,9 +2303,10 @@ public class FrHavale : Form
             var ep = new IPEndPoint(IPAddress.Any, 9876);
             var bytes = _o_udp2.Receive(ref ep);
             var s = Encoding.ASCII.GetString(bytes);
-            if (Convert.ToInt16(s) != _counter)
+            short _received;
+            if (short.TryParse(s, out _received) && _received != _counter)
             {
-                _counter = Convert.ToInt16(s);
+                _counter = _received;
             }
         }
     }
@@ -2551,7 +2552,7 @@ public class FrHavale : Form
             else if (_a_P_TypeHavaleID == "150")
                 _a_P_AvgFeeFR = new AriaFormat()._a_G_RoundMablagh(_a_P_SumJamFR / (_a_P_SumMeghdarFR * 100),
                     FrParameters._isNotRounding, false);
-            else _a_P_AvgFeeFR = new AriaFormat()._a_G_RoundMablagh(_a_P_SumJamFR / _a_P_SumMeghdarFR * 1000000, FrParameters._isNotRounding, false);
+            else _a_P_AvgFeeFR = new AriaFormat()._a_G_RoundMablagh(_a_P_SumJamFR / (_a_P_SumMeghdarFR * 10000), FrParameters._isNotRounding, false);
         }
         else
         {

@@ -136,13 +136,13 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
 
                 if (value)
                 {
-                    this._o_TxTFee.Text = "کمیسیون";
+                    this._o_lblFee.Text = "کمیسیون";
                     this._o_TxTMeghdar.Enabled = false;
                 }
                 else
                 {
                     this._o_TxTMeghdar.Enabled = true;
-                    this._o_TxTFee.Text = "فی";
+                    this._o_lblFee.Text = "فی";
                 }
             }
         }
@@ -524,6 +524,7 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
 
                 this._o_frmDate._a_P_Date1 = this._a_P_Date;
                 this._o_frmDate.ShowDialog();
+                this._o_frmDate.Dispose();
             }
         }
         private void _o_frmDate__a_e_enterKeyDate(string Date1)

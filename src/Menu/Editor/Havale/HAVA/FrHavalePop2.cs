@@ -84,7 +84,7 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
             }
         }
 
-        public string _a_P_Title { get { return _typeKala; } set { _o_TxTTitleKh.Text = value; _typeKala = value; } }
+        public string _a_P_Title { get { return _typeKala; } set { _o_TxTTitleKh.Text = value; _o_TxTTitleFr.Text = value; _typeKala = value; } }
         public int _a_P_SanadNoKh
         {
             get { return _sanadNoKh; }
@@ -453,6 +453,7 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
                 _o_frmDate._a_e_enterKeyDate += new FrPopGetDate._a_E_Key(_o_frmDate__a_e_enterKeyDate);
                 _o_frmDate._a_P_Date1 = _a_P_Date;
                 _o_frmDate.ShowDialog();
+                _o_frmDate.Dispose();
             }
         }
 

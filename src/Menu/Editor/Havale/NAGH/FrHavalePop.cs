@@ -326,7 +326,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                     {
                         try
                         {
-                            _a_P_Meghdar = new WelriBex.AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Fee * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_Meghdar = _a_P_Fee == 0 ? 0 : new WelriBex.AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Fee * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch { _a_P_Meghdar = 0; }
                     }
@@ -359,7 +359,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                     {
                         try
                         {
-                            _a_P_Meghdar = new WelriBex.AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Fee * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_Meghdar = _a_P_Fee == 0 ? 0 : new WelriBex.AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Fee * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch { _a_P_Meghdar = 0; }
                     }
@@ -555,6 +555,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                 _o_frmDate._a_e_enterKeyDate += _o_frmDate__a_e_enterKeyDate;
                 _o_frmDate._a_P_Date1 = this._a_P_Date;
                 _o_frmDate.ShowDialog();
+                _o_frmDate.Dispose();
             }
         }
         private void _o_frmDate__a_e_enterKeyDate(String Date1)

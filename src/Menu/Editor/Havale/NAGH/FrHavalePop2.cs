@@ -310,11 +310,10 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                             // This gets the quantity from the total when no quantity was typed.
                             // Example with _ayarMabna 750: total 1,063.83 at rate 1,000 gives
                             // about 4.6083, which matches the forward formula. Other _ayarMabna
-                            // values scale the result by 750 / _ayarMabna. A zero rate makes the
-                            // divisor zero. Double division then gives Infinity or NaN instead of
-                            // throwing, so the catch is reached only if the rounding call or the
-                            // setter throws.
-                            _a_P_MeghdarKh = new AriaFormat()._a_G_Rounding(((_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
+                            // values scale the result by 750 / _ayarMabna. A zero rate gives a
+                            // quantity of zero. Otherwise the catch is reached only if the
+                            // rounding call or the setter throws.
+                            _a_P_MeghdarKh = _a_P_FeeKh == 0 ? 0 : new AriaFormat()._a_G_Rounding(((_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -359,7 +358,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                     {
                         try
                         {
-                            _a_P_MeghdarKh = new AriaFormat()._a_G_Rounding(((_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
+                            _a_P_MeghdarKh = _a_P_FeeKh == 0 ? 0 : new AriaFormat()._a_G_Rounding(((_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -463,7 +462,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                     {
                         try
                         {
-                            _a_P_MeghdarFr = new AriaFormat()._a_G_Rounding(((_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
+                            _a_P_MeghdarFr = _a_P_FeeFr == 0 ? 0 : new AriaFormat()._a_G_Rounding(((_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -502,7 +501,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                     {
                         try
                         {
-                            _a_P_MeghdarFr = new AriaFormat()._a_G_Rounding(((_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
+                            _a_P_MeghdarFr = _a_P_FeeFr == 0 ? 0 : new AriaFormat()._a_G_Rounding(((_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083)) * 750 / FrParameters._ayarMabna), FrParameters._isNotRounding);
                         }
                         catch
                         {                                                    
@@ -857,6 +856,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH
                 _o_frmDate._a_e_enterKeyDate += new FrPopGetDate._a_E_Key(_o_frmDate__a_e_enterKeyDate);
                 _o_frmDate._a_P_Date1 = _a_P_Date;
                 _o_frmDate.ShowDialog();
+                _o_frmDate.Dispose();
             }
         }
 

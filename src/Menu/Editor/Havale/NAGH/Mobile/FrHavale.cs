@@ -1567,8 +1567,8 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
                         _kolNo = _a_P_CurrentKolNoFR;
                     // Space recomputes the same balances as row entry, whatever the network
                     // setting.
-                    _a_P_MandeGNS = new _a_C_OnvJoz_db()._a_G_GetMandeGNSJoz(_kolNo, _a_P_TypeHavaleID, "حواله");//مانده گرم حسابداری
-                    _a_P_MandeRial = new _a_C_OnvJoz_db()._a_G_GetMandeNagJoz(_kolNo, _a_P_TypeHavaleID, "حواله");//مانده ريال
+                    _a_P_MandeGNS = new _a_C_OnvJoz_db()._a_G_GetMandeGNSJoz(_kolNo, _a_P_TypeHavaleID, "نقدی");//مانده گرم حسابداری
+                    _a_P_MandeRial = new _a_C_OnvJoz_db()._a_G_GetMandeNagJoz(_kolNo, _a_P_TypeHavaleID, "نقدی");//مانده ريال
                     _a_P_MandeGnsKol = new _a_C_OnvJoz_db()._a_G_GetMandeJoz(_kolNo);
                     _a_P_MandeRialKol = new _a_C_OnvJoz_db()._a_G_GetMandeJozRial(_kolNo);
                     _a_P_MandeTarazEmrooz = _a_P_SumMeghdarKH - _a_P_SumMeghdarFR;
@@ -1654,7 +1654,7 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
 
                 FrMoeinArz Frm = new FrMoeinArz();
                 Frm._a_P_id = _a_P_id;
-                Frm._a_P_id = _a_P_TypeUsID;
+                Frm._a_P_TypeUsID = _a_P_TypeUsID;
                 Frm.Location = new Point(0, 0);
                 Frm._a_P_TypeForm = false;
                 Frm.ShowDialog();
@@ -1665,7 +1665,7 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
 
                 FrMoein Frm = new FrMoein();
                 Frm._a_P_id = _a_P_id;
-                Frm._a_P_id = _a_P_TypeUsID;
+                Frm._a_P_TypeUsID = _a_P_TypeUsID;
                 Frm.Location = new Point(0, 0);
                 Frm._a_P_TypeForm = false;
                 Frm.ShowDialog();
@@ -1739,7 +1739,7 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
                 // An edit keeps the popup's SanadNo and rewrites the record numbered
                 // _currentID4Edit, which was stored when the edit dialog opened.
                 _f_UP(_currentID4Edit, KolNo, KolOnv, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle,"", Meghdar, Fee, Jam, "", FeeHazine, JamHazine, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, SanadNo, myDate, _a_P_id);
-                new _a_C_Factor_db()._a_G_InsertLOG_ALL(_id, int.Parse(new _a_C_Moein_db()._a_G_getID_LOG()), _TypeTrans, false.ToString(), _a_P_id);
+                new _a_C_Factor_db()._a_G_InsertLOG_ALL(SanadNo, int.Parse(new _a_C_Moein_db()._a_G_getID_LOG()), _TypeTrans, false.ToString(), _a_P_id);
                 _f_setDataUp();
             }
         }
@@ -1758,7 +1758,7 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
             // Arguments are positional. The KhFr pair is 0 for the buy document and 1 for the sell
             // one. Both sides get empty expense text with zero expense fee and total, and Shomare
             // is 0.
-            _f_INS2(KolNoKh, KolNoFr, KolOnvKh, KolOnvFr, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle, "خرید" + KolOnvFr, "فروش" + KolNoFr, MeghdarKh, MeghdarFr, FeeKh, FeeFr, JamKh, JamFr, "", "", 0, 0, 0, 0, _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, _a_P_TypeHavaleID, 0, 0, 0, 1, SanadNoKh, SanadNoFr, myDate, _a_P_id);
+            _f_INS2(KolNoKh, KolNoFr, KolOnvKh, KolOnvFr, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle, "خرید" + KolOnvFr, "فروش" + KolOnvKh, MeghdarKh, MeghdarFr, FeeKh, FeeFr, JamKh, JamFr, "", "", 0, 0, 0, 0, _a_P_TypeHavaleTitle, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, _a_P_TypeHavaleID, 0, 0, 0, 1, SanadNoKh, SanadNoFr, myDate, _a_P_id);
             _f_setData();
         }
 
@@ -1973,12 +1973,12 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
                     // Factor and ledger lines are removed first because their arguments are read
                     // from the current grid row. Outside network mode, _f_DEL rebinds the grid,
                     // and after that the current row points at another record.
-                    _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoKH, _a_P_CurrentKolOnvKH, "", "", _a_P_CurrentKalaCodeKH, _a_P_CurrentKalaOnvKH, _a_P_CurrentMeghdarKH, 0, 0, 0, _a_P_CurrentFeeKH, _a_P_CurrentJamKH, "0", 0, "پولي خريد", _a_P_TypeHavaleTitle, "دريافت", 0, "", "پرداخت", _a_P_CurrentHazinehJamKH);
+                    _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoKH, _a_P_CurrentKolNoKH, "", "", _a_P_CurrentKalaCodeKH, _a_P_CurrentKalaOnvKH, _a_P_CurrentMeghdarKH, 0, 0, 0, _a_P_CurrentFeeKH, _a_P_CurrentJamKH, "0", 0, "پولي خريد", _a_P_TypeHavaleTitle, "دريافت", 0, "", "پرداخت", _a_P_CurrentHazinehJamKH);
                     _f_DEL(_currentID4Edit, _a_P_CurrentKolNoKH, _a_P_CurrentKolOnvKH, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle,"", _a_P_CurrentMeghdarKH, _a_P_CurrentFeeKH, _a_P_CurrentJamKH, _a_P_CurrentHazinehFeeKH, _a_P_CurrentHazinehJamKH, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, 0, _a_P_Date, _a_P_id);
                 }
                 else
                 {
-                    _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoFR, _a_P_CurrentKolOnvFR, "", "", _a_P_CurrentKalaCodeFR, _a_P_CurrentKalaOnvFR, _a_P_CurrentMeghdarFR, 0, 0, 0, _a_P_CurrentFeeFR, _a_P_CurrentJamFR, "1", 0, "پولي فروش", _a_P_TypeHavaleTitle, "پرداخت", 1, "", "دريافت", 0);
+                    _f_DeleteFactor(_currentID4Edit, _a_P_CurrentSanadNoFR, _a_P_CurrentKolNoFR, "", "", _a_P_CurrentKalaCodeFR, _a_P_CurrentKalaOnvFR, _a_P_CurrentMeghdarFR, 0, 0, 0, _a_P_CurrentFeeFR, _a_P_CurrentJamFR, "1", 0, "پولي فروش", _a_P_TypeHavaleTitle, "پرداخت", 1, "", "دريافت", 0);
                     _f_DEL(_currentID4Edit, _a_P_CurrentKolNoFR, _a_P_CurrentKolOnvFR, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, "", _a_P_CurrentMeghdarFR, _a_P_CurrentFeeFR, _a_P_CurrentJamFR, 0, 0, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, 0, _a_P_Date, _a_P_id);
                 }
             }
@@ -2168,9 +2168,10 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
                 Byte[] D2 = _o_udp2.Receive(ref endpoint);
                 string R2 = Encoding.ASCII.GetString(D2);
                 // Blocks on Receive and adopts any counter value that differs from the local one.
-                if (Convert.ToInt16(R2) != _counter)
+                short _received;
+                if (short.TryParse(R2, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(R2);
+                    _counter = _received;
                 }
             }
         }

@@ -294,7 +294,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                         }
                         catch { _a_P_Jam = 0; }
                     }
-                    else
+                    else if (_a_P_Fee != 0)
                     {
                         try
                         {
@@ -327,7 +327,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                             catch { _a_P_Fee = 0; }
                         }
                     }
-                    else
+                    else if (_a_P_Fee != 0)
                     {
                         try
                         {
@@ -550,6 +550,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                 _o_frmDate._a_e_enterKeyDate += _o_frmDate__a_e_enterKeyDate;
                 _o_frmDate._a_P_Date1 = _a_P_Date;
                 _o_frmDate.ShowDialog();
+                _o_frmDate.Dispose();
             }
         }
         private void _o_frmDate__a_e_enterKeyDate(string Date1)

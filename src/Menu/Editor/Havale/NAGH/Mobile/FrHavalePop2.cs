@@ -345,7 +345,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                         try
                         {
                             //k/g
-                            _a_P_MeghdarKh = new AriaFormat()._a_G_Rounding(_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_MeghdarKh = _a_P_FeeKh == 0 ? 0 : new AriaFormat()._a_G_Rounding(_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -394,7 +394,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                         try
                         {
                             //k/g
-                            _a_P_MeghdarKh = new AriaFormat()._a_G_Rounding(_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_MeghdarKh = _a_P_FeeKh == 0 ? 0 : new AriaFormat()._a_G_Rounding(_a_P_JamKh / (_a_P_FeeKh * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -511,7 +511,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                         try
                         {
                             //k/g
-                            _a_P_MeghdarFr = new AriaFormat()._a_G_Rounding(_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_MeghdarFr = _a_P_FeeFr == 0 ? 0 : new AriaFormat()._a_G_Rounding(_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -552,7 +552,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                         try
                         {
                             //k/g
-                            _a_P_MeghdarFr = new AriaFormat()._a_G_Rounding(_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
+                            _a_P_MeghdarFr = _a_P_FeeFr == 0 ? 0 : new AriaFormat()._a_G_Rounding(_a_P_JamFr / (_a_P_FeeFr * 750 / 705 / 4.6083) * 750 / FrParameters._ayarMabna, FrParameters._isNotRounding);
                         }
                         catch
                         {
@@ -891,6 +891,7 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
                 _o_frmDate._a_e_enterKeyDate += new FrPopGetDate._a_E_Key(_o_frmDate__a_e_enterKeyDate);
                 _o_frmDate._a_P_Date1 = _a_P_Date;
                 _o_frmDate.ShowDialog();
+                _o_frmDate.Dispose();
             }
         }
         private void _o_frmDate__a_e_enterKeyDate(string Date1)

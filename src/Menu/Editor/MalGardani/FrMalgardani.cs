@@ -1170,12 +1170,14 @@ namespace Telbelio.Menu.Editor.MalGardani
             {
                 // Invoice and ledger lines are removed before the row itself, using the voucher
                 // number the caller looked up while the row still existed. Any exception is
-                // swallowed: if the first delete throws, the row stays and the user sees no
-                // message.
+                // shown to the user: if the first delete throws, the row stays.
                 _f_DeleteFactor(ShoSanad,KolNoBed, KolNoBes , MalTypeTrans + " " + MalType ,MalType,_a_P_TypeMalTitle , 0 , 0 , 0 ,0 , 0 , MalJam, "پرداخت",0, "پرداخت", "ريال", "پرداخت");
                 new _a_C_Malgardani_db()._a_G_Delete(MalNo, MalDate, KolNoBes, KolOnvBes, MalHesabOnvBes, MalHesabNoBes, MalCardNoBes, MalBankBes, MalSharhBes, MalTelBes, KolNoBed, KolOnvBed,MalHesabOnvBed,MalHesabNoBed, MalCardNoBed, MalBankBed, MalSharhBed, MalTelBed, MalJam, MalType, MalTypeTrans, UsID);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
 
@@ -1328,9 +1330,10 @@ namespace Telbelio.Menu.Editor.MalGardani
                 byte[] sb =  _o_udp2.Receive(ref object_ip);
                 string s = Encoding.ASCII.GetString(sb);
                 // Only the last value received is kept.
-                if (Convert.ToInt16(s) != _counter)
+                short _received;
+                if (short.TryParse(s, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(s);
+                    _counter = _received;
                 }
             }
         }
@@ -1586,9 +1589,13 @@ namespace Telbelio.Menu.Editor.MalGardani
                     _a_P_SumJamBed = 0;
                     _a_P_SumJamBes = _o_grid._a_g_SumClm(18, 19, "PAR");
         	        break;
+                default:
+                    _a_P_SumJamBes = _o_grid._a_g_SumClm(18, 19, "DAR");
+                    _a_P_SumJamBed = _o_grid._a_g_SumClm(18, 19, "PAR");
+                    break;
             }
-            // Report types 4 to 6 have no case above. Both labels keep their previous totals, and
-            // the balance is recomputed from them.
+            // Report types 4 to 6 use the full-list rule, and the balance is recomputed from the
+            // labels.
             _a_P_SumJamBalance = _a_P_SumJamBes - _a_P_SumJamBed;
             
         }
@@ -1740,7 +1747,7 @@ namespace Telbelio.Menu.Editor.MalGardani
             {
                 _o_frmMalPop = new FrMalPop();
                 _o_frmMalPop._a_P_TypeTrans = false;
-                _o_frmMalPop._a_P_TypeCode = _a_P_CurrentTypeTransMal;
+                _o_frmMalPop._a_P_TypeCode = _a_P_TypeMal;
                 _o_frmMalPop._a_P_DAR_PAR = true;
                 _o_frmMalPop._a_P_TypeTransMal = FrMalPop._en_TypeTransMal.DAR.ToString();
                 _o_frmMalPop._a_P_Date = _a_P_Date;
@@ -1763,7 +1770,7 @@ namespace Telbelio.Menu.Editor.MalGardani
             {
                 _o_frmMalPop = new FrMalPop();
                 _o_frmMalPop._a_P_TypeTrans = false;
-                _o_frmMalPop._a_P_TypeCode = _a_P_CurrentTypeTransMal;
+                _o_frmMalPop._a_P_TypeCode = _a_P_TypeMal;
                 _o_frmMalPop._a_P_DAR_PAR = true;
                 _o_frmMalPop._a_P_TypeTransMal = FrMalPop._en_TypeTransMal.ENT.ToString();
                 _o_frmMalPop._a_P_Date = _a_P_Date;
@@ -1785,7 +1792,7 @@ namespace Telbelio.Menu.Editor.MalGardani
             {
                 _o_frmMalPop = new FrMalPop();
                 _o_frmMalPop._a_P_TypeTrans = false;
-                _o_frmMalPop._a_P_TypeCode = _a_P_CurrentTypeTransMal;
+                _o_frmMalPop._a_P_TypeCode = _a_P_TypeMal;
                 _o_frmMalPop._a_P_DAR_PAR = false;
                 _o_frmMalPop._a_P_TypeTransMal = FrMalPop._en_TypeTransMal.PAR.ToString();
                 _o_frmMalPop._a_P_Date = _a_P_Date;
@@ -1809,7 +1816,7 @@ namespace Telbelio.Menu.Editor.MalGardani
                 // and the popup opens in edit-voucher mode with a remaining amount of 0.
                 _o_frmMalPop2 = new FrMalPop2();
                 _o_frmMalPop2._a_P_TypeTrans = false;
-                _o_frmMalPop2._a_P_TypeCode = _a_P_CurrentTypeTransMal;
+                _o_frmMalPop2._a_P_TypeCode = _a_P_TypeMal;
                 _o_frmMalPop2._a_P_DAR_PAR = true;
                 _o_frmMalPop2._a_P_Date = _a_P_Date;
                 _o_frmMalPop2._a_P_KolNoBes = _a_P_CurrentKolNoBes;

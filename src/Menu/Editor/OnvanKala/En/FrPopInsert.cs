@@ -155,7 +155,7 @@ namespace Telbelio.Menu.Editor.OnvanKala.En
             if (_a_P_CodeCtrl1 == "-1")
             {
                 // Length defaults to 0 until the caller sets it.
-                if (_a_P_Code.Length == _a_P_Length)
+                if (_a_P_Code != "-1" && _a_P_Code.Length == _a_P_Length)
                 {
                     // The handler runs before Close so the caller can still read Code and Name. A
                     // handler must be attached before saving, or Invoke throws.

@@ -185,7 +185,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
                 _a_P_Code = Data[0];
                 _a_P_Name = Data[1];
                 // Only type 0 items get an editable purity loaded from the database. If that load
-                // throws, the error is swallowed and the previous purity value stays.
+                // throws, the error is shown and the purity box is cleared.
                 if (new Classes.Db.Report.Kardex._a_C_Kardex_db()._a_G_GetTypeCode(_a_P_Code) == 0)
                 {
                     _o_TxTAyar.Enabled = true;
@@ -193,7 +193,11 @@ namespace Telbelio.Menu.Editor.OnvanKala
                     {
                         _a_P_Ayar = new Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_GetAyarKala(_a_P_Code);
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        _o_TxTAyar.Text = "";
+                        MessageBox.Show(ex.Message);
+                    }
                 }
                 else
                 {

@@ -41,10 +41,10 @@ namespace Telbelio.Menu.Editor.OnvanKala
 
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            // The size always comes from this fixed 150 x 50 base, not from the designer
-            // ClientSize. For example, factors 1.5 and 1.2 give 225 x 60.
-            double num = 50.0;
-            double num2 = 150.0;
+            // The size comes from the designer ClientSize scaled by the factors. For example,
+            // factors 1.5 and 1.2 turn a 200 x 50 client area into 300 x 60.
+            double num = base.ClientSize.Height;
+            double num2 = base.ClientSize.Width;
             double num3 = Convert.ToDouble(num2) * ZaribX;
             double num4 = Convert.ToDouble(num) * ZaribY;
             base.Size = new Size(Convert.ToInt32(num3), Convert.ToInt32(num4));

@@ -245,6 +245,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
             this._o_TxTSumPoorsantDarsad.TabIndex = 5;
             this._o_TxTSumPoorsantDarsad.Text = "0";
             this._o_TxTSumPoorsantDarsad.TextAlign = HorizontalAlignment.Center;
+            this._o_TxTSumPoorsantDarsad.KeyDown += new KeyEventHandler(this.KeyDownCtrls);
             // 
             // _o_TxTSumPoorsantKarmozd
             // 
@@ -387,6 +388,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
             this._o_btnCancel.Size = new System.Drawing.Size(68, 69);
             this._o_btnCancel.TabIndex = 20;
             this._o_btnCancel.UseVisualStyleBackColor = false;
+            this._o_btnCancel.Click += new EventHandler((sender, e) => this.Close());
             // 
             // _o_lblHesabPoorsant
             // 

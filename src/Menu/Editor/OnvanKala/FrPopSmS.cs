@@ -373,7 +373,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 9:
-                                if (this._o_sms2._a_G_SendSmsPattern1(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_sms2._a_G_SendSmsPattern9(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
@@ -477,7 +477,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
                             this._a_P_CurrentSharh,
                             this._a_P_Part,
                             this._a_P_CurrentTele,
-                            this._a_P_ONVAN,
+                            this._a_P_CurrentONVAN,
                             this._a_P_id);
                         flag = false;
                     }

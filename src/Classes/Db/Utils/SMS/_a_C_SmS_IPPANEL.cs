@@ -48,6 +48,9 @@ namespace Telbelio.Classes.Db.Utils.SMS
         public bool _a_G_SendSmsPattern8(string TelNo, string Matn, string Sender, string UserName, string Password, string PatternCode, string[] Fields, string[] Values)
         { return _f_SendPattern(8, TelNo, Sender, UserName, Password, PatternCode, Fields, Values); }
 
+        public bool _a_G_SendSmsPattern9(string TelNo, string Matn, string Sender, string UserName, string Password, string PatternCode, string[] Fields, string[] Values)
+        { return _f_SendPattern(9, TelNo, Sender, UserName, Password, PatternCode, Fields, Values); }
+
         public bool _a_G_SendSmsPattern10(string TelNo, string Matn, string Sender, string UserName, string Password, string PatternCode, string[] Fields, string[] Values)
         { return _f_SendPattern(10, TelNo, Sender, UserName, Password, PatternCode, Fields, Values); }
 

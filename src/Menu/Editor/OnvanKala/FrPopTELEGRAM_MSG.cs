@@ -61,10 +61,10 @@ namespace Telbelio.Menu.Editor.OnvanKala
 
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            // Starts from a fixed 380x160 base times the screen factors. For example, 1.25 and 1.0
-            // give 475x160.
+            // Starts from a fixed 509x160 base times the screen factors. For example, 1.25 and 1.0
+            // give 636x160.
             double Height = 160;
-            double Width = 380;
+            double Width = 509;
             double ResWidth = Convert.ToDouble(Width) * ZaribX;
             double ResHeight = Convert.ToDouble(Height) * ZaribY;
             this.Size = new Size(Convert.ToInt32(ResWidth), Convert.ToInt32(ResHeight));

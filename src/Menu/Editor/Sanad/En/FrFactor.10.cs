@@ -112,16 +112,19 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                     Classes.Db.Print.Factor11 _l_R_Report11 = new Classes.Db.Print.Factor11();
                     _l_R_Report11.SetDataSource(_o_ds);
                     _l_R_Report11.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report11);
                 }
                 else if (FrParameters._typeFactorForosh == "2") {
                     Classes.Db.Print.Factor1 _l_R_Report1 = new Classes.Db.Print.Factor1();
                     _l_R_Report1.SetDataSource(_o_ds);
                     _l_R_Report1.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report1);
                 }
                 else if (FrParameters._typeFactorForosh == "3") {
                     Classes.Db.Print.Factor2 _l_R_Report2 = new Classes.Db.Print.Factor2();
                     _l_R_Report2.SetDataSource(_o_ds);
                     _l_R_Report2.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report2);
                 }
                 else if (FrParameters._typeFactorForosh == "4") {
                     _l_R_Report5.SetDataSource(_o_ds);
@@ -155,6 +158,8 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                     _l_R_Report.SetDataSource(_o_ds);
                     _l_R_Report.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
+                _f_closeReports(_l_R_Report, _l_R_Report33, _l_R_Report333, _l_R_Report4, _l_R_Report5, _l_R_Report6,
+                                _l_R_Report7, _l_R_Report8, _l_R_Report9, _l_R_Report888, _l_R_Report888c);
                 #endregion
 
             }
@@ -225,16 +230,19 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                     Classes.Db.Print.Factor11 _l_R_Report11 = new Classes.Db.Print.Factor11();
                     _l_R_Report11.SetDataSource(_o_ds);
                     _l_R_Report11.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report11);
                 }
                 else if (FrParameters._typeFactor == "2") {
                     Classes.Db.Print.Factor1 _l_R_Report1 = new Classes.Db.Print.Factor1();
                     _l_R_Report1.SetDataSource(_o_ds);
                     _l_R_Report1.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report1);
                 }
                 else if (FrParameters._typeFactor == "3") {
                     Classes.Db.Print.Factor2 _l_R_Report2 = new Classes.Db.Print.Factor2();
                     _l_R_Report2.SetDataSource(_o_ds);
                     _l_R_Report2.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
+                    _f_closeReports(_l_R_Report2);
                 }
                 else if (FrParameters._typeFactor == "4") {
                     _l_R_Report5.SetDataSource(_o_ds);
@@ -266,6 +274,8 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                     _l_R_Report.SetDataSource(_o_ds);
                     _l_R_Report.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
+                _f_closeReports(_l_R_Report, _l_R_Report33, _l_R_Report333, _l_R_Report4, _l_R_Report5, _l_R_Report6,
+                                _l_R_Report7, _l_R_Report8, _l_R_Report9, _l_R_Report888, _l_R_Report888c);
                 #endregion
 
             }
@@ -362,6 +372,13 @@ namespace Telbelio.Menu.Editor.Sanad.En {
             }
 
 
+        }
+
+        private static void _f_closeReports(params CrystalDecisions.CrystalReports.Engine.ReportDocument[] _l_R_Reports) {
+            foreach (CrystalDecisions.CrystalReports.Engine.ReportDocument _l_R_Doc in _l_R_Reports) {
+                _l_R_Doc.Close();
+                _l_R_Doc.Dispose();
+            }
         }
         #endregion
     }

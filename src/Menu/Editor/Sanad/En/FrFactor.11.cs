@@ -73,18 +73,21 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     var print_11 = new Factor11();
                     print_11.SetDataSource(_o_ds);
                     print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_11.Close(); print_11.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "2")
                 {
                     var print_1 = new Factor1();
                     print_1.SetDataSource(_o_ds);
                     print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_1.Close(); print_1.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "3")
                 {
                     var print_2 = new Factor2();
                     print_2.SetDataSource(_o_ds);
                     print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_2.Close(); print_2.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "4")
                 {
@@ -123,6 +126,17 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     print.SetDataSource(_o_ds);
                     print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }
+                print.Close(); print.Dispose();
+                print_33333333.Close(); print_33333333.Dispose();
+                print_3333333.Close(); print_3333333.Dispose();
+                print_4.Close(); print_4.Dispose();
+                print_5.Close(); print_5.Dispose();
+                print_6.Close(); print_6.Dispose();
+                print_7.Close(); print_7.Dispose();
+                print_8.Close(); print_8.Dispose();
+                print_9.Close(); print_9.Dispose();
+                print_88.Close(); print_88.Dispose();
+                print_88_55555555.Close(); print_88_55555555.Dispose();
             }
             else
             {
@@ -165,18 +179,21 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     var print_11 = new Factor11();
                     print_11.SetDataSource(_o_ds);
                     print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_11.Close(); print_11.Dispose();
                 }
                 else if (FrParameters._typeFactor == "2")
                 {
                     var print_1 = new Factor1();
                     print_1.SetDataSource(_o_ds);
                     print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_1.Close(); print_1.Dispose();
                 }
                 else if (FrParameters._typeFactor == "3")
                 {
                     var print_2 = new Factor2();
                     print_2.SetDataSource(_o_ds);
                     print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_2.Close(); print_2.Dispose();
                 }
                 else if (FrParameters._typeFactor == "4")
                 {
@@ -215,6 +232,16 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     print.SetDataSource(_o_ds);
                     print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }
+                print.Close(); print.Dispose();
+                print_33333333.Close(); print_33333333.Dispose();
+                print_3333333.Close(); print_3333333.Dispose();
+                print_4.Close(); print_4.Dispose();
+                print_5.Close(); print_5.Dispose();
+                print_6.Close(); print_6.Dispose();
+                print_7.Close(); print_7.Dispose();
+                print_8.Close(); print_8.Dispose();
+                print_9.Close(); print_9.Dispose();
+                print_88.Close(); print_88.Dispose();
             }
             // An empty token stops the send and shows a message instead; the exported PDF is then
             // left on disk.

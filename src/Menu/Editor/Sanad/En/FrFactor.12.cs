@@ -235,7 +235,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         {
                             // An unparsable or empty amount in column 14 is stored as zero rather
                             // than stopping the save.
-                            _a_P_Jam = Convert.ToDouble(_o_ds._a_C_Factor[i][14].ToString().Trim());
+                            _a_P_Jam = Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_ds._a_C_Factor[i][14].ToString().Trim()));
                         }
                         catch
                         {

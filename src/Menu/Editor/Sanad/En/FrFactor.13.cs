@@ -54,9 +54,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 {
                     try { codeJew = Convert.ToDouble(_o_grid._a_P_DataKey.Rows[i][0].ToString().Trim()); }
                     catch { codeJew = -1; }
-                    // Column 14 and column 5 are read from _a_P_CurrentRow rather than from row i,
-                    // so every pass of the loop uses the selected row's flag and weight.
-                    try { isPul =  Convert.ToBoolean(_o_grid[14, _o_grid._a_P_CurrentRow].Value); }
+                    // Column 14 and column 5 are read from row i, so every pass of the loop uses
+                    // that row's own flag and weight.
+                    try { isPul =  Convert.ToBoolean(_o_grid[14, i].Value); }
                     catch { isPul = false; }
                     try { jew_code = new Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_GetJewCode(codeJew); }
                     catch { jew_code = ""; }
@@ -64,22 +64,21 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     catch { serial_code = -1; }
 
                     try { radif = _o_grid[0, i].Value.ToString().Trim(); }
-                    catch { }
+                    catch { continue; }
 
-                    try { vazn = Convert.ToDouble(_o_grid[5, _o_grid._a_P_CurrentRow].Value.ToString().Trim()); }
+                    try { vazn = Convert.ToDouble(_o_grid[5, i].Value.ToString().Trim()); }
                     catch { vazn = 0; }
 
-                    // Only rows whose code is 113, 116, 121 or 130, or is above 200, are updated
-                    // here; 114 is tested against _a_P_CurrentCodeKala rather than radif, so it
-                    // depends on the selected row. If radif is still empty or not numeric,
+                    // Only rows whose code is 113, 114, 116, 121 or 130, or is above 200, are
+                    // updated here. If radif is still empty or not numeric,
                     // Convert.ToInt32 throws and the loop stops at that row.
-                    if (!(Convert.ToInt32(radif) != 113 && Convert.ToInt32(_a_P_CurrentCodeKala) != 114 && Convert.ToInt32(radif) != 116
+                    if (!(Convert.ToInt32(radif) != 113 && Convert.ToInt32(radif) != 114 && Convert.ToInt32(radif) != 116
                              && Convert.ToInt32(radif) != 121 && Convert.ToInt32(radif) != 130) || Convert.ToInt32(radif) > 200)
                     {
 
-                        // Both branches write the same jewel record. They differ only in the sixth
+                        // Both branches write the same jewel record. They differ in the sixth
                         // argument passed to _a_G_EditMarjoei, which is 0 when the row's column 14
-                        // is set and 1 when it is not.
+                        // is set and 1 when it is not, and in the flag written to the jewel record.
                         if (isPul)
                         {
                             _o_FactorDb._a_G_EditMarjoei(codeJew, _a_P_CurrentSanad, radif, vaznStr, vazn, 0,_a_P_CurrentTypeArz,_a_P_TypeArzSanad,_a_P_id);
@@ -88,7 +87,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         else
                         {
                             _o_FactorDb._a_G_EditMarjoei(codeJew, _a_P_CurrentSanad, radif, vaznStr, vazn, 1, _a_P_CurrentTypeArz, _a_P_TypeArzSanad, _a_P_id);
-                            new Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_EditJewMarjoei(jew_code, false, serial_code, _a_P_id);                         
+                            new Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_EditJewMarjoei(jew_code, true, serial_code, _a_P_id);                         
                         }
                     }
                     // The totals and transfer data are refreshed inside the loop, once per row,
@@ -369,7 +368,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     if (new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isChekStatusLastStatus(new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_getChekFactor(id), id))
                     {
                         int cheque = -1;
-                        if (_a_P_CodeKala == "101")
+                        if (radif == "101")
                             cheque = 0;
                         else cheque = 1;
                         bool _a_DaryaftPardakht=false;

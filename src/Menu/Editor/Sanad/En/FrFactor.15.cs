@@ -395,6 +395,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             // Here the description starts with column 2, while the
                                             // sale cases use column 1.
@@ -462,6 +463,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date, this._a_P_KolNo,
@@ -547,6 +549,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date,
@@ -627,6 +630,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date, this._a_P_KolNo,
@@ -862,7 +866,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             }
                             catch
                             {
-                                cheks = "";
+                                cheksarz = "";
                             }
                             try
                             {

@@ -133,8 +133,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
         /// <summary>
         /// Reads only the first row returned for the cheque. If no row comes back or a value will
-        /// not convert, the error is swallowed. Fields set before the failure keep their new
-        /// values, and later fields keep their old ones.
+        /// not convert, the error is swallowed and all the cheque fields are cleared.
         /// </summary>
         private void _f_setChekList(string ShoChek)
         {
@@ -151,6 +150,12 @@ namespace Telbelio.Menu.Editor.Sanad.En
             }
             catch
             {
+                _a_P_BankCode = "";
+                _a_P_Shobe = "";
+                _a_P_Jari = "";
+                _a_P_Sarresid = "";
+                _a_P_Jam = 0.0;
+                _a_P_StatusChek = "";
             }
         }
 
@@ -272,9 +277,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 }
                 catch
                 {
-                    // Any unreadable cell or lookup error ends the whole check with true, and the
-                    // remaining rows are not examined.
-                    return true;
+                    // An unreadable cell or lookup error skips that row, and the remaining rows
+                    // are still examined.
+                    i++;
+                    continue;
                 }
 
                 i++;
@@ -441,18 +447,21 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             }
 
                             break;
-                        // These lines use the voucher totals, not row values, so they are posted
-                        // once for each grid row of this type.
+                        // These lines use the voucher totals, not row values, so they are skipped
+                        // when the header above has already posted them for the same type.
                         case "فروش":
+                            if (_a_P_NoeSanadTitle == string1) break;
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("140"), _a_P_Sharh, 0, 0.0, _a_P_SumVazn750, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
-                            new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("113"), _a_P_Sharh, 1, 0.0, _a_P_SumVazn750, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750, _a_P_id);
+                            new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("113"), _a_P_Sharh, 1, 0.0, _a_P_SumVazn750, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 0, _a_P_SumJam, 0.0, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0.0, _a_P_id);
                             break;
                         case "پولي خريد":
+                            if (_a_P_NoeSanadTitle == string1) break;
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("145"), _a_P_Sharh, 1, 0.0, _a_P_SumVazn750, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 1, _a_P_SumJam, 0.0, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0.0, _a_P_id);
                             break;
                         case "پولي فروش":
+                            if (_a_P_NoeSanadTitle == string1) break;
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("140"), _a_P_Sharh, 0, 0.0, _a_P_SumVazn750, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
                             new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 0, _a_P_SumJam, 0.0, 0, 0.0, 0.0, 0.0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0.0, _a_P_id);
                             break;

@@ -3146,9 +3146,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
         /// </summary>
         public string _a_G_getCodeKalaKolNo(string CodeKala)
         {
-            // The lookup reads the field _codeKala, not the CodeKala argument.
+            // The lookup reads the CodeKala argument.
             string kolNo = "0";
-            kolNo = new _a_C_Tala_db()._a_G_GetKolNoKala(_codeKala);
+            kolNo = new _a_C_Tala_db()._a_G_GetKolNoKala(CodeKala);
             return kolNo;
         }
 

@@ -179,9 +179,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 if (_a_P_TypeUsID == "اپراتور") return;
                 FrRizHesab _o_frmTaraz = new FrRizHesab();
                 _o_frmTaraz._a_P_id = _a_P_id;
-                // _a_P_id is assigned twice, so the user type overwrites the id set on the line
-                // above. The same pattern appears in the F9 and Ctrl+F9 branches.
-                _o_frmTaraz._a_P_id = _a_P_TypeUsID;
+                _o_frmTaraz._a_P_TypeUsID = _a_P_TypeUsID;
                 _o_frmTaraz.Location = new Point(0, 0);
                 _o_frmTaraz._a_P_TypeForm = false;
                 _o_frmTaraz._a_P_Code = _a_P_KolNo;
@@ -248,7 +246,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 if (_a_P_TypeUsID == "اپراتور") return;
                 FrMoeinArz _o_frmTaraz = new FrMoeinArz();
                 _o_frmTaraz._a_P_id = _a_P_id;
-                _o_frmTaraz._a_P_id = _a_P_TypeUsID;
+                _o_frmTaraz._a_P_TypeUsID = _a_P_TypeUsID;
                 _o_frmTaraz.Location = new Point(0, 0);
                 _o_frmTaraz._a_P_TypeForm = false;
                 _o_frmTaraz.ShowDialog();
@@ -258,7 +256,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 if (_a_P_TypeUsID == "اپراتور") return;
                 FrMoein _o_frmTaraz = new FrMoein();
                 _o_frmTaraz._a_P_id = _a_P_id;
-                _o_frmTaraz._a_P_id = _a_P_TypeUsID;
+                _o_frmTaraz._a_P_TypeUsID = _a_P_TypeUsID;
                 _o_frmTaraz.Location = new Point(0, 0);
                 _o_frmTaraz._a_P_TypeForm = false;
                 _o_frmTaraz.ShowDialog();
@@ -529,8 +527,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 {
                     // A row can take a barcode only if it has a 750-purity weight and an item code
                     // above 200, or if its item type is counted-piece work or stone.
-                    // Convert.ToInt32 throws when the code is not numeric.
-                    if ((_a_P_CurrentVazn750 != 0 && Convert.ToInt32(_a_P_CurrentCodeKala) > 200) || (new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_CurrentCodeKala) == "کار تعدادي" || new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_CurrentCodeKala) == "سنگ"))
+                    // A code that is empty or not numeric does not count as above 200.
+                    int codeKalaNo;
+                    if ((_a_P_CurrentVazn750 != 0 && int.TryParse(_a_P_CurrentCodeKala, out codeKalaNo) && codeKalaNo > 200) || (new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_CurrentCodeKala) == "کار تعدادي" || new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_CurrentCodeKala) == "سنگ"))
                     {
                         _o_frmJFactor = new FrJFactor();
                         _o_frmJFactor._a_e_SabtJew += _o_frmJFactor__a_e_SabtJew;

@@ -666,10 +666,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
         private void _o_TxTDateSabt_Leave(object sender, EventArgs e)
         {
-            if (!new AriaFormat().CtrlDateAll(_a_P_Date))
+            if (!new AriaFormat().CtrlDateAll(_a_P_Date2))
             {
-                _a_P_Date = new AriaDate().DateMbeSh(DateTime.Now, 5);
-                _o_TxTDate.Focus();
+                _a_P_Date2 = new AriaDate().DateMbeSh(DateTime.Now, 5);
+                _o_TxTDateSabt.Focus();
             }
         }
 
@@ -711,12 +711,13 @@ namespace Telbelio.Menu.Editor.Sanad.En
             {
                 IPEndPoint _tmpObject = new IPEndPoint(IPAddress.Any, 9876);
                 // Receive blocks this thread, so the loop ends only when the thread is aborted or
-                // the socket is closed on form close. A payload that is not numeric throws here.
+                // the socket is closed on form close. A payload that is not a short integer is ignored.
                 Byte[] receivedBytes = _o_udp2.Receive(ref _tmpObject);
                 var _tmpMsg = Encoding.ASCII.GetString(receivedBytes);
-                if (Convert.ToInt16(_tmpMsg) != _counter)
+                short _tmpCounter;
+                if (short.TryParse(_tmpMsg, out _tmpCounter) && _tmpCounter != _counter)
                 {
-                    _counter = Convert.ToInt16(_tmpMsg);
+                    _counter = _tmpCounter;
                 }
             }
         }

@@ -716,6 +716,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                 // fraction is discarded.
                                 break;
                             }
+                            if (_SumRigthChar == 0)
+                                _SumRigthChar = _NumberCheckpoint - 1;
                             _NumberCheckpoint++;
                             _SumRigthChar++;
                         }

@@ -215,7 +215,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     else
                         factor_33333333.PrintToPrinter(1, true, 0, 0);
                 }
-                else if (FrParameters._typeFactorForosh == "0000000")
+                else if (FrParameters._typeFactorForosh == "00000000")
                 {
                     factor_3333333.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
@@ -253,6 +253,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_11.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_11.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_11);
                 }
                 else if (FrParameters._typeFactorForosh == "2")
                 {
@@ -262,6 +263,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_1.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_1.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_1);
                 }
                 else if (FrParameters._typeFactorForosh == "3")
                 {
@@ -271,6 +273,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_2.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_2.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_2);
                 }
                 else if (FrParameters._typeFactorForosh == "4")
                 {
@@ -368,6 +371,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     else
                         factor_3.PrintToPrinter(1, true, 0, 0);
                 }
+                _f_closeReports(factor_0, factor_0_0, factor_3, factor_3_3, factor_33, factor_33_33, factor_333, factor_333_333,
+                    factor_3333, factor_3333_3333, factor_33333, factor_33333_33333, factor_333333, factor_333333_333333,
+                    factor_33333333, factor_33333333_33333333, factor_3333333, factor_3333333_3333333, factor_4, factor_5,
+                    factor_6, factor_66, factor_7, factor_8, factor_9, factor_88, factor_88_88);
             }
             else
             {
@@ -553,7 +560,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     else
                         factor_33333333.PrintToPrinter(1, true, 0, 0);
                 }
-                else if (FrParameters._typeFactor == "0000000")
+                else if (FrParameters._typeFactor == "00000000")
                 {
                     factor_3333333.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
@@ -588,6 +595,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_11.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_11.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_11);
                 }
                 else if (FrParameters._typeFactor == "2")
                 {
@@ -597,6 +605,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_1.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_1.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_1);
                 }
                 else if (FrParameters._typeFactor == "3")
                 {
@@ -606,6 +615,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         factor_2.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
                     else
                         factor_2.PrintToPrinter(1, true, 0, 0);
+                    _f_closeReports(factor_2);
                 }
                 else if (FrParameters._typeFactor == "4")
                 {
@@ -696,6 +706,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     else
                         factor_3.PrintToPrinter(1, true, 0, 0);
                 }
+                _f_closeReports(factor_0, factor_0_0, factor_3, factor_3_3, factor_33, factor_33_33, factor_333, factor_333_333,
+                    factor_3333, factor_3333_3333, factor_33333, factor_33333_33333, factor_333333, factor_333333_333333,
+                    factor_33333333, factor_33333333_33333333, factor_3333333, factor_3333333_3333333, factor_4, factor_5,
+                    factor_6, factor_66, factor_7, factor_8, factor_9, factor_88, factor_88_88);
             }
         }
     }

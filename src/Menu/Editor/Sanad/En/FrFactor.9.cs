@@ -21,13 +21,12 @@ public partial class FrFactor : Form
             // the desktop with no prompt.
             if (!Program.IsCloud)
             {
-                var _o_SaveDialog = new SaveFileDialog();
+                using var _o_SaveDialog = new SaveFileDialog();
                 // The dialog's result is ignored, so Cancel is detected only by the empty FileName
-                // below. ".pdf" is always appended, so a name the user typed with ".pdf" ends up
-                // as "name.pdf.pdf".
+                // below. ".pdf" is appended unless the name the user typed already ends with it.
                 _o_SaveDialog.ShowDialog();
                 if (_o_SaveDialog.FileName != "")
-                    _a_Location = _o_SaveDialog.FileName + ".pdf";
+                    _a_Location = _o_SaveDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? _o_SaveDialog.FileName : _o_SaveDialog.FileName + ".pdf";
                 else
                     return;
             }
@@ -41,17 +40,17 @@ public partial class FrFactor : Form
 
             // Every candidate report is created up front, even though only one is exported.
             // Factor11, Factor1 and Factor2 are created only inside their own branches.
-            var _o_RF = new Classes.Db.Print.Factor3();
-            var _o_RF34 = new Classes.Db.Print.Factor33333333();
-            var _o_RF33 = new Classes.Db.Print.Factor3333333();
-            var _o_RF4 = new Classes.Db.Print.Factor4();
-            var _o_RF5 = new Classes.Db.Print.Factor5();
-            var _o_RF6 = new Classes.Db.Print.Factor6();
-            var _o_RF7 = new Classes.Db.Print.Factor7();
-            var _o_RF8 = new Classes.Db.Print.Factor8();
-            var _o_RF9 = new Classes.Db.Print.Factor9();
-            var _o_RF88 = new Classes.Db.Print.Factor88();
-            var _o_RF88Send = new Classes.Db.Print.Factor88();
+            using var _o_RF = new Classes.Db.Print.Factor3();
+            using var _o_RF34 = new Classes.Db.Print.Factor33333333();
+            using var _o_RF33 = new Classes.Db.Print.Factor3333333();
+            using var _o_RF4 = new Classes.Db.Print.Factor4();
+            using var _o_RF5 = new Classes.Db.Print.Factor5();
+            using var _o_RF6 = new Classes.Db.Print.Factor6();
+            using var _o_RF7 = new Classes.Db.Print.Factor7();
+            using var _o_RF8 = new Classes.Db.Print.Factor8();
+            using var _o_RF9 = new Classes.Db.Print.Factor9();
+            using var _o_RF88 = new Classes.Db.Print.Factor88();
+            using var _o_RF88Send = new Classes.Db.Print.Factor88();
 
             // _f_setData4Prn fills _o_ds for the chosen print type and reports whether an image is
             // present. It runs once, before any branch, because every report below binds to _o_ds.
@@ -81,19 +80,19 @@ public partial class FrFactor : Form
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "22")
             {
-                var _o_RF11 = new Classes.Db.Print.Factor11();
+                using var _o_RF11 = new Classes.Db.Print.Factor11();
                 _o_RF11.SetDataSource(_o_ds);
                 _o_RF11.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "2")
             {
-                var _o_RF1 = new Classes.Db.Print.Factor1();
+                using var _o_RF1 = new Classes.Db.Print.Factor1();
                 _o_RF1.SetDataSource(_o_ds);
                 _o_RF1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "3")
             {
-                var _o_RF2 = new Classes.Db.Print.Factor2();
+                using var _o_RF2 = new Classes.Db.Print.Factor2();
                 _o_RF2.SetDataSource(_o_ds);
                 _o_RF2.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
@@ -147,10 +146,10 @@ public partial class FrFactor : Form
 
             if (!Program.IsCloud)
             {
-                var _o_SaveDialog = new SaveFileDialog();
+                using var _o_SaveDialog = new SaveFileDialog();
                 _o_SaveDialog.ShowDialog();
                 if (_o_SaveDialog.FileName != "")
-                    _a_Location = _o_SaveDialog.FileName + ".pdf";
+                    _a_Location = _o_SaveDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? _o_SaveDialog.FileName : _o_SaveDialog.FileName + ".pdf";
                 else
                     return;
             }
@@ -159,17 +158,17 @@ public partial class FrFactor : Form
                 _a_Location = Program.MyDesktopUrl + "\\FACTOR_PRN" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
             }
 
-            var _o_RF = new Classes.Db.Print.Factor3();
-            var _o_RF34 = new Classes.Db.Print.Factor33333333();
-            var _o_RF33 = new Classes.Db.Print.Factor3333333();
-            var _o_RF4 = new Classes.Db.Print.Factor4();
-            var _o_RF5 = new Classes.Db.Print.Factor5();
-            var _o_RF6 = new Classes.Db.Print.Factor6();
-            var _o_RF7 = new Classes.Db.Print.Factor7();
-            var _o_RF8 = new Classes.Db.Print.Factor8();
-            var _o_RF9 = new Classes.Db.Print.Factor9();
-            var _o_RF88 = new Classes.Db.Print.Factor88();
-            var _o_RF88Send = new Classes.Db.Print.Factor88();
+            using var _o_RF = new Classes.Db.Print.Factor3();
+            using var _o_RF34 = new Classes.Db.Print.Factor33333333();
+            using var _o_RF33 = new Classes.Db.Print.Factor3333333();
+            using var _o_RF4 = new Classes.Db.Print.Factor4();
+            using var _o_RF5 = new Classes.Db.Print.Factor5();
+            using var _o_RF6 = new Classes.Db.Print.Factor6();
+            using var _o_RF7 = new Classes.Db.Print.Factor7();
+            using var _o_RF8 = new Classes.Db.Print.Factor8();
+            using var _o_RF9 = new Classes.Db.Print.Factor9();
+            using var _o_RF88 = new Classes.Db.Print.Factor88();
+            using var _o_RF88Send = new Classes.Db.Print.Factor88();
 
             _a_ImageExist = _f_setData4Prn(Telbelio.Menu.Utils.FrParameters._typeFactor);
             // The same order rule applies here: the two exact "0…" codes must come before the
@@ -196,19 +195,19 @@ public partial class FrFactor : Form
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "22")
             {
-                var _o_RF11 = new Classes.Db.Print.Factor11();
+                using var _o_RF11 = new Classes.Db.Print.Factor11();
                 _o_RF11.SetDataSource(_o_ds);
                 _o_RF11.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "2")
             {
-                var _o_RF1 = new Classes.Db.Print.Factor1();
+                using var _o_RF1 = new Classes.Db.Print.Factor1();
                 _o_RF1.SetDataSource(_o_ds);
                 _o_RF1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "3")
             {
-                var _o_RF2 = new Classes.Db.Print.Factor2();
+                using var _o_RF2 = new Classes.Db.Print.Factor2();
                 _o_RF2.SetDataSource(_o_ds);
                 _o_RF2.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }

@@ -809,14 +809,14 @@ namespace Telbelio.Menu.Editor.Sanad.En
 		}
 
 		/// <summary>
-		/// _a_P_ID_Grid is never null, so the outer check always passes. The cell is therefore read
-		/// even when the grid is empty, and this getter is not wrapped in a try/catch.
+		/// The cell is read only when _a_P_ID_Grid is not empty and the serial cell holds a value.
+		/// Otherwise -1 is returned. This getter is not wrapped in a try/catch.
 		/// </summary>
 		public double _a_P_CurrentSerialCode
 		{
 			get
 			{
-				if (_a_P_ID_Grid != null)
+				if (_a_P_ID_Grid != "" && _o_grid[(int)EFactorClmn.jFi_serial_code, _o_grid._a_P_CurrentRow].Value != null)
 				{
 					// Text counts as numeric here only if _a_gToleReshteAdadi reports a nonzero
 					// length. Otherwise the result is -1, so a serial code of -1 means "none".

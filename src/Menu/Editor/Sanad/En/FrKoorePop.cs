@@ -200,10 +200,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     _ayarMaab = new WelriBex.AriaFormat()._a_G_Rounding((_a_P_VaznKol750 * _a_P_Ayar) / FrParameters._ayarMabna,
                             FrParameters._isNotRounding);
                     _a_P_AyarOk = 0;
-                    // E.g. VaznKol 100, AyarAvg 800, Ayar 750: -5000 / -749 × 1000/1002 ≈ 6.662
+                    // E.g. VaznKol 100, AyarAvg 800, Ayar 750: -5000 / -750 × 1000/1002 ≈ 6.653
                     // before rounding.
                     _a_P_VaznOk = new WelriBex.AriaFormat()._a_G_Rounding((_a_P_Ayar * _a_P_VaznKol -
-                        _a_P_AyarAvg * _a_P_VaznKol) / ((1) - _a_P_Ayar) * 1000 / 1002, FrParameters._isNotRounding);
+                        _a_P_AyarAvg * _a_P_VaznKol) / (_a_P_AyarOk - _a_P_Ayar) * 1000 / 1002, FrParameters._isNotRounding);
                     _a_P_CodeKala = "120";
                     _a_P_NameKala = "Doping";
 

@@ -391,10 +391,10 @@ namespace Telbelio.Menu.Editor.Sanad.En
 			}
 			else if (e.KeyCode == System.Windows.Forms.Keys.F12)
 			{
-				// Convert.ToInt32 throws on an empty or non-numeric code, and nothing here catches
-				// it. Only codes above 109 can be flagged as returned, so F12 does nothing for
-				// lower codes.
-				if (System.Convert.ToInt32(_a_P_codeKala) > 109)
+				// An empty or non-numeric code is ignored. Only codes above 109 can be flagged as
+				// returned, so F12 does nothing for lower codes.
+				int codeNumber;
+				if (int.TryParse(_a_P_codeKala, out codeNumber) && codeNumber > 109)
 				{
 					_a_P_Marjoei = !_a_P_Marjoei;
 				}

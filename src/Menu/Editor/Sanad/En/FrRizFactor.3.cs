@@ -29,9 +29,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
             if (_cuurentTabIndex == 7)
             {
                 // The bank balance check runs only for the first document type, with rial control
-                // on, an account code starting "11" and cheque type "وصول". Substring(0, 2) throws
-                // if _a_P_KolNo is shorter than two characters.
-                if (_o_cmbTypeSnd.SelectedIndex == 0 && FrParameters._isCtrlRiali && _a_P_KolNo.Substring(0, 2) == "11" && _a_P_TypeChek == "وصول")
+                // on, an account code starting "11" and cheque type "وصول". A code shorter than
+                // two characters does not match.
+                if (_o_cmbTypeSnd.SelectedIndex == 0 && FrParameters._isCtrlRiali && _a_P_KolNo.StartsWith("11", StringComparison.Ordinal) && _a_P_TypeChek == "وصول")
                 {
                     if (!_f_CtrlMojodiBank(_a_P_KolNo))
                     {
@@ -253,7 +253,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     _o_ds = new Classes.Public.Db.DataSet();
                     // The first row gives column 7 = bank code, 1 = bank title, 2 = branch, 3 =
                     // account, 4 = due date and 5 = amount. If the lookup returns no row, the
-                    // index throws, the catch ignores it and the earlier values stay.
+                    // index throws.
                     new _a_C_Cheques_db()._a_G_ListChek(_a_P_ShoChek, _o_ds._a_C_Cheks);
 
                     // The bank code is overwritten only when one is already set and is not "0".
@@ -268,7 +268,19 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     _a_P_Jam = Convert.ToDouble(_o_ds._a_C_Cheks[0][5].ToString());
 
                 }
-                catch { }
+                catch
+                {
+                    // Only a cheque line (101 or 102) needs the cheque it names; other codes go on.
+                    if (_a_P_codeKala == "101" || _a_P_codeKala == "102")
+                    {
+                        new MsgBox().ShowMessage(Handle.ToInt32(), "Cheque No Not Found",
+                                          "Cheque No  ", "Ok", "", "", MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1,
+                            MessageBoxOptions.RightAlign);
+                        _o_TxTShoChek.Focus();
+                        return;
+                    }
+                }
 
                 _o_CmbBank.Enabled = false;
                 _o_TxTJari.Enabled = false;

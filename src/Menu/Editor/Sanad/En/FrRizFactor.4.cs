@@ -86,6 +86,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     "On W ((Weight))          ,Press Ctrl+Enter, Change Weight Multiple 4.6083 Automatical"
                 });
                 f.ShowDialog();
+                f.Dispose();
             }
             else if (e.KeyCode == Keys.Left)
             {
@@ -111,6 +112,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
 
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                 }
                 else if (_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3)
                 {
@@ -128,6 +130,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
 
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                 }
 
                 // Weight gets focus after the ledger dialog closes, whether or not a row was
@@ -145,8 +148,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
             else if (e.KeyCode == Keys.Return)
             {
                 // ex[0] carries the chosen code and ex[1] its description. It starts as two nulls,
-                // and it stays that way when the 900000 branch matches no type index, so the ex[0]
-                // calls below would then throw.
+                // and when the 900000 branch matches no type index the handler returns before the
+                // ex[0] calls below.
                 var ex = new string[2];
                 _o_ds = new Telbelio.Classes.Public.Db.DataSet();
 
@@ -170,6 +173,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
 
                             _o_frmListTalaMojod.ShowDialog();
+                            _o_frmListTalaMojod.Dispose();
 
                             _o_TxTVazn.Focus();
 
@@ -193,11 +197,13 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
 
                             _o_frmListTalaMojod.ShowDialog();
+                            _o_frmListTalaMojod.Dispose();
 
                             _o_TxTVazn.Focus();
 
                             return;
                         }
+                        else return;
 
                     }
                 }

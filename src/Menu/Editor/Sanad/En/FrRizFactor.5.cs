@@ -434,7 +434,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                 {
                                     // When working on the network, a new voucher that another user
                                     // has since taken gets a fresh voucher number. This applies
-                                    // only when the grid is not empty and the voucher is not being
+                                    // whatever the grid holds (the row test is always true, so a
+                                    // first line is checked too) but not when the voucher is being
                                     // edited, and it avoids two workstations writing into one
                                     // voucher. The title is updated to show the new number.
                                     if (_o_grid._a_p_RowCount > -1)

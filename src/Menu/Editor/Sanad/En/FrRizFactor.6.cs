@@ -287,8 +287,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 _sumDarsad = _totalVazn750;
 
                 double _valueDarsad2 = 0;
-                string _valueDarsad3 = "1." + myDarsad.ToString();
-                AyarDarsad = System.Convert.ToDouble(_valueDarsad3);
+                AyarDarsad = 1 + myDarsad / 100;
 
                 _valueDarsad2 = _sumDarsad * AyarDarsad;
 

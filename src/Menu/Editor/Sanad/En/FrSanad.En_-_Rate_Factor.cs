@@ -45,6 +45,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     try
                     {
                         if (
+                            _cuurentTabIndex == 14 ||
                             _cuurentTabIndex == 15 ||
                             _cuurentTabIndex == 16
                             )
@@ -1118,7 +1119,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             _a_P_Vazn750 = new AriaFormat()._a_G_Rounding(
                                         (
                                                     _a_P_Jam - _a_P_Tedad * _a_P_Karmozd) /
-                                                _a_P_Fee * 4.6083 *
+                                                _a_P_Fee *
                                                 _a_P_Ayar / FrParameters._ayarMabna,
                                                     FrParameters._isNotRounding);
                                         else if (new _a_C_Tala_db().
@@ -2013,11 +2014,11 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                 {
                                     if (_a_P_Fee != 0)
                                     {
-                                        // Weight solved as total / (making charge * count + fee),
+                                        // Weight solved as (total - making charge * count) / fee,
                                         // then raw weight is rebuilt from it by reversing the
                                         // purity scaling.
-                                        _a_P_Vazn750 = new AriaFormat()._a_G_Rounding(_a_P_Jam / (
-                                            _a_P_Karmozd * _a_P_Tedad + _a_P_Fee),
+                                        _a_P_Vazn750 = new AriaFormat()._a_G_Rounding((_a_P_Jam -
+                                            _a_P_Karmozd * _a_P_Tedad) / _a_P_Fee,
                                             FrParameters._isNotRounding);
 
                                         _a_P_Vazn =
@@ -2440,7 +2441,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                             else
                                                 _a_P_Vazn750 = new AriaFormat()._a_G_Rounding(_a_P_Jam / (
                                                 _a_P_Karmozd + _a_P_Fee / 4.6083) *
-                                                FrParameters._ayarMabna / _a_P_Ayar,
+                                                _a_P_Ayar / FrParameters._ayarMabna,
                                             FrParameters._isNotRounding);
                                         }
                                     }

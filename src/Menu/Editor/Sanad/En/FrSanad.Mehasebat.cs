@@ -364,7 +364,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     // purity, serial, account and counterparty from the stored lab record. A lab
                     // number of "0" or an empty one skips the lookup, but the weight and price
                     // recalculation below still runs.
-                    if ((_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3) && (CodeKala == "113" || new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_codeKala) == "کارگاه" || CodeKala == "116"))
+                    if ((_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3) && (CodeKala == "113" || CodeKala == "114" || new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_codeKala) == "کارگاه" || CodeKala == "116"))
                     {
                         if (_a_P_TalaRey != "0" && _a_P_TalaRey != "")
                         {

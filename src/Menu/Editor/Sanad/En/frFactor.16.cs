@@ -174,10 +174,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
             // stored as 70 credit.
             if (typeMandehGhabl == new WelriBex.BelvaTro()._a_P_ConvertPersianToEnglishTypeFactor("بد"))
             {
-                // In this debit branch the extra charges are added unrounded, while the credit
-                // branch below rounds them first. The same input can therefore give a slightly
-                // different current balance depending on the side of the opening balance.
-                myMandehJari = myMandehGhabl + myTotAditional;
+                // In this debit branch the extra charges are rounded before adding, as in the
+                // credit branch below, so both sides of the opening balance give the same result.
+                myMandehJari = myMandehGhabl + new WelriBex.AriaFormat()._a_G_Rounding(myTotAditional, FrParameters._isNotRounding);
                 // A result of exactly zero goes to the else branch and is printed as a credit
                 // balance of 0.
                 if (myMandehJari > 0)

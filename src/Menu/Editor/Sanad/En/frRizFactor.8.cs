@@ -30,6 +30,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         _o_frmListCheks._a_P_TypeList = 4;
                         _o_frmListCheks._a_e_enterKey += _o_frmListCheks__a_e_enterKey;
                         _o_frmListCheks.ShowDialog();
+                        _o_frmListCheks.Dispose();
                     }
             }
             else if (_cuurentTabIndex == 7 && _a_P_TypeChek == "وصول" && _a_P_typeFactorIndex == 0)
@@ -47,6 +48,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         _o_frmListCheks._a_P_TypeList = 1;
                         _o_frmListCheks._a_e_enterKey += _o_frmListCheks__a_e_enterKey;
                         _o_frmListCheks.ShowDialog();
+                        _o_frmListCheks.Dispose();
                     }
             }
 

@@ -393,7 +393,7 @@ namespace Telbelio.Menu.Editor.Sanad
             _o_TxTVaznSang = new _a_C_TxT();//// ایجاد کنترل
             ////// تعریف کنترل ها از لحاظ نوع و تعداد کاراکتر و متن پیش فرض و موقعیت و اینها
             _o_TxTVaznSang._a_p_float = 2;
-            _o_TxTVaznSang._a_p_int = 2;
+            _o_TxTVaznSang._a_p_int = 1;
             _o_TxTVaznSang._a_P_isEnterNextTab = false;
             _o_TxTVaznSang._a_p_lblvalue = false;
             _o_TxTVaznSang._a_p_MaxLength = 5;
@@ -783,7 +783,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_TxTVaznKol._a_p_MaxLength = 5;
                     _o_TxTVaznKol._a_g_SetState(WelriBex.NormeLix.Editor._a_C_AriaTxt._StateTxt.عدداعشاری);
                     _o_TxTVaznSang._a_p_float = 2;
-                    _o_TxTVaznSang._a_p_int = 2;
+                    _o_TxTVaznSang._a_p_int = 1;
                     _o_TxTVaznSang._a_p_MaxLength = 5;
                     _o_TxTVaznSang._a_g_SetState(WelriBex.NormeLix.Editor._a_C_AriaTxt._StateTxt.عدداعشاری);
                 }

@@ -34,6 +34,7 @@ namespace Telbelio.Menu.Editor.Sanad
         private string _kolNo;
         private string _kolOnv;
         private bool _isBarcodeOK = false;
+        private bool _isReported = false;
 
         #endregion
 
@@ -622,6 +623,8 @@ namespace Telbelio.Menu.Editor.Sanad
             // The event matching the transaction type must have a subscriber, because invoking an
             // event with no handlers throws. Totals are read back from the sum boxes, so they are
             // whatever _f_setSumBedBes last wrote.
+            if (_isReported) return;
+            _isReported = true;
             if (_a_P_TypeTransaction == "INS")
             {
                 _a_e_ins(_a_P_CodeKala, _a_P_NameKala, _a_P_SumTedad, _a_P_SumVazn, _a_P_SumVaznSang,
@@ -782,7 +785,7 @@ namespace Telbelio.Menu.Editor.Sanad
             {
                 Close();
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !e.Shift)
             {
                 _o_BtnDelRow_Click(null, null);
             }
@@ -874,6 +877,7 @@ namespace Telbelio.Menu.Editor.Sanad
             else
             {
                 _o_lblBarcode.Visible = true;
+                _o_TxTBarcode.Visible = true;
                 _o_TxTBarcode.Enabled = true;
                 _o_BtnIns.Visible = false;
                 _o_TxTBarcode.Focus();

@@ -156,10 +156,10 @@ namespace Telbelio.Menu.Editor.Sanad
 
 		private void _f_setSize(double ZaribX, double ZaribY)
 		{
-			double height = 300.0;
-			double width = 550.0;
-			// The size comes from the fixed 550x300, not the designer's ClientSize. A factor of
-			// 1.2 on both axes gives 660x360.
+			double height = base.ClientSize.Height;
+			double width = base.ClientSize.Width;
+			// The size comes from the designer's ClientSize. A factor of 1.2 on both axes turns
+			// 780x460 into 936x552.
 			double scaledWidth = Convert.ToDouble(width) * ZaribX;
 			double scaledHeight = Convert.ToDouble(height) * ZaribY;
 			base.Size = new Size(Convert.ToInt32(scaledWidth), Convert.ToInt32(scaledHeight));

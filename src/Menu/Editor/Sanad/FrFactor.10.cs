@@ -239,6 +239,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         }
                         catch
                         {
+                            _MablaghForosh = 0;
                         }
                         // A line with a zero amount gets no share, and its columns 7 to 10 are
                         // left as they were.

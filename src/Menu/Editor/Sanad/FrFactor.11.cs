@@ -329,6 +329,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r30_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r30_Crystal);
                 }
                 else if (FrParameters._typeFactorForosh == "22")//در حالت کنار هم دو کپی بدون تخفیف آخر تفصیلی
                 {
@@ -342,6 +343,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r22_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r22_Crystal);
                 }
                 else if (FrParameters._typeFactorForosh == "2")//در حالت کنار هم دو کپی
                 {
@@ -355,6 +357,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r21_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r21_Crystal);
                 }
                 else if (FrParameters._typeFactorForosh == "3")//در حالت کنار هم دو کپی
                 {
@@ -368,6 +371,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r31_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r31_Crystal);
                 }
                 else if (FrParameters._typeFactorForosh == "4")//در حالت کنار هم دو کپی
                 {
@@ -550,6 +554,11 @@ namespace Telbelio.Menu.Editor.Sanad
 
     
                 }
+                _f_closeReports(_r_Crystal, _r_CrystalCpy, _r2_Crystal, _r2_CrystalCpy, _r3_Crystal, _r3_CrystalCpy,
+                    _r4_Crystal, _r4_CrystalCpy, _r5_Crystal, _r5_CrystalCpy, _r6_Crystal, _r6_CrystalCpy,
+                    _r7_Crystal, _r7_CrystalCpy, _r8_Crystal, _r8_CrystalCpy, _r10_Crystal, _r11_Crystal,
+                    _r12_Crystal, _r122_Crystal, _r13_Crystal, _r13_Crystal8, _r13_Crystal8_8, _r14_Crystal,
+                    _r13_Crystal88, _r13_Crystal88Cpy, _r13_Crystal888, _r13_Crystal888Cpy);
             }
             else
             {
@@ -611,7 +620,7 @@ namespace Telbelio.Menu.Editor.Sanad
                       , " فاکتور شخص انتخابی چاپ شود یا  کل فاکتور اصلی ؟", "!  چاپ فاکتور "
                       , "کل فاکتور", "طرف حساب"
                       , "", MessageBoxButtons.YesNo, MessageBoxIcon.Question
-                      , MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No)
+                      , MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign) == DialogResult.No)
                         _a_lBota = true;
                     else
                         _a_lBota = false;//كل- صادر شود
@@ -810,6 +819,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r30_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r30_Crystal);
                 }
                 else if (FrParameters._typeFactor == "22")//در حالت کنار هم دو کپی بدون تخفیف آخر تفصيلي
                 {
@@ -823,6 +833,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r22_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r22_Crystal);
                 }
                 else if (FrParameters._typeFactor == "2")//در حالت کنار هم دو کپی
                 {
@@ -836,6 +847,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r21_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r21_Crystal);
                 }
                 else if (FrParameters._typeFactor == "3")//در حالت کنار هم دو کپی
                 {
@@ -849,6 +861,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _r31_Crystal.PrintToPrinter(1, true, 0, 0);
                     }
+                    _f_closeReports(_r31_Crystal);
                 }
                 else if (FrParameters._typeFactor == "4")//در حالت کنار هم دو کپی
                 {
@@ -1015,6 +1028,20 @@ namespace Telbelio.Menu.Editor.Sanad
 
 
                 }
+                _f_closeReports(_r_Crystal, _r_CrystalCpy, _r2_Crystal, _r2_CrystalCpy, _r3_Crystal, _r3_CrystalCpy,
+                    _r4_Crystal, _r4_CrystalCpy, _r5_Crystal, _r5_CrystalCpy, _r6_Crystal, _r6_CrystalCpy,
+                    _r7_Crystal, _r7_CrystalCpy, _r8_Crystal, _r8_CrystalCpy, _r10_Crystal, _r11_Crystal,
+                    _r12_Crystal, _r122_Crystal, _r13_Crystal, _r13_Crystal8, _r13_Crystal8_8, _r14_Crystal,
+                    _r13_Crystal88, _r13_Crystal88Cpy, _r13_Crystal888, _r13_Crystal888Cpy);
+            }
+        }
+
+        private static void _f_closeReports(params ReportDocument[] _a_reports)
+        {
+            foreach (ReportDocument _a_report in _a_reports)
+            {
+                _a_report.Close();
+                _a_report.Dispose();
             }
         }
     }

@@ -154,6 +154,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     crystalReportViewer1.ReportSource = o_Rpt_forsh_tax0;
                     crystalReportViewer1.Hide();
                     crystalReportViewer1.PrintReport();
+                    crystalReportViewer1.Dispose();
+                    _f_closeReports(o_Rpt_forsh_tax0, o_Rpt_forsh_tax00);
                 #endregion
             }
             else
@@ -185,6 +187,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     crystalReportViewer1.ReportSource = o_Rpt_forsh_tax0;
                     crystalReportViewer1.Hide();
                     crystalReportViewer1.PrintReport();
+                    crystalReportViewer1.Dispose();
+                    _f_closeReports(o_Rpt_forsh_tax0, o_Rpt_forsh_tax00);
                 #endregion
             }
         }
@@ -215,9 +219,9 @@ namespace Telbelio.Menu.Editor.Sanad
                     SaveFileDialog sfd = new SaveFileDialog();
                     sfd.ShowDialog();
                     // An empty FileName means the dialog was dismissed, and the method returns
-                    // before any data is filled. ".pdf" is always appended to the chosen name.
+                    // before any data is filled. ".pdf" is appended unless the name already ends in it.
                     if (sfd.FileName != "")
-                        path = sfd.FileName + ".pdf";
+                        path = sfd.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? sfd.FileName : sfd.FileName + ".pdf";
                     else
                         return;
                 }
@@ -285,24 +289,28 @@ namespace Telbelio.Menu.Editor.Sanad
                     o_Rpt_factor111.SetDataSource(this._o_ds);
                     o_Rpt_factor111.SetDataSource(this._o_ds);
                     o_Rpt_factor111.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor111);
                 }
                 else if (FrParameters._typeFactorForosh == "22")
                 {//ti
                     Classes.Db.Print.Factor11 o_Rpt_factor11 = new Classes.Db.Print.Factor11();
                     o_Rpt_factor11.SetDataSource(this._o_ds);
                     o_Rpt_factor11.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor11);
                 }
                 else if (FrParameters._typeFactorForosh == "2")
                 {//ri
                     Classes.Db.Print.Factor1 o_Rpt_factor1 = new Classes.Db.Print.Factor1();
                     o_Rpt_factor1.SetDataSource(this._o_ds);
                     o_Rpt_factor1.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor1);
                 }
                 else if (FrParameters._typeFactorForosh == "3")
                 {//ya
                     Classes.Db.Print.Factor2 o_Rpt_factor2 = new Classes.Db.Print.Factor2();
                     o_Rpt_factor2.SetDataSource(this._o_ds);
                     o_Rpt_factor2.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor2);
                 }
                 else if (FrParameters._typeFactorForosh == "4")
                 {//jo
@@ -343,6 +351,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     o_Rpt_factor.SetDataSource(this._o_ds);
                     o_Rpt_factor.ExportToDisk(ExportFormatType.PortableDocFormat, path);
                 }
+                _f_closeReports(o_Rpt_factor, o_Rpt_factor3333, o_Rpt_factor33333, o_Rpt_factor4, o_Rpt_factor5, o_Rpt_factor6, o_Rpt_factor7, o_Rpt_factor8, o_Rpt_factor9, o_Rpt_factor88, o_Rpt_factor888);
                 
             }
             else
@@ -362,7 +371,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     sfd.ShowDialog();
                     // A dismissed dialog returns without exporting, as in the sales branch.
                     if (sfd.FileName != "")
-                        path = sfd.FileName + ".pdf";
+                        path = sfd.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? sfd.FileName : sfd.FileName + ".pdf";
                     else
                         return;
                 }
@@ -412,24 +421,28 @@ namespace Telbelio.Menu.Editor.Sanad
                     Classes.Db.Print.Factor111 o_Rpt_factor111 = new Classes.Db.Print.Factor111();
                     o_Rpt_factor111.SetDataSource(this._o_ds);
                     o_Rpt_factor111.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor111);
                 }
                 else if (FrParameters._typeFactor == "22")
                 {//ti
                     Classes.Db.Print.Factor11 o_Rpt_factor11 = new Classes.Db.Print.Factor11();
                     o_Rpt_factor11.SetDataSource(this._o_ds);
                     o_Rpt_factor11.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor11);
                 }
                 else if (FrParameters._typeFactor == "2")
                 {//ri
                     Classes.Db.Print.Factor1 o_Rpt_factor1 = new Classes.Db.Print.Factor1();
                     o_Rpt_factor1.SetDataSource(this._o_ds);
                     o_Rpt_factor1.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor1);
                 }
                 else if (FrParameters._typeFactor == "3")
                 {//ya
                     Classes.Db.Print.Factor2 o_Rpt_factor2 = new Classes.Db.Print.Factor2();
                     o_Rpt_factor2.SetDataSource(this._o_ds);
                     o_Rpt_factor2.ExportToDisk(ExportFormatType.PortableDocFormat, path);
+                    _f_closeReports(o_Rpt_factor2);
                 }
                 else if (FrParameters._typeFactor == "4")
                 {//jo
@@ -470,6 +483,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     o_Rpt_factor.SetDataSource(this._o_ds);
                     o_Rpt_factor.ExportToDisk(ExportFormatType.PortableDocFormat, path);
                 }
+                _f_closeReports(o_Rpt_factor, o_Rpt_factor3333, o_Rpt_factor33333, o_Rpt_factor4, o_Rpt_factor5, o_Rpt_factor6, o_Rpt_factor7, o_Rpt_factor8, o_Rpt_factor9, o_Rpt_factor88, o_Rpt_factor888);
             }
         }
     }

@@ -60,6 +60,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 Telbelio.Classes.Db.Print.Factor9 _o_report9 = new Telbelio.Classes.Db.Print.Factor9();
                 Telbelio.Classes.Db.Print.Factor88 _o_report88 = new Telbelio.Classes.Db.Print.Factor88();
                 Telbelio.Classes.Db.Print.Factor88 _o_report889 = new Telbelio.Classes.Db.Print.Factor88();
+                try
+                {
 
                 // The choice between the whole invoice and one party's share is offered only when
                 // _a_P_KolNoRizHesab is not empty. Button1 is labelled "کل فاکتور" and Button2
@@ -107,6 +109,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     Telbelio.Classes.Db.Print.Factor111 _o_report11 = new Telbelio.Classes.Db.Print.Factor111();
                     _o_report11.SetDataSource(this._o_ds);
                     _o_report11.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report11);
 
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "22")
@@ -114,18 +117,21 @@ namespace Telbelio.Menu.Editor.Sanad
                     Telbelio.Classes.Db.Print.Factor11 _o_report1 = new Telbelio.Classes.Db.Print.Factor11();
                     _o_report1.SetDataSource(this._o_ds);
                     _o_report1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report1);
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "2")
                 {
                     Telbelio.Classes.Db.Print.Factor1 _o_report1 = new Telbelio.Classes.Db.Print.Factor1();
                     _o_report1.SetDataSource(this._o_ds);
                     _o_report1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report1);
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "3")
                 {
                     Telbelio.Classes.Db.Print.Factor2 _o_reportF2 = new Telbelio.Classes.Db.Print.Factor2();
                     _o_reportF2.SetDataSource(this._o_ds);
                     _o_reportF2.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_reportF2);
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "4")
                 {
@@ -170,6 +176,11 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_report.SetDataSource(this._o_ds);
                     _o_report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
                 }
+                }
+                finally
+                {
+                    _f_closeReports(_o_report, _o_report2, _o_report22, _o_report5, _o_report4, _o_report6, _o_report7, _o_report8, _o_report9, _o_report88, _o_report889);
+                }
 
             }
 
@@ -200,6 +211,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 Telbelio.Classes.Db.Print.Factor9 _o_report9 = new Telbelio.Classes.Db.Print.Factor9();
                 Telbelio.Classes.Db.Print.Factor88 _o_report88 = new Telbelio.Classes.Db.Print.Factor88();
                 Telbelio.Classes.Db.Print.Factor88 _o_report889 = new Telbelio.Classes.Db.Print.Factor88();
+                try
+                {
                 if (this._a_P_KolNoRizHesab != "")
                     if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " فاکتور شخص انتخابی چاپ شود یا  کل فاکتور اصلی ؟", "!  چاپ فاکتور ", "کل فاکتور", "طرف حساب",
             "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No) _is_KolFactor = true;
@@ -239,6 +252,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                     _o_report11.SetDataSource(this._o_ds);
                     _o_report11.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report11);
 
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "22")
@@ -247,6 +261,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                     _o_report1.SetDataSource(this._o_ds);
                     _o_report1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report1);
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "2")
                 {
@@ -254,6 +269,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                     _o_report1.SetDataSource(this._o_ds);
                     _o_report1.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_report1);
 
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "3")
@@ -262,6 +278,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                     _o_reportF2.SetDataSource(this._o_ds);
                     _o_reportF2.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                    _f_closeReports(_o_reportF2);
 
                 }
                 else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "4")
@@ -304,6 +321,11 @@ namespace Telbelio.Menu.Editor.Sanad
                 {
                     _o_report.SetDataSource(this._o_ds);
                     _o_report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, i_zrtFilePDF);
+                }
+                }
+                finally
+                {
+                    _f_closeReports(_o_report, _o_report2, _o_report22, _o_report5, _o_report4, _o_report6, _o_report7, _o_report8, _o_report9, _o_report88, _o_report889);
                 }
 
 

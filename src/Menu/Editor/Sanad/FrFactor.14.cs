@@ -109,24 +109,28 @@ namespace Telbelio.Menu.Editor.Sanad
                     Factor111 o_crpRep111 = new Factor111();
                     o_crpRep111.SetDataSource(_o_ds);
                     o_crpRep111.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep111);
                 }
                 else if (FrParameters._typeFactorForosh == "22")
                 {
                     Factor11 o_crpRep11 = new Factor11();
                     o_crpRep11.SetDataSource(_o_ds);
                     o_crpRep11.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep11);
                 }
                 else if (FrParameters._typeFactorForosh == "2")
                 {
                     Factor1 o_crpRep1 = new Factor1();
                     o_crpRep1.SetDataSource(_o_ds);
                     o_crpRep1.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep1);
                 }
                 else if (FrParameters._typeFactorForosh == "3")
                 {
                     Factor2 o_crpRep2 = new Factor2();
                     o_crpRep2.SetDataSource(_o_ds);
                     o_crpRep2.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep2);
                 }
                 else if (FrParameters._typeFactorForosh == "4")
                 {
@@ -168,6 +172,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     o_crpRep.SetDataSource(_o_ds);
                     o_crpRep.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
                 }
+                _f_closeReports(o_crpRep, o_crpRep33333333, o_crpRep3333333, o_crpRep4, o_crpRep5, o_crpRep6, o_crpRep7, o_crpRep8, o_crpRep9, o_crpRep88, o_crpRep88A);
             }
             else
             {
@@ -233,24 +238,28 @@ namespace Telbelio.Menu.Editor.Sanad
                     Factor111 o_crpRep111 = new Factor111();
                     o_crpRep111.SetDataSource(_o_ds);
                     o_crpRep111.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep111);
                 }
                 else if (FrParameters._typeFactor == "22")
                 {
                     Factor11 o_crpRep11 = new Factor11();
                     o_crpRep11.SetDataSource(_o_ds);
                     o_crpRep11.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep11);
                 }
                 else if (FrParameters._typeFactor == "2")
                 {
                     Factor1 o_crpRep1 = new Factor1();
                     o_crpRep1.SetDataSource(_o_ds);
                     o_crpRep1.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep1);
                 }
                 else if (FrParameters._typeFactor == "3")
                 {
                     Factor2 o_crpRep2A = new Factor2();
                     o_crpRep2A.SetDataSource(_o_ds);
                     o_crpRep2A.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
+                    _f_closeReports(o_crpRep2A);
                 }
                 else if (FrParameters._typeFactor == "4")
                 {
@@ -289,6 +298,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     o_crpRep.SetDataSource(_o_ds);
                     o_crpRep.ExportToDisk(ExportFormatType.PortableDocFormat, o_path);
                 }
+                _f_closeReports(o_crpRep, o_crpRep33333333, o_crpRep3333333, o_crpRep4, o_crpRep5, o_crpRep6, o_crpRep7, o_crpRep8, o_crpRep9, o_crpRep88, o_crpRep88A);
             }
 
             // The export above runs whether or not a token exists. Without a token the PDF is
@@ -375,7 +385,7 @@ namespace Telbelio.Menu.Editor.Sanad
             if (_o_lblTashkhisAlanTala.Text == "بد")
                 dirkrd = new _a_C_Taraz_db()._a_G_SetDirkardTalaBedSTR(Date, KolNo, Roz, !FrParameters._isNotDirkardTajmiei);
             else
-            if (_o_lblTashkhisAlanTala.Text == "بد")
+            if (_o_lblTashkhisAlanTala.Text == "بس")
                 dirkrd = new _a_C_Taraz_db()._a_G_SetDirkardTalaBesSTR(Date, KolNo, Roz, !FrParameters._isNotDirkardTajmiei);
             return dirkrd;
         }
@@ -430,8 +440,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
                 try
                 {
-                    // When this cell is empty, NameS and NoeAmalyat (below) keep the value from
-                    // the previous row rather than being cleared.
+                    // When this cell is empty, NameS keeps the value from the previous row
+                    // rather than being cleared.
                     NameS = _o_grid[1, i].Value.ToString().Trim();
                 }
                 catch { }
@@ -447,7 +457,10 @@ namespace Telbelio.Menu.Editor.Sanad
                 {
                     NoeAmalyat = _o_grid[3, i].Value.ToString().Trim();
                 }
-                catch { }
+                catch
+                {
+                    NoeAmalyat = "";
+                }
                 try
                 {
                     Tedad = _o_grid[4, i].Value.ToString().Trim();

@@ -108,6 +108,8 @@ namespace Telbelio.Menu.Editor.Sanad
 
             // First pass over the grid. It checks whether any goods are already sold and undoes
             // cheque entries, and it can return before the second pass deletes anything.
+            // Its first round only checks; cheques are undone in its second round.
+            for (int pass = 0; pass < 2 && isForosh; pass++, _o_ds = new Classes.Public.Db.DataSet())
             for (int i = 0; i < _o_grid._a_P_DataKey.Rows.Count; i++)
             {
                 currentJewCode = new _a_C_Factor_db()._a_G_GetJewCode(System.Convert.ToDouble(_o_grid._a_P_DataKey.Rows[i][0].ToString().Trim()));
@@ -115,7 +117,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 // The sold check is made only for receipt and purchase documents. Both Persian and
                 // Arabic letter spellings are compared because either form can be stored.
-                if (new _a_C_JFactor_db()._a_G_isJewForosh(currentJewCode, _a_P_CurrentSerialCode) &&
+                if (new _a_C_JFactor_db()._a_G_isJewForosh(currentJewCode, currentSerialCode) &&
                     (_a_P_CurrentNoeFactor == "دریافت" ||
                     _a_P_CurrentNoeFactor == "دريافت" ||
                     _a_P_CurrentNoeFactor == "خريد" ||
@@ -151,10 +153,11 @@ namespace Telbelio.Menu.Editor.Sanad
                     // a later movement depends on it and the whole delete stops.
                     if (new _a_C_Cheques_db()._a_G_isChekStatusLastStatus(new _a_C_Cheques_db()._a_G_getChekFactor(RowId), RowId))
                     {
+                        if (pass == 0) continue;
                         int ZeroOne = -1;
-                        // The flag comes from the form's current goods code, not from the grid
-                        // row. Code 101 gives 0 and any other code gives 1.
-                        if (_a_P_CodeKala == "101") ZeroOne = 0;
+                        // The flag comes from the grid row's code. Code 101 gives 0 and any
+                        // other code gives 1.
+                        if (SerialCode == "101") ZeroOne = 0;
                         else ZeroOne = 1;
 
                         bool d_r = false;
@@ -210,8 +213,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     }
                     else
                     {
-                        // Cheque rows already undone earlier in this loop stay undone when this
-                        // message stops the delete.
+                        // No cheque row has been undone yet when this message stops the
+                        // delete.
                         new WelriBex.MsgBox().ShowMessage(
                             this.Handle.ToInt32(),
                             "شماره چک جاری گردش دارد و جذف نمی شود ابتدا گردشهای آن را حذف سپس در سند جاری حذف نمایید",

@@ -246,15 +246,15 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								// The sign is tested on the rial amount (column 10), but the value
-								// added is the currency amount (column 18). A zero rial amount
-								// adds nothing, even when the currency amount is not zero.
-								if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+								// The sign is tested on the currency amount (column 18), and the
+								// value added is the currency amount. A zero currency amount
+								// adds nothing.
+								if (Convert.ToDouble(a_g_DeleteKama) > 0.0)
 								{
 									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
 									array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
 								}
-								else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+								else if (Convert.ToDouble(a_g_DeleteKama) < 0.0)
 								{
 									array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) * -1.0 + Convert.ToDouble(array[num9, 1]));
 									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
@@ -278,17 +278,17 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								// Unlike the receive branch above, the pay branch both tests and
-								// adds the rial amount.
-								if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+								// As in the receive branch above, the currency amount is tested
+								// and added.
+								if (Convert.ToDouble(a_g_DeleteKama) > 0.0)
 								{
-									array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 1]));
+									array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
 									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
 								}
-								else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+								else if (Convert.ToDouble(a_g_DeleteKama) < 0.0)
 								{
 									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) * -1.0 + Convert.ToDouble(array[num9, 2]));
+									array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) * -1.0 + Convert.ToDouble(array[num9, 2]));
 								}
 							}
 						}

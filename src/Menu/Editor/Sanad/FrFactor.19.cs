@@ -312,7 +312,7 @@ namespace Telbelio.Menu.Editor.Sanad
 			// other label.
 			if (TaxNoe == "\u0628\u062f")
 			{
-				FinalKTax = SumTax + SumKolK;
+				FinalKTax = SumTax + new AriaFormat()._a_G_Rounding(SumKolK, Utils.FrParameters._isNotRounding);
 				if (FinalKTax > 0)
 				{
 					FinalKTaxNoe = "\u0628\u062f";
@@ -325,8 +325,7 @@ namespace Telbelio.Menu.Editor.Sanad
 			}
 			else
 			{
-				// Only this branch rounds SumKolK before combining it. The branch above uses the
-				// unrounded value.
+				// SumKolK is rounded before combining it, as in the branch above.
 				FinalKTax = SumTax * -1 + new AriaFormat()._a_G_Rounding(SumKolK, Utils.FrParameters._isNotRounding);
 				if (FinalKTax > 0)
 				{

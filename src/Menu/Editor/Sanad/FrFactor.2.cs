@@ -172,7 +172,7 @@ namespace Telbelio.Menu.Editor.Sanad
         {
             get
             {
-                if (_a_P_ID_Grid != null)
+                if (_a_P_ID_Grid != "")
                 {
                     if (new WelriBex.AriaFormat()._a_gToleReshteAdadi(this._o_grid[24, this._o_grid._a_P_CurrentRow].Value.ToString()) != 0)
                     {

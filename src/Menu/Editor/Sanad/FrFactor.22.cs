@@ -328,7 +328,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 _o_ds = new DataSet();
                 new _a_C_Cheques_db()._a_G_ListChek(ShoChek, _o_ds._a_C_Cheks);
                 // Only the first matching cheque row is read. If nothing matches, Rows[0] throws
-                // and the catch leaves every previous cheque field unchanged.
+                // and the catch clears every cheque field.
                 _a_P_BankCode = _o_ds._a_C_Cheks.Rows[0][7].ToString().Trim();
                 _a_P_Shobe = _o_ds._a_C_Cheks.Rows[0][2].ToString().Trim();
                 _a_P_Jari = _o_ds._a_C_Cheks.Rows[0][3].ToString().Trim();
@@ -336,7 +336,15 @@ namespace Telbelio.Menu.Editor.Sanad
                 _a_P_Jam = Convert.ToDouble(_o_ds._a_C_Cheks.Rows[0][5].ToString().Trim());
                 _a_P_StatusChek = _o_ds._a_C_Cheks.Rows[0][8].ToString().Trim();
             }
-            catch { }
+            catch
+            {
+                _a_P_BankCode = "";
+                _a_P_Shobe = "";
+                _a_P_Jari = "";
+                _a_P_Sarresid = "";
+                _a_P_Jam = 0.0;
+                _a_P_StatusChek = "";
+            }
 
         }
 
@@ -474,7 +482,7 @@ namespace Telbelio.Menu.Editor.Sanad
                       Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(_o_grid[8, n].Value.ToString().Trim())) == 0 && new _a_C_Tala_db()._a_G_GetTypeKala(_o_grid[0, n].Value.ToString().Trim()) != "کارگاه")
                         return false;
                 }
-                catch { return true; }
+                catch { continue; }
             }
             return true;
         }
@@ -491,7 +499,7 @@ namespace Telbelio.Menu.Editor.Sanad
                       Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(_o_grid[11, n].Value.ToString().Trim())) == 0 && new _a_C_Tala_db()._a_G_GetTypeKala(_o_grid[0, n].Value.ToString().Trim()) != "کارگاه")
                         return false;
                 }
-                catch { return true; }
+                catch { continue; }
             }
             return true;
         }

@@ -224,14 +224,14 @@ namespace Telbelio.Menu.Editor.Sanad
                         case "فروش":
                             {
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("140"), _a_P_Sharh, 0, 0,
-                                 _a_P_SumVazn750, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
+                                 _a_T_mizan, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_T_CodeYar, _a_P_id);
 
 
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date,
                                new _a_C_Tala_db()._a_G_GetKolNoKala("113"), _a_P_Sharh, 1
-                               , 0, _a_P_SumVazn750, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
+                               , 0, _a_T_mizan, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_T_CodeYar, _a_P_id);
 
-                                new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 0, _a_P_SumJam,
+                                new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh, 0, _Debe,
                                 0, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0, _a_P_id);
                                 break;
                             }
@@ -239,25 +239,25 @@ namespace Telbelio.Menu.Editor.Sanad
                             {
 
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("145"), _a_P_Sharh,
-                                                        1, 0, _a_P_SumVazn750, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
+                                                        1, 0, _a_T_mizan, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_T_CodeYar, _a_P_id);
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh,
-                               1, _a_P_SumJam, 0, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0, _a_P_id);
+                               1, _Debe, 0, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0, _a_P_id);
                                 break;
                             }
                         case "پولي فروش":
                             {
 
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, new _a_C_Tala_db()._a_G_GetKolNoKala("140"), _a_P_Sharh,
-                                 0, 0, _a_P_SumVazn750, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_P_SumVazn750_2, _a_P_id);
+                                 0, 0, _a_T_mizan, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, _a_T_CodeYar, _a_P_id);
                                 new _a_C_Moein_db()._a_G_Insert(_a_P_CurrentSanad, _a_P_Date, _a_P_KolNo, _a_P_Sharh,
-                               0, _a_P_SumJam, 0, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0, _a_P_id);
+                               0, _Debe, 0, 0, 0, 0, 0, _a_P_NoeSanadTitle, _a_P_VaznPlastic, _a_P_Date2, 0, _a_P_id);
                                 break;
                             }
                     }
 
 
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         void _o_grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -573,6 +573,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 _o_frmVBarcode._a_P_id = _a_P_id;
                 _o_frmVBarcode.ShowDialog();
+                _o_frmVBarcode.Dispose();
             }
         }
 

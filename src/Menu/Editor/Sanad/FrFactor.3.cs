@@ -278,7 +278,7 @@ namespace Telbelio.Menu.Editor.Sanad
         {
             string _Kolno = "0";
 
-            _Kolno = new _a_C_Tala_db()._a_G_GetKolNoKala(_codeKala);
+            _Kolno = new _a_C_Tala_db()._a_G_GetKolNoKala(CodeKala);
 
             return _Kolno;
         }
@@ -764,6 +764,8 @@ namespace Telbelio.Menu.Editor.Sanad
                                     MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) ==
                                     DialogResult.Yes)
                                 {
+                                    if (_o_frmSms != null)
+                                        _o_frmSms.Dispose();
                                     _o_frmSms = new FrPopSmS();
                                     // Document types 2 and 3 use the sales template. The others
                                     // use the template that also fills invoice number, date, gold

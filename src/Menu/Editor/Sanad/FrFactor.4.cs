@@ -261,6 +261,11 @@ namespace Telbelio.Menu.Editor.Sanad
                     new MsgBox().ShowMessage(Handle.ToInt32(), "سند مربوط به این قمست نمی باشد مربوط به قسمت ثبت حواله خرید فروش می باشد و قابل حذف نمی شود", "! حذف سند حواله ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     _f_initCtrls();
                 }
+                else if (new Telbelio.Classes.Db.Sanad.Malgardani._a_C_Malgardani_db()._a_G_isSanadMalgardani(_a_P_CurrentSanad))
+                {
+                    new MsgBox().ShowMessage(Handle.ToInt32(), "سند مربوط به این قمست نمی باشد مربوط به قسمت ثبت مال گردانی و تعهدات روز می باشد و قابل حذف نمی شود", "! حذف سند مال گردانی ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    _f_initCtrls();
+                }
                 else if (!_f_isEnterSanadByNet(_a_P_CurrentSanad, Environment.MachineName.Trim()))
                 {
                     _isConfirmTransaction = false;

@@ -266,9 +266,6 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         FrTarazMoein frTarazMoein = new FrTarazMoein();
                         frTarazMoein._a_P_id = _a_P_id;
-                        // The second assignment overwrites the _a_P_id set on the line above, so
-                        // the report receives Frm1.dbNameOld.
-                        frTarazMoein._a_P_id = Frm1.dbNameOld;
                         frTarazMoein._a_P_TypeUsID = _a_P_TypeUsID;
                         frTarazMoein.Location = new Point(0, 0);
                         frTarazMoein._a_P_TypeForm = false;
@@ -632,8 +629,7 @@ namespace Telbelio.Menu.Editor.Sanad
             try
             {
                 // Account numbers beginning 30, 40 or 90 set _a_P_isKore. A number shorter than
-                // two characters makes Substring throw; the catch then leaves _a_P_isKore at its
-                // previous value.
+                // two characters makes Substring throw; the catch then clears _a_P_isKore.
                 if (_a_P_KolNo.Substring(0, 2) == "30" || _a_P_KolNo.Substring(0, 2) == "40" || _a_P_KolNo.Substring(0, 2) == "90")
                     _a_P_isKore = true;
                 else
@@ -641,6 +637,7 @@ namespace Telbelio.Menu.Editor.Sanad
             }
             catch
             {
+                _a_P_isKore = false;
             }
         }
         private void _o_TxTTafNo_TextChanged(object sender, EventArgs e)

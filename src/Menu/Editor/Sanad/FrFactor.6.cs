@@ -184,7 +184,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                 // Document types 2 and 3 take the second value of the online reply
                                 // and all others take the first. Thousands separators are removed
                                 // before conversion. A failed request or a bad number sets the
-                                // rate to 0 and does not raise an error.
+                                // rate to 0 and shows a warning to the user.
                                 if (_a_P_NoeSanadIndex == 2 || _a_P_NoeSanadIndex == 3)
                                 {
                                     try
@@ -195,6 +195,8 @@ namespace Telbelio.Menu.Editor.Sanad
                                     {
 
                                         _a_P_Nerkh = 0;
+                                        new MsgBox()
+                                            .ShowMessage(this.Handle.ToInt32(), "نرخ آنلاین دریافت نشد و نرخ صفر منظور شد", "! خطای دریافت نرخ ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 
                                     }
                                 }
@@ -207,6 +209,8 @@ namespace Telbelio.Menu.Editor.Sanad
                                     catch
                                     {
                                         _a_P_Nerkh = 0;
+                                        new MsgBox()
+                                            .ShowMessage(this.Handle.ToInt32(), "نرخ آنلاین دریافت نشد و نرخ صفر منظور شد", "! خطای دریافت نرخ ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 
                                     }
                                 }

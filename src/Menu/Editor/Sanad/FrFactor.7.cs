@@ -747,7 +747,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         new MsgBox().ShowMessage(this.Handle.ToInt32(), "بارکد ردیف جاری فروش رفته است و قابل ابطال نمی باشد", "خطا در ابطال بارکد", "", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     }
                 }
-                else if (e.Alt && e.Shift && e.KeyCode == Keys.F5)
+                else if (e.Alt && e.KeyCode == Keys.F5)
                 {
                     string _a_w_NoeKala = "";
                     if (!FrParameters._OP_OptionBarcodeVitrin)
@@ -770,9 +770,10 @@ namespace Telbelio.Menu.Editor.Sanad
                         _a_w_NoeKala = new _a_C_Tala_db()._a_G_GetTypeKala(_a_P_CurrentCodeKala);
                         // A sale barcode is only made for a row that has a non-zero 750 weight and
                         // a product code above 200, or for items of type "کار تعدادي" (counted
-                        // work) or "سنگ" (stone). The product code must parse as an integer. Every
-                        // other row gets the message below.
-                        if ((_a_P_CurrentVazn750 != 0 && Convert.ToInt32(_a_P_CurrentCodeKala) > 200) || _a_w_NoeKala == "کار تعدادي" || _a_w_NoeKala == "سنگ")
+                        // work) or "سنگ" (stone). A code that is empty or not numeric does not count
+                        // as above 200. Every other row gets the message below.
+                        int codeKalaNo;
+                        if ((_a_P_CurrentVazn750 != 0 && int.TryParse(_a_P_CurrentCodeKala, out codeKalaNo) && codeKalaNo > 200) || _a_w_NoeKala == "کار تعدادي" || _a_w_NoeKala == "سنگ")
                         {
                             _o_frmJFactor = new FrJFactor();
                             _o_frmJFactor._a_e_SabtJew += _o_frmJFactor__a_e_SabtJew;

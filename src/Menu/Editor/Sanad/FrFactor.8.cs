@@ -336,12 +336,14 @@ namespace Telbelio.Menu.Editor.Sanad
         private void _o_TxTDateSabt_Leave(object sender, EventArgs e)
         {
 
-            if (!new AriaFormat().CtrlDateAll(_a_P_Date))
+            if (!new AriaFormat().CtrlDateAll(_a_P_Date2))
             {
-                _a_P_Date = new AriaDate().DateMbeSh(DateTime.Now, 5);
-                _o_TxTDate.Focus();
+                _a_P_Date2 = new AriaDate().DateMbeSh(DateTime.Now, 5);
+                _o_TxTDateSabt.Focus();
             }
         }
+
+        private readonly object _counterLock = new object();
 
         private void _o_TabMande_Leave(object sender, EventArgs e)
         {
@@ -360,18 +362,28 @@ namespace Telbelio.Menu.Editor.Sanad
             foreach (string addr in _ipNet)
             {
                 _o_udp1 = new UdpClient();
-                _o_udp1.Connect(addr, 9876);
-                _counter++;
-                Byte[] senddata = System.Text.Encoding.ASCII.GetBytes(_counter.ToString());
-                _o_udp1.Send(senddata, senddata.Length);
-                _o_udp1.Close();
+                try
+                {
+                    _o_udp1.Connect(addr, 9876);
+                    Byte[] senddata;
+                    lock (_counterLock)
+                    {
+                        _counter++;
+                        senddata = System.Text.Encoding.ASCII.GetBytes(_counter.ToString());
+                    }
+                    _o_udp1.Send(senddata, senddata.Length);
+                }
+                finally
+                {
+                    _o_udp1.Close();
+                }
             }
         }
 
         /// <summary>
         /// Listens on port 9876 and never returns, so it must run off the UI thread. Any counter
-        /// value received that differs from ours replaces it. Text that is not a number throws from
-        /// Convert.ToInt16.
+        /// value received that differs from ours replaces it. Text that is not a 16-bit number is
+        /// ignored.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -381,9 +393,15 @@ namespace Telbelio.Menu.Editor.Sanad
                 IPEndPoint remoteEP = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveData = _o_udp2.Receive(ref remoteEP);
                 var receivedString = System.Text.Encoding.ASCII.GetString(receiveData);
-                if (Convert.ToInt16(receivedString) != _counter)
+                short receivedCounter;
+                if (!short.TryParse(receivedString, out receivedCounter))
+                    continue;
+                lock (_counterLock)
                 {
-                    _counter = Convert.ToInt16(receivedString);
+                    if (receivedCounter != _counter)
+                    {
+                        _counter = receivedCounter;
+                    }
                 }
             }
         }
@@ -700,16 +718,52 @@ namespace Telbelio.Menu.Editor.Sanad
                 _o_frPopInsert._a_P_Comment = dtOnv.Rows[0][6].ToString().Trim();
                 _o_frPopInsert._a_P_Pic = dtOnv.Rows[0][29].ToString().Trim();
 
-                // If any numeric field fails to convert, the numeric fields after it in this block
-                // are left at their defaults.
+                // A numeric field that fails to convert is left at its default; the others are
+                // still read.
                 try
                 {
                     _o_frPopInsert._a_P_SumVaznFactor = Convert.ToDouble(dtOnv.Rows[0][2].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_SumRialFactor = Convert.ToDouble(dtOnv.Rows[0][3].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_SumVaznCredit = Convert.ToDouble(dtOnv.Rows[0][15].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_SumRialCredit = Convert.ToDouble(dtOnv.Rows[0][16].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_KarmozdAdd = Convert.ToDouble(dtOnv.Rows[0][11].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_DarsadAdd = Convert.ToDouble(dtOnv.Rows[0][5].ToString().Trim());
+                }
+                catch
+                {
+                }
+                try
+                {
                     _o_frPopInsert._a_P_Rooz = Convert.ToInt32(dtOnv.Rows[0][4].ToString().Trim());
                 }
                 catch

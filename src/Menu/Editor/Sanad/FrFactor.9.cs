@@ -793,7 +793,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
                 catch
                 {
-                    _a_Noe = "";
+                    _a_Type = "";
                 }
                 try
                 {

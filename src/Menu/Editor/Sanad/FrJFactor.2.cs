@@ -193,11 +193,11 @@ namespace Telbelio.Menu.Editor.Sanad
             string _javahericode = "";
             double _jam = 0;
             string _onv_Arz_Khar = "";
-            // The working variables are declared outside the loop and are not reset per row. If
-            // the type lookup throws, _typeKala, _vazn, _fee, _tedad and _jam keep the previous
-            // row's values.
+            // The working variables are declared outside the loop and are reset at the start of
+            // each row, so a failed type lookup never carries over the previous row's values.
             for (int i = 0; i < myData.Rows.Count; i++)
             {
+                _typeKala = ""; _vazn = 0; _fee = 0; _tedad = 0; _darsad = 0; _jam = 0;
                 try
                 {
                     _codeKala = myData.Rows[i][0].ToString().Trim();
@@ -351,18 +351,18 @@ namespace Telbelio.Menu.Editor.Sanad
                 // Each pair of indexes reloads the last stored commission and percent for this
                 // item code and purity (_a_P_Ayar1), so the previous deal's rates become the
                 // defaults.
-                if (_currentIndexFactor == 11 || _currentIndexFactor == 12)
+                if (_currentIndexFactor == 100 || _currentIndexFactor == 101)
                 {
                     _a_P_KarmozdKharid2_01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastKarmozdKh(_a_P_codeKala1, _a_P_Ayar1);
                     _a_P_DarsadKharid01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastDarsadKh(_a_P_codeKala1, _a_P_Ayar1);
 
                 }
-                else if (_currentIndexFactor == 13 || _currentIndexFactor == 14)
+                else if (_currentIndexFactor == 102 || _currentIndexFactor == 103)
                 {
                     _a_P_KarmozdKhroj01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastKarmozdKhroj(_a_P_codeKala1, _a_P_Ayar1);
                     _a_P_DarsadKhroj01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastDarsadKhroj(_a_P_codeKala1, _a_P_Ayar1);
                 }
-                else if (_currentIndexFactor == 15 || _currentIndexFactor == 16)
+                else if (_currentIndexFactor == 104 || _currentIndexFactor == 105)
                 {
                     _a_P_KarmozdKharid_01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastKarmozdBarcode(_a_P_codeKala1, _a_P_Ayar1);
                     _a_P_DarsadKharidBarcode01 = new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_GetLastDarsadBarcode(_a_P_codeKala1, _a_P_Ayar1);
@@ -439,6 +439,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_frmPopListJew._a_e_escKey += new FrPopListJew._a_E_OnvEvents(_o_frmPopListJew__a_e_escKey_Kala);
                     _o_frmPopListJew._a_G_SetDataCodeMojod();
                     _o_frmPopListJew.ShowDialog();
+                    _o_frmPopListJew.Dispose();
                 }
             }
             else if (Keys.Escape == e.KeyCode) this.Close();

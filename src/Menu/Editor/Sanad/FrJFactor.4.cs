@@ -122,9 +122,9 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
                 else if (_a_P_FeeKharid01 != 0 && _a_P_JamKharid01 != 0 && _a_P_KarmozdKharid2_01 == 0)
                 {
-                    // The charge is found as total / count - fee, which differs from the forward
-                    // formula above unless fee and weight750 cancel out.
-                    _a_P_KarmozdKharid2_01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamKharid01 / _a_P_Tedad1) - _a_P_FeeKharid01, FrParameters._isNotRounding);
+                    // The charge is found by inverting the forward formula above:
+                    // (total - fee * weight750) / count.
+                    _a_P_KarmozdKharid2_01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamKharid01 - _a_P_FeeKharid01 * _a_P_Vazn750_1) / _a_P_Tedad1, FrParameters._isNotRounding);
                 }
                 else
                 {
@@ -237,8 +237,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     _a_P_KarmozdForo01 = (_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz) + ((_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz) * _a_P_DarsadSoodForosh01 / 100);
                     _a_P_JamForo01 = _a_P_KarmozdForo01 + ((_a_P_Vazn1 * _a_P_FeeForo01) + (_a_P_Vazn1 * _a_P_FeeForo01 * _a_P_DarsadSoodForosh01 / 100));
                     // The same as the count path, but the charge is per gram of raw weight; a
-                    // weight of 0 here leaves the divisor at zero.
-                    _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_FeeForo01 * _a_P_Vazn1)) / _a_P_Vazn1);
+                    // weight of 0 here leaves the charge as computed above.
+                    if (_a_P_Vazn1 != 0) _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_FeeForo01 * _a_P_Vazn1)) / _a_P_Vazn1);
                 }
                 else
                 {
@@ -246,12 +246,12 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _a_P_JamForo01 = (_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz) + (_a_P_Vazn750_1 * _a_P_FeeForo01) + (((_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz)
                         + (_a_P_Vazn750_1 * _a_P_FeeForo01)) * _a_P_DarsadSoodForosh01 / 100);
-                        _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_Vazn750_1 * _a_P_FeeForo01)) / _a_P_Vazn1);
+                        if (_a_P_Vazn1 != 0) _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_Vazn750_1 * _a_P_FeeForo01)) / _a_P_Vazn1);
                     }
                     else
                     {
                         _a_P_JamForo01 = (_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz) + (_a_P_DarsadKhroj01 * _a_P_Vazn750_1 * _a_P_FeeForo01 / 100) + (_a_P_Vazn750_1 * _a_P_FeeForo01) + (((_a_P_Vazn1 * _a_P_KarmozdForoArz * _a_P_FeeForoArz) + (_a_P_DarsadKhroj01 * _a_P_Vazn750_1 * _a_P_FeeForo01 / 100) + (_a_P_Vazn750_1 * _a_P_FeeForo01)) * _a_P_DarsadSoodForosh01 / 100);
-                        _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_Vazn750_1 * _a_P_FeeForo01)) / _a_P_Vazn1);
+                        if (_a_P_Vazn1 != 0) _a_P_KarmozdForo01 = ((_a_P_JamForo01 - (_a_P_Vazn750_1 * _a_P_FeeForo01)) / _a_P_Vazn1);
                     }
                 }
             }
@@ -333,11 +333,11 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         if (_a_P_KarmozdForo01 == 0 && _a_P_FeeForo01 != 0)
                         {
-                            _a_P_FeeForo01 = new AriaFormat()._a_G_RoundMablagh(((_a_P_JamForo01 - _a_P_Tedad1 * _a_P_FeeForo01) / _a_P_Tedad1), FrParameters._isNotRounding);
+                            _a_P_FeeForo01 = new AriaFormat()._a_G_RoundMablagh(((_a_P_JamForo01 - _a_P_Tedad1 * _a_P_KarmozdForo01) / _a_P_Tedad1), FrParameters._isNotRounding);
                         }
                         else if (_a_P_KarmozdForo01 != 0 && _a_P_FeeForo01 == 0)
                         {
-                            _a_P_KarmozdForo01 = new AriaFormat()._a_G_RoundMablagh(((_a_P_JamForo01 - _a_P_Tedad1 * _a_P_KarmozdForo01) / _a_P_Tedad1), FrParameters._isNotRounding);
+                            _a_P_KarmozdForo01 = new AriaFormat()._a_G_RoundMablagh(((_a_P_JamForo01 - _a_P_Tedad1 * _a_P_FeeForo01) / _a_P_Tedad1), FrParameters._isNotRounding);
                         }
                         else
                         {

@@ -47,11 +47,11 @@ namespace Telbelio.Menu.Editor.Sanad
                 {
                     if (_a_P_KarmozdForo01 == 0 && _a_P_FeeForo01 != 0)
                     {
-                        _a_P_FeeForo01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamForo01 - (_a_P_Tedad1 * _a_P_FeeForo01)) / _a_P_Tedad1, FrParameters._isNotRounding);
+                        _a_P_FeeForo01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamForo01 - (_a_P_Tedad1 * _a_P_KarmozdForo01)) / _a_P_Tedad1, FrParameters._isNotRounding);
                     }
                     else if (_a_P_KarmozdForo01 != 0 && _a_P_FeeForo01 == 0)
                     {
-                        _a_P_KarmozdForo01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamForo01 - (_a_P_Tedad1 * _a_P_KarmozdForo01)) / _a_P_Tedad1, FrParameters._isNotRounding);
+                        _a_P_KarmozdForo01 = new WelriBex.AriaFormat()._a_G_RoundMablagh((_a_P_JamForo01 - (_a_P_Tedad1 * _a_P_FeeForo01)) / _a_P_Tedad1, FrParameters._isNotRounding);
                     }
                     else
                     {
@@ -382,7 +382,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     }
                     else
                     {
-                        _arKharid = _a_P_Vazn750_1 * _a_P_DarsadKharid01 / 100 * _a_P_FeeForo01 * _a_P_Vazn750_1;
+                        _arKharid = _a_P_Vazn750_1 * _a_P_DarsadKharid01 / 100 * _a_P_FeeForo01;
                         _jam1 = _a_P_KarmozdKharid2_01 * _a_P_Vazn1 * _a_P_FeeForoArz;
                         _jam2 = _a_P_Vazn750_1 * _a_P_FeeKharid01;
                         _fee = _a_P_Vazn750_1 * _a_P_FeeForo01;

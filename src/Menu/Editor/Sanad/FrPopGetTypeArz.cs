@@ -22,6 +22,8 @@ namespace Telbelio.Menu.Editor.Sanad
             _o_lblTypeArz._a_G_SetCtrl(Program.arz, Program.tool);
             _o_btnSabt._a_G_SetCtrl(Program.arz, Program.tool);
             _o_btnCancel._a_G_SetCtrl(Program.arz, Program.tool);
+
+            _f_SetArzData();
         }
 
         public string _a_P_TypeArzTitle

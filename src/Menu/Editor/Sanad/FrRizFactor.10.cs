@@ -125,8 +125,8 @@ namespace Telbelio.Menu.Editor.Sanad
                     // execution continues to the price-swing check at 924.
                     try
                     {
-                        // Tabs 15 and 16 compute _a_P_Jam forwards from the entered values.
-                        if ((_cuurentTabIndex == 15) || (_cuurentTabIndex == 16))
+                        // Tabs 14, 15 and 16 compute _a_P_Jam forwards from the entered values.
+                        if ((_cuurentTabIndex == 14) || (_cuurentTabIndex == 15) || (_cuurentTabIndex == 16))
                         {
                             // _f_calcVazn750 must run before the prompt condition and the formulas
                             // below, since both read _a_P_Vazn750.
@@ -844,7 +844,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                                 // _a_P_Ayar equal to _ayarMabna give 2 * 4.6083 =
                                                 // 9.2166.
                                                 if (_a_P_typeKala == "کار تعدادي")
-                                                    _a_P_Vazn750 = new AriaFormat()._a_G_Rounding((_a_P_Jam - _a_P_Tedad * _a_P_Karmozd) / _a_P_Fee * 4.6083 * _a_P_Ayar / FrParameters._ayarMabna, FrParameters._isNotRounding);                                            
+                                                    _a_P_Vazn750 = new AriaFormat()._a_G_Rounding((_a_P_Jam - _a_P_Tedad * _a_P_Karmozd) / _a_P_Fee * _a_P_Ayar / FrParameters._ayarMabna, FrParameters._isNotRounding);                                            
                                                 else if (_a_P_typeKala == "کار وزني")
                                                     _a_P_Vazn750 = new AriaFormat()._a_G_Rounding((_a_P_Jam - _a_P_Vazn * _a_P_Karmozd) / _a_P_Fee * _a_P_Ayar / FrParameters._ayarMabna, FrParameters._isNotRounding);                                            
                                                 else
@@ -1964,9 +1964,9 @@ namespace Telbelio.Menu.Editor.Sanad
                                             // solved instead.
                                             if (_a_P_Fee != 0)
                                             {
-                                                // Example: _a_P_Jam 2,100,000 over (50,000 * 2 +
-                                                // 200,000) gives 7.
-                                                _a_P_Vazn750 = new AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Karmozd * _a_P_Tedad + _a_P_Fee), FrParameters._isNotRounding);
+                                                // Example: (_a_P_Jam 2,100,000 - 50,000 * 2) over
+                                                // 200,000 gives 10.
+                                                _a_P_Vazn750 = new AriaFormat()._a_G_Rounding((_a_P_Jam - _a_P_Karmozd * _a_P_Tedad) / _a_P_Fee, FrParameters._isNotRounding);
                                                 // This expects _a_P_Ayar nonzero.
                                                 _a_P_Vazn = new AriaFormat()._a_G_Rounding(_a_P_Vazn750 * FrParameters._ayarMabna / _a_P_Ayar, FrParameters._isNotRounding);
                                             }
@@ -2044,7 +2044,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                                 // solved first, and _a_P_Vazn750 is derived by
                                                 // multiplying by _a_P_Ayar, so this path never
                                                 // divides by _a_P_Ayar.
-                                                _a_P_Vazn = new AriaFormat()._a_G_Rounding(_a_P_Jam / (_a_P_Karmozd * _a_P_Tedad + _a_P_Fee), FrParameters._isNotRounding);
+                                                _a_P_Vazn = new AriaFormat()._a_G_Rounding((_a_P_Jam - _a_P_Karmozd * _a_P_Tedad) / _a_P_Fee, FrParameters._isNotRounding);
                                                 // Example: _a_P_Vazn 10 with _a_P_Ayar at three
                                                 // quarters of _ayarMabna gives _a_P_Vazn750 7.5.
                                                 _a_P_Vazn750 = new AriaFormat()._a_G_Rounding(_a_P_Vazn / FrParameters._ayarMabna * _a_P_Ayar, FrParameters._isNotRounding);
@@ -2365,9 +2365,6 @@ namespace Telbelio.Menu.Editor.Sanad
                                                     if (_a_P_DarsadSood != 0)
                                                         _a_P_Karmozd = (_a_P_Karmozd + _a_P_Fee) * _a_P_DarsadSood / 100 + _a_P_Karmozd;
                                                 }
-                                                _a_P_Karmozd = new AriaFormat()._a_G_RoundMablagh(_a_P_Darsad * _a_P_Vazn750 / 100 * _a_P_Fee / _a_P_Vazn, FrParameters._isNotRounding, !_a_P_isRial);
-                                                if (_a_P_DarsadSood != 0)
-                                                    _a_P_Karmozd = (_a_P_Karmozd + _a_P_Fee) * _a_P_DarsadSood / 100 + _a_P_Karmozd;
                                             }
                                             // This is the same forward formula as 1637.
                                             _a_P_Jam = new AriaFormat()._a_G_RoundMablagh(_a_P_Fee * (_a_P_Vazn * _a_P_Ayar / FrParameters._ayarMabna) + _a_P_Vazn * _a_P_Karmozd, FrParameters._isNotRounding, !_a_P_isRial);

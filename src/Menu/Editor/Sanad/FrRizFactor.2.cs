@@ -262,18 +262,18 @@ namespace Telbelio.Menu.Editor.Sanad
         }
 
         /// <summary>
-        /// Getter and setter both use _oldCodeKala, so this property and _a_P_OldCodeKala share one
-        /// field and always return the same value.
+        /// Getter and setter both use _typeKalaOld, kept apart from the field behind
+        /// _a_P_OldCodeKala.
         /// </summary>
         public string _a_P_OldTypeKala
         {
             get
             {
-                return _oldCodeKala;
+                return _typeKalaOld;
             }
             set
             {
-                _oldCodeKala = value;
+                _typeKalaOld = value;
             }
         }
 
@@ -286,8 +286,8 @@ namespace Telbelio.Menu.Editor.Sanad
             set
             {
                 // Setting the code also looks up its kala type and stores it through
-                // _a_P_OldTypeKala, which writes the same field; the next line then puts the code
-                // back. Value must not be null, since Trim is called on it.
+                // _a_P_OldTypeKala, which has its own field; the next line then stores the code.
+                // Value must not be null, since Trim is called on it.
                 _a_P_OldTypeKala = new _a_C_Tala_db()._a_G_GetTypeKala(value.Trim());
                 _oldCodeKala = value;
             }

@@ -173,7 +173,7 @@ namespace Telbelio.Menu.Editor.Sanad {
                         else if (_a_P_codeKala == "140" || _a_P_codeKala == "145")
                             _a_P_Fee = Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(
                                 new _a_C_Ghimat_db()._a_G_GetNerkhOnline(Program.NerkhUrlApi, _localNerkh)[0]));
-                        else if (_a_P_codeKala.Substring(0,2) == "1200")
+                        else if (_a_P_codeKala.StartsWith("1200"))
                             _a_P_Fee = Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(
                                 new _a_C_Ghimat_db()._a_G_GetNerkhOnline(Program.NerkhUrlApi, _localNerkh)[11]));
                         else {
@@ -195,8 +195,9 @@ namespace Telbelio.Menu.Editor.Sanad {
 
             else if (e.Control && e.KeyCode == Keys.Insert && _a_P_typeFactorIndex == 0) {
                 // Ctrl+Insert sets the sale fee only on invoice type 0 with an item code above
-                // 1500. int.Parse throws on a non-numeric code.
-                if (int.Parse(_a_P_codeKala) > 1500) {
+                // 1500. A non-numeric code does nothing.
+                int _codeNum;
+                if (int.TryParse(_a_P_codeKala, out _codeNum) && _codeNum > 1500) {
                     _f_CtrlAndSetFeeForosh();
                     _isSetFeeForosh = true;
                 }
@@ -279,6 +280,7 @@ namespace Telbelio.Menu.Editor.Sanad {
                                 new FrBFactorList._a_E_DeleEvents(_o_frm__a_e_ins);
 
                             _frmBarcode.ShowDialog();
+                            _frmBarcode.Dispose();
                         }
                     }
                 }
@@ -305,6 +307,7 @@ namespace Telbelio.Menu.Editor.Sanad {
                         "CTRL+ENTER روی وزن بدست آوردن وزن مثقال"
                     });
                 _frmHelp.ShowDialog();
+                _frmHelp.Dispose();
             }
 
             else if (e.Control && e.KeyCode == Keys.F7) {
@@ -318,12 +321,14 @@ namespace Telbelio.Menu.Editor.Sanad {
                 _frmEbF95._a_P_TypeForm = false;
                 _frmEbF95._a_G_SetData();
                 _frmEbF95.ShowDialog();
+                _frmEbF95.Dispose();
             }
 
             else if (e.KeyCode == Keys.F12) {
-                // The return flag toggles only for item codes above 109. Convert.ToInt32 throws on
-                // a non-numeric code.
-                if (System.Convert.ToInt32(_a_P_codeKala) > 109)
+                // The return flag toggles only for item codes above 109. A non-numeric code does
+                // nothing.
+                int _codeNum;
+                if (int.TryParse(_a_P_codeKala, out _codeNum) && _codeNum > 109)
                     _a_P_Marjoei = !_a_P_Marjoei;
             }
 
@@ -459,6 +464,7 @@ namespace Telbelio.Menu.Editor.Sanad {
                 _frmBarcode._a_P_NameKala = _a_P_sharhKala;
 
                 _frmBarcode.ShowDialog();
+                _frmBarcode.Dispose();
             }
 
             else if (e.KeyCode == Keys.Down && _cuurentTabIndex == 16) {
@@ -615,6 +621,7 @@ namespace Telbelio.Menu.Editor.Sanad {
                         "CTRL+ENTER روی وزن بدست آوردن وزن مثقال"
                     });
                 _frmHelp.ShowDialog();
+                _frmHelp.Dispose();
             }
         }
 

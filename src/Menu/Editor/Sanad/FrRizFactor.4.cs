@@ -36,11 +36,11 @@ namespace Telbelio.Menu.Editor.Sanad
             {
                 // The bank balance check runs only for the first voucher type with the
                 // rial-control parameter on, and only when collecting against an account whose
-                // general code starts with "11". The code needs at least two characters, or
-                // Substring throws.
+                // general code starts with "11". A code shorter than two characters does not
+                // match.
                 if (_o_cmbTypeSnd.SelectedIndex == 0)
                     if (FrParameters._isCtrlRiali)
-                        if (_a_P_KolNo.Substring(0, 2) == "11" && _a_P_TypeChek == "وصول")
+                        if (_a_P_KolNo.StartsWith("11", StringComparison.Ordinal) && _a_P_TypeChek == "وصول")
                         {
                             if (!_f_CtrlMojodiBank(_a_P_KolNo))
                             {
@@ -237,7 +237,16 @@ namespace Telbelio.Menu.Editor.Sanad
                    
                     _a_P_Jam = Convert.ToDouble( _o_ds._a_C_Cheks[0][5].ToString());
                 }
-                catch { }
+                catch
+                {
+                    // Only a cheque line (101 or 102) needs the cheque it names; other codes go on.
+                    if (_a_P_codeKala == "101" || _a_P_codeKala == "102")
+                    {
+                        new WelriBex.MsgBox().ShowMessage(Handle.ToInt32(), " شماره چک جاری یافت نشد", "! شماره چک ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        _o_TxTShoChek.Focus();
+                        return;
+                    }
+                }
 
                 _o_CmbBank.Enabled = false;
                 _o_TxTJari.Enabled = false;

@@ -45,9 +45,9 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 if (_a_P_typeFactorIndex == 0 && !_isNotSetFeeForoshInDaryaft)
                 {
-                    // This int.Parse has no catch around it. A non-numeric item code reaching this
-                    // point throws out of the click handler.
-                    if (int.Parse(_a_P_codeKala) > 1500)
+                    // A non-numeric item code reaching this point skips the sale-fee step.
+                    int codeKalaNo;
+                    if (int.TryParse(_a_P_codeKala, out codeKalaNo) && codeKalaNo > 1500)
                     {
                         // _isSetFeeForosh is set by the barcode-list handler. This call runs only
                         // when that handler has not already set the sale fee.
@@ -87,7 +87,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
 
                 //کنترل جهت کار در فروش
-                if (_a_P_typeFactorIndex == 1 && int.Parse(_a_P_codeKala) > 200 && _isCtrlKarmozdForosh)
+                int codeKalaForosh;
+                if (_a_P_typeFactorIndex == 1 && int.TryParse(_a_P_codeKala, out codeKalaForosh) && codeKalaForosh > 200 && _isCtrlKarmozdForosh)
                 {
                     switch (_a_P_typeKala)
                     {
@@ -167,9 +168,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
 
 
-                // _a_P_Taraf must be at least two characters here, or Substring throws, because
-                // this part is outside the try.
-                if ((_a_P_typeFactorIndex == 2 || _a_P_typeFactorIndex == 3) && _a_P_Taraf.Substring(0, 2) != "10")
+                // A _a_P_Taraf shorter than two characters is treated as not having the prefix.
+                if ((_a_P_typeFactorIndex == 2 || _a_P_typeFactorIndex == 3) && !_a_P_Taraf.StartsWith("10", StringComparison.Ordinal))
                 {
                     if (new MsgBox().ShowMessage(Handle.ToInt32(), "سند خرید یا فروش فوق از طرف حساب خزانه ندارد آیا مطمئن هستید؟", "!طرف حساب نامعتبر ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No)
                     {
@@ -180,7 +180,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 // This is the same prefix warning as above, but for the other pair of factor
                 // types. Answering Yes saves despite the mismatch.
-                if ((_a_P_typeFactorIndex == 4 || _a_P_typeFactorIndex == 5) && _a_P_Taraf.Substring(0, 2) != "16")
+                if ((_a_P_typeFactorIndex == 4 || _a_P_typeFactorIndex == 5) && !_a_P_Taraf.StartsWith("16", StringComparison.Ordinal))
                 {
                     if (new MsgBox().ShowMessage(Handle.ToInt32(), "سند پولی خرید یا فروش فوق از طرف حساب خرید فروش ندارد آیا مطمئن هستید؟", "!طرف حساب نامعتبر", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No)
                     {
@@ -212,7 +212,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
 
 
-                // If the item code is not an integer, the save stops here without any message.
+                // If the item code is not an integer, the save stops here; an empty code is reported.
                 int lo;
                 try
                 {
@@ -220,6 +220,11 @@ namespace Telbelio.Menu.Editor.Sanad
                 }
                 catch
                 {
+                    if (_a_P_codeKala == "")
+                    {
+                        new MsgBox().ShowMessage(Handle.ToInt32(), "کد کالا را وارد نمایید", "!کد کالا ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                        _o_TxTCodeKala.Focus();
+                    }
                     return;
                 }
                 string noe = new db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_GetNoeHesabKar(_a_P_KolNo);
@@ -507,6 +512,8 @@ namespace Telbelio.Menu.Editor.Sanad
                         _o_frmAyar = new FrPopAyar();
                         _o_frmAyar._a_e_enterKey += _o_frmAyar__a_e_enterKey;
                         _o_frmAyar.ShowDialog();
+                        _o_frmAyar._a_e_enterKey -= _o_frmAyar__a_e_enterKey;
+                        _o_frmAyar.Dispose();
 
                     }
                     else

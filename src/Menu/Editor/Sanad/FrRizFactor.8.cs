@@ -32,10 +32,9 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         try
                         {
-                            // Commas are not stripped here, unlike in _f_NoeSanadDarsadMarjoei.
-                            // Under a culture whose group separator is not a comma, a formatted
-                            // amount fails to parse and counts as zero.
-                            sum += Convert.ToDouble(_a_P_CurrentGrid[7, i].Value.ToString());
+                            // Commas are stripped here, as in _f_NoeSanadDarsadMarjoei, before the
+                            // amount is parsed.
+                            sum += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(_a_P_CurrentGrid[7, i].Value.ToString()));
                         }
                         catch
                         {
@@ -46,7 +45,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         try
                         {
-                            sum -= Convert.ToDouble(_a_P_CurrentGrid[7, i].Value.ToString());
+                            sum -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(_a_P_CurrentGrid[7, i].Value.ToString()));
                         }
                         catch
                         {
@@ -67,7 +66,7 @@ namespace Telbelio.Menu.Editor.Sanad
         {
             bool tempBool = true;
             _o_ds = new Telbelio.Classes.Public.Db.DataSet();
-            string[] kalaInfo = new string[2];
+            string[] kalaInfo = new string[2] { "", "" };
             // An empty code on the first four invoice types opens a picker. Both dialog branches
             // return false, and the chosen row is applied through
             // _o_frmListTalaMojod__a_e_enterKey rather than through this method's return value.
@@ -89,6 +88,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_frmListTalaMojod._a_G_SetData();
                     _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                     _o_TxTVazn.Focus();
                     return false;
                 }
@@ -109,6 +109,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_frmListTalaMojod._a_G_SetData();
                     _o_frmListTalaMojod._a_e_enterKey += _o_frmListTalaMojod__a_e_enterKey;
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                     _o_TxTVazn.Focus();
                     return false;
                 }
@@ -146,9 +147,9 @@ namespace Telbelio.Menu.Editor.Sanad
                     {
                         _f_ClearCtrls4Change();
                     }
-                    else if (int.Parse(_a_P_OldCodeKala) >= 110 || int.Parse(_a_P_codeKala) < 110)
+                    else if (int.Parse(_a_P_OldCodeKala) >= 110 || int.Parse(kalaInfo[0]) < 110)
                     {
-                        if (int.Parse(_a_P_OldCodeKala) >= 110 && int.Parse(_a_P_codeKala) < 110)
+                        if (int.Parse(_a_P_OldCodeKala) >= 110 && int.Parse(kalaInfo[0]) < 110)
                         {
                             _f_ClearCtrls4Change();
                         }
@@ -873,12 +874,8 @@ namespace Telbelio.Menu.Editor.Sanad
             }
             sumVazn = sumVaznAyar;
             double result = 0.0;
-            // myDarsad is spliced in as decimal digits after "1.", not added as a fraction: 5
-            // gives 1.5 and 15 gives 1.15, so one- and two-digit values scale very differently.
-            // The parse follows the current culture, so a comma decimal separator changes the
-            // result.
-            string darsadText = "1." + myDarsad;
-            AyarDarsad = Convert.ToDouble(darsadText);
+            // The multiplier is 1 + myDarsad / 100: 5 gives 1.05 and 15 gives 1.15.
+            AyarDarsad = 1 + myDarsad / 100;
             result = sumVazn * AyarDarsad;
             result = sumMablagh - result;
             // The net amount is rescaled from the base fineness to this line's fineness. _a_P_Ayar

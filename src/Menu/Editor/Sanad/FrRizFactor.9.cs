@@ -185,7 +185,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                         * System.Convert.ToDouble(_p_AriaFormat._a_g_DeleteKama(_a_P_CurrentGrid[8, _index].Value.ToString()));
                                     }
                                 }
-                                else if (_l_Type == "کار تعدادی" || _l_Type == "کار تعدادي" || _l_Type == "سنگ")
+                                else if (_l_Type == "کار تعدادی" || _l_Type == "کار تعدادي" || (_l_Type == "سنگ" && !FrParameters._isNotArzeshSang))
                                 {
                                     if ((_a_P_CurrentGrid[3, _index].Value.ToString() == "پرداخت" || _a_P_CurrentGrid[3, _index].Value.ToString() == "فروش" || _a_P_CurrentGrid[3, _index].Value.ToString() == "پولي فروش")
                                     && (_a_P_TypeSanadIndex == 1 || _a_P_TypeSanadIndex == 3 || _a_P_TypeSanadIndex == 5))

@@ -255,12 +255,19 @@ namespace Telbelio.Menu.Editor.Sanad
                         _o_TxTSharh.Focus();
                         return;
                     }
-                    // This branch matches every code at field 1 whenever
-                    // FrParameters._isNotGetSharhKarCode is off. In that case the gold-code branch
-                    // below is never reached, even when the system-type test excludes the item and
-                    // no prompt is shown.
+                    // This branch matches every code at field 1 other than the gold codes whenever
+                    // FrParameters._isNotGetSharhKarCode is off. Gold codes are left to the
+                    // gold-code branch below.
                     if (_cuurentTabIndex == 1 &&
-                        !FrParameters._isNotGetSharhKarCode)
+                        !FrParameters._isNotGetSharhKarCode &&
+                        _a_P_codeKala != "110" &&
+                        _a_P_codeKala != "111" &&
+                        _a_P_codeKala != "112" &&
+                        _a_P_codeKala != "113" &&
+                        _a_P_codeKala != "114" &&
+                        _a_P_codeKala != "116" &&
+                        _a_P_codeKala != "118" &&
+                        _a_P_codeKala != "130")
                     {
                         // Items of the system type are listed in both spellings. The two forms
                         // differ only in the final yeh character, and both can occur in stored
@@ -565,7 +572,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     // weight, purity and counterparty from the tag's record. These loaded values
                     // overwrite anything the user already typed.
                     if ((_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3) && 
-                        (CodeKala == "113" || _a_P_typeKala == "کارگاه" || CodeKala == "116"))
+                        (CodeKala == "113" || CodeKala == "114" || _a_P_typeKala == "کارگاه" || CodeKala == "116"))
                     {
                         var Rl = new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db();
                         if (_a_P_TalaRey != "0" && _a_P_TalaRey != "")
@@ -627,8 +634,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     (Convert.ToInt32(CodeKala) > 169 && Convert.ToInt32(CodeKala) < 200))
                     && _cuurentTabIndex == 13)
                 {
-                    // Same tag loading as at field 12, but without the empty-tag guard. Here code
-                    // 114 is also included, so the lookup always runs for it.
+                    // Same tag loading as at field 12, but without the empty-tag guard.
                     if ((_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3) && 
                         (CodeKala == "113" || CodeKala == "114" || _a_P_typeKala == "کارگاه" || CodeKala == "116"))
                     {

@@ -528,6 +528,8 @@ namespace Telbelio.Menu.Editor.Sanad
                 // its first row: 1 goods code, 2 description, 3 weight, 4 purity, 5 Vazn750, 30
                 // count, and 35, 34, 31, 15, 16 for the purchase figures.
                 new Telbelio.Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_ListAllJFactor2(_a_P_JewCode, _a_P_SerialCode, _o_ds._a_C_JFactor2);
+                if (_o_ds._a_C_JFactor2.Rows.Count == 0)
+                    return;
                 _a_P_codeKala = _o_ds._a_C_JFactor2[0][1].ToString().Trim();
                 _a_P_sharhKala = _o_ds._a_C_JFactor2[0][2].ToString().Trim();
                 // Each numeric column is parsed on its own, so one unparsable value falls back to
@@ -592,12 +594,11 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint); //blocking
                 string returnData = Encoding.ASCII.GetString(receiveBytes);
-                // The payload is parsed as a 16-bit integer, so values above 32767 or non-digit
-                // text throw here. The local counter takes the peer's value whenever the two
-                // differ.
-                if (Convert.ToInt16(returnData) != _counter)
+                // The local counter takes the peer's value whenever the two differ.
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }
@@ -690,6 +691,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         _o_frmPopListJew._a_e_escKey += new Editor.Sanad.FrPopListJew._a_E_OnvEvents(_o_frmPopListJew__a_e_escKey);
                         _o_frmPopListJew._a_G_SetDataAllCode(_a_P_JewCode, _a_P_codeKala);
                         _o_frmPopListJew.ShowDialog();
+                        _o_frmPopListJew.Dispose();
                         // Runs after the dialog closes, with the serial code the enter key set, or
                         // the earlier one after Esc.
                         new Classes.Db.Sanad.Factor._a_C_JFactor_db()._a_G_ListAllJFactor2(_a_P_JewCode, _a_P_SerialCode, _o_ds._a_C_JFactor1);
@@ -729,7 +731,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                         , FrParameters._isNotRounding, false);
                 else if (_a_P_FeeKharid != 0 && _a_P_JamKharid != 0 && _a_P_KarmozdKharid2 == 0)
                     _a_P_KarmozdKharid2 = new WelriBex.AriaFormat()._a_G_RoundMablagh(
-                                            (_a_P_JamKharid / _a_P_Tedad) - _a_P_FeeKharid
+                                            (_a_P_JamKharid - (_a_P_FeeKharid * _a_P_Vazn750)) / _a_P_Tedad
                                             , FrParameters._isNotRounding, false);
                 else
                     _a_P_JamKharid = new WelriBex.AriaFormat()._a_G_RoundMablagh(

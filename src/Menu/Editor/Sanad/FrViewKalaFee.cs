@@ -656,13 +656,12 @@ namespace Telbelio.Menu.Editor.Sanad
                 Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 string b = System.Text.Encoding.ASCII.GetString(receiveBytes);
 
-                // The payload must be decimal ASCII text in the Int16 range. A peer whose counter
-                // has passed 32767 sends "32768", and Convert.ToInt16 then throws
-                // OverflowException, which ends this listener loop. Taking the peer's value means
-                // this workstation's next send continues from the highest number it has seen.
-                if (Convert.ToInt16(b) != _counter)
+                // Taking the peer's value means this workstation's next send continues from the
+                // highest number it has seen.
+                short _received;
+                if (short.TryParse(b, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(b);
+                    _counter = _received;
                 }
             }
         }
@@ -911,12 +910,14 @@ namespace Telbelio.Menu.Editor.Sanad
                 _o_frmRFIDGet2 = new RFID.FrRFIDGet_EPC();
                 _o_frmRFIDGet2._a_e_sabt += _o_frmRFIDGet__a_e_sabt;
                 _o_frmRFIDGet2.ShowDialog();
+                _o_frmRFIDGet2.Dispose();
             }
             else if (e.Control && e.KeyCode == Keys.Insert)
             {
                 _o_frmRFIDGet = new RFID.FrRFIDGet();
                 _o_frmRFIDGet._a_e_sabt += _o_frmRFIDGet__a_e_sabt;
                 _o_frmRFIDGet.ShowDialog();
+                _o_frmRFIDGet.Dispose();
             }
         }
         private void _o_frmRFIDGet__a_e_sabt(string RFID)

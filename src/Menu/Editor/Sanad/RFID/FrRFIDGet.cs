@@ -238,8 +238,8 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
                 String mac = devinfo[1].Trim();
                 String branch = devinfo[2].Trim();
                 // Consumer runs on a background thread, so control access is marshalled to the UI
-                // thread. Invoke blocks the consumer until the UI thread has run it.
-                _o_TxTRFID.Invoke(new MethodInvoker(() =>
+                // thread. BeginInvoke queues it for the UI thread without blocking the consumer.
+                _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
                 {
 
                     this.ResetUpdateDevid(mac, reportData.reader_id);
@@ -252,7 +252,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
             if (reportData.data.Length == 2)
                 return;
 
-            _o_TxTRFID.Invoke(new MethodInvoker(() =>
+            _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
             {
                 {
                     int buffferSize = reportData.data.Length;
@@ -302,7 +302,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
         {
             int buffferSize = reportData.data.Length;
             if (buffferSize == 1) return;
-            _o_TxTRFID.Invoke(new MethodInvoker(() =>
+            _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
                 {
                     {
                         uint ret = reportData.data[0];

@@ -274,7 +274,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
                 string devsn = devinfolist[0].Trim();
                 string ip = devinfolist[1].Trim();
                 string port = devinfolist[2].Trim();
-                _o_TxTRFID.Invoke(new MethodInvoker(delegate
+                _o_TxTRFID.BeginInvoke(new MethodInvoker(delegate
                 {
                     if (ResetUpdateDevid(ip, reportData.reader_id))
                     {
@@ -289,9 +289,9 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
            if (2 ==  reportData.data.Length)
                 return;
 
-            // Invoke blocks this consumer thread until the UI thread has run the delegate, so tag
-            // reports are handled one at a time, in queue order.
-            _o_TxTRFID.Invoke(new MethodInvoker(delegate
+            // BeginInvoke queues the delegate on the UI thread without blocking this consumer
+            // thread; tag reports are still handled one at a time, in queue order.
+            _o_TxTRFID.BeginInvoke(new MethodInvoker(delegate
             {
                 int len = reportData.data.Length;
                 string pc = Common.BytesToHexString(reportData.data, 0, 2);
@@ -339,7 +339,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
             if (1 == buffferSize)
                  return;
             
-            _o_TxTRFID.Invoke(new MethodInvoker(delegate
+            _o_TxTRFID.BeginInvoke(new MethodInvoker(delegate
             {
                 uint antFlag = reportData.data[0];
                 if (1 != antFlag)

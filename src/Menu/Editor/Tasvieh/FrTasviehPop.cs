@@ -598,7 +598,7 @@ namespace Telbelio.Menu.Editor.Tasvieh
 
         private void _o_TxTKolOnv_Leave(object sender, EventArgs e)
         {
-            if (new _a_C_OnvJoz_db()._a_G_GetOnvJoz(_a_P_KolNo).Trim() == _a_P_KolOnv)
+            if (!_o_usCtrlList.Visible && new _a_C_OnvJoz_db()._a_G_GetOnvJoz(_a_P_KolNo).Trim() != _a_P_KolOnv)
             {
                 new MsgBox().ShowMessage(this.Handle.ToInt32(), "حساب مورد نظر را ابتدا انتخاب نمایید", "! اخطار ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 _o_TxTKolOnv.Focus();

@@ -318,6 +318,7 @@ namespace Telbelio.Menu.Report.Cheks
         }
         private void _o_BtnPrn_Click(object sender, EventArgs e)
         {
+            if (_o_ds == null) return;
             _o_C_rptChekList cry = new _o_C_rptChekList();
             // This prints whatever _o_ds currently holds, meaning the result of the last load.
             cry.SetDataSource(_o_ds);
@@ -325,6 +326,8 @@ namespace Telbelio.Menu.Report.Cheks
             crv.ReportSource = cry;
             // The report goes straight to the printer without showing the viewer.
             crv.PrintReport();
+            cry.Close();
+            cry.Dispose();
         }
         private void _o_grid_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -361,14 +364,16 @@ namespace Telbelio.Menu.Report.Cheks
 
                         if (x == "Yes")
                         {
+                            _a_P_VosolDate = "";
                             _o_frmGetDate = new FrPopGetDate();
                             _o_frmGetDate._a_e_enterKeyDate += _o_frmGetDate__a_e_enterKeyDate;
                             _o_frmGetDate.ShowDialog();
                             // ShowDialog blocks until the date popup closes. Its enter-key event
                             // has already stored the chosen date in _a_P_VosolDate, so the ledger
                             // rows below use that date. If the popup closes without raising the
-                            // event, the previous value is used, which starts as an empty string.
-                            _f_Vosol(new _a_C_Cheques_db()._a_G_getLastGetChekKolNo(_a_P_CurrentShoChek), _a_P_CurrentChekMablagh);
+                            // event, the date stays empty and nothing is posted.
+                            if (_a_P_VosolDate != "")
+                                _f_Vosol(new _a_C_Cheques_db()._a_G_getLastGetChekKolNo(_a_P_CurrentShoChek), _a_P_CurrentChekMablagh);
                         }
                         // The form is reset whether the user answered yes or no, and also after an
                         // error in the catch below.
@@ -401,10 +406,9 @@ namespace Telbelio.Menu.Report.Cheks
                     new _a_C_Cheques_db()._a_G_UpdateStatus(_a_P_CurrentShoChek, "عودت", _a_P_id);
                     _f_setData();
                 }
-                else
+                else if (z == "Cancel")
                 {
-                    // Every answer other than Yes or No lands here, including closing the box, and
-                    // records the collected status.
+                    // The third button lands here and records the collected status.
                     new _a_C_Cheques_db()._a_G_UpdateStatus(_a_P_CurrentShoChek, "وصول", _a_P_id);
                     _f_setData();
                 }
@@ -555,17 +559,17 @@ namespace Telbelio.Menu.Report.Cheks
         private void _f_checkReciveMsg()
         {
             // This loop runs on the background thread and blocks on Receive. It only adopts the
-            // incoming counter. A payload that is not a number, or that is outside Int16 range,
-            // throws here and ends the thread.
+            // incoming counter.
             _o_udp2 = new UdpClient(9876);
             while (true)
             {
                 var groupEp = new IPEndPoint(IPAddress.Any, 9876);
                 var receiveBytes = _o_udp2.Receive(ref groupEp);
                 var returnData = Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }

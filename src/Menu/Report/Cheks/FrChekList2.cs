@@ -279,11 +279,20 @@ namespace Telbelio.Menu.Report.Cheks
 
         private void _o_BtnPrn_Click(object sender, EventArgs e)
         {
+            if (_o_ds == null) return;
             var cryRpt = new _o_C_rptChekList();
             cryRpt.SetDataSource(_o_ds);
             var crystalReportViewer = new CrystalReportViewer
                 {ReportSource = cryRpt};
-            crystalReportViewer.PrintReport();
+            try
+            {
+                crystalReportViewer.PrintReport();
+            }
+            finally
+            {
+                crystalReportViewer.Dispose();
+                cryRpt.Dispose();
+            }
         }
 
         private void _o_grid_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -339,8 +348,8 @@ namespace Telbelio.Menu.Report.Cheks
             }
             else if (e.KeyCode == Keys.F12)
             {
-                // Yes sets "صدور", No sets "عودت", and any other result, including Cancel, sets
-                // "وصول". Each choice applies to the current row's cheque number and then reloads
+                // Yes sets "صدور", No sets "عودت" and Cancel sets "وصول"; closing the box sets
+                // nothing. Each choice applies to the current row's cheque number and then reloads
                 // the list.
                 var s1 = new MsgBox().ShowMessage(Handle.ToInt32(),
                     "انتخاب وضعیت کنونی چک؟", "!وضعیت چک", "موجود", "عودت شده", "وصول یا ابطال", MessageBoxButtons.YesNoCancel,
@@ -355,7 +364,7 @@ namespace Telbelio.Menu.Report.Cheks
                     new _a_C_Cheques_db()._a_G_UpdateStatus(_a_P_CurrentShoChek, "عودت", _a_P_id);
                     _f_setData();
                 }
-                else
+                else if (s1 == "Cancel")
                 {
                     new _a_C_Cheques_db()._a_G_UpdateStatus(_a_P_CurrentShoChek, "وصول", _a_P_id);
                     _f_setData();
@@ -393,8 +402,9 @@ namespace Telbelio.Menu.Report.Cheks
                 var receivedata = _o_udp2.Receive(ref remoteIPEndPoint);
                 var iReciveMsg = Encoding.ASCII.GetString(receivedata);
                 // A counter equal to the local one is ignored.
-                if (Convert.ToInt16(iReciveMsg) == _counter) continue;
-                _counter = Convert.ToInt16(iReciveMsg);
+                short _received;
+                if (!short.TryParse(iReciveMsg, out _received) || _received == _counter) continue;
+                _counter = _received;
             }
         }
 
@@ -528,6 +538,10 @@ namespace Telbelio.Menu.Report.Cheks
                 var s2 = new AriaDate()._a_G_GetMiladiDate(s1);
                 s2 = s2.AddDays(k);
                 _a_P_SumSarresid = new AriaDate().DateMbeSh(s2, 5);
+            }
+            else
+            {
+                _a_P_SumSarresid = "-";
             }
         }
 

@@ -344,11 +344,14 @@ namespace Telbelio.Menu.Report.Cheks
         /// </summary>
         private void _o_BtnPrn_Click(object sender, EventArgs e)
         {
+            if (_o_ds == null) return;
             _o_C_rptChekList _o_Report1 = new _o_C_rptChekList();
             _o_Report1.SetDataSource(_o_ds);
             CrystalDecisions.Windows.Forms.CrystalReportViewer formprint = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             formprint.ReportSource = _o_Report1;
             formprint.PrintReport();
+            formprint.Dispose();
+            _o_Report1.Dispose();
         }
 
         /// <summary>
@@ -411,9 +414,10 @@ namespace Telbelio.Menu.Report.Cheks
                 System.Net.IPEndPoint ep = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 9876);
                 byte[] sendbyte = _o_udp2.Receive(ref ep);
                 string sendstr = System.Text.Encoding.ASCII.GetString(sendbyte);
-                if (Convert.ToInt16(sendstr) != _counter)
+                short _received;
+                if (short.TryParse(sendstr, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(sendstr);
+                    _counter = _received;
                 }
             }
         }
@@ -551,8 +555,8 @@ namespace Telbelio.Menu.Report.Cheks
             this._a_P_SumTedadChek = this._o_grid._a_p_RowCount;
             try { this._a_P_SumMablagh = this._o_grid._a_g_SumClm(4); }
             catch { this._a_P_SumMablagh = 0; }
-            // The due-date label is written only when the grid has rows. With an empty list it
-            // keeps its earlier text.
+            // The due-date label is computed only when the grid has rows. With an empty list it
+            // shows "-".
             if (this._o_grid._a_p_RowCount != 0)
             {
                 // The first grid row's due date is the base for the average. The weighted day
@@ -563,6 +567,7 @@ namespace Telbelio.Menu.Report.Cheks
                 _o_DateTime = _o_DateTime.AddDays(_o_Ra);
                 this._a_P_SumSarresid = new AriaDate().DateMbeSh(_o_DateTime, 5);
             }
+            else this._a_P_SumSarresid = "-";
             
         }
         /// <summary>

@@ -253,8 +253,7 @@ namespace Telbelio.Menu.Report.Cheks
             }
         }
         /// <summary>
-        /// Listens on UDP port 9876 and keeps the last counter received. The text must parse as an
-        /// Int16, or the exception ends this thread.
+        /// Listens on UDP port 9876 and keeps the last counter received.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -264,9 +263,10 @@ namespace Telbelio.Menu.Report.Cheks
                 IPEndPoint _ip = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] _read = _o_udp2.Receive(ref _ip);
                 string _bufRecive = Encoding.ASCII.GetString(_read);
-                if (Convert.ToInt16(_bufRecive) != this._counter)
+                short _received;
+                if (short.TryParse(_bufRecive, out _received) && _received != this._counter)
                 {
-                    this._counter = Convert.ToInt16(_bufRecive);
+                    this._counter = _received;
                 }
             }
         }
@@ -385,6 +385,7 @@ namespace Telbelio.Menu.Report.Cheks
             {
                 _a_P_SumMablagh = 0;
             }
+            this._a_P_SumSarresid = "0";
             // The average due date is only computed when there are rows. The first row's due date
             // (column 3) is the reference, and the result is shifted from it.
             if (this._o_grid._a_p_RowCount != 0)
@@ -421,7 +422,7 @@ namespace Telbelio.Menu.Report.Cheks
                 _tmpMul += _tmpCh;                                     // جمع تمام سررسید
             }
             // If the amounts add up to zero, this division gives NaN or infinity. The caller's
-            // AddDays then throws, and its empty catch leaves the due-date label as it was.
+            // AddDays then throws, and its empty catch leaves the due-date label at 0.
             _tmpRaas = new AriaFormat()._a_G_Rounding3Float(_tmpMul / _tmpGerd); // تقسیم سررسید / جمع بدهی
             // Only a fraction above .5 rounds up. A fraction of exactly .5 or less is kept, so 7.5
             // stays 7.5 and AddDays moves by half a day.

@@ -227,11 +227,10 @@ namespace Telbelio.Menu.Report.Cheks
                 Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
 
                 string returnData = Encoding.ASCII.GetString(receiveBytes);
-                // The text is parsed as Int16, so it must be an integer from -32768 to 32767.
-                // Anything else makes Convert throw on this thread.
-                if (System.Convert.ToInt16(returnData) != this._counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != this._counter)
                 {
-                    this._counter = System.Convert.ToInt16(returnData);
+                    this._counter = _received;
                 }
             }
         }
@@ -413,12 +412,13 @@ namespace Telbelio.Menu.Report.Cheks
             bool _a_P_IsExist = true;
             try
             {
-                // If the balance lookup throws, the balance stays 0 and any positive amount is
-                // refused.
+                // If the balance lookup throws, the error is passed on to the caller, which shows
+                // its message.
                 _Mojodi = new _a_C_Daftar_db()._a_G_GetMandeRial(KolNo, Date);
             }
             catch
             {
+                throw;
             }
             // The message shows the shortfall. For example, a balance of 400 against a cheque of
             // 1000 shows 600.

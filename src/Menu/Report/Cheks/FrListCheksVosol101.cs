@@ -226,9 +226,10 @@ namespace Telbelio.Menu.Report.Cheks
                 IPEndPoint groupEP = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveBytes = _o_udp2.Receive(ref groupEP);
                 string RByte = Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(RByte) != _counter)
+                short _received;
+                if (short.TryParse(RByte, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(RByte);
+                    _counter = _received;
 
                 }
             }
@@ -324,6 +325,7 @@ namespace Telbelio.Menu.Report.Cheks
                 _a_P_SumMablagh = 0;
             }
 
+            _a_P_SumSarresid = "0";
             // This guard keeps the average from running over an empty table, where the total
             // amount would be zero.
             if (_o_grid._a_p_RowCount != 0)
@@ -336,8 +338,7 @@ namespace Telbelio.Menu.Report.Cheks
                     double _ra = _a_G_GetRaAsCheque(_o_ds._a_C_CheksList, _curSarresid, 3, 4);
 
                     DateTime _miladiCan = new AriaDate()._a_G_GetMiladiDate(_curSarresid);
-                    // An offset that is not finite throws here. The catch leaves the label showing
-                    // its previous text.
+                    // An offset that is not finite throws here. The catch leaves the label at 0.
                     _miladiCan = _miladiCan.AddDays(_ra);
                     _a_P_SumSarresid = new AriaDate().DateMbeSh(_miladiCan, 5);
                 }

@@ -809,6 +809,9 @@ namespace Telbelio.Menu.Report.Kardex
                 CrystalDecisions.Windows.Forms.CrystalReportViewer _o_v = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 _o_v.ReportSource = _a_o_Cry;
                 _o_v.PrintReport();
+                _o_v.Dispose();
+                _a_o_Cry.Close();
+                _a_o_Cry.Dispose();
             }
             else
             {
@@ -817,6 +820,9 @@ namespace Telbelio.Menu.Report.Kardex
                 CrystalDecisions.Windows.Forms.CrystalReportViewer _o_v = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 _o_v.ReportSource = _a_o_Cry;
                 _o_v.PrintReport();
+                _o_v.Dispose();
+                _a_o_Cry.Close();
+                _a_o_Cry.Dispose();
             }
         }
         private void _o_btnCtrlBarcode_Click(object sender, EventArgs e)
@@ -830,6 +836,7 @@ namespace Telbelio.Menu.Report.Kardex
             _o_frmListBarcode._a_P_TypeForm = false;
             _o_frmListBarcode._a_P_id = _a_P_id;
             _o_frmListBarcode.ShowDialog();
+            _o_frmListBarcode.Dispose();
         }
     }
 }

@@ -236,13 +236,18 @@ namespace Telbelio.Menu.Report.Kardex
         #region Handle
         public void _a_G_SetData() { _f_setData(); }
         /// <summary>
-        /// Any load failure is swallowed, and focus still moves to the grid. The grid can therefore
-        /// keep showing the previous data.
+        /// A load failure is reported and the grid is emptied, and focus still moves to the grid.
         /// </summary>
         public void _a_G_SetDataOld(string DbName)
         {
             try { _f_setDataOld(DbName); }
-            catch { }
+            catch (Exception ex)
+            {
+                _o_grid.DataSource = null;
+                _f_setSumBedBes();
+                _o_grid._a_P_isBinding = false;
+                MessageBox.Show(ex.Message);
+            }
             _o_grid.Focus();
         }
         private void _o_grid_KeyDown(object sender, KeyEventArgs e)
@@ -377,9 +382,10 @@ namespace Telbelio.Menu.Report.Kardex
                 _IPEP = new IPEndPoint(IPAddress.Any, 9876);
                 _ReceiveBytes = _o_udp2.Receive(ref _IPEP);
                 _ReceiveString = Encoding.ASCII.GetString(_ReceiveBytes);
-                if (Convert.ToInt16(_ReceiveString) != _counter)
+                short _received;
+                if (short.TryParse(_ReceiveString, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_ReceiveString);
+                    _counter = _received;
                 }
             }
 
@@ -599,6 +605,8 @@ namespace Telbelio.Menu.Report.Kardex
             CrystalDecisions.Windows.Forms.CrystalReportViewer frm = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             frm.ReportSource = _o_rpt;
             frm.PrintReport();
+            _o_rpt.Close();
+            _o_rpt.Dispose();
         }
 
         #endregion

@@ -386,6 +386,7 @@ namespace Telbelio.Forms.Report1.Riz
                 CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 crystalReportViewer.ReportSource = R1O;
                 crystalReportViewer.PrintReport();
+                R1O.Close(); R1O.Dispose();
             }
             else if (d == "No")
             {
@@ -395,6 +396,7 @@ namespace Telbelio.Forms.Report1.Riz
                 CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                 crystalReportViewer.ReportSource = R2O;
                 crystalReportViewer.PrintReport();
+                R2O.Close(); R2O.Dispose();
             }
             else
             {
@@ -406,6 +408,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _f_setData4Prn();
                     R3O.SetDataSource(_o_ds);
                     R3O.PrintToPrinter(1, true, 0, 0);
+                    R3O.Close(); R3O.Dispose();
                 }
                 else
                 {
@@ -413,6 +416,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _f_setData4Prn();
                     R4O.SetDataSource(_o_ds);
                     R4O.PrintToPrinter(1, true, 0, 0);
+                    R4O.Close(); R4O.Dispose();
                 }
             }
         }
@@ -424,9 +428,9 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 SaveFileDialog fileDialog = new SaveFileDialog();
                 fileDialog.ShowDialog();
-                // ".pdf" is always appended to the chosen name. An empty name means the dialog was
-                // cancelled, and nothing is exported.
-                if (fileDialog.FileName != "") _FileName = fileDialog.FileName + ".pdf"; else return;
+                // ".pdf" is appended unless the chosen name already ends in it. An empty name means
+                // the dialog was cancelled, and nothing is exported.
+                if (fileDialog.FileName != "") _FileName = fileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? fileDialog.FileName : fileDialog.FileName + ".pdf"; else return;
 
             }
             else
@@ -471,6 +475,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R1O.SetDataSource(_o_ds);
                 R1O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R1O.Close(); R1O.Dispose();
             }
             else if (d == "No")
             {
@@ -479,6 +484,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R2O.SetDataSource(_o_ds);
                 R2O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R2O.Close(); R2O.Dispose();
 
 
             }
@@ -488,6 +494,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R3O.SetDataSource(_o_ds);
                 R3O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R3O.Close(); R3O.Dispose();
             }
         }
         bool _f_set4PDFEmail()
@@ -517,6 +524,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R1O.SetDataSource(_o_ds);
                 R1O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R1O.Close(); R1O.Dispose();
             }
             else if (d == "No")
             {
@@ -525,6 +533,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R2O.SetDataSource(_o_ds);
                 R2O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R2O.Close(); R2O.Dispose();
 
 
             }
@@ -534,6 +543,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R3O.SetDataSource(_o_ds);
                 R3O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _FileName);
+                R3O.Close(); R3O.Dispose();
             }
             return true;
 
@@ -547,8 +557,8 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 SaveFileDialog fileDialog = new SaveFileDialog();
                 fileDialog.ShowDialog();
-                // ".xls" is always appended. An empty name cancels the export.
-                if (fileDialog.FileName != "") _FileName = fileDialog.FileName + ".xls"; else return;
+                // ".xls" is appended unless the name already ends in it. An empty name cancels the export.
+                if (fileDialog.FileName != "") _FileName = fileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? fileDialog.FileName : fileDialog.FileName + ".xls"; else return;
 
             }
             else
@@ -562,6 +572,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R1O.SetDataSource(_o_ds);
                 R1O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.Excel, _FileName);
+                R1O.Close(); R1O.Dispose();
             }
             else if (d == "No")
             {
@@ -569,6 +580,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R2O.SetDataSource(_o_ds);
                 R2O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.Excel, _FileName);
+                R2O.Close(); R2O.Dispose();
             }
             else
             {
@@ -576,6 +588,7 @@ namespace Telbelio.Forms.Report1.Riz
                 _f_setData4Prn();
                 R3O.SetDataSource(_o_ds);
                 R3O.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.Excel, _FileName);
+                R3O.Close(); R3O.Dispose();
 
 
             }

@@ -880,13 +880,21 @@ namespace Telbelio.Forms.Report1.Riz
         /// <summary>
         /// Fills the gold and money total labels from the bound grid. Sums come from the whole
         /// columns, while the status and balance come from the last row. With an empty grid the
-        /// last-row read throws, the catch ignores it, and the labels keep their earlier text.
+        /// last-row read throws, the catch ignores it, and the labels not yet set stay blank.
         /// </summary>
         private void _f_setSumBedBes()
         {
 
             try
             {
+                _o_lblSumBedTala.Text = "";
+                _o_lblSumBesTala.Text = "";
+                _o_lblTashkhisTala.Text = "";
+                _o_lblMandeTala.Text = "";
+                _o_lblSumBedRial.Text = "";
+                _o_lblSumBesRial.Text = "";
+                _o_lblTashkhisRial.Text = "";
+                _o_lblMandeRial.Text = "";
 
                 {
 

@@ -21,7 +21,7 @@ namespace Telbelio.Tests.Ledgers
             g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (c.Value ?? "").ToString().Trim()).ToArray()).ToArray();
 
         /// <summary>An account detail from the menu (FrRizHesab and its siblings): the code and range typed, the display button, the carry question answered.</summary>
-        internal static string[][] Riz(string answer = "Yes", Form form = null, string code = Data.Kh, Action<Form, Type> then = null, string from = Data.From, string to = Data.To)
+        internal static string[][] Riz(string answer = "Yes", Form form = null, string code = Data.Kh, Action<Form, Type> then = null, string from = Data.From, string to = Data.To, Action<Form, Type> first = null)
         {
             string[][] rows = null;
             form = form ?? new FrRizHesab();
@@ -31,6 +31,7 @@ namespace Telbelio.Tests.Ledgers
                 foreach (var (p, v) in new[] { ("_a_P_sal", ProgramFixture.Year), ("_a_P_Code", code), ("_a_P_Date1", from), ("_a_P_Date2", to) })
                     t.GetProperty(p).SetValue(f, v);
                 t.GetProperty("_a_P_TypeForm").SetValue(f, false);
+                first?.Invoke(f, t);
                 t.GetMethod("_o_btnDisplay_Click", flags).Invoke(f, new object[] { null, EventArgs.Empty });
                 rows = Rows((DataGridView)t.GetField("_o_grid", flags).GetValue(f));
                 then?.Invoke(f, t);
@@ -75,6 +76,22 @@ namespace Telbelio.Tests.Ledgers
             Assert.Equal(new[] { Data.Sanad2.ToString(), Data.Sanad3.ToString() }, r.Select(x => x[2]).ToArray());
             // nothing brought forward: the 0.5 g and 300 rial taken back leave Kh a creditor
             Assert.Equal(new[] { "بس", "0.5", "300" }, new[] { r[0][17], r[0][18], r[0][26] });
+        }
+
+        /// <summary>The document range ticked and typed: its last document stays in the detail.</summary>
+        [Fact]
+        public void RizHesabDocumentRangeKeepsItsLastDocument()
+        {
+            foreach (var (form, code) in new (Form, string)[] { (new FrRizHesab(), Data.Kh), (new FrRizHesabKol(), Data.Kol) })
+            {
+                var r = Riz(form: form, code: code, first: (f, t) =>
+                {
+                    ((CheckBox)t.GetField("_o_chkSanadNo1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Checked = true;
+                    t.GetProperty("_a_P_SanadNo1").SetValue(f, Data.Sanad2);
+                    t.GetProperty("_a_P_SanadNo2").SetValue(f, Data.Sanad3);
+                });
+                Assert.Equal(new[] { Data.Sanad2.ToString(), Data.Sanad3.ToString() }, new[] { r[0][2], r.Last()[2] });
+            }
         }
 
         [Fact]

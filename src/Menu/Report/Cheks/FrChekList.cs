@@ -136,7 +136,7 @@ namespace Telbelio.Menu.Report.Cheks
                 _a_P_SumMablagh = 0;
             }
 
-            // With no rows, _a_P_SumSarresid keeps whatever value it already had.
+            // With no rows, _a_P_SumSarresid shows "-".
             if (_o_grid._a_p_RowCount != 0)
             {
                 // The first grid row's date is the reference for the average. The weights come
@@ -152,6 +152,7 @@ namespace Telbelio.Menu.Report.Cheks
                 TmpDbDate = TmpDbDate.AddDays(_TmpRaAsCheque);
                 _a_P_SumSarresid = new WelriBex.AriaDate().DateMbeSh(TmpDbDate, 5);
             }
+            else _a_P_SumSarresid = "-";
         }
 
         /// <summary>

@@ -275,11 +275,14 @@ namespace Telbelio.Menu.Report.Cheks
         {
             // Prints whichever dataset _o_ds last received. That is either the list loaded by
             // _f_setData or the single-cheque set loaded when the cheque-number box is left.
+            if (_o_ds == null) return;
             _o_C_rptChekList _o_rptEx = new _o_C_rptChekList();
             _o_rptEx.SetDataSource(_o_ds);
             CrystalReportViewer _o_fr = new CrystalReportViewer();
             _o_fr.ReportSource = _o_rptEx;
             _o_fr.PrintReport();
+            _o_rptEx.Close();
+            _o_rptEx.Dispose();
         }
 
         private void _o_grid_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -402,10 +405,10 @@ namespace Telbelio.Menu.Report.Cheks
 
                 string returnData = System.Text.Encoding.ASCII.GetString(received);
 
-                // Convert.ToInt16 throws for text that is not a number or is above 32767.
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
 
@@ -498,7 +501,7 @@ namespace Telbelio.Menu.Report.Cheks
 
         /// <summary>
         /// The count and the amount total are always refreshed. The weighted due date is recomputed
-        /// only when the grid has rows, so with no rows the label keeps its previous text.
+        /// only when the grid has rows; with no rows the label shows "-".
         /// </summary>
         private void _f_setSumBedBes()
         {
@@ -518,6 +521,7 @@ namespace Telbelio.Menu.Report.Cheks
 
 
             }
+            else _a_P_SumSarresid = "-";
         }
 
         private void _f_setData4Prn()

@@ -97,6 +97,34 @@ namespace Telbelio.Tests.Cheques
         }
 
         [Fact]
+        public void F10InChequeListPostsNothingWhenTheDateIsCancelled()
+        {
+            Ui.Run(() =>
+            {
+                var j = new _a_C_OnvJoz_db();
+                j._a_G_Insert("P9J3", "p9 در جریان وصول", "1");
+                j._a_G_Insert("P9B3", "p9 بانک", "1");
+                j._a_G_UpdateHesab("P9B3", "p9 بانک", 0, 0, 0, 0, "", "", "", "", false, 0, 0, 0, "P9J3", "", "", "", "", "", "", "", 0, "", "", "", "", "", 0, 0, "1");
+                new _a_C_Cheques_db()._a_G_Insert("P9-730", 99730, 99730, "1399/01/01", "1", "p9", "ملت", "s", "j", "1399/02/01", 6000, "1", "صدور", "p9", 0, "1");
+                new _a_C_Cheques_db()._a_G_InsertGardesh(99731, "P9-730", 99731, "1399/01/02", "P9B3", "p9 بانک", "درجريان", "p9", 0, false, "1");
+                Ui.OnShown<FrPopGetDate>(d => Call(d, "_o_btnCancel_Click"));
+                Ui.WithForm(new FrChekList { _a_P_id = "1", _a_P_TypeForm = false }, g =>
+                {
+                    g._a_P_Date1 = "1399/01/01"; g._a_P_Date2 = "1399/12/29";
+                    g._a_P_IsMojod = false;
+                    g._a_P_TypeStatus = 2;
+                    g._a_P_TypeReport2 = 1;
+                    g._a_P_ShoChekBankJari = "P9-730";
+                    Call(g, "_o_btnDisplay_Click");
+                    Pick(g, "P9-730");
+                    Key(g, Keys.F10);
+                });
+            });
+            Assert.Equal("درجريان", Q("SELECT TOP 1 status_chek FROM CHEQUES WHERE sho_chek='P9-730' ORDER BY serial_cheque DESC"));
+            Assert.Equal("0", Q("SELECT COUNT(*) FROM MOEIN WHERE kol_no IN ('P9B3', 'P9J3')"));
+        }
+
+        [Fact]
         public void PaidChequeDueIsCollectedFromTheBankOnlyWhenItHoldsEnough()
         {
             Ui.Run(() =>

@@ -240,9 +240,9 @@ namespace Telbelio.Menu.Editor.Sanad
                 // Purity is set to 0 for the copper and silver item.
                 this._a_P_AyarOk = 0;
                 // Dilutes with copper and silver when the melt is above target. Example: target
-                // 750, average 800, total 100 gives (75000 − 80000) / (1 − 750) × 1000 / 1002 ≈
-                // 6.662.
-                this._a_P_VaznOk = new WelriBex.AriaFormat()._a_G_Rounding(((this._a_P_Ayar * this._a_P_VaznKol) - (this._a_P_AyarAvg * this._a_P_VaznKol)) / (1 - this._a_P_Ayar) * 1000 / 1002, Telbelio.Menu.Utils.FrParameters._isNotRounding);
+                // 750, average 800, total 100 gives (75000 − 80000) / (0 − 750) × 1000 / 1002 ≈
+                // 6.653.
+                this._a_P_VaznOk = new WelriBex.AriaFormat()._a_G_Rounding(((this._a_P_Ayar * this._a_P_VaznKol) - (this._a_P_AyarAvg * this._a_P_VaznKol)) / (this._a_P_AyarOk - this._a_P_Ayar) * 1000 / 1002, Telbelio.Menu.Utils.FrParameters._isNotRounding);
                 this._a_P_CodeKala = "120";
                 this._a_P_NameKala = "مس و نقره";
                 this._o_BtnSabt.Focus();

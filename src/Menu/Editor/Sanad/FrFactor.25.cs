@@ -870,7 +870,6 @@ namespace Telbelio.Menu.Editor.Sanad
             double Mablayg = 0;
             double Mablayg2 = 0;
             double Mablayg3 = 0;
-            string tempDarsad = "";
             for (int i = 0; i < this._o_grid._a_p_RowCount; i++)
             {
                  Vazn = 0;
@@ -936,13 +935,12 @@ namespace Telbelio.Menu.Editor.Sanad
             // matters only inside the loop.
             Result = Mablayg2;
             Mablayg3 = 0;
-            // The multiplier is built by joining text, not by arithmetic. For example, myDarsad 5
-            // gives 1.5 and myDarsad 25 gives 1.25.
-            tempDarsad = "1." + myDarsad.ToString();
-            AyarDarsad = Convert.ToDouble(tempDarsad);
+            // The multiplier is 1 + myDarsad / 100. For example, myDarsad 5
+            // gives 1.05 and myDarsad 25 gives 1.25.
+            AyarDarsad = 1 + myDarsad / 100;
             Mablayg3 = Result * AyarDarsad;
-            // Worked example: Mablayg 1000, Mablayg2 100 and myDarsad 5 give 100 × 1.5 = 150, then
-            // 1000 − 150 = 850. With _ayarMabna 100 this is returned as −850.
+            // Worked example: Mablayg 1000, Mablayg2 100 and myDarsad 5 give 100 × 1.05 = 105, then
+            // 1000 − 105 = 895. With _ayarMabna 100 this is returned as −895.
             Mablayg3 = Mablayg - Mablayg3;
             Mablayg3 = new WelriBex.AriaFormat()._a_G_Rounding((Mablayg3 * FrParameters._ayarMabna / 100) , FrParameters._isNotRounding);
             // The sign is made positive here and flipped at the end, so the sign of the difference
@@ -1839,6 +1837,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             // Here the description starts with column 2, while the
                                             // sale cases use column 1.
@@ -1906,6 +1905,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date, this._a_P_KolNo,
@@ -1991,6 +1991,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date,
@@ -2071,6 +2072,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                             }
                                             catch
                                             {
+                                                BrgZar = 0;
                                             }
                                             if (BrgZar > 0)
                                                 new _a_C_Moein_db()._a_G_Insert(this._a_P_CurrentSanad, this._a_P_Date, this._a_P_KolNo,
@@ -2306,7 +2308,7 @@ namespace Telbelio.Menu.Editor.Sanad
                             }
                             catch
                             {
-                                cheks = "";
+                                cheksarz = "";
                             }
                             try
                             {

@@ -273,6 +273,26 @@ namespace Telbelio.Tests.English
             Assert.Equal(listed, n("SELECT jam FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7901'", pay));
         }
 
+        /// <summary>A piece-priced line (En FrRizFactor) with its weight left out and its total typed: the weight is worked back
+        /// as the total less the pieces' labour over the fee (2 pieces, 2,000,000 labour, 30,000,000 fee, 184,000,000: 6 g).</summary>
+        [Fact]
+        public void EnglishPiecePricedLineIsWeighedFromItsTotal()
+        {
+            TitleTests.Editor("toolOnvan_Click", "77", "English invoices", null, j => { TitleTests.Pick(j, "770702", "Bangle stock"); TitleTests.Pick(j, "770710", "Weighed customer"); });
+            TitleTests.Editor("toolKala_Click", "76", "ساخته شمارشی", g => TitleTests.TypeCell(g, "نوع", "کار تعدادي"), t =>
+            {
+                TitleTests.AddTitle(t, "گوشواره شمارشی", "7601");
+                TitleTests.TypeCell(t, "عیار", "750");
+                TitleTests.TypeCell(t, "حساب", "770702");
+            });
+            int sanad = Record("2", kol: "770710", line: () => OnDialog<FrRizFactor>(r =>
+            {
+                TypeLine(r, "7601", "_o_TxTTedad", "2", "_o_TxTAyar", "750", "_o_TxTKarmozd", "2000000", "_o_TxTFee", "30000000", "_o_TxTJam", "184000000");
+                r.Close();
+            }));
+            Assert.Equal(6d, Convert.ToDouble(Scalar("SELECT vazn FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7601'", sanad)));
+        }
+
         /// <summary>Ctrl+Up in the number box finds the invoice before the one typed; F2 on its grid prints it.</summary>
         [Fact]
         public void EnglishInvoiceIsFoundByNumberAndPrinted()

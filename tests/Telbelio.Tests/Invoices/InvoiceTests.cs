@@ -534,6 +534,21 @@ namespace Telbelio.Tests.Invoices
         }
 
         [Fact]
+        public void JewelPurchaseChargeOfStonesComesBackFromItsTotal()
+        {
+            double karmozd = -1;
+            Ui.Run(() => Ui.WithForm(new FrJFactor { _a_P_TypeForm = false, _a_P_id = "1", _a_P_TypeArzFr = "ريال" }, f =>
+            {
+                // 2 stones, 3 g of 750 at a fee of 50,000 and a purchase total of 350,000: 100,000 a stone
+                f._a_P_TypeKala = "سنگ"; f._a_P_Tedad1 = 2; f._a_P_Vazn750_1 = 3;
+                f._a_P_FeeKharid01 = 50000; f._a_P_KarmozdKharid2_01 = 0; f._a_P_JamKharid01 = 350000;
+                Call(f, "_o_TxTJamKhar_Leave", f, EventArgs.Empty);
+                karmozd = f._a_P_KarmozdKharid2_01;
+            }));
+            Assert.Equal(100000, karmozd);
+        }
+
+        [Fact]
         public void DemoLicenceStopsInvoicesAboveItsLimit()
         {
             var old = Program._typeZomorodLicence;

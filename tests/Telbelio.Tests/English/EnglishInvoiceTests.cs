@@ -196,6 +196,20 @@ namespace Telbelio.Tests.English
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", sanad));
         }
 
+        /// <summary>Space on one of two lines marks it returned; Ctrl+Space then turns each line's own mark over.</summary>
+        [Fact]
+        public void EnglishCtrlSpaceTurnsEachLinesReturnMarkOver()
+        {
+            int sanad = Record("0", f => { EnterLine("7700", 12, 500000, 30000000); Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty); });
+            OnInvoice(sanad, f =>
+            {
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Space));
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.Space));
+            });
+            // the line Space marked is no longer returned, the other one is
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7700' AND marjoei=1", sanad));
+        }
+
         /// <summary>The line window (Persian or En FrRizFactor) worked as a user works it: the item's code, Ctrl+Enter; each box
         /// clicked into and typed; then the total's box, on whose entry the line is worked out; Save.</summary>
         static void TypeLine(Form r, string code, params string[] boxValues)

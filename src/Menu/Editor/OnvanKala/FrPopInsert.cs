@@ -109,7 +109,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
             // With the default "-1" bound, only the digit count is checked against _a_P_Length.
             if (_a_P_CodeCtrl1 == "-1")
             {
-                if (_a_P_Code.Length == _a_P_Length)
+                if (_a_P_Code != "-1" && _a_P_Code.Length == _a_P_Length)
                 {
                     // A handler must be attached beforehand; raising the event with none throws
                     // NullReferenceException. It runs before Close, so the caller can still read

@@ -398,10 +398,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 // blocks F9, Ctrl+F9 and Ctrl+F10.
                 if (_a_P_TypeUsID == "اپراتور") return;
                 var _Acount = new FrRizHesab();
-                // _a_P_id is assigned twice, so the value that stays is the user type assigned on
-                // the next line.
                 _Acount._a_P_id = _a_P_id;
-                _Acount._a_P_id = _a_P_TypeUsID;
+                _Acount._a_P_TypeUsID = _a_P_TypeUsID;
                 _Acount.Location = new Point(0, 0);
                 _Acount._a_P_TypeForm = false;
                 _Acount._a_P_Code = "";

@@ -96,6 +96,24 @@ namespace Telbelio.Tests.Titles
         }
 
         [Fact]
+        public void DollarSaleAverageRateIsItsRate()
+        {
+            Account("830013", "خریدار دلار");
+            Account("830014", "طرف دلار");
+            double avg = 0;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                ((ComboBox)f.Controls.Find("_o_cmbTypeHavale", true)[0]).SelectedIndex = 2; // dollar
+                f._a_P_Taraf = "830014"; f._a_P_Type_KH_FR = 1;
+                Set(f, "_TypeTrans", "INS");
+                // 5 dollars sold at 1,000: the pop-up's total is 5 x 1,000 x 10,000
+                Call(f, "_o_frmHavalePop__a_e_enterKey", "830013", "خریدار دلار", 5.0, 1000.0, 50000000.0, 0.0, 0.0, 0, f._a_P_Date);
+                avg = f._a_P_AvgFeeFR;
+            }));
+            Assert.Equal(1000.0, avg);
+        }
+
+        [Fact]
         public void StockTransferIsRecordedListedAndEdited()
         {
             Account("830005", "صندوق مبدا");

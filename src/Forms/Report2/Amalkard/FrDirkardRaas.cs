@@ -222,16 +222,15 @@ namespace Telbelio.Forms.Report2.Amalkard
                 IPEndPoint _o_iep = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] _o_data = _o_udp2.Receive(ref _o_iep);
                 string _o_text = Encoding.ASCII.GetString(_o_data); // convert byte array to string
-                // The payload must parse as an Int16. Any other text, or a value above 32767,
-                // makes Convert throw inside this loop.
-                if (Convert.ToInt16(_o_text) == _counter)
+                short _received;
+                if (!short.TryParse(_o_text, out _received) || _received == _counter)
                 {
 
                 }
                 else
                 {
                     // Takes over a peer's counter so the next send carries on from it.
-                    _counter = Convert.ToInt16(_o_text);
+                    _counter = _received;
                 }
             }
         }

@@ -188,12 +188,12 @@ namespace Telbelio.Forms.Report2.AmarForosh
                 IPEndPoint _ipEnd = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveBytes = _o_udp2.Receive(ref _ipEnd);
                 string returnData = System.Text.Encoding.ASCII.GetString(receiveBytes);
-                // The payload must be decimal ASCII text within the Int16 range, or Convert throws
-                // on the listener thread. A received number replaces the local counter, so the
-                // next send continues from the peer's value.
-                if (Convert.ToInt16(returnData) != _counter)
+                // A received number replaces the local counter, so the next send continues from
+                // the peer's value.
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }

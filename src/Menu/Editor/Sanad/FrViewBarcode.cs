@@ -983,8 +983,7 @@ namespace Telbelio.Menu.Editor.Sanad
         }
 
         /// <summary>
-        /// Binds port 9876 on all interfaces and adopts any counter it receives. Convert.ToInt16
-        /// throws for a payload that is not a whole number from -32768 to 32767.
+        /// Binds port 9876 on all interfaces and adopts any counter it receives.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -995,9 +994,10 @@ namespace Telbelio.Menu.Editor.Sanad
             {
                 Byte[] receiveBytes = this._o_udp2.Receive(ref RemoteIpEndPoint);
                 string returnData = System.Text.Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    this._counter = Convert.ToInt16(returnData);
+                    this._counter = _received;
                 }
             }
         }

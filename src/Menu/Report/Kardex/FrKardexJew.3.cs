@@ -168,8 +168,8 @@ namespace Telbelio.Menu.Report.Kardex
             {
                 IPEndPoint iep = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] buffer = _o_udp2.Receive(ref iep);
-                int val = Convert.ToInt16(Encoding.ASCII.GetString(buffer));
-                if (val != _counter)
+                short val;
+                if (short.TryParse(Encoding.ASCII.GetString(buffer), out val) && val != _counter)
                     _counter = val;
             }
         }

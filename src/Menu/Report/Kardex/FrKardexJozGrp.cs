@@ -303,9 +303,10 @@ namespace Telbelio.Menu.Report.Kardex
                 Byte[] receivedBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 string returnData = System.Text.Encoding.ASCII.GetString(receivedBytes);
 
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }
@@ -504,6 +505,8 @@ namespace Telbelio.Menu.Report.Kardex
             CrystalDecisions.Windows.Forms.CrystalReportViewer _o_crystalViewr = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             _o_crystalViewr.ReportSource = _report;
             _o_crystalViewr.PrintReport();
+            _report.Close();
+            _report.Dispose();
         }
 
         protected override void Dispose(bool disposing)

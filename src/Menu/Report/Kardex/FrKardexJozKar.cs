@@ -236,7 +236,7 @@ namespace Telbelio.Menu.Report.Kardex
         }
         /// <summary>
         /// Blocks on Receive for as long as the thread lives and keeps _counter in step with the
-        /// number received. A payload that is not a number in Int16 range throws here.
+        /// number received.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -247,9 +247,10 @@ namespace Telbelio.Menu.Report.Kardex
                 byte[] _g1 = _o_udp2.Receive(ref _endPoint);
                 string _g2 = System.Text.Encoding.ASCII.GetString(_g1);
 
-                if (Convert.ToInt16(_g2) != _counter)
+                short _received;
+                if (short.TryParse(_g2, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_g2);
+                    _counter = _received;
                 }
             }
         }

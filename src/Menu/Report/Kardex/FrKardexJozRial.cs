@@ -328,8 +328,7 @@ namespace Telbelio.Menu.Report.Kardex
 
         /// <summary>
         /// Blocks on port 9876 until a datagram arrives and adopts any value that differs from the
-        /// local counter. The payload must be ASCII digits within Int16 range; anything else throws
-        /// on this thread.
+        /// local counter.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -341,11 +340,11 @@ namespace Telbelio.Menu.Report.Kardex
                 var b2 = _o_udp2.Receive(ref ep);
 
                 var str3 = Encoding.ASCII.GetString(b2);
-                var rec = Convert.ToInt16(str3);
+                short rec;
 
-                if (rec != _counter)
+                if (short.TryParse(str3, out rec) && rec != _counter)
                 {
-                    _counter = Convert.ToInt16(str3);
+                    _counter = rec;
                 }
             }
         }
@@ -657,6 +656,8 @@ namespace Telbelio.Menu.Report.Kardex
             var vw = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             vw.ReportSource = rpt;
             vw.PrintReport();
+            rpt.Close();
+            rpt.Dispose();
         }
     }
 }

@@ -306,9 +306,10 @@ namespace Telbelio.Menu.Report.Kardex
                 System.Net.IPEndPoint _ip = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 9876);
                 byte[] Bdata = _o_udp2.Receive(ref _ip);
                 string Sdata = System.Text.Encoding.ASCII.GetString(Bdata);
-                if (Convert.ToInt16(Sdata) != _counter)
+                short _received;
+                if (short.TryParse(Sdata, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(Sdata);
+                    _counter = _received;
                 }
             }
         }

@@ -406,6 +406,8 @@ namespace Telbelio.Menu.Report.Kardex
             CrystalDecisions.Windows.Forms.CrystalReportViewer frm = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             frm.ReportSource = _o_Report;
             frm.PrintReport();
+            _o_Report.Close();
+            _o_Report.Dispose();
         }
 
         #endregion
@@ -433,10 +435,10 @@ namespace Telbelio.Menu.Report.Kardex
                 {
                     SaveFileDialog FrSave = new SaveFileDialog();
                     FrSave.ShowDialog();
-                    // ".pdf" is always appended, even to a name that already ends in it. A
-                    // cancelled dialog leaves FileName empty, and nothing is exported.
+                    // ".pdf" is appended unless the name already ends in it. A cancelled dialog
+                    // leaves FileName empty, and nothing is exported.
                     if (FrSave.FileName != "")
-                        _address = FrSave.FileName + ".pdf";
+                        _address = FrSave.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? FrSave.FileName : FrSave.FileName + ".pdf";
                     else
                         return;
                 }
@@ -455,6 +457,8 @@ namespace Telbelio.Menu.Report.Kardex
 
                 _o_Report.SetDataSource(_o_ds);
                 _o_Report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _address);
+                _o_Report.Close();
+                _o_Report.Dispose();
             }
             else if (e.KeyCode == Keys.F2)
             {
@@ -523,9 +527,10 @@ namespace Telbelio.Menu.Report.Kardex
                 returnData = Encoding.ASCII.GetString(receiveBytes);
                 // Any value that differs from the local counter replaces it. The payload must be
                 // ASCII digits that fit in Int16.
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }

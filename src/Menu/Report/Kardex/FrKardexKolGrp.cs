@@ -990,6 +990,8 @@ namespace Telbelio.Menu.Report.Kardex
 			CrystalReportViewer crystalReportViewer = new CrystalReportViewer();
 			crystalReportViewer.ReportSource = o_rptKardexKol;
 			crystalReportViewer.PrintReport();
+			o_rptKardexKol.Close();
+			o_rptKardexKol.Dispose();
 		}
 
 		private void _o_grid_KeyDown(object sender, KeyEventArgs e)
@@ -1049,11 +1051,10 @@ namespace Telbelio.Menu.Report.Kardex
 					SaveFileDialog saveFileDialog = new SaveFileDialog();
 					saveFileDialog.ShowDialog();
 					// Cancelling the dialog leaves FileName empty, and the export is skipped.
-					// Otherwise ".pdf" is always appended to the chosen name, even if it already
-					// ends in ".pdf".
+					// Otherwise ".pdf" is appended unless the chosen name already ends in it.
 					if (saveFileDialog.FileName != "")
 					{
-						text = saveFileDialog.FileName + ".pdf";
+						text = saveFileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".pdf";
 					}
 					else
 					{
@@ -1073,6 +1074,8 @@ namespace Telbelio.Menu.Report.Kardex
 				this._f_setData4Prn();
 				o_rptKardexKol.SetDataSource(this._o_ds);
 				o_rptKardexKol.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+				o_rptKardexKol.Close();
+				o_rptKardexKol.Dispose();
 			}
 			else if (e.KeyCode == Keys.F2)
 			{
@@ -1131,9 +1134,10 @@ namespace Telbelio.Menu.Report.Kardex
 			{
 				IPEndPoint iPEndPoint = new IPEndPoint(IPAddress.Any, 9876);
 				string text = Encoding.ASCII.GetString(this._o_udp2.Receive(ref iPEndPoint));
-				if (Convert.ToInt16(text) != this._counter)
+				short _received;
+				if (short.TryParse(text, out _received) && _received != this._counter)
 				{
-					this._counter = Convert.ToInt16(text);
+					this._counter = _received;
 				}
 			}
 		}

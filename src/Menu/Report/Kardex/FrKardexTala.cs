@@ -275,9 +275,10 @@ namespace Telbelio.Menu.Report.Kardex
                 byte[] data = _o_udp2.Receive(ref brodcast);
 
                 string retObj = Encoding.ASCII.GetString(data);
-                if (Convert.ToInt16(retObj) != _counter)
+                short _received;
+                if (short.TryParse(retObj, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(retObj);
+                    _counter = _received;
                 }
             }
         }

@@ -274,17 +274,17 @@ namespace Telbelio.Menu.Report.Kardex
         }
         private void _f_checkReciveMsg()
         {
-            // Receive blocks, so this loop must run on its own thread. Convert.ToInt16 throws for
-            // text that is not a number in -32768..32767.
+            // Receive blocks, so this loop must run on its own thread.
             _o_udp2 = new UdpClient(9876);
             while (true)
             {
                 IPEndPoint remoteIP = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] data = _o_udp2.Receive(ref remoteIP);
                 string message = Encoding.ASCII.GetString(data);
-                if (Convert.ToInt16(message) != _counter)
+                short _received;
+                if (short.TryParse(message, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(message);
+                    _counter = _received;
                 }
             }
         }
@@ -742,7 +742,7 @@ namespace Telbelio.Menu.Report.Kardex
                     myDialog.FileName = new AriaDate().DateMbeShPressDate(DateTime.Now, 5) + new AriaDate()._a_g_GetTime2Now() + ".txt";
                     myDialog.ShowDialog();
                     if (myDialog.FileName != "")
-                        myCadr = myDialog.FileName + ".txt";
+                        myCadr = myDialog.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? myDialog.FileName : myDialog.FileName + ".txt";
                     else
                         myCadr = myDialog.FileName;
                 }

@@ -435,6 +435,8 @@ MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
                     CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer2 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                     crystalReportViewer2.ReportSource = myReport2;
                     crystalReportViewer2.PrintReport();
+                    myReport2.Close();
+                    myReport2.Dispose();
                 }
                 else
                 {
@@ -443,6 +445,8 @@ MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
                     CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
                     crystalReportViewer.ReportSource = myReport;
                     crystalReportViewer.PrintReport();
+                    myReport.Close();
+                    myReport.Dispose();
                 }
 
 
@@ -525,9 +529,10 @@ MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
                 IPEndPoint iep = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] buffer = _o_udp2.Receive(ref iep);
                 string val = Encoding.ASCII.GetString(buffer);
-                if (Convert.ToInt16(val) != _counter)
+                short _received;
+                if (short.TryParse(val, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(val);
+                    _counter = _received;
                 }
             }
         }

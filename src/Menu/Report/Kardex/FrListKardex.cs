@@ -334,9 +334,10 @@ namespace Telbelio.Menu.Report.Kardex
                 var remoteEP = new IPEndPoint(IPAddress.Any, 9876);
                 var data = _o_udp2.Receive(ref remoteEP);
                 string recvMsg = Encoding.ASCII.GetString(data);
-                if (Convert.ToInt16(recvMsg) != _counter)
+                short _received;
+                if (short.TryParse(recvMsg, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(recvMsg);
+                    _counter = _received;
                 }
             }
         }

@@ -372,13 +372,12 @@ namespace Telbelio.Menu.Report.Kardex
                 IPEndPoint endpoint = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] data = this._o_udp2.Receive(ref endpoint);
                 string swMsg = Encoding.ASCII.GetString(data);
-                // The message must be ASCII digits within Int16 range. Anything else throws on
-                // this thread and ends the loop.
-                if (Convert.ToInt16(System.Convert.ToString(swMsg)) != this._counter)
+                short _received;
+                if (short.TryParse(swMsg, out _received) && _received != this._counter)
                 {
                     // Taking the received value keeps the next local send counting on from the
                     // latest value seen.
-                    this._counter = Convert.ToInt16(System.Convert.ToString(swMsg));
+                    this._counter = _received;
                 }
             }
         }

@@ -249,9 +249,10 @@ namespace Telbelio.Menu.Report.Kardex
                 byte[] _l_r = _o_udp2.Receive(ref _r_EP);
                 string str = Encoding.ASCII.GetString(_l_r);
 
-                if (Convert.ToInt16(str) != _counter)
+                short _received;
+                if (short.TryParse(str, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(str);
+                    _counter = _received;
                 }
             }
         }
@@ -647,7 +648,7 @@ namespace Telbelio.Menu.Report.Kardex
                 _r_r.ShowDialog();
 
                 if (_r_r.FileName != "")
-                    _l_Str = _r_r.FileName + ".txt";
+                    _l_Str = _r_r.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? _r_r.FileName : _r_r.FileName + ".txt";
                 else
                     _l_Str = _r_r.FileName;
             }

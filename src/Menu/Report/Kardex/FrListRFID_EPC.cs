@@ -207,8 +207,7 @@ namespace Telbelio.Menu.Report.Kardex
             }
         }
         /// <summary>
-        /// Listens on UDP 9876 forever and adopts any counter a peer sends. The payload must be
-        /// ASCII digits within Int16 range; anything else throws and ends the thread.
+        /// Listens on UDP 9876 forever and adopts any counter a peer sends.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -218,9 +217,10 @@ namespace Telbelio.Menu.Report.Kardex
                 IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 string receiveString = Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(receiveString) != _counter)
+                short _received;
+                if (short.TryParse(receiveString, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(receiveString);
+                    _counter = _received;
                 }
             }
         }
@@ -640,7 +640,7 @@ namespace Telbelio.Menu.Report.Kardex
                 FD.FileName = new WelriBex.AriaDate().DateMbeShPressDate(System.DateTime.Now, 5) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".txt";
                 FD.ShowDialog();
                 if (FD.FileName != "")
-                    TempAdr = (FD.FileName + (".txt"));
+                    TempAdr = FD.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? FD.FileName : FD.FileName + ".txt";
                 else TempAdr = FD.FileName;
             }
             else

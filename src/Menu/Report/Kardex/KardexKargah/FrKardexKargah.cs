@@ -449,8 +449,7 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
 
         /// <summary>
         /// Blocks on Receive in a loop on the background thread and ends only when the thread is
-        /// aborted or the receive throws. Convert.ToInt16 throws on text that is not a number
-        /// within the Int16 range.
+        /// aborted or the receive throws.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -461,14 +460,14 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
                 var receive = _o_udp2.Receive(ref myIp);
 
                 var t = Encoding.ASCII.GetString(receive);
-                var ipNum = Convert.ToInt16(t);
-                // A number equal to the local counter is ignored; any other value replaces the
+                short ipNum;
+                // A number equal to the local counter is ignored; any other number replaces the
                 // counter.
-                if (ipNum == _counter)
+                if (!short.TryParse(t, out ipNum) || ipNum == _counter)
                 {
                     continue;
                 }
-                _counter = Convert.ToInt16(t);
+                _counter = ipNum;
             }
         }
 
@@ -757,6 +756,8 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
                 ReportSource = rptDoc
             };
             crvTemp.PrintReport();
+            rptDoc.Close();
+            rptDoc.Dispose();
         }
 
         #endregion

@@ -284,9 +284,10 @@ namespace Telbelio.Menu.Report.KardexTala
                 IPEndPoint endPoint = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveData = _o_udp2.Receive(ref endPoint);
                 String _str = System.Text.Encoding.ASCII.GetString(receiveData);
-                if (System.Convert.ToInt16(_str) != this._counter)
+                short _received;
+                if (short.TryParse(_str, out _received) && _received != this._counter)
                 {
-                    this._counter = System.Convert.ToInt16(_str);
+                    this._counter = _received;
                 }
             }
         }
@@ -446,6 +447,8 @@ namespace Telbelio.Menu.Report.KardexTala
             CrystalDecisions.Windows.Forms.CrystalReportViewer _o_Viewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             _o_Viewer.ReportSource = _o_Rpt;
             _o_Viewer.PrintReport();
+            _o_Rpt.Close();
+            _o_Rpt.Dispose();
         }
 
         #region Designer

@@ -360,9 +360,10 @@ namespace Telbelio.Menu.Report2.Search
                 IPEndPoint _o_IpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] _o_Bytes = _o_udp2.Receive(ref _o_IpEndPoint);
                 string _code1 = Encoding.ASCII.GetString(_o_Bytes);
-                if (Convert.ToInt16(_code1) != _counter)
+                short _received;
+                if (short.TryParse(_code1, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_code1);
+                    _counter = _received;
                 }
             }
         }

@@ -192,11 +192,10 @@ namespace Telbelio.Utils.SMS
                 // is stopped from outside.
                 Byte[] _data = _o_udp2.Receive(ref _iPEndPoint);				// دریافت اطلاعات داده شده در ای پی مشخص شده
                 string _data2 = System.Text.Encoding.ASCII.GetString(_data);	// دیکد کردن اطلاعات دریافت شده
-                // The payload must be a decimal number within Int16 range (up to 32767); anything
-                // else throws here, on the receive thread.
-                if (Convert.ToInt16(_data2) != _counter)						// چک کردن آیا اطلاعات دریافت شده تکرای هست یا خیر
+                short _received;
+                if (short.TryParse(_data2, out _received) && _received != _counter)						// چک کردن آیا اطلاعات دریافت شده تکرای هست یا خیر
                 {
-                    _counter = Convert.ToInt16(_data2);							//تبدیل اطلاعات به عدد
+                    _counter = _received;							//تبدیل اطلاعات به عدد
                 }
             }
         }

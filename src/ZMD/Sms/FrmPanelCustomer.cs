@@ -155,11 +155,11 @@ namespace Telbelio.ZMD.Sms
                 #region --> انجام پیکربندی مورد نظر
                 string _s_returnData = System.Text.Encoding.ASCII.GetString(_n_receiveBytes);
 
-                // The text must parse as an Int16 in the range -32768..32767, or the receive
-                // thread throws. A differing peer value replaces the local counter.
-                if (Convert.ToInt16(_s_returnData) != _counter)
+                // A differing peer value replaces the local counter.
+                short _received;
+                if (short.TryParse(_s_returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_s_returnData);
+                    _counter = _received;
                 }
 
                 #endregion

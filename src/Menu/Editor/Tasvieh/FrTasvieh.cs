@@ -2165,11 +2165,10 @@ namespace Telbelio.Menu.Editor.Tasvieh
 
                 string _returnData = Encoding.ASCII.GetString(_receiveBytes);
 
-                // Convert.ToInt16 accepts only -32768 to 32767. A larger or non-numeric payload
-                // throws and ends the receive thread.
-                if (Convert.ToInt16(_returnData) != _counter)
+                short _received;
+                if (short.TryParse(_returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_returnData);
+                    _counter = _received;
                 }
             }
 

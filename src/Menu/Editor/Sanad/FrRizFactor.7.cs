@@ -85,11 +85,9 @@ namespace Telbelio.Menu.Editor.Sanad {
                 var remoteEndPoint = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 9876);
                 byte[] receivedString = _o_udp2.Receive(ref remoteEndPoint);
                 string data = System.Text.Encoding.ASCII.GetString(receivedString);
-                // Convert.ToInt16 throws on text that is not a number or lies outside
-                // -32768..32767, and nothing here catches it, so one bad packet ends the receive
-                // loop.
-                if (Convert.ToInt16(data) != _counter) {
-                    _counter = Convert.ToInt16(data);
+                short _received;
+                if (short.TryParse(data, out _received) && _received != _counter) {
+                    _counter = _received;
 
                 }
             }

@@ -536,7 +536,7 @@ namespace Telbelio.En
                     SaveFileDialog sv = new SaveFileDialog();
                     sv.ShowDialog();
                     if (sv.FileName != "")
-                        _BkupUrl = sv.FileName + ".bak";
+                        _BkupUrl = sv.FileName.EndsWith(".bak", StringComparison.OrdinalIgnoreCase) ? sv.FileName : sv.FileName + ".bak";
                     else
                         return;
                 }
@@ -670,6 +670,7 @@ namespace Telbelio.En
                           MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 
                     _myResult = false;
+                    bool _usbFail = false;
                     foreach (DriveInfo d in DriveInfo.GetDrives())
                     {
                         if (d.DriveType == DriveType.Removable)
@@ -693,18 +694,18 @@ namespace Telbelio.En
                                 }
                                 catch
                                 {
-     
+                                    _usbFail = true;
                                 }
                             }
                             catch
                             {
-        
+                                _usbFail = true;
                             }
                                 
                             
                         }
                     }
-                    if (File.Exists(URL))
+                    if (File.Exists(URL) && !_usbFail)
                         _myResult = true;
                     if (_myResult)
                         new MsgBox().ShowMessage(Handle.ToInt32(), "Backup Success To Your Removable Disks", "Success Backup ", "Ok", "", "",
@@ -829,7 +830,11 @@ namespace Telbelio.En
                 _o_opnDlg.ShowDialog();
                 try
                 {
-                    BackgroundImage = Image.FromFile(_o_opnDlg.FileName);
+                    Image _o_oldImg = BackgroundImage;
+                    using (Image _o_img = Image.FromFile(_o_opnDlg.FileName))
+                        BackgroundImage = new Bitmap(_o_img);
+                    if (_o_oldImg != null)
+                        _o_oldImg.Dispose();
                     File.Copy(_o_opnDlg.FileName, Application.StartupPath + "\\Back\\Back.jpg", true);
                 }
                 catch
@@ -1107,6 +1112,7 @@ namespace Telbelio.En
                 }
                 catch
                 {
+                    timer1.Enabled = true;
                 }
             }
         }

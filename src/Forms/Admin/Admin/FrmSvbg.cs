@@ -191,9 +191,8 @@ namespace Telbelio.Forms.Admin.Admin
                 var RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 var receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 var returnData = Encoding.ASCII.GetString(receiveBytes);
-                // The payload must be decimal text within the Int16 range. A non-number or a value
-                // such as "32768" throws here, on this background thread.
-                if (Convert.ToInt16(returnData) != _counter) _counter = Convert.ToInt16(returnData);
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter) _counter = _received;
             }
         }
 

@@ -238,9 +238,10 @@ namespace Telbelio.Forms.Admin.Admin
                 byte[] bytes = _o_udp2.Receive(ref _ep);
                 //turn the bytes into a string
                 string rvalue = Encoding.ASCII.GetString(bytes);
-                if (Convert.ToInt16(rvalue) != _counter)
+                short _received;
+                if (short.TryParse(rvalue, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(rvalue);
+                    _counter = _received;
                 }
             }
         }

@@ -226,10 +226,11 @@ namespace Telbelio.Forms.Admin.Admin
 
                 string sMsg1 = Encoding.ASCII.GetString(receiveBytes);
 
-                if (Convert.ToInt16(sMsg1) != _counter)
+                short _received;
+                if (short.TryParse(sMsg1, out _received) && _received != _counter)
                 {
 
-                    _counter = Convert.ToInt16(sMsg1);
+                    _counter = _received;
 
                 }
 

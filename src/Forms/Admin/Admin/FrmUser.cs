@@ -236,9 +236,10 @@ namespace Telbelio.Forms.Admin.Admin
                 IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 string returnData = Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(returnData) != _counter)
+                short _received;
+                if (short.TryParse(returnData, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(returnData);
+                    _counter = _received;
                 }
             }
         }

@@ -347,11 +347,11 @@ namespace Telbelio.Forms.Admin.Admin
 
                 Byte[] _byte_revc = _o_udp2.Receive(ref _e_tempRemoteIP);
                 string _c_receMsg = System.Text.Encoding.ASCII.GetString(_byte_revc);
-                // Payloads must be ASCII digits within the Int16 range, or the conversion throws
-                // out of the loop. The local counter simply takes the received value.
-                if (System.Convert.ToInt16(_c_receMsg) != _counter)
+                // The local counter simply takes the received value.
+                short _received;
+                if (short.TryParse(_c_receMsg, out _received) && _received != _counter)
                 {
-                    _counter = System.Convert.ToInt16(_c_receMsg);
+                    _counter = _received;
                 }
             }
         }

@@ -337,12 +337,11 @@ namespace Telbelio.Forms.Admin.Admin
                 IPEndPoint _o_Ip = new IPEndPoint(IPAddress.Any, 9876);
                 byte[] _o_byte = _o_udp2.Receive(ref _o_Ip);
                 string _o_msg = Encoding.ASCII.GetString(_o_byte);
-                // The listener mirrors the last number received into _counter. Text that is not a
-                // number throws FormatException, and a value above 32767 throws OverflowException.
-                // Either exception ends the receive loop.
-                if (Convert.ToInt16(_o_msg) != _counter)
+                // The listener mirrors the last number received into _counter.
+                short _received;
+                if (short.TryParse(_o_msg, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(_o_msg);
+                    _counter = _received;
                 }
             }
         }

@@ -376,8 +376,6 @@ namespace Telbelio.Forms.Admin.Admin
         }
         /// <summary>
         /// Runs on the background thread started in the constructor and blocks on Receive forever.
-        /// A payload that is not a number throws FormatException. A number outside -32768..32767
-        /// throws OverflowException from Convert.ToInt16.
         /// </summary>
         private void _f_checkReciveMsg()
         {
@@ -387,9 +385,10 @@ namespace Telbelio.Forms.Admin.Admin
                 IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 9876);
                 Byte[] receiveBytes = _o_udp2.Receive(ref RemoteIpEndPoint);
                 String message = System.Text.Encoding.ASCII.GetString(receiveBytes);
-                if (Convert.ToInt16(message) != _counter)
+                short _received;
+                if (short.TryParse(message, out _received) && _received != _counter)
                 {
-                    _counter = Convert.ToInt16(message);
+                    _counter = _received;
                 }
             }
         }

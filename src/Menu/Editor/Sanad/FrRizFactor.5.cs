@@ -137,6 +137,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_frmListTalaMojod._a_G_SetData();
                     _o_frmListTalaMojod._a_e_enterKey += new FrListKardex._a_E_OnvEvents(_o_frmListTalaMojod__a_e_enterKey);
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                 }
                 else if (_a_P_typeFactorIndex == 1 || _a_P_typeFactorIndex == 3)
                 {
@@ -149,6 +150,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     _o_frmListTalaMojod._a_G_SetData();
                     _o_frmListTalaMojod._a_e_enterKey += new FrListKardex._a_E_OnvEvents(_o_frmListTalaMojod__a_e_enterKey);
                     _o_frmListTalaMojod.ShowDialog();
+                    _o_frmListTalaMojod.Dispose();
                 }
                 _o_TxTVazn.Focus();
             }

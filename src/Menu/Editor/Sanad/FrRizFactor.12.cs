@@ -24,6 +24,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         // ShowDialog is modal, so the enterKey handler has filled the line before
                         // the focus switch below runs.
                         _o_frmListCheks.ShowDialog();
+                        _o_frmListCheks.Dispose();
                     }
                 }
             }
@@ -40,6 +41,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         _o_frmListCheks._a_P_TypeList = 1;
                         _o_frmListCheks._a_e_enterKey += new Report.Cheks.FrListCheks._a_E_OnvEvents(_o_frmListCheks__a_e_enterKey);
                         _o_frmListCheks.ShowDialog();
+                        _o_frmListCheks.Dispose();
                     }
                 }
             }

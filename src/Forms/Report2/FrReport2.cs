@@ -168,6 +168,8 @@ namespace Telbelio.Forms.Report2
             CrystalDecisions.Windows.Forms.CrystalReportViewer rv = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             rv.ReportSource = Rpt;
             rv.PrintReport();
+            Rpt.Close();
+            Rpt.Dispose();
         }
 
         private void _f_setLocation(double ZaribX, double ZaribY)

@@ -420,20 +420,8 @@ namespace Telbelio.Forms.Admin.Login
                         {
                             if (
                                 !(new _a_C_mydb("sysAcc"))._a_G_Trans(
-                                    "DROP DATABASE [" + ("tala" + _o_CmbSal._a_P_CurrentID).Replace("]", "]]") + "]"))
-                            {
-                                new MsgBox().ShowMessage(
-                                    Handle.ToInt32(),
-                                    " سال مالی " + _o_CmbSal.Text +
-                                    " حذف نشد " +
-                                    "",
-                                    "خطا عملیات حذف ",
-                                    "تایید", "",
-                                    "",
-                                    MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-                                return;
-                            }
-                            if (!(new _a_C_mydb("sysAcc"))._a_G_Trans("DELETE FROM sal WHERE sal='" + ("" + _o_CmbSal._a_P_CurrentID).Replace("'", "''") + "'"))
+                                    "DROP DATABASE [" + ("tala" + _o_CmbSal._a_P_CurrentID).Replace("]", "]]") + "]") ||
+                                !(new _a_C_mydb("sysAcc"))._a_G_Trans("DELETE FROM sal WHERE sal='" + ("" + _o_CmbSal._a_P_CurrentID).Replace("'", "''") + "'"))
                             {
                                 new MsgBox().ShowMessage(
                                     Handle.ToInt32(),

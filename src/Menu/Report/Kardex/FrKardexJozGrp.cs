@@ -223,6 +223,7 @@ namespace Telbelio.Menu.Report.Kardex
                     _o_frm._a_e_escForm += _o_frm__a_e_escForm;
                     _o_frm.Location = new System.Drawing.Point(0, 0);
                     _o_frm.ShowDialog();
+                    _o_frm.Dispose();
                 }
             }
             else if (e.KeyCode == Keys.F2)
@@ -405,9 +406,9 @@ namespace Telbelio.Menu.Report.Kardex
             _o_KardexDb = new Classes.Db.Report.Kardex._a_C_Kardex_db();
             _o_ds = new Classes.Public.Db.DataSet();
             if (_a_P_CodeTaraf == "-1")
-                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJoz(_a_P_CodeKala, _a_P_Ayar, _a_P_Date1, _a_P_Date2));
+                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJozGrp(_a_P_CodeKala, _a_P_Ayar, _a_P_Date1, _a_P_Date2));
             else
-                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJoz(_a_P_CodeKala, _a_P_Ayar, _a_P_CodeTaraf, _a_P_Date1, _a_P_Date2));
+                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJozGrp(_a_P_CodeKala, _a_P_Ayar, _a_P_CodeTaraf, _a_P_Date1, _a_P_Date2));
             _f_setMandeTable(_o_ds._a_C_KardexJoz);
             new WelriBex.AriaFormat()._a_G_Rounding(_o_ds._a_C_KardexJoz, 10, Telbelio.Menu.Utils.FrParameters._isNotRounding);
             _o_grid.DataSource = _o_ds._a_C_KardexJoz;

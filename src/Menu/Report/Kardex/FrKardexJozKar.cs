@@ -176,6 +176,8 @@ namespace Telbelio.Menu.Report.Kardex
                     _o_frm._a_e_escForm += new Editor.Sanad.FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
                     _o_frm.Location = new System.Drawing.Point(0, 0);
                     _o_frm.ShowDialog();
+                    _o_frm._a_e_escForm -= new Editor.Sanad.FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
+                    _o_frm.Dispose();
                 }
             }
         } 

@@ -227,6 +227,7 @@ namespace Telbelio.Menu.Report.Kardex
                 r._a_e_escForm += _o_frm__a_e_escForm;
                 r.Location = new Point(0, 0);
                 r.ShowDialog();
+                r.Dispose();
             }
             else
                 if (e.KeyCode == Keys.F2)
@@ -464,7 +465,7 @@ namespace Telbelio.Menu.Report.Kardex
             if (_a_P_CodeTaraf == "-1")
                 new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJozRialDB(_a_P_CodeKala, 0, _a_P_Date1, _a_P_Date2, mySal));
             else
-                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJoz(_a_P_CodeKala, 0, _a_P_CodeTaraf, _a_P_Date1, _a_P_Date2, mySal));
+                new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexJoz, _o_KardexDb._a_G_ListKardexJozRial(_a_P_CodeKala, 0, _a_P_CodeTaraf, _a_P_Date1, _a_P_Date2, mySal));
             _f_setMandeTable(_o_ds._a_C_KardexJoz);
 
             new WelriBex.AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_KardexJoz, 5, FrParameters._isNotRounding, false);

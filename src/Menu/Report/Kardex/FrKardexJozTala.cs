@@ -230,6 +230,7 @@ namespace Telbelio.Menu.Report.Kardex
                 frm._a_e_escForm += new Menu.Editor.Sanad.FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
                 frm.Location = new Point(0, 0);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else if (e.KeyCode == Keys.F2)
             {

@@ -812,7 +812,7 @@ MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
             }
             try
             {
-                _o_lblSumJamKh.Text = new AriaFormat()._a_g_SetSeprator(new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(_o_grid._a_g_SumClm(16, 30).ToString().Trim()), FrParameters._isNotRounding, false).ToString());
+                _o_lblSumJamKh.Text = new AriaFormat()._a_g_SetSeprator(new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(_o_grid._a_g_SumClm(17, 30).ToString().Trim()), FrParameters._isNotRounding, false).ToString());
             }
             catch
             {
@@ -972,7 +972,7 @@ MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
                     //------- کارمزد خروجی
                     try
                     {
-                        _myJemKarmozd[0] += ((Convert.ToDouble(_o_grid[4, _i].Value.ToString().Trim()) * Convert.ToDouble(_o_grid[23, _i].Value.ToString().Trim())) - (Convert.ToDouble(_o_grid[6, _i].Value.ToString().Trim()) * (Convert.ToDouble(_o_grid[24, _i].Value.ToString().Trim()) / 100)) * Convert.ToDouble(_o_grid[25, _i].Value.ToString().Trim()));
+                        _myJemKarmozd[0] += (Convert.ToDouble(_o_grid[4, _i].Value.ToString().Trim()) * Convert.ToDouble(_o_grid[23, _i].Value.ToString().Trim()));
                     }
                     catch
                     {

@@ -24,6 +24,10 @@ namespace Telbelio.Menu.Report.Kardex
     public partial class FrListRFID : Form
     {
         private int[] _color11;
+        /// <summary>
+        /// The invoice codes that the last comparison appended to the list.
+        /// </summary>
+        private List<DataRow> _added = new List<DataRow>();
         private string[] _ipNet;
         private UdpClient _o_udp1;
         private UdpClient _o_udp2;
@@ -49,6 +53,7 @@ namespace Telbelio.Menu.Report.Kardex
         public FrListRFID()
         {
             InitializeComponent();
+            _o_TxTJewCode.KeyDown += new KeyEventHandler(_o_TxTJewCode_KeyDown);
 
             if (_isNetwork)
             {
@@ -172,20 +177,17 @@ namespace Telbelio.Menu.Report.Kardex
         {
             get
             {
-                if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
+                try
                 {
-                    try
-                    {
+                    if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
                         return _o_grid[0, _o_grid._a_P_CurrentRow].Value.ToString().Trim();
-                    }
-                    catch
-                    {
+                    else
                         return "0";
-                    }
-
                 }
-                else
+                catch
+                {
                     return "0";
+                }
             }
         }
 
@@ -217,10 +219,12 @@ namespace Telbelio.Menu.Report.Kardex
 
         #region General
         /// <summary>
-        /// Rebinds the grid to _o_ds and selects myRow. A failed selection is ignored.
+        /// Rebinds the grid to _o_ds and selects myRow. A failed selection is ignored. The result
+        /// button is hidden, because a changed list no longer matches _color11.
         /// </summary>
         private void _f_setData(int myRow)
         {
+            _o_btnResult.Visible = false;
             _o_grid.DataSource = _o_ds._a_C_ListBarcode;
             try { _o_grid._a_g_FindCell(myRow, 0); } catch { }
             _o_TxTJewCode.Focus();
@@ -317,6 +321,7 @@ namespace Telbelio.Menu.Report.Kardex
         private void _f_loadListBarcode(string FName)
         {
             _o_ds = new DataSet();
+            autoClearBtn();
             string myFileString = "";
             try
             {
@@ -446,6 +451,7 @@ namespace Telbelio.Menu.Report.Kardex
         private void _f_init()
         {
             _o_ds = new DataSet();
+            autoClearBtn();
             _o_btnResult.Visible = false;
             _o_TxTJewCode.Focus();
             _o_TxTJewCode.Text = "";
@@ -481,14 +487,26 @@ namespace Telbelio.Menu.Report.Kardex
 
 
         /// <summary>
-        /// Every text change adds the trimmed text as a row and toggles the reader session.
+        /// Only a call raised by the Return key adds the trimmed text as a row and clears the box.
         /// </summary>
         private void _o_TxTJewCode_TextChanged(object sender, EventArgs e)
         {
+            if (_isEnterKey == 0)
+                return;
+            _isEnterKey = 0;
             string bc = _o_TxTJewCode.Text.Trim();
 
             _f_setData2List(bc);
-            _o_btnInsert_Click(null, null);
+            _o_TxTJewCode.Text = "";
+        }
+        private void _o_TxTJewCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                _isEnterKey = 1;
+                _o_TxTJewCode_TextChanged(sender, e);
+                e.SuppressKeyPress = true;
+            }
         }
 
         /// <summary>
@@ -500,6 +518,8 @@ namespace Telbelio.Menu.Report.Kardex
             if (!_connect)
             {
                 ComconnectBtn_Click();
+                if (IntPtr.Zero == m_handler)
+                    return;
                 InventoryBtn_Click();
                 _connect = true;
                 _o_btnInsert.BackgroundImage = global::Telbelio.Properties.Resources.DISCONNECT_RFID;
@@ -538,9 +558,6 @@ namespace Telbelio.Menu.Report.Kardex
                 {
                     MessageBox.Show(_l_r.Message);
                 }
-
-                // A confirmed delete also toggles the reader session.
-                _o_btnInsert_Click(null, null);
             }
 
         }
@@ -565,12 +582,18 @@ namespace Telbelio.Menu.Report.Kardex
         /// Pairs scanned codes with invoice codes by trimmed, case-sensitive text and removes each
         /// pair from both lists, so duplicates match one-to-one. Both _o_ds and the table behind
         /// _a_P_DataSet lose their matched rows, so a second press compares only what is left.
-        /// _a_P_DataSet must be set before this runs.
+        /// The invoice codes an earlier press appended are taken out of the list first, so they
+        /// are not counted as scanned. _a_P_DataSet must be set before this runs.
         /// </summary>
         private void _o_btnEqual_Click(object sender, EventArgs e)
         {
             int _l_i, _l_iI, _l_j;
             int[] _l_myData;
+
+            foreach (DataRow _l_r in _added)
+                if (_l_r.Table == _o_ds._a_C_ListBarcode && _l_r.RowState != DataRowState.Detached)
+                    _o_ds._a_C_ListBarcode.Rows.Remove(_l_r);
+            _added.Clear();
 
             for (int i = 0; i < _o_ds._a_C_ListBarcode.Rows.Count; i++)
             {
@@ -602,6 +625,7 @@ namespace Telbelio.Menu.Report.Kardex
                     DataRow _l_dr = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                     _l_dr[0] = _a_P_DataSet._a_C_ListBarcode.Rows[i][0].ToString().Trim();
                     _o_ds._a_C_ListBarcode.Rows.Add(_l_dr);
+                    _added.Add(_l_dr);
                 }
                 catch
                 {
@@ -645,7 +669,8 @@ namespace Telbelio.Menu.Report.Kardex
                 SaveFileDialog _r_r = new SaveFileDialog();
                 _r_r.FileName = new AriaDate().DateMbeShPressDate(DateTime.Now, 5) +
                 new AriaDate()._a_g_GetTime2Now() + ".txt"; ;
-                _r_r.ShowDialog();
+                if (_r_r.ShowDialog() != DialogResult.OK)
+                    return;
 
                 if (_r_r.FileName != "")
                     _l_Str = _r_r.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? _r_r.FileName : _r_r.FileName + ".txt";
@@ -1004,6 +1029,7 @@ namespace Telbelio.Menu.Report.Kardex
 
                         DataRow _l_r = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                         _l_r[0] = item.TID;
+                        _o_btnResult.Visible = false;
 
                         try
                         {
@@ -1110,7 +1136,10 @@ namespace Telbelio.Menu.Report.Kardex
             reportQueue.Add(null);
             if (consumerThread != null)
             {
-                consumerThread.Join();
+                while (!consumerThread.Join(10))
+                {
+                    Application.DoEvents();
+                }
                 consumerThread = null;
             }
             Telbelio.Classes.Db.Utils.RFID.Reader.ReaderAPI.UHFReader_Close(ref m_handler);

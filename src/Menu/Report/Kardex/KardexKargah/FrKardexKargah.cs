@@ -267,7 +267,7 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
         }
 
         /// <summary>
-        /// Any failure while loading is swallowed, and focus returns to the grid either way.
+        /// A load failure is reported and empties the grid; focus returns to the grid either way.
         /// </summary>
         public void _a_G_SetDataOld(string DbName)
         {
@@ -275,8 +275,12 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
             {
                 _f_setDataOld(DbName);
             }
-            catch
+            catch (Exception ex)
             {
+                _o_grid.DataSource = null;
+                _f_setSumBedBes();
+                _o_grid._a_P_isBinding = false;
+                MessageBox.Show(ex.Message);
             }
             _o_grid.Focus();
         }
@@ -749,15 +753,18 @@ namespace Telbelio.Menu.Report.Kardex.KardexKargah
         /// </summary>
         private void _o_BtnPrn_Click(object sender, EventArgs e)
         {
-            var rptDoc = new _a_C_rptKadexJoz();
-            rptDoc.SetDataSource(_o_ds);
-            var crvTemp = new CrystalDecisions.Windows.Forms.CrystalReportViewer
+            using (var rptDoc = new _a_C_rptKadexJoz())
             {
-                ReportSource = rptDoc
-            };
-            crvTemp.PrintReport();
-            rptDoc.Close();
-            rptDoc.Dispose();
+                rptDoc.SetDataSource(_o_ds);
+                using (var crvTemp = new CrystalDecisions.Windows.Forms.CrystalReportViewer
+                {
+                    ReportSource = rptDoc
+                })
+                {
+                    crvTemp.PrintReport();
+                }
+                rptDoc.Close();
+            }
         }
 
         #endregion

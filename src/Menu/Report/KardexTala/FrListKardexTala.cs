@@ -446,9 +446,16 @@ namespace Telbelio.Menu.Report.KardexTala
             _o_Rpt.SetDataSource(_o_ds);
             CrystalDecisions.Windows.Forms.CrystalReportViewer _o_Viewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             _o_Viewer.ReportSource = _o_Rpt;
-            _o_Viewer.PrintReport();
-            _o_Rpt.Close();
-            _o_Rpt.Dispose();
+            try
+            {
+                _o_Viewer.PrintReport();
+            }
+            finally
+            {
+                _o_Viewer.Dispose();
+                _o_Rpt.Close();
+                _o_Rpt.Dispose();
+            }
         }
 
         #region Designer

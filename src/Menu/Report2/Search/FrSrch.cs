@@ -301,6 +301,7 @@ namespace Telbelio.Menu.Report2.Search
                 _o_frm._a_e_escForm += _o_frmFactor__a_e_escForm;
                 _o_frm._a_e_enterKey += _o_frmFactor__a_e_enterKey;
                 _o_frm.ShowDialog();
+                _o_frm.Dispose();
             }
 
         }
@@ -418,16 +419,16 @@ namespace Telbelio.Menu.Report2.Search
                     _o_SearchDb._a_G_SearchMadrak(_a_P_Value, _o_ds._a_C_Search);
                     break;
                 case 3:
-                    _o_SearchDb._a_G_SearchVazn(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchVazn(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 4:
-                    _o_SearchDb._a_G_SearchKarmozd(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchKarmozd(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 5:
-                    _o_SearchDb._a_G_SearchFee(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchFee(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 6:
-                    _o_SearchDb._a_G_SearchJam(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchJam(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 7:
                     _o_SearchDb._a_G_SearchBarcode(_a_P_Value, _o_ds._a_C_Search);
@@ -477,16 +478,16 @@ namespace Telbelio.Menu.Report2.Search
                     _o_SearchDb._a_G_SearchMadrak(_a_P_Value, _o_ds._a_C_Search);
                     break;
                 case 3:
-                    _o_SearchDb._a_G_SearchVazn(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchVazn(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 4:
-                    _o_SearchDb._a_G_SearchKarmozd(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchKarmozd(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 5:
-                    _o_SearchDb._a_G_SearchFee(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchFee(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 6:
-                    _o_SearchDb._a_G_SearchJam(Convert.ToDouble(_a_P_Value), _o_ds._a_C_Search, this._a_P_Range);
+                    _o_SearchDb._a_G_SearchJam(_f_getValueDouble(), _o_ds._a_C_Search, this._a_P_Range);
                     break;
                 case 7:
                     _o_SearchDb._a_G_SearchBarcode(_a_P_Value, _o_ds._a_C_Search);
@@ -545,6 +546,18 @@ namespace Telbelio.Menu.Report2.Search
             catch
             {
                 _a_P_SumMablagh = 0;
+            }
+        }
+
+        private double _f_getValueDouble()
+        {
+            try
+            {
+                return Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(_a_P_Value));
+            }
+            catch
+            {
+                return 0;
             }
         }
         #endregion

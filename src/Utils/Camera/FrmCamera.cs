@@ -50,13 +50,25 @@ namespace Telbelio.Utils.Camera
             // The library's frame is only valid during this handler, which runs on its capture
             // thread, so a copy is kept for display.
             Bitmap bitmap = (Bitmap)eventArgs.Frame.Clone();
-            _o_Pic.Image = bitmap;
+            _o_Pic.BeginInvoke(new Action(() =>
+            {
+                Image old = _o_Pic.Image;
+                _o_Pic.Image = bitmap;
+                if (old != null)
+                {
+                    old.Dispose();
+                }
+            }));
         }
         private void _o_btnStart_Click(object sender, EventArgs e)
         {
             // Source start setting
             try
             {
+                if (camera != null && camera.IsRunning)
+                {
+                    camera.Stop();
+                }
                 camera = new VideoCaptureDevice(webCam[_o_cmbListDevices.SelectedIndex].MonikerString);
                 camera.NewFrame += new NewFrameEventHandler(_f_setFrame);
                 // starting the camera
@@ -98,7 +110,7 @@ namespace Telbelio.Utils.Camera
            
             // The dialog is never shown. FileName holds a bare name, so Save writes into the
             // current working directory, and that file is then copied.
-            _o_Pic.Image.Save(saveFileDialog1.FileName);
+            _o_Pic.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
             tmpPathName = saveFileDialog1.FileName;
 
             // The folder must exist before File.Copy runs.
@@ -111,6 +123,7 @@ namespace Telbelio.Utils.Camera
             filPathName = Program.MyServerPicSanadAddress + "\\" + _a_P_CurrentDestination + "\\" +
                 new WelriBex.AriaDate().DateMbeShPressDate(DateTime.Now, 5) + "_" + new WelriBex.AriaDate()._a_g_GetTimeNowPress() + ".JPG";
             System.IO.File.Copy(tmpPathName, filPathName);
+            System.IO.File.Delete(tmpPathName);
             _PicFName = filPathName;
 
             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32()
@@ -128,6 +141,10 @@ namespace Telbelio.Utils.Camera
 
         private void FrmCamera_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (camera != null && camera.IsRunning)
+            {
+                camera.Stop();
+            }
             // Passes an empty string when no photo was saved. A subscriber must be attached before
             // the form closes.
             _a_e_exit(_PicFName);

@@ -485,7 +485,7 @@ namespace Telbelio.Utils.Ghimat
         /// </summary>
         private void FrFilterPop_Load(object sender, EventArgs e)
         {
-            _o_TxTMTala17.Focus();
+            _o_TxTMTala17.Select();
         }
         #endregion
 
@@ -528,6 +528,7 @@ namespace Telbelio.Utils.Ghimat
             _a_P_GTala18 = 0;
             _a_P_GTalaTaviz = 0;
             _a_P_MNoghre = 0;
+            _a_P_GTala20 = 0;
             _a_P_Emam = 0;
             _a_P_Azadi = 0;
             _a_P_Nim = 0;

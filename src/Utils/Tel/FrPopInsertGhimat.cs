@@ -73,6 +73,7 @@ namespace Telbelio.Utils.Tel
             this._o_LblGerami._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_LblDolar._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_LblDerham._a_G_SetCtrl(Program.arz, Program.tool);
+            this._o_LblGTala20._a_G_SetCtrl(Program.arz, Program.tool);
 
             this._o_TxTMTala17._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_TxTGTala18._a_G_SetCtrl(Program.arz, Program.tool);
@@ -85,6 +86,7 @@ namespace Telbelio.Utils.Tel
             this._o_TxTGerami._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_TxTDolar._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_TxTDerham._a_G_SetCtrl(Program.arz, Program.tool);
+            this._o_TxTGTala20._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_btnSabt._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_btnCancel._a_G_SetCtrl(Program.arz, Program.tool);
         }
@@ -432,7 +434,7 @@ namespace Telbelio.Utils.Tel
         private void FrFilterPop_Load(object sender, EventArgs e)
         {
             // Entry starts at the first gold price on the first tab.
-            this._o_TxTMTala17.Focus();
+            this._o_TxTMTala17.Select();
         }
 
         /// <summary>
@@ -452,11 +454,11 @@ namespace Telbelio.Utils.Tel
         {
             //Convertor Vakabe Control haro ejra mizne
             double Lng = 490;
-            double Height = 311;
+            double Height = 612;
             double height_x = Convert.ToDouble(Height) * ZaribX;
             double Leng_y = Convert.ToDouble(Lng) * ZaribY;
-            // Width comes from the 311 value times ZaribX and height from the 490 value times
-            // ZaribY, whatever the variable names say. With factors 2 and 1.5 the form becomes 622
+            // Width comes from the 612 value times ZaribX and height from the 490 value times
+            // ZaribY, whatever the variable names say. With factors 2 and 1.5 the form becomes 1224
             // x 735. This replaces the 612 x 490 client size set in InitializeComponent, so it has
             // to run after it.
             Size = new Size(Convert.ToInt32(height_x), Convert.ToInt32(Leng_y));
@@ -470,6 +472,7 @@ namespace Telbelio.Utils.Tel
             this._a_P_GTala18 = 0;
             this._a_P_GTalaTaviz = 0;
             this._a_P_MNoghre = 0;
+            this._a_P_GTala20 = 0;
             this._a_P_Emam = 0;
             this._a_P_Azadi = 0;
             this._a_P_Nim = 0;

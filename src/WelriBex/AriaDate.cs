@@ -385,10 +385,10 @@ namespace WelriBex
 
             int i = -1;
 
-            // Gives the signed difference date2 - date1 in whole days. Both sides carry nearly the
-            // same current time, so .Days truncates to the calendar-day gap. Invalid dates turn
+            // Gives the signed difference date2 - date1 in whole days. Both sides are cut to
+            // midnight, so .Days gives the calendar-day gap. Invalid dates turn
             // into now, which makes the result count from today.
-            i = (_a_G_GetMiladiDate(myDate2) - _a_G_GetMiladiDate(myDate1)).Days;                           
+            i = (_a_G_GetMiladiDate(myDate2).Date - _a_G_GetMiladiDate(myDate1).Date).Days;                           
             return i;
         }
         public string _a_G_AddByDate(string myDate, double Rooz)
@@ -602,8 +602,7 @@ namespace WelriBex
 
                     PersianCalendar pc = new PersianCalendar();
                     // The time of day comes from the current clock, so two conversions of the same
-                    // date differ in time. Any day difference is taken from these values, which
-                    // matters to minusDateNew.
+                    // date differ in time.
                     return (pc.ToDateTime(int.Parse(_a_G_separateDate(myDate, 1)), int.Parse(_a_G_separateDate(myDate, 2)), int.Parse(_a_G_separateDate(myDate, 3)), DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond));
                 }
                 catch
@@ -672,7 +671,7 @@ namespace WelriBex
             // Worked example: a fraction field of 0x80000000 is half of 2^32, so it adds 1000 *
             // 0x80000000 / 0x100000000 = 500 ms. The seconds field is widened before multiplying,
             // so seconds * 1000 does not wrap at 32 bits.
-            var timeMsec = (time1900_sec * TO_MILLISECONDS_MULTIPLIER) + (time1900_dec * TO_MILLISECONDS_MULTIPLIER / 0x100000000L); // Convert timestamp to milliseconds
+            var timeMsec = ((long)time1900_sec * TO_MILLISECONDS_MULTIPLIER) + ((long)time1900_dec * TO_MILLISECONDS_MULTIPLIER / 0x100000000L); // Convert timestamp to milliseconds
             // The NTP seconds count from 1900-01-01 UTC. The 32-bit seconds field rolls over after
             // 2^32 seconds, and nothing here adjusts for that.
             var networkDateTime = new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((Int64)timeMsec); // Create new UTC date time using the NTP timestamp
@@ -707,11 +706,12 @@ namespace WelriBex
             myHttpWebRequest.ContentType = "application/x-www-form-urlencoded";
             myHttpWebRequest.CachePolicy = new RequestCachePolicy(RequestCacheLevel.NoCacheNoStore);
             //HttpWebResponse is inherited from WebRequest
-            var response = (HttpWebResponse)myHttpWebRequest.GetResponse();
+            using (var response = (HttpWebResponse)myHttpWebRequest.GetResponse())
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                var stream = new StreamReader(response.GetResponseStream());
-                var html = stream.ReadToEnd();//<timestamp time=&quo;1395785694190&quo;
+                string html;
+                using (var stream = new StreamReader(response.GetResponseStream()))
+                    html = stream.ReadToEnd();//<timestamp time=&quo;1395785694190&quo;
 
                 // The regex reads the value inside the quotes after time=. An empty match makes
                 // Convert.ToInt64 throw.

@@ -16,7 +16,7 @@ namespace WelriBex
             MemoryStream ms = new MemoryStream();
             // Keeps the picture's original format; Pic.Image must not be null.
             Pic.Image.Save(ms, Pic.Image.RawFormat);
-            byte[] ArraPic = ms.GetBuffer();
+            byte[] ArraPic = ms.ToArray();
             ms.Close();
 
             return ArraPic;

@@ -16,11 +16,10 @@ namespace WelriBex.AriaSnd.Insert
       // ساختار های داده ای دستگاه
       private string _noeSanad = "دریافت";
       /// <summary>
-      /// The dataset and all the voucher fields below are static, so every instance shares one set
-      /// of tables and values. Constructing a new instance replaces the tables that every existing
-      /// instance reads.
+      /// The dataset and all the voucher fields below belong to each instance, so instances do not
+      /// share tables or values.
       /// </summary>
-      static tallaVel _o_ds;
+      tallaVel _o_ds;
 
       // کلاس های دستگاه
       private AriaSql _o_cmd;
@@ -29,22 +28,21 @@ namespace WelriBex.AriaSnd.Insert
       private AriaDate _o_date = new AriaDate();
 
       // متغیر های عمومی در سند
-      static string _numSnd;
-      static string _sharhSnd;
-      static string _MadrakSnd;
-      static string _NamSnd;
-      static string _DateSnd;
-      static string _numTaf;
-      static string _pelastic;
-      static string _sang;
-      static decimal _tMoneyBed;
-      static decimal _tMoneyBes;
-      static decimal _tGoldBed;
-      static decimal _tGoldBes;
+      string _numSnd;
+      string _sharhSnd;
+      string _MadrakSnd;
+      string _NamSnd;
+      string _DateSnd;
+      string _numTaf;
+      string _pelastic;
+      string _sang;
+      decimal _tMoneyBed;
+      decimal _tMoneyBes;
+      decimal _tGoldBed;
+      decimal _tGoldBes;
 
       /// <summary>
-      /// Each construction starts a fresh dataset for the whole class, discarding any lines already
-      /// entered through another instance.
+      /// Each construction starts a fresh dataset for this instance.
       /// </summary>
       public AriaSndIns()
       {
@@ -449,7 +447,7 @@ namespace WelriBex.AriaSnd.Insert
                         _goldQ += Convert.ToDecimal(myRizTable.Rows[i][17].ToString().Trim());
                      // مبالغ عادی بر چسب را پردازش و به مبالغ گرد شده بر چسب اضافه و کم کن
                      if (_o_format._a_gToleReshteAdadi(myRizTable.Rows[i][19].ToString().Trim()) != 0)
-                        if (int.Parse(myRizTable.Rows[i][19].ToString().Trim()) < 3000 || myRizTable.Rows[i][5].ToString().Trim() == "120000000")
+                        if (int.Parse(myRizTable.Rows[i][1].ToString().Trim()) < 3000 || myRizTable.Rows[i][5].ToString().Trim() == "120000000")
                            _moneyQ += Convert.ToDecimal(myRizTable.Rows[i][19].ToString().Trim());
                   }
 
@@ -462,7 +460,7 @@ namespace WelriBex.AriaSnd.Insert
                         _goldQ -= Convert.ToDecimal(myRizTable.Rows[i][17].ToString().Trim());
                      // مبالغ عادی بر چسب را پردازش و به مبالغ گرد شده بر چسب اضافه و کم کن
                      if (_o_format._a_gToleReshteAdadi(myRizTable.Rows[i][19].ToString().Trim()) != 0)
-                        if (int.Parse(myRizTable.Rows[i][19].ToString().Trim()) < 3000 || myRizTable.Rows[i][5].ToString().Trim() == "120000000")
+                        if (int.Parse(myRizTable.Rows[i][1].ToString().Trim()) < 3000 || myRizTable.Rows[i][5].ToString().Trim() == "120000000")
 
                            _moneyQ -= Convert.ToDecimal(myRizTable.Rows[i][19].ToString().Trim());
                   }
@@ -476,7 +474,7 @@ namespace WelriBex.AriaSnd.Insert
                   {
                      // مبالغ عادی بر چسب را پردازش و به مبالغ گرد شده بر چسب اضافه و کم کن
                      if (_o_format._a_gToleReshteAdadi(myRizTable.Rows[i][19].ToString().Trim()) != 0)
-                        if (int.Parse(myRizTable.Rows[i][19].ToString().Trim()) >= 3000)
+                        if (int.Parse(myRizTable.Rows[i][1].ToString().Trim()) >= 3000)
                            _moneyQ += Convert.ToDecimal(myRizTable.Rows[i][19].ToString().Trim());
                   }
 
@@ -487,7 +485,7 @@ namespace WelriBex.AriaSnd.Insert
                   {
                      // مبالغ عادی بر چسب را پردازش و به مبالغ گرد شده بر چسب اضافه و کم کن
                      if (_o_format._a_gToleReshteAdadi(myRizTable.Rows[i][19].ToString().Trim()) != 0)
-                        if (int.Parse(myRizTable.Rows[i][19].ToString().Trim()) >= 3000)
+                        if (int.Parse(myRizTable.Rows[i][1].ToString().Trim()) >= 3000)
 
                            _moneyQ -= Convert.ToDecimal(myRizTable.Rows[i][19].ToString().Trim());
                   }
@@ -550,8 +548,8 @@ namespace WelriBex.AriaSnd.Insert
 
       /// <summary>
       /// myRow must index the same line in both tables, because the grid and the invoice rows are
-      /// kept in parallel order. The grid copy here is written unsigned, without the direction rule
-      /// applied on add.
+      /// kept in parallel order. The grid copy here is signed by the same direction rule applied
+      /// on add.
       /// </summary>
       public DataTable _a_G_UpdateRizFacToDataTable(
          string radif,
@@ -613,10 +611,10 @@ namespace WelriBex.AriaSnd.Insert
          _o_ds._dtRiz4Grid.Rows[myRow][3] = noe_amaliat.Trim();
          _o_ds._dtRiz4Grid.Rows[myRow][4] = ayar.Trim();
          _o_ds._dtRiz4Grid.Rows[myRow][5] = tedad.Trim();
-         _o_ds._dtRiz4Grid.Rows[myRow][6] = vazn.Trim();
-         _o_ds._dtRiz4Grid.Rows[myRow][7] = vazn_mabna.Trim();
+         _o_ds._dtRiz4Grid.Rows[myRow][6] = _f_GridSign(noe_amaliat, vazn, vazn);
+         _o_ds._dtRiz4Grid.Rows[myRow][7] = _f_GridSign(noe_amaliat, vazn, vazn_mabna);
          _o_ds._dtRiz4Grid.Rows[myRow][8] = ojrat.Trim();
-         _o_ds._dtRiz4Grid.Rows[myRow][9] = mablagh.Trim();
+         _o_ds._dtRiz4Grid.Rows[myRow][9] = _f_GridSign(noe_amaliat, mablagh, mablagh);
 
          return _o_ds._dtRiz4Grid;
       }
@@ -636,6 +634,16 @@ namespace WelriBex.AriaSnd.Insert
             _a_G_setRadif();
          }
          return _o_ds._dtRiz4Grid;
+      }
+
+      private string _f_GridSign(string noe_amaliat, string test, string value)
+      {
+         string noe = noe_amaliat.Trim();
+         bool neg = (_noeSanad == "دریافت" && (noe == "پرداخت" || noe == "فروش" || noe == "پولی کردن فروش")) ||
+                    (_noeSanad == "پرداخت" && (noe == "دریافت" || noe == "خرید" || noe == "پولی کردن خرید"));
+         if (neg && _o_format._a_gToleReshteAdadi(test) != 0)
+            return System.Convert.ToString(System.Convert.ToDecimal(value.Trim()) * -1);
+         return value.Trim();
       }
 
       #region < -== registe instrumeants ==- >
@@ -959,7 +967,7 @@ namespace WelriBex.AriaSnd.Insert
       #endregion < -== registe instrumeants ==- >
 
       /// <summary>
-      /// Drops all lines for every instance, because the dataset is static.
+      /// Drops all lines for this instance.
       /// </summary>
       public void _a_G_resetDataSet()
       {

@@ -563,11 +563,12 @@ namespace WelriBex
                         try
                         {
                             num3 = (Convert.ToDouble(myTable.Rows[j][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][20].ToString().Trim())) + num3;
-                            // The price suffix can be appended up to twice per row: once here and
-                            // once more when the balance below is non-zero.
+                            // The price suffix is appended at most once per row: here, or when the
+                            // balance below is non-zero.
                             if (str != "0")
                             {
                                 myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + str;
+                                str = "0";
                             }
                         }
                         catch
@@ -860,8 +861,7 @@ namespace WelriBex
                 string str3 = "بد";
                 typeSanad = myTable.Rows[i][4].ToString().Trim();
                 // The item type lookup runs only for buy/sell rows when editing is requested. If
-                // the lookup throws, the row is skipped entirely: none of its balance columns are
-                // written and its amounts never enter the running totals.
+                // the lookup throws, the row is still totalled, without the wage adjustment.
                 if ((((typeSanad == "خرید") || (typeSanad == "خريد")) || (typeSanad == "فروش")) && isEditValueColumn)
                 {
                     try
@@ -871,7 +871,7 @@ namespace WelriBex
                     }
                     catch
                     {
-                        continue;
+                        flag = false;
                     }
                 }
                 try
@@ -943,8 +943,8 @@ namespace WelriBex
                     if (flag)
                     {
                         // Wage = column 13 × a quantity. Count-type and stone items use column 9;
-                        // weight-type and every other type use column 11; currency items leave
-                        // num6 unchanged. For example, 50,000 × 3.2 g gives 160,000.
+                        // weight-type and every other type use column 11; currency items set
+                        // num6 to 0. For example, 50,000 × 3.2 g gives 160,000.
                         switch (str)
                         {
                             case "کار تعدادي":
@@ -972,6 +972,7 @@ namespace WelriBex
                                 break;
 
                             case "ارز":
+                                num6 = 0.0;
                                 break;
 
                             case "سنگ":
@@ -1000,11 +1001,11 @@ namespace WelriBex
                         }
                     }
                 }
-                // This branch only fires when column 4 is exactly the Arabic-yeh spelling of buy.
+                // This branch fires for either yeh spelling of buy in column 4.
                 // The wage is taken off the debit amount in column 23, and if it exceeds the debit
                 // the remainder moves to credit column 24. Example: debit 100,000 with wage
                 // 160,000 leaves 0 in 23 and 60,000 in 24.
-                if ((typeSanad == "خريد") && flag)
+                if (((typeSanad == "خرید") || (typeSanad == "خريد")) && flag)
                 {
                     if (num8 > 0.0)
                     {
@@ -1169,7 +1170,7 @@ namespace WelriBex
                     }
                     catch
                     {
-                        continue;
+                        flag = false;
                     }
                 }
                 try
@@ -1263,6 +1264,7 @@ namespace WelriBex
                                 break;
 
                             case "ارز":
+                                num6 = 0.0;
                                 break;
 
                             case "سنگ":
@@ -1291,9 +1293,8 @@ namespace WelriBex
                         }
                     }
                 }
-                // As in the Persian version, only the exact Arabic-yeh spelling of buy enters the
-                // wage adjustment.
-                if ((str2 == "خريد") && flag)
+                // Both yeh spellings of buy enter the wage adjustment.
+                if (((str2 == "خرید") || (str2 == "خريد")) && flag)
                 {
                     if (num8 > 0.0)
                     {
@@ -1650,9 +1651,8 @@ namespace WelriBex
                 {
                     num += 0.0;
                 }
-                // Updated outside the try, so a row whose code cell is null throws out of the
-                // method.
-                str = myGrid.Rows[i].Cells[myCellCode].Value.ToString().Trim();
+                // Updated outside the try; a row whose code cell is null is read as empty.
+                str = Convert.ToString(myGrid.Rows[i].Cells[myCellCode].Value).Trim();
             }
             return num;
         }
@@ -3043,10 +3043,8 @@ namespace WelriBex
                                     stream.CopyTo(stream3);
                                 }
                             }
-                            // The logged size is read from .\temp, not from the folder just
-                            // written. If no such file exists, Length throws and the method
-                            // returns false after the output was already created.
-                            FileInfo info2 = new FileInfo(path + Path.DirectorySeparatorChar + info.Name + ".zip");
+                            // The logged size is read from the file just written.
+                            FileInfo info2 = new FileInfo(info.FullName + ".zip");
                             Console.WriteLine("Compressed " + info.Name + " from " + info.Length.ToString() + " to " + info2.Length.ToString() + " bytes.");
                         }
                     }

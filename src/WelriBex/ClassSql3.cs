@@ -15,7 +15,7 @@ namespace WelriBex
         /// <summary>
         /// نام پایگاه داده
         /// </summary>
-        public string ariaDBName { get { return _myDBName; } set { _myDBName = value;} }
+        public string ariaDBName { get { return _myDBName; } set { _myDBName = value; if (cnn != null && cnn.State == ConnectionState.Open && !string.IsNullOrEmpty(value)) cnn.ChangeDatabase(value.Trim()); } }
         private string _myDBName="";
         #endregion
         #region سازنده ها
@@ -61,9 +61,11 @@ namespace WelriBex
             System.Data.DataTable myResult = new System.Data.DataTable();
             try
             {             
-                SqlDataReader myReader = new SqlCommand(myCommand, cnn).ExecuteReader();
-                myResult.Load(myReader);
-                myReader.Close();
+                using (SqlDataReader myReader = new SqlCommand(myCommand, cnn).ExecuteReader())
+                {
+                    myResult.Load(myReader);
+                    myReader.Close();
+                }
 
             }
 
@@ -192,7 +194,7 @@ namespace WelriBex
         /// <summary>
         /// نام پایگاه داده
         /// </summary>
-        public string ariaDBName { get { return _myDBName; } set { _myDBName = value; } }
+        public string ariaDBName { get { return _myDBName; } set { _myDBName = value; if (cnn != null && cnn.State == ConnectionState.Open && !string.IsNullOrEmpty(value)) cnn.ChangeDatabase(value.Trim()); } }
         private string _myDBName = "";
         #endregion
         #region سازنده ها
@@ -238,9 +240,11 @@ namespace WelriBex
             System.Data.DataTable myResult = new System.Data.DataTable();
             try
             {
-                SqlDataReader myReader = new SqlCommand(myCommand, cnn).ExecuteReader();
-                myResult.Load(myReader);
-                myReader.Close();
+                using (SqlDataReader myReader = new SqlCommand(myCommand, cnn).ExecuteReader())
+                {
+                    myResult.Load(myReader);
+                    myReader.Close();
+                }
 
             }
 
@@ -384,7 +388,11 @@ namespace WelriBex
             cnn = new System.Data.OleDb.OleDbConnection("provider=Microsoft.jet.oleDb.4.0;Data Source=orders.mdb");
             cnn.Open();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // نمایش خطا
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
         #region توابع کلاس

@@ -106,8 +106,10 @@ namespace WelriBex
             hInst = GetWindowLong(hParent, GWL_HINSTANCE);
             threadId = GetCurrentThreadId();
             hHook = SetWindowsHookEx(WH_CBT, objCallBack, hInst, threadId);
-            return System.Windows.Forms.MessageBox.Show(Prompt, Title,
+            DialogResult result = System.Windows.Forms.MessageBox.Show(Prompt, Title,
                 buttons, icon, DefaultButton, options);
+            GC.KeepAlive(objCallBack);
+            return result;
         }
 
         #endregion " --------- "

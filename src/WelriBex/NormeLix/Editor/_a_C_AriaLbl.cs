@@ -79,7 +79,8 @@ namespace WelriBex.NormeLix.Editor
             {
                 this.Font = dlgfnt.Font;
                 _a_g_TestFont();
-                _a_g_SetWidthLbl(13, 5);
+                int[] wh = _a_g_SetWidthLbl((int)Math.Min(50, Math.Ceiling(this.Font.SizeInPoints)), 5);
+                this.Size = new Size(wh[0], wh[1]);
             }
         }
 

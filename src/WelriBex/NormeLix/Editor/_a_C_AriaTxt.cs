@@ -632,6 +632,12 @@ namespace WelriBex.NormeLix.Editor
                     for (int _a_v_i = 0; _a_v_i < _a_p_MaxLength; _a_v_i++)
                         Mask += "C";
                     break;
+                case "همراه":
+                    _a_p_StateTxt = "همراه";
+                    break;
+                case "ایمیل":
+                    _a_p_StateTxt = "ایمیل";
+                    break;
             }
         }
         /// <summary>

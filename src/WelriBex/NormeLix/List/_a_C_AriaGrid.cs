@@ -51,6 +51,7 @@ namespace WelriBex.NormeLix.List
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
+            this.ResumeLayout(false);
         }
         #endregion
 
@@ -109,7 +110,8 @@ namespace WelriBex.NormeLix.List
             }
             catch
             {
-                _o_control._a_g_MoveControl(_xPosition, _yPosition, e.X, e.Y, 0, 0, _DefaultWidth - this.Width, _DefaultHeight - this.Height, this);
+                if (_a_p_CheckMove && _EnableMove)
+                    _o_control._a_g_MoveControl(_xPosition, _yPosition, e.X, e.Y, 0, 0, _DefaultWidth - this.Width, _DefaultHeight - this.Height, this);
             }
         }
 
@@ -200,9 +202,9 @@ namespace WelriBex.NormeLix.List
 
         protected void _a_g_TestFont()
         {
-            // Checks the grid's own Font name, not the cell font. When that name is not in
+            // Checks the cell font name. When that name is not in
             // AriaFont, the cell font falls back to Tahoma 8.25 pt.
-            for (int i = 0; i < 3; i++) if (this.Font.Name == this.AriaFont[i]) return;
+            for (int i = 0; i < 3; i++) if (this.DefaultCellStyle.Font.Name == this.AriaFont[i]) return;
             this.DefaultCellStyle.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         }
 

@@ -91,9 +91,9 @@ namespace WelriBex.NormeLix.List
         #region Moveing cursor
         public void _a_g_MoveCursor(int _myrow, int _mycolomn)
         {
-            // The DataGridView indexer takes the column first, so _myrow is used as the column
-            // index and _mycolomn as the row index.
-            CurrentCell = this[_myrow, _mycolomn];
+            // The DataGridView indexer takes the column first, so _mycolomn is passed as the
+            // column index and _myrow as the row index.
+            CurrentCell = this[_mycolomn, _myrow];
         }
         #endregion
 

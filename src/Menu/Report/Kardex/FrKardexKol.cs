@@ -392,6 +392,8 @@ namespace Telbelio.Menu.Report.Kardex
 
         private void _o_BtnPrn_Click(object sender, EventArgs e)
         {
+            if (!_isAcessThisHesab)
+                return;
             _a_C_rptKardexKol _o_Report = new _a_C_rptKardexKol();
             _o_KardexDb = new _a_C_Kardex_db();
             _o_ds = new Telbelio.Classes.Public.Db.DataSet();
@@ -406,6 +408,7 @@ namespace Telbelio.Menu.Report.Kardex
             CrystalDecisions.Windows.Forms.CrystalReportViewer frm = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             frm.ReportSource = _o_Report;
             frm.PrintReport();
+            frm.Dispose();
             _o_Report.Close();
             _o_Report.Dispose();
         }
@@ -428,6 +431,8 @@ namespace Telbelio.Menu.Report.Kardex
             }
             else if (e.Control && e.KeyCode == Keys.F2)
             {
+                if (!_isAcessThisHesab)
+                    return;
                 string _address = "";
                 _a_C_rptKardexKol _o_Report;
 
@@ -769,31 +774,29 @@ namespace Telbelio.Menu.Report.Kardex
                         }
                     }
                 }
-
-                // These assignments sit inside the loop, so each pass overwrites the labels with
-                // the running totals and the last row leaves the final ones. With no rows they
-                // never run, and the labels keep the values from the previous load.
-                _a_P_Sum110 = _sum110;
-                _a_P_Sum110_750 = _sumVazn110;
-                _a_P_SumVaznSeke = _sumSeke;
-                _a_P_SumVaznSeke750 = _sumVaznSeke;
-                _a_P_SumSekeTedad = _sumSekeTedad;
-                // Melted gold is the TALA total less the 110 and coin weights, all read back from
-                // label text. For example, TALA 100 with code 110 at 10 and coins at 20 gives 70.
-                _a_P_SumAbshode = _a_P_SumTala - (_a_P_Sum110 + _a_P_SumVaznSeke);
-                _a_P_SumAbshode750 = _a_P_SumTala750 - (_a_P_Sum110_750 + _a_P_SumVaznSeke750);
-
-                _a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gOjratSeke, FrParameters._isNotRounding, false);
-                _a_P_SumDarsad = new WelriBex.AriaFormat()._a_G_Rounding(_gKarDarsad, FrParameters._isNotRounding);
-
-                _a_P_SumSangOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gSang, FrParameters._isNotRounding, false);
-                _a_P_SumKarOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gKar, FrParameters._isNotRounding, false);
-
-                // The total wage adds the two rounded values read back from their labels after the
-                // separators are removed.
-                _a_P_SumOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_a_P_SumKarOjrat + _a_P_SumSangOjrat, FrParameters._isNotRounding, false);
             }
 
+            // These assignments follow the loop, so they write the final totals, and zeros
+            // when there are no rows.
+            _a_P_Sum110 = _sum110;
+            _a_P_Sum110_750 = _sumVazn110;
+            _a_P_SumVaznSeke = _sumSeke;
+            _a_P_SumVaznSeke750 = _sumVaznSeke;
+            _a_P_SumSekeTedad = _sumSekeTedad;
+            // Melted gold is the TALA total less the 110 and coin weights, all read back from
+            // label text. For example, TALA 100 with code 110 at 10 and coins at 20 gives 70.
+            _a_P_SumAbshode = _a_P_SumTala - (_a_P_Sum110 + _a_P_SumVaznSeke);
+            _a_P_SumAbshode750 = _a_P_SumTala750 - (_a_P_Sum110_750 + _a_P_SumVaznSeke750);
+
+            _a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gOjratSeke, FrParameters._isNotRounding, false);
+            _a_P_SumDarsad = new WelriBex.AriaFormat()._a_G_Rounding(_gKarDarsad, FrParameters._isNotRounding);
+
+            _a_P_SumSangOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gSang, FrParameters._isNotRounding, false);
+            _a_P_SumKarOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_gKar, FrParameters._isNotRounding, false);
+
+            // The total wage adds the two rounded values read back from their labels after the
+            // separators are removed.
+            _a_P_SumOjrat = new WelriBex.AriaFormat()._a_G_RoundMablagh(_a_P_SumKarOjrat + _a_P_SumSangOjrat, FrParameters._isNotRounding, false);
 
             // The overall totals sum the bound grid columns, so they cover every row, including
             // 110 and the coins. They need DataSource to be set first.
@@ -850,8 +853,8 @@ namespace Telbelio.Menu.Report.Kardex
             if (_Tafzil[0].Trim() != "")
             {
 
-                // The access result gates _o_btnDisplay. It uses the permissions loaded in
-                // FrKardexKol_Shown.
+                // The access result gates Display, Print and the PDF export. It uses the
+                // permissions loaded in FrKardexKol_Shown.
                 _isAcessThisHesab = new _a_C_Authentication()._a_G_isAccessHesab(_Tafzil[0], "H2", _o_dtUserPermisions);
 
                 if (_isAcessThisHesab)
@@ -879,6 +882,8 @@ namespace Telbelio.Menu.Report.Kardex
             // Default account code; its title is fetched to match.
             _a_P_Code = "100000";
             _a_P_Onvan = new _a_C_OnvJoz_db()._a_G_GetOnvJoz(_a_P_Code);
+            if (_o_dtUserPermisions != null)
+                _isAcessThisHesab = new _a_C_Authentication()._a_G_isAccessHesab(_a_P_Code, "H2", _o_dtUserPermisions);
             _o_TxTDate1.Focus();
 
         }
@@ -944,6 +949,7 @@ namespace Telbelio.Menu.Report.Kardex
             // Permissions are loaded when the form is first shown, and _f_getTafzil relies on
             // them.
             _o_dtUserPermisions = new _a_C_Authentication()._a_G_GetUserPermision(_a_P_id, _o_dtUserPermisions, "H");
+            _isAcessThisHesab = new _a_C_Authentication()._a_G_isAccessHesab(_a_P_Code, "H2", _o_dtUserPermisions);
             // The header of column 4 is set at run time to include _ayarMabna.
             _o_grid.Columns[4].HeaderText = "وزن" + FrParameters._ayarMabna.ToString();
         }

@@ -990,6 +990,7 @@ namespace Telbelio.Menu.Report.Kardex
 			CrystalReportViewer crystalReportViewer = new CrystalReportViewer();
 			crystalReportViewer.ReportSource = o_rptKardexKol;
 			crystalReportViewer.PrintReport();
+			crystalReportViewer.Dispose();
 			o_rptKardexKol.Close();
 			o_rptKardexKol.Dispose();
 		}
@@ -1307,17 +1308,17 @@ namespace Telbelio.Menu.Report.Kardex
 						}
 					}
 				}
-				this._a_P_Sum110 = num;
-				this._a_P_Sum110_750 = num2;
-				this._a_P_SumVaznSeke = num3;
-				this._a_P_SumVaznSeke750 = num4;
-				this._a_P_SumSekeTedad = num5;
-				// Melted gold on screen minus miscellaneous and coin weight. For example, 500 -
-				// (20 + 80) = 400.
-				this._a_P_SumAbshode = this._a_P_SumTala - (this._a_P_Sum110 + this._a_P_SumVaznSeke);
-				this._a_P_SumAbshode750 = this._a_P_SumTala750 - (this._a_P_Sum110_750 + this._a_P_SumVaznSeke750);
-				this._a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(num12, FrParameters._isNotRounding, false);
 			}
+			this._a_P_Sum110 = num;
+			this._a_P_Sum110_750 = num2;
+			this._a_P_SumVaznSeke = num3;
+			this._a_P_SumVaznSeke750 = num4;
+			this._a_P_SumSekeTedad = num5;
+			// Melted gold on screen minus miscellaneous and coin weight. For example, 500 -
+			// (20 + 80) = 400.
+			this._a_P_SumAbshode = this._a_P_SumTala - (this._a_P_Sum110 + this._a_P_SumVaznSeke);
+			this._a_P_SumAbshode750 = this._a_P_SumTala750 - (this._a_P_Sum110_750 + this._a_P_SumVaznSeke750);
+			this._a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(num12, FrParameters._isNotRounding, false);
 			// The all-rows totals come from the grid's own column sums, so the grid must already
 			// be bound to the new table before this runs.
 			this._a_P_SumVazn = new WelriBex.AriaFormat()._a_G_Rounding(Convert.ToDouble(this._o_grid._a_g_SumClm(3).ToString()), FrParameters._isNotRounding);

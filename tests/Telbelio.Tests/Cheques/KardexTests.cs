@@ -153,6 +153,20 @@ namespace Telbelio.Tests.Cheques
         }
 
         [Fact]
+        public void HeadCardClearsItsTotalsWhenADisplayFindsNoRows()
+        {
+            var melted = new double[2];
+            Ui.Run(() =>
+            {
+                var k = Titles.TransferTests.FromMain<FrKardexKol>("toolKardex_Click");
+                try { k._a_P_Code = Party; foreach (var (d, i) in new[] { (D, 0), ("1396/03/09", 1) }) { k._a_P_Date1 = k._a_P_Date2 = d; Call(k, "_o_btnDisplay_Click"); melted[i] = k._a_P_SumAbshode; } }
+                finally { k.Close(); k.Dispose(); }
+            });
+            // the melted gold of the party's day (the 7 g of item 113), then nothing for a day without movements
+            Assert.Equal(new[] { -7d, 0 }, melted);
+        }
+
+        [Fact]
         public void GoldWorkshopStockAndConditionalCards()
         {
             var kargah = new Telbelio.Menu.Report.Kardex.KardexKargah.FrKardexKargah { _a_P_id = "1", _a_P_CodeKala = "P9S1", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D };

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -68,6 +69,33 @@ namespace Telbelio.Tests.Utilities
             });
             Assert.NotEmpty(Ui.Messages); // the stand-in finds no camera: Start reports the error
             Assert.Equal("", saved);
+        }
+
+        [Fact]
+        public void PhotoTakenFromACameraFrameIsSavedAsJpegWithNoCopyLeftBehind()
+        {
+            string saved = null, keep = Program.MyServerPicSanadAddress;
+            Program.MyServerPicSanadAddress = Path.Combine(Path.GetTempPath(), "telbelio_pics");
+            int before = Directory.GetFiles(Environment.CurrentDirectory, "*.JPG").Length;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var cam = new FrmCamera { _a_P_CurrentDestination = "7" };
+                    cam._a_e_exit += p => saved = p;
+                    Ui.WithForm(cam, f =>
+                    {
+                        // A frame arrives on the capture thread, as the camera library raises it.
+                        var t = new System.Threading.Thread(() => Call(f, "_f_setFrame", f.camera, new AForge.Video.NewFrameEventArgs(new Bitmap(32, 24))));
+                        t.Start(); t.Join();
+                        Application.DoEvents();
+                        Call(f, "_o_btnTakePhoto_Click");
+                    });
+                });
+            }
+            finally { Program.MyServerPicSanadAddress = keep; }
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(saved).Take(2).ToArray()); // JPEG data, as the name says
+            Assert.Equal(before, Directory.GetFiles(Environment.CurrentDirectory, "*.JPG").Length);
         }
     }
 }

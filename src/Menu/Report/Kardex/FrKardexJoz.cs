@@ -273,6 +273,7 @@ namespace Telbelio.Menu.Report.Kardex
                     frm._a_e_escForm += _o_frm__a_e_escForm;
                     frm.Location = new System.Drawing.Point(0, 0);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else
                 {
@@ -286,6 +287,7 @@ namespace Telbelio.Menu.Report.Kardex
                     frm2._a_e_escForm2 += _o_frm__a_e_escForm2;
                     frm2.Location = new System.Drawing.Point(0, 0);
                     frm2.ShowDialog();
+                    frm2.Dispose();
                 }
             }
             else if (e.KeyCode == Keys.F2)

@@ -189,6 +189,7 @@ namespace Telbelio.Forms.Report1.Riz
 				_o_frm._a_e_escForm += new FrFactor._a_E_OnvEvents(_o_frm__a_e_escForm);
 				_o_frm.Location = new Point(0, 0);
 				_o_frm.ShowDialog();
+				_o_frm.Dispose();
 			}
 			else if (e.Control && e.KeyCode == Keys.F2)
             {

@@ -329,6 +329,7 @@ namespace Telbelio.Menu.Report.Cheks
                 _o_frm.Location = new System.Drawing.Point(0, 0);
 
                 _o_frm.ShowDialog();
+                _o_frm.Dispose();
             }
         }
         private void _o_grid__a_e_trans(string Trans)

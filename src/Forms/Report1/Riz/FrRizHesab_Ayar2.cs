@@ -223,6 +223,7 @@ namespace Telbelio.Forms.Report1.Riz
 
                                                                             o_frm.Location = new Point(0, 0);
                                                                             o_frm.ShowDialog();
+                                                                            o_frm.Dispose();
                                                                         }
                                                                         else
                                                                             if (e.Control && e.KeyCode == Keys.F2)

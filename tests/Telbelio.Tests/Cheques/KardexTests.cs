@@ -112,6 +112,22 @@ namespace Telbelio.Tests.Cheques
         }
 
         [Fact]
+        public void MarkingALineOnTheGroupCardKeepsTheGroupsLines()
+        {
+            var jozGrp = new FrKardexJozGrp { _a_P_CodeTaraf = Party, _a_P_id = "1", _a_P_CodeKala = "P9", _a_P_Ayar = 750, _a_P_Date1 = D, _a_P_Date2 = D, _a_P_TypeForm = false };
+            string[] marked = null;
+            Show(jozGrp, f =>
+            {
+                f._a_G_SetData();
+                Grid(f).CurrentCell = Grid(f)[2, 0];
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Space));   // Space marks the line
+                marked = Rows(f);
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Space));   // and clears it again
+            });
+            Assert.Equal(new[] { "*;-10", ";-6", ";-11" }, marked.Select(r => r.Split(';')[1] + ";" + r.Split(';')[10]));
+        }
+
+        [Fact]
         public void SellersCardsTakeOffTheMoneyPurchasesCountAndLeaveOutTheEvenedItem()
         {
             const string seller = "239972", stock = "239973";

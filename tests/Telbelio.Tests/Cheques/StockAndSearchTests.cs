@@ -66,6 +66,22 @@ namespace Telbelio.Tests.Cheques
         }
 
         [Fact]
+        public void WeightSearchWithTheValueLeftEmptyListsTheLinesWithoutWeight()
+        {
+            Ui.Run(() =>
+            {
+                new _a_C_OnvJoz_db()._a_G_Insert("P9K3", "p9 بی وزن", "1");
+                Line(99602, "P9K3", "P9S", "p9 بی وزن", 0, "خرید");
+                Ui.WithForm(new FrSrch { _a_P_id = "1", _a_P_TypeForm = false }, g =>
+                {
+                    g._a_P_TypeReport1 = 3;   // the weight search, the value box left empty
+                    g.GetType().GetMethod("_o_btnDisplay_Click", F).Invoke(g, new object[] { null, EventArgs.Empty });
+                    Assert.Contains(Grid(g).Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow && r.Cells[1].Value.ToString().Trim() == "99602");
+                });
+            });
+        }
+
+        [Fact]
         public void WeightSearchFindsAFractionalWeightTypedInTheShopsLocale()
         {
             // a sale with a second line of 2.375 g, saved in the invoice window

@@ -35,6 +35,10 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private int[] _color11;
         /// <summary>
+        /// The expected rows that the last comparison appended to the list.
+        /// </summary>
+        private System.Collections.Generic.List<DataRow> _added = new System.Collections.Generic.List<DataRow>();
+        /// <summary>
         /// مشخض میکنه که ادرس آی پی های که کامپیوتر به آنها در شبکه وصل هست که میتواند اطلاعات را برای ان ارسال کنید
         /// </summary>
         private string[] _ipNet;
@@ -201,20 +205,18 @@ namespace Telbelio.Menu.Report.Kardex
         {
             get
             {
-                if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
+                try
                 {
-                    try
-                    {
+                    if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
                         return _o_grid[0, _o_grid._a_P_CurrentRow].Value.ToString().Trim();
-                    }
-                    catch
-                    {
-                        // Returns "0" when there is no current row or the cell cannot be read.
+                    else
                         return "0";
-                    }
                 }
-                else
+                catch
+                {
+                    // Returns "0" when there is no current row or the cell cannot be read.
                     return "0";
+                }
             }
         }
         #endregion
@@ -312,6 +314,8 @@ namespace Telbelio.Menu.Report.Kardex
         /// <param name="myRow"></param>
         private void _f_setData(int myRow)
         {
+                // A changed list no longer matches the flags of the last comparison.
+                _o_btnResult.Visible = false;
                 _o_grid.DataSource = _o_ds._a_C_ListBarcode;
                 try
                 {
@@ -670,10 +674,15 @@ namespace Telbelio.Menu.Report.Kardex
         /// scanned row remove at most one expected row, so duplicates are matched one for one. The
         /// i-- keeps the row that moves into slot i from being skipped. The expected rows are
         /// removed from the dataset passed in through _a_P_DataSet, so a second press compares
-        /// against what is left.
+        /// against what is left. The expected rows an earlier press appended are taken out of the
+        /// list first, so they are not counted as scanned.
         /// </summary>
         private void _o_btnEqual_Click(object sender, EventArgs e)
         {
+            foreach (DataRow r in _added)
+                if (r.Table == _o_ds._a_C_ListBarcode && r.RowState != DataRowState.Detached)
+                    _o_ds._a_C_ListBarcode.Rows.Remove(r);
+            _added.Clear();
             for (int i = 0; i < _o_ds._a_C_ListBarcode.Rows.Count; i++)
             {
                 for (int j = 0; j < _a_P_DataSet._a_C_ListBarcode.Rows.Count; j++)
@@ -701,6 +710,7 @@ namespace Telbelio.Menu.Report.Kardex
                     DataRow myRow = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                     myRow[0] = _a_P_DataSet._a_C_ListBarcode.Rows[j][0].ToString().Trim();
                     _o_ds._a_C_ListBarcode.Rows.Add(myRow);
+                    _added.Add(myRow);
                 }
                 catch { }
             }
@@ -740,7 +750,8 @@ namespace Telbelio.Menu.Report.Kardex
                 {
                     // The default name is built from the current date and time.
                     myDialog.FileName = new AriaDate().DateMbeShPressDate(DateTime.Now, 5) + new AriaDate()._a_g_GetTime2Now() + ".txt";
-                    myDialog.ShowDialog();
+                    if (myDialog.ShowDialog() != DialogResult.OK)
+                        return;
                     if (myDialog.FileName != "")
                         myCadr = myDialog.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? myDialog.FileName : myDialog.FileName + ".txt";
                     else

@@ -27,6 +27,10 @@ namespace Telbelio.Menu.Report.Kardex
     public class FrListRFID_EPC : Form
     {
         private int[] _color11;
+        /// <summary>
+        /// The expected tags that the last comparison appended to the list.
+        /// </summary>
+        private List<DataRow> _added = new List<DataRow>();
         private string[] _ipNet;
         private bool _connect = false;
         private string _us_id = "1";
@@ -144,18 +148,16 @@ namespace Telbelio.Menu.Report.Kardex
         {
             get
             {
-                if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
+                try
                 {
-                    try
-                    {
+                    if (_o_grid[0, _o_grid._a_P_CurrentRow].Value != null)
                         return _o_grid[0, _o_grid._a_P_CurrentRow].Value.ToString().Trim();
-                    }
-                    catch
-                    {
-                        return "0";
-                    }
+                    else return "0";
                 }
-                else return "0";
+                catch
+                {
+                    return "0";
+                }
             }
         }
 
@@ -178,10 +180,12 @@ namespace Telbelio.Menu.Report.Kardex
         }
         /// <summary>
         /// Rebinds the grid to the current list and moves to myRow; an out-of-range row is ignored.
-        /// Focus returns to the text box for the next entry.
+        /// Focus returns to the text box for the next entry. The result button is hidden, because
+        /// a changed list no longer matches _color11.
         /// </summary>
         private void _f_setData(int myRow)
         {
+            _o_btnResult.Visible = false;
             _o_grid.DataSource = _o_ds._a_C_ListBarcode;
             try
             {
@@ -274,6 +278,7 @@ namespace Telbelio.Menu.Report.Kardex
         private void _f_loadListBarcode(string FName)
         {
             _o_ds = new DataSet();
+            autoClearBtn();
             string MyRead = "";
             try
             {
@@ -425,6 +430,7 @@ namespace Telbelio.Menu.Report.Kardex
         private void _f_init()
         {
             _o_ds = new DataSet();
+            autoClearBtn();
             _o_btnResult.Visible = false;
             this._o_TxTJewCode.Focus();
             _o_TxTJewCode.Text = "";
@@ -464,13 +470,25 @@ namespace Telbelio.Menu.Report.Kardex
         }
         /// <summary>
         /// Runs on every change of the text, including the reset to an empty string in _f_init.
-        /// Each change adds the text as a row and then toggles the reader connection.
+        /// Only a call raised by the Return key adds the text as a row and clears the box.
         /// </summary>
         private void _o_TxTJewCode_TextChanged(object sender, EventArgs e)
         {
+            if (_isEnterKey == 0)
+                return;
+            _isEnterKey = 0;
             string ts_barcode = this._o_TxTJewCode.Text.Trim();
             this._f_setData2List(ts_barcode);
-            _o_btnInsert_Click(null, null);
+            _o_TxTJewCode.Text = "";
+        }
+        private void _o_TxTJewCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                _isEnterKey = 1;
+                _o_TxTJewCode_TextChanged(sender, e);
+                e.SuppressKeyPress = true;
+            }
         }
         /// <summary>
         /// Toggles the reader. The first click connects over COM and starts real-time inventory,
@@ -481,6 +499,8 @@ namespace Telbelio.Menu.Report.Kardex
             if (!_connect)
             {
                 this.ComconnectBtn_Click();
+                if (IntPtr.Zero == m_handler)
+                    return;
                 this.inventoryBtn_Click(null, null);
                 _connect = true;
                 _o_btnInsert.BackgroundImage = Properties.Resources.DISCONNECT_RFID;
@@ -517,8 +537,6 @@ namespace Telbelio.Menu.Report.Kardex
                 {
                     MessageBox.Show(ex.Message);
                 }
-                // Also toggles the reader connection.
-                _o_btnInsert_Click(null, null);
             }
         }
 
@@ -552,6 +570,12 @@ namespace Telbelio.Menu.Report.Kardex
                                         MessageBoxOptions.RightAlign).ToString();
             if (ReturnValue == "Yes")
             {
+                // The expected tags an earlier comparison appended are taken out of the list
+                // first, so they are not counted as scanned.
+                foreach (DataRow Row in _added)
+                    if (Row.Table == _o_ds._a_C_ListBarcode && Row.RowState != DataRowState.Detached)
+                        _o_ds._a_C_ListBarcode.Rows.Remove(Row);
+                _added.Clear();
                 // Each scanned tag cancels at most one equal expected tag, and both rows are
                 // removed. After a removal j1 is stepped back so the row that moved into slot j1
                 // is examined too. Example: scanned A,B,C against expected B,D leaves scanned A,C
@@ -587,6 +611,7 @@ namespace Telbelio.Menu.Report.Kardex
                         Row = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                         Row[0] = _a_P_DataSet._a_C_ListBarcode.Rows[j][0].ToString().Trim();
                         _o_ds._a_C_ListBarcode.Rows.Add(Row);
+                        _added.Add(Row);
                     }
                     catch { }
                 }
@@ -638,7 +663,8 @@ namespace Telbelio.Menu.Report.Kardex
             {
                 System.Windows.Forms.SaveFileDialog FD = new System.Windows.Forms.SaveFileDialog();
                 FD.FileName = new WelriBex.AriaDate().DateMbeShPressDate(System.DateTime.Now, 5) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".txt";
-                FD.ShowDialog();
+                if (FD.ShowDialog() != DialogResult.OK)
+                    return;
                 if (FD.FileName != "")
                     TempAdr = FD.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? FD.FileName : FD.FileName + ".txt";
                 else TempAdr = FD.FileName;
@@ -965,6 +991,7 @@ namespace Telbelio.Menu.Report.Kardex
                         DataRow Row;
                         Row = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                         Row[0] = item.EPC;
+                        _o_btnResult.Visible = false;
                         try
                         {
                             _o_ds._a_C_ListBarcode.Rows.Add(Row);
@@ -1042,6 +1069,7 @@ namespace Telbelio.Menu.Report.Kardex
                             DataRow Row;
                             Row = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
                             Row[0] = item.TID;
+                            _o_btnResult.Visible = false;
                             try
                             {
                                 _o_ds._a_C_ListBarcode.Rows.Add(Row);
@@ -1117,7 +1145,10 @@ namespace Telbelio.Menu.Report.Kardex
             reportQueue.Add(null);
             if (consumerThread != null)
             {
-                consumerThread.Join();
+                while (!consumerThread.Join(10))
+                {
+                    Application.DoEvents();
+                }
                 consumerThread = null;
             }
             ReaderAPI.UHFReader_Close(ref m_handler);
@@ -1186,6 +1217,7 @@ namespace Telbelio.Menu.Report.Kardex
             this._o_TxTJewCode.Size = new System.Drawing.Size(385, 62);
             this._o_TxTJewCode.TabIndex = 20;
             this._o_TxTJewCode.TextChanged += new System.EventHandler(this._o_TxTJewCode_TextChanged);
+            this._o_TxTJewCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this._o_TxTJewCode_KeyDown);
             this._o_TxTJewCode.Enter += new System.EventHandler(this._o_TxTJewCode_Enter);
             // 
             // _o_grid

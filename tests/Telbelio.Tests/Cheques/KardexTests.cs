@@ -70,8 +70,9 @@ namespace Telbelio.Tests.Cheques
             return g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => string.Join(";", cols.Select(c => Convert.ToString(r.Cells[c].Value).Trim()))).ToArray();
         }
 
-        /// <summary>The jewels in stock on the jewel card, then a count of them (barcode or RFID) with one piece scanned: the result lists the other.</summary>
-        static string[] CountOne(Func<Telbelio.Classes.Public.Db.DataSet, Form> list, string scanned)
+        /// <summary>The jewels in stock on the jewel card, then a count of them (barcode or RFID) with one piece scanned: the result lists the other.
+        /// With foundLater, that piece ("" none) is scanned after the count and the count is made again; result reads the result window.</summary>
+        static string[] CountOne(Func<Telbelio.Classes.Public.Db.DataSet, Form> list, string scanned, string foundLater = null, Action<Form> result = null)
         {
             string[] missing = null;
             Ui.Run(() => Ui.WithForm(new FrKardexJew { _a_P_id = "1", _a_P_TypeForm = false }, f =>
@@ -83,8 +84,9 @@ namespace Telbelio.Tests.Cheques
                 {
                     Call(g, "_f_setData2List", scanned);
                     Call(g, "_o_btnEqual_Click");
+                    if (foundLater != null) { if (foundLater != "") Call(g, "_f_setData2List", foundLater); Call(g, "_o_btnEqual_Click"); }
                     var t = new Timer { Interval = 200 };
-                    t.Tick += (s, e) => { foreach (var x in Application.OpenForms.OfType<FrListBarcode2>().ToList()) { missing = Rows(x); x.Close(); } };
+                    t.Tick += (s, e) => { foreach (var x in Application.OpenForms.OfType<FrListBarcode2>().ToList()) { missing = Rows(x); result?.Invoke(x); x.Close(); } };
                     t.Start();
                     Call(g, "_o_btnResult_Click");
                     t.Stop();
@@ -211,6 +213,24 @@ namespace Telbelio.Tests.Cheques
             Assert.Equal("99102", Missing(CountOne(ds => new FrListBarcode { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, FrParameters._jewCode.Trim() + "99101")));
             Assert.Equal("99102", Missing(CountOne(ds => new FrListRFID { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101")));
             Assert.Equal("99102", Missing(CountOne(ds => new FrListRFID_EPC { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101")));
+        }
+
+        [Fact]
+        public void ACountMadeAgainAfterTheMissingJewelIsScannedListsNothing()
+        {
+            Assert.Empty(CountOne(ds => new FrListBarcode { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, FrParameters._jewCode.Trim() + "99101", FrParameters._jewCode.Trim() + "99102"));
+            Assert.Empty(CountOne(ds => new FrListRFID { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101", "E99102"));
+            Assert.Empty(CountOne(ds => new FrListRFID_EPC { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, "E99101", "E99102"));
+        }
+
+        [Fact]
+        public void ACountMadeTwiceStillListsTheMissingJewelWithItsPurchaseTotal()
+        {
+            string total = null;
+            var missing = CountOne(ds => new FrListBarcode { _a_P_DataSet = ds, _a_P_TypeForm = false, _a_P_id = "1" }, FrParameters._jewCode.Trim() + "99101", "",
+                x => total = x.Controls.Find("_o_lblSumJamKh", true).Single().Text);
+            Assert.Equal("99102", missing.Single().Split(';')[0]);
+            Assert.Equal("900,000", total);   // its jam1 (purchase total); its fee1 is 0
         }
 
         [Fact]

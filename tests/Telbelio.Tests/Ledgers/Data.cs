@@ -18,6 +18,9 @@ namespace Telbelio.Tests.Ledgers
         public const int Sanad1 = 710001, Sanad2 = 710002, Sanad3 = 710003, Sanad4 = 710004, Sanad5 = 710005;
         /// <summary>Main account 78 with one subsidiary: 7.75 g given before the range, 1 g of it returned on the range's first day.</summary>
         public const string Kol2 = "78", Kh2 = "781001";
+        /// <summary>Main account 73 with one subsidiary: 50 dollars given at a rate of 600,000.</summary>
+        public const string Kol3 = "73", Kh3 = "731001";
+        public const int Sanad6 = 710006;
         static bool _done;
 
         public static void Seed()
@@ -45,11 +48,14 @@ namespace Telbelio.Tests.Ledgers
             new _a_C_OnvJoz_db()._a_G_Insert(Kh2, "مشتری p10b", "1");
             new _a_C_Moein_db()._a_G_Insert(Sanad5, Day1, Kh2, "فاکتور " + Sanad5, 0, 0, 7.75, 0, 0, 0, 0, "فاکتور", 0, "ريال", Day1, 7.75, "1");
             new _a_C_Moein_db()._a_G_Insert(Sanad5, From, Kh2, "مرجوعی " + Sanad5, 1, 0, 1, 1, 0, 0, 0, "فاکتور", 0, "ريال", From, 1, "1");
+            try { new _a_C_OnvanKol_db()._a_G_Insert(Kol3, "حساب p10c", "1"); } catch { }
+            new _a_C_OnvJoz_db()._a_G_Insert(Kh3, "مشتری p10c", "1");
+            Line(Sanad6, Day3, "پرداخت", 0, 0, Dolar, 50, kh: Kh3, fee: 600000);
         }
 
-        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null)
+        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null, string kh = Kh, double fee = 0)
         {
-            new _a_C_Factor_db()._a_G_Insert(sanad, "", Kh, "1", Sandogh, day, "", code, "طلا", 0, vazn ?? vazn750, 750, vazn750, 0, jam,
+            new _a_C_Factor_db()._a_G_Insert(sanad, "", kh, "1", Sandogh, day, "", code, "طلا", 0, vazn ?? vazn750, 750, vazn750, fee, jam,
                 "", 0, 0, 0, 0, 0, "", 0, "", "", "10:00", arzAmount, 0, "", null, 0, 0, noe, 0, 0, "", "", 1, 0, "", "",
                 arz, 0, "", day, "ریال", 0, 0, "", 0, 0, 0, "", "1");
         }

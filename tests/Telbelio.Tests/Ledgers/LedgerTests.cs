@@ -69,6 +69,14 @@ namespace Telbelio.Tests.Ledgers
             Assert.Equal(new[] { Data.Sanad3.ToString(), "50", "700" }, new[] { r[2][2], r[2][22], r[2][26] });
         }
 
+        /// <summary>Dollars given at a rate: the rate follows the line's description once.</summary>
+        [Fact]
+        public void RizHesabShowsTheRateOfACurrencyLineOnce()
+        {
+            var r = Riz(code: Data.Kh3);
+            Assert.Equal("طلا فی 600,000.00", r.Single(x => x[2] == Data.Sanad6.ToString())[7]);
+        }
+
         [Fact]
         public void RizHesabWithoutCarryStartsAtTheFirstRowOfTheRange()
         {

@@ -150,48 +150,34 @@ namespace Telbelio
 
 
             // If a read throws, only that text stays null.
-            try
-            {
-                try { MySmsFactorForoshTxT = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorForosh.txt"); } catch { }
-                try { MySmsFactorDarParTxT = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorDarPar.txt"); } catch { }
-
-            }
-            catch
-            {
-            }
+            try { MySmsFactorForoshTxT = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorForosh.txt"); } catch { }
+            try { MySmsFactorDarParTxT = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorDarPar.txt"); } catch { }
 
 
             // Each of the twenty reads has its own try. If one throws, only that template stays
             // null. Templates 1 to 9 are read before 0, and texts are read
             // before pattern codes.
-            try
-            {
-                try { MySmsFactorNotification1 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot1.txt"); } catch { }
-                try { MySmsFactorNotification2 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot2.txt"); } catch { }
-                try { MySmsFactorNotification3 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot3.txt"); } catch { }
-                try { MySmsFactorNotification4 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot4.txt"); } catch { }
-                try { MySmsFactorNotification5 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot5.txt"); } catch { }
-                try { MySmsFactorNotification6 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot6.txt"); } catch { }
-                try { MySmsFactorNotification7 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot7.txt"); } catch { }
-                try { MySmsFactorNotification8 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot8.txt"); } catch { }
-                try { MySmsFactorNotification9 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot9.txt"); } catch { }
-                try { MySmsFactorNotification0 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot0.txt"); } catch { }
+            try { MySmsFactorNotification1 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot1.txt"); } catch { }
+            try { MySmsFactorNotification2 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot2.txt"); } catch { }
+            try { MySmsFactorNotification3 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot3.txt"); } catch { }
+            try { MySmsFactorNotification4 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot4.txt"); } catch { }
+            try { MySmsFactorNotification5 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot5.txt"); } catch { }
+            try { MySmsFactorNotification6 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot6.txt"); } catch { }
+            try { MySmsFactorNotification7 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot7.txt"); } catch { }
+            try { MySmsFactorNotification8 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot8.txt"); } catch { }
+            try { MySmsFactorNotification9 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot9.txt"); } catch { }
+            try { MySmsFactorNotification0 = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot0.txt"); } catch { }
 
-                try { MySmsFactorNotification1_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot1_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification2_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot2_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification3_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot3_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification4_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot4_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification5_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot5_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification6_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot6_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification7_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot7_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification8_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot8_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification9_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot9_PatternCode.txt"); } catch { }
-                try { MySmsFactorNotification0_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot0_PatternCode.txt"); } catch { }
-
-            }
-            catch
-            {
-            }
+            try { MySmsFactorNotification1_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot1_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification2_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot2_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification3_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot3_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification4_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot4_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification5_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot5_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification6_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot6_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification7_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot7_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification8_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot8_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification9_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot9_PatternCode.txt"); } catch { }
+            try { MySmsFactorNotification0_PatternCode = (new _a_C_myFile())._a_g_readFieldTxtFilePersian(Application.StartupPath + "\\db\\sms\\FactorNot0_PatternCode.txt"); } catch { }
 
 
 

@@ -188,41 +188,6 @@ namespace WelriBex
                     break;
 
 
-                case "OKCancel":
-                    //OK Cancel
-                    _o_btnYes = new Button();
-                    _o_btnCancel = new Button();
-                    _o_btnYes.Font = new Font("B Koodak", 12, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
-                    _o_btnYes.Location = new Point(40, 115);
-                    _o_btnYes.Margin = new Padding(1, 1, 1, 1);
-                    _o_btnYes.Name = "_o_btnYes";
-                    _o_btnYes.Size = new Size(105, 41);
-                    _o_btnYes.TabIndex = 10;
-                    _o_btnYes.Text = _a_P_Caption1;
-                    _o_btnYes.UseVisualStyleBackColor = true;
-                    _o_btnYes.BackColor = Color.White;
-                    _o_btnYes.Click += _o_btnYes_Click;
-                    _o_btnYes.Enter += _o_btnYes_Enter;
-                    _o_btnYes.Leave += _o_btnYes_Leave;
-                    _o_btnYes.KeyDown += KeyDowns;
-                    _o_btnCancel.Font = new Font("B Koodak", 12, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
-                    _o_btnCancel.Location = new Point(220, 116);
-                    _o_btnCancel.Margin = new Padding(1, 1, 1, 1);
-                    _o_btnCancel.Name = "_o_btnCancel";
-                    _o_btnCancel.Size = new Size(105, 41);
-                    _o_btnCancel.TabIndex = 20;
-                    _o_btnCancel.Text = _a_P_Caption2;
-                    _o_btnCancel.UseVisualStyleBackColor = true;
-                    _o_btnCancel.BackColor = Color.White;
-                    _o_btnCancel.Click += _o_btnCancel_Click;
-                    _o_btnCancel.Enter += _o_btnCancel_Enter;
-                    _o_btnCancel.Leave += _o_btnCancel_Leave;
-                    _o_btnCancel.KeyDown += KeyDowns;
-                    Controls.Add(_o_btnYes);
-                    Controls.Add(_o_btnCancel);
-                    break;
-
-
             }
         }
 
@@ -320,13 +285,13 @@ namespace WelriBex
         }
 
         /// <summary>
-        /// This one button reports Yes in the YesNo and YesNoCancel layouts and OK in the OK and
-        /// OKCancel layouts. The result is stored before the event and Close, so FormClosing
+        /// This one button reports Yes in the two- and three-button layouts and OK in the
+        /// single-button layout. The result is stored before the event and Close, so FormClosing
         /// finds it already set and keeps it.
         /// </summary>
         private void _o_btnYes_Click(object sender, EventArgs e)
         {
-            if (myTypeButton == "YesNoCancel" || myTypeButton == "YesNo") myDialog = DialogResult.Yes; else if (myTypeButton == "OK" || myTypeButton == "OKCancel") myDialog = DialogResult.OK;
+            if (myTypeButton == "YesNoCancel" || myTypeButton == "YesNo") myDialog = DialogResult.Yes; else if (myTypeButton == "OK") myDialog = DialogResult.OK;
             if (_a_e_dialogSelect != null) _a_e_dialogSelect(myDialog);
             Close();
         }

@@ -3027,7 +3027,6 @@ namespace WelriBex
         /// </summary>
         public bool _a_G_ZipFiles(DirectoryInfo directorySelected)
         {
-            string path = @".\temp";
             try
             {
                 foreach (FileInfo info in directorySelected.GetFiles())

@@ -9,9 +9,9 @@ namespace Telbelio
     // strip of shortcuts and the timer. Each item's Name is the key of the user menu permissions.
     public partial class Frm1
     {
-        // The fee check has a handler in Frm1.4.cs but no field among Frm1.cs's controls.
+        // The fee check has a handler in Frm1.ReportMenus.cs but no field among Frm1.cs's controls.
         private ToolStripMenuItem toolBaresiFee;
-        // The calculator and the mid-period opening have handlers in Frm1.4.cs/Frm1.5.cs and stand in the
+        // The calculator and the mid-period opening have handlers in Frm1.ReportMenus.cs/Frm1.StartupAndMenus.cs and stand in the
         // English window's admin menu.
         private ToolStripMenuItem toolCalc;
         private ToolStripMenuItem toolEftetah2;

@@ -35,8 +35,8 @@ namespace Telbelio.Menu.Editor.OnvanKala
         /// </summary>
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double x = Convert.ToDouble(Location.X) * (double)ZaribX;
-            double y = Convert.ToDouble(Location.Y) * (double)ZaribY;
+            double x = Convert.ToDouble(Location.X) * ZaribX;
+            double y = Convert.ToDouble(Location.Y) * ZaribY;
             Location = new System.Drawing.Point(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 
@@ -48,8 +48,8 @@ namespace Telbelio.Menu.Editor.OnvanKala
         {
             double Height = 125;
             double Width = 365;
-            double x = Convert.ToDouble(Width) * (double)ZaribX; ;
-            double y = Convert.ToDouble(Height) * (double)ZaribY;
+            double x = Convert.ToDouble(Width) * ZaribX; ;
+            double y = Convert.ToDouble(Height) * ZaribY;
             Size = new Size(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 

@@ -169,7 +169,7 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
         {
             if (Code == "150")
             {
-                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * ((double)_a_P_MeghdarKh * 100)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * (_a_P_MeghdarKh * 100)), FrParameters._isNotRounding, Arz); } catch { }
             }
             else if (Code == "118")
             {
@@ -177,11 +177,11 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
                 // divided out and then multiplied back in, so it cancels whenever it is nonzero.
                 // Each unit of quantity then counts about 230.85 times the rate: quantity 1 at
                 // rate 1000 gives roughly 230,851 before rounding.
-                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * ((double)_a_P_MeghdarKh * 1000 * 750 / FrParameters._ayarMabna / 4.6083 * FrParameters._ayarMabna / 705)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * (_a_P_MeghdarKh * 1000 * 750 / FrParameters._ayarMabna / 4.6083 * FrParameters._ayarMabna / 705)), FrParameters._isNotRounding, Arz); } catch { }
             }
             else
             {
-                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * ((double)_a_P_MeghdarKh * 10000)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamKh = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeKh * (_a_P_MeghdarKh * 10000)), FrParameters._isNotRounding, Arz); } catch { }
             }
         }
         private void _f_setStateFee(string Code)
@@ -247,17 +247,17 @@ namespace Telbelio.Menu.Editor.Havale.HAVA
         {
             if (Code == "150")
             {
-                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * ((double)_a_P_MeghdarFr * 100)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * (_a_P_MeghdarFr * 100)), FrParameters._isNotRounding, Arz); } catch { }
             }
             else if (Code == "118")
             {
                 // Uses the same scaling as the first side for code 118. Both totals come from one
                 // commodity code, so change these two methods together.
-                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * ((double)_a_P_MeghdarFr * 1000 * 750 / FrParameters._ayarMabna / 4.6083 * FrParameters._ayarMabna / 705)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * (_a_P_MeghdarFr * 1000 * 750 / FrParameters._ayarMabna / 4.6083 * FrParameters._ayarMabna / 705)), FrParameters._isNotRounding, Arz); } catch { }
             }
             else
             {
-                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * ((double)_a_P_MeghdarFr * 10000)), FrParameters._isNotRounding, Arz); } catch { }
+                try { _a_P_JamFr = new AriaFormat()._a_G_RoundMablagh((_a_P_FeeFr * (_a_P_MeghdarFr * 10000)), FrParameters._isNotRounding, Arz); } catch { }
             }
         }
 

@@ -1112,8 +1112,7 @@ namespace Telbelio.Menu.Editor.MalGardani
 
         private void _o_grid__a_e_trans(string Trans)
         {
-            string _tr = Trans;
-            switch (_tr)
+            switch (Trans)
             {
                 case "INS":
                     break;

@@ -2757,7 +2757,6 @@ namespace WelriBex
         public string _f_getVaznTarazoo(string TypeBalance, int IntervalTest)
         {
             string str;
-            string str2 = TypeBalance;
             bool flag = true;
             SerialPort port = new SerialPort {
                 StopBits = StopBits.One,
@@ -2765,7 +2764,7 @@ namespace WelriBex
                 PortName = Program.MyTarazzooComPort,
                 BaudRate = 0x960
             };
-            if ((str2 == "AND_GF") || (str2 == "AND_FX300"))
+            if ((TypeBalance == "AND_GF") || (TypeBalance == "AND_FX300"))
             {
                 port.DataBits = 7;
             }
@@ -2784,7 +2783,7 @@ namespace WelriBex
                 while (num < IntervalTest)
                 {
                     string str4 = port.ReadLine();
-                    if (str2 == "AND_FX")
+                    if (TypeBalance == "AND_FX")
                     {
                         // Only lines that start with "ST" count. The first one fixes the reference
                         // weight in str3, and each later one must match it exactly as text. The
@@ -2802,7 +2801,7 @@ namespace WelriBex
                             }
                         }
                     }
-                    else if (str2 == "AND_FX300")
+                    else if (TypeBalance == "AND_FX300")
                     {
                         if ((str3 == "0") && (str4.Substring(0, 2) == "ST"))
                         {
@@ -2834,7 +2833,7 @@ namespace WelriBex
                             }
                         }
                     }
-                    else if (str2 == "AND_GF")
+                    else if (TypeBalance == "AND_GF")
                     {
                         if ((str3 == "0") && (str4.Substring(0, 2) == "ST"))
                         {
@@ -2849,7 +2848,7 @@ namespace WelriBex
                             }
                         }
                     }
-                    else if (str2 == "VIBRA")
+                    else if (TypeBalance == "VIBRA")
                     {
                         // On VIBRA the stable marker is the single character at index 11, and the
                         // weight is the 7 characters from index 1.
@@ -2895,7 +2894,6 @@ namespace WelriBex
         /// </summary>
         public string _f_getVaznTarazooTest(string TypeBalance)
         {
-            string e = TypeBalance;
             string myvalue = "NULL";
             SerialPort _myPort = new SerialPort
             {
@@ -2904,7 +2902,7 @@ namespace WelriBex
                 StopBits = StopBits.One,
                 Parity = Parity.Even
             };
-            if ((e == "AND_GF") || (e == "AND_FX300"))
+            if ((TypeBalance == "AND_GF") || (TypeBalance == "AND_FX300"))
                 _myPort.DataBits = 7;
             else
                 _myPort.DataBits = 8;

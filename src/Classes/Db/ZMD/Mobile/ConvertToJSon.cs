@@ -66,9 +66,9 @@ namespace Telbelio.Classes.Db.ZMD.Mobile
                 // Columns 23, 24 and 26 go through _a_g_DeleteKama before _a_G_SetSumRiz and
                 // through _a_g_SeprateColmn after it. The summing step therefore sees them in the
                 // first form, and moving these calls past the summing changes what it reads.
-                _class_format._a_g_DeleteKama((DataTable)_o_ds._a_C_RizHesab, 23);
-                _class_format._a_g_DeleteKama((DataTable)_o_ds._a_C_RizHesab, 24);
-                _class_format._a_g_DeleteKama((DataTable)_o_ds._a_C_RizHesab, 26);
+                _class_format._a_g_DeleteKama(_o_ds._a_C_RizHesab, 23);
+                _class_format._a_g_DeleteKama(_o_ds._a_C_RizHesab, 24);
+                _class_format._a_g_DeleteKama(_o_ds._a_C_RizHesab, 26);
             
                 _class_mohaseb._a_G_SetSumRiz(_o_ds._a_C_RizHesab);
                 
@@ -82,10 +82,10 @@ namespace Telbelio.Classes.Db.ZMD.Mobile
                 // Column 9 is rounded before columns 10, 11, 14 and 17 go through
                 // _a_G_ChangeDotToFloatPoint.
                 _class_format._a_G_RoundingMablagh(_o_ds._a_C_RizHesab, 9, true, false);
-                _class_format._a_G_ChangeDotToFloatPoint((DataTable)_o_ds._a_C_RizHesab, new int[1] { 10 });
-                _class_format._a_G_ChangeDotToFloatPoint((DataTable)_o_ds._a_C_RizHesab, new int[1] { 11 });
-                _class_format._a_G_ChangeDotToFloatPoint((DataTable)_o_ds._a_C_RizHesab, new int[1] { 14 });
-                _class_format._a_G_ChangeDotToFloatPoint((DataTable)_o_ds._a_C_RizHesab, new int[1] { 17 });
+                _class_format._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new int[1] { 10 });
+                _class_format._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new int[1] { 11 });
+                _class_format._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new int[1] { 14 });
+                _class_format._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new int[1] { 17 });
                 // Columns 23, 24 and 26 pass through _a_g_SeprateColmn a second time here.
                 _class_format._a_g_SeprateColmn(_o_ds._a_C_RizHesab, new int[1] { 13 });
                 _class_format._a_g_SeprateColmn(_o_ds._a_C_RizHesab, new int[1] { 14 });

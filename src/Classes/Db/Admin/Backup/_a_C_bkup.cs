@@ -20,8 +20,7 @@ namespace Telbelio.Classes.Db.Admin.Backup
 
         public bool _a_G_BKUP(string DbName, string FName)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
         public bool _a_G_Backup(string DbName, string FName)
         {

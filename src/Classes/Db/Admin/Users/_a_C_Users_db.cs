@@ -826,8 +826,7 @@ namespace Telbelio.Classes.Db.Admin.Users
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
-            string TypeUser = _o_cmd._a_G_selectMax("SELECT userlevel FROM psw WHERE username='" + _a_G_Sql(Username) + "'");
-            return TypeUser;
+            return _o_cmd._a_G_selectMax("SELECT userlevel FROM psw WHERE username='" + _a_G_Sql(Username) + "'");
         }
         /// <summary>
         /// Reads from the database named DbName. The name is encoded for the lookup; the email is
@@ -858,8 +857,7 @@ namespace Telbelio.Classes.Db.Admin.Users
         public string _a_G_GetUserSyS()
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string TypeUser = _o_cmd._a_G_selectMax("SELECT userlevel FROM psw WHERE userlevel='SYS'");
-            return TypeUser;
+            return _o_cmd._a_G_selectMax("SELECT userlevel FROM psw WHERE userlevel='SYS'");
         }
         /// <summary>
         /// Any level not in this list is replaced by the fallback. The fallback's yeh characters
@@ -887,8 +885,7 @@ namespace Telbelio.Classes.Db.Admin.Users
         /// </summary>
         public DataTable _a_G_UserMenuAccessDefault()
         {
-            Classes.Public.Db.DataSet._a_C_MenuUserDataTable ds = new Classes.Public.Db.DataSet._a_C_MenuUserDataTable();
-            return ds;
+            return new Classes.Public.Db.DataSet._a_C_MenuUserDataTable();
         }
 
         /// <summary>

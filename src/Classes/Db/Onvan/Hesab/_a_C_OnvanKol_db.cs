@@ -123,8 +123,7 @@ namespace Telbelio.Classes.Db.Onvan.Hesab
             _o_cmd = new _a_C_mydb();
             string SQL = _o_cmd._a_G_selectMax("SELECT onvan_hes FROM ONVKOL WHERE kol_no='" + SqlText(KolNo.ToString()) + "'");
             _o_cmd._a_G_Close();
-            string Kol = SQL.ToString().Trim();
-            return Kol;
+            return SQL.ToString().Trim();
         }
         /// <summary>
         /// Unlike the group version there is no floor: an empty table or unreadable maximum gives

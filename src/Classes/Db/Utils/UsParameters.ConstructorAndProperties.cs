@@ -273,8 +273,7 @@ namespace Telbelio.Classes.Db.Utils
             {
                 try
                 {
-                    string _AyarMabaUser = _o_TxTMatn.Text.Trim(); ;
-                    return _AyarMabaUser;
+                    return _o_TxTMatn.Text.Trim();
                 }
                 catch { return ""; }
             }

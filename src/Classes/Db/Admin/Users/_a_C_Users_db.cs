@@ -847,9 +847,9 @@ namespace Telbelio.Classes.Db.Admin.Users
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb(DbName);
             Username = new WelriBex.BelvaTro()._a_G_Encoding(Username);
-            string Email = _o_cmd._a_G_selectMax("SELECT user_name FROM psw WHERE username='" + _a_G_Sql(Username) + "'");
+            string DisplayName = _o_cmd._a_G_selectMax("SELECT user_name FROM psw WHERE username='" + _a_G_Sql(Username) + "'");
             _o_cmd._a_G_Close();
-            return Email;
+            return DisplayName;
         }
         /// <summary>
         /// Returns 'SYS' when any user has that level.

@@ -919,23 +919,23 @@ END
 
             // -1 means unknown. Only a count above zero triggers the update, so both zero and
             // failure leave the data untouched.
-            double _w_m = -1;
+            double _blankArzCount = -1;
             try
             {
                 // Counts MOEIN and FACTOR rows whose document currency is null or blank. If the
                 // query or the number conversion fails, the count stays -1 and the rial backfill
                 // below is skipped.
-                _w_m =  System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT (SELECT COUNT(*) FROM MOEIN WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') + (SELECT COUNT(*) FROM FACTOR WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') ").Trim());
+                _blankArzCount =  System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT (SELECT COUNT(*) FROM MOEIN WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') + (SELECT COUNT(*) FROM FACTOR WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)='') ").Trim());
             }
             catch
             {
                 // Restating -1 keeps the sentinel at or below zero, so a failed count can never
                 // start the bulk update.
-                _w_m = -1;
+                _blankArzCount = -1;
             }
 
             //فقط وقتی اجرا شود که لازم باشد
-            if(_w_m>0)
+            if(_blankArzCount>0)
             {
                 // Only MOEIN rows whose currency is null or blank are set to rial; rows that
                 // already had a currency keep it.

@@ -212,10 +212,10 @@ namespace Telbelio.Classes.Db.Utils
                     // Digit-group separators are removed through _a_g_DeleteKama before parsing,
                     // because the setter shows the number with separators added by
                     // _a_g_SetSeprator.
-                    double _AyarMabaUser = Convert.ToDouble(_onum._a_g_DeleteKama(_o_TxTCtrlMazane.Text.Trim()));
-                    if (_AyarMabaUser == 0)
+                    double _mazane = Convert.ToDouble(_onum._a_g_DeleteKama(_o_TxTCtrlMazane.Text.Trim()));
+                    if (_mazane == 0)
                         return 0;
-                    return _AyarMabaUser;
+                    return _mazane;
                 }
                 catch { return 0; }
             }
@@ -244,10 +244,10 @@ namespace Telbelio.Classes.Db.Utils
             {
                 try
                 {
-                    string _AyarMabaUser = _o_TxTBkupAddress.Text.Trim(); ;
-                    if (_AyarMabaUser == "")
+                    string _bkupPath = _o_TxTBkupAddress.Text.Trim();
+                    if (_bkupPath == "")
                         return @"c:\ariaback";
-                    return _AyarMabaUser;
+                    return _bkupPath;
                 }
                 catch { return @"c:\ariaback"; }
             }

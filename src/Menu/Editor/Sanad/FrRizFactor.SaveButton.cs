@@ -118,7 +118,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                     // for this item is used.
                                     lastGhimat = new Db.Utils.Ghimat._a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(_a_P_Date);
                                     if (lastGhimat == 0)
-                                        lastGhimat = new Db.Sanad.Factor._a_C_Factor_db()._a_G_GetFeeLastTala(_a_P_Date, _a_P_codeKala, (int)_a_P_typeFactorIndex);
+                                        lastGhimat = new Db.Sanad.Factor._a_C_Factor_db()._a_G_GetFeeLastTala(_a_P_Date, _a_P_codeKala, _a_P_typeFactorIndex);
                                 }
 
                             }

@@ -626,8 +626,7 @@ namespace Telbelio.Menu.Editor.Sanad
         }
         private bool _f_ctrlValue4Trans()
         {
-            bool _isTrue = true;
-            return _isTrue;
+            return true;
         }
         /// <summary>
         /// Resets per-item state. The rounding default is the inverse of _isNotRounding, and

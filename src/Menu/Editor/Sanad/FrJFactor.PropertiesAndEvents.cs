@@ -406,7 +406,7 @@ namespace Telbelio.Menu.Editor.Sanad
         }
         private void _o_TxTJamForo_Enter(object sender, EventArgs e)
         {
-            _currentIndex = 206;
+            _currentIndex = (int)_e_NameAmalColAdd.مبلغ;
 
             // Records the sale total at the moment the box is entered, so the value before the
             // user's edit stays available.

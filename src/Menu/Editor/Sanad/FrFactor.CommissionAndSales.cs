@@ -473,9 +473,7 @@ namespace Telbelio.Menu.Editor.Sanad
 		/// </summary>
 		private bool _f_isTarafHavaleCode(string code, string taraf)
 		{
-			string s;
-			string s1 = code;
-			s = s1;
+			string s = code;
 			if (s != null)
 			{
                 switch (s)

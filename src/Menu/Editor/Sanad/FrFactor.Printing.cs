@@ -524,15 +524,13 @@ namespace Telbelio.Menu.Editor.Sanad
                     // answer is not used here, so the user may be asked about copies that never
                     // print. The letterhead choice still takes effect through the data built by
                     // _f_setData4Prn.
-                    BelvaTro _o_Aria1 = new BelvaTro();
-                    _o_Aria1._f_PrintBarcodeStimul(@"rpt\FACTOR1001.mrt",_o_ds,false,false);
+                    new BelvaTro()._f_PrintBarcodeStimul(@"rpt\FACTOR1001.mrt",_o_ds,false,false);
                 }
                 else if (FrParameters._typeFactorForosh == "99")//چاپ با بارکد
                 {
 
                     // This is the same as code "9", with the second barcode template.
-                    BelvaTro _o_Aria1 = new BelvaTro();
-                    _o_Aria1._f_PrintBarcodeStimul(@"rpt\FACTOR1002.mrt", _o_ds, false, false);
+                    new BelvaTro()._f_PrintBarcodeStimul(@"rpt\FACTOR1002.mrt", _o_ds, false, false);
                 }
                 else
                 {
@@ -1001,14 +999,12 @@ namespace Telbelio.Menu.Editor.Sanad
                 {
                
                     // The Stimulsoft barcode template ignores the copy answer here as well.
-                    BelvaTro _o_Aria2=new BelvaTro();
-                    _o_Aria2._f_PrintBarcodeStimul(@"rpt\FACTOR1001.mrt",_o_ds,false,false);
+                    new BelvaTro()._f_PrintBarcodeStimul(@"rpt\FACTOR1001.mrt",_o_ds,false,false);
                 }
                 else if (FrParameters._typeFactor == "99")//چاپ با بارکد
                 {
 
-                    BelvaTro _o_Aria2 = new BelvaTro();
-                    _o_Aria2._f_PrintBarcodeStimul(@"rpt\FACTOR1002.mrt", _o_ds, false, false);
+                    new BelvaTro()._f_PrintBarcodeStimul(@"rpt\FACTOR1002.mrt", _o_ds, false, false);
                 }
                 else
                 {

@@ -473,8 +473,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     // At field 13 the selected tag and lab pair is checked for an earlier use.
                     // Choosing No returns to the tag field, while Yes or a duplicate-free pair
                     // continues to the purity field.
-                    var F = new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db();
-                    if (F._a_G_isRey(_a_P_TalaRey, _a_P_ReygiriTalaCode))
+                    if (new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_isRey(_a_P_TalaRey, _a_P_ReygiriTalaCode))
                     {
                         var Der = new MsgBox().ShowMessage(Handle.ToInt32(), " انگ و آزمایشگاه انتخابی تکراری است آیا ادامه میدهید؟",
                             "! انگ تکراری  ", "بلی", "خیر", "", System.Windows.Forms.MessageBoxButtons.YesNo,
@@ -586,8 +585,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                 // and purity are left as they are.
                                 if (_a_P_SerialTala == "-1" || _a_P_SerialTala.Trim() == "")
                                 {
-                                    var L = new Telbelio.Classes.Db.Report.Kardex._a_C_Kardex_db();
-                                    if (L._a_G_ListTalaCount(_a_P_codeKala, _a_P_TalaRey) < 2)
+                                    if (new Telbelio.Classes.Db.Report.Kardex._a_C_Kardex_db()._a_G_ListTalaCount(_a_P_codeKala, _a_P_TalaRey) < 2)
                                     {
                                         _a_P_SerialTala = Rl._a_G_GetSerialTalaRey(_a_P_TalaRey).ToString();
                                         _a_P_Vazn = Rl._a_G_GetVaznRey(_a_P_TalaRey, true, _a_P_SerialFactNo);
@@ -602,8 +600,7 @@ namespace Telbelio.Menu.Editor.Sanad
                                 // settled, because the account lookup uses _a_P_SerialTala.
                                 _a_P_OnvTala = Rl._a_G_GetHesabRey(_a_P_TalaRey, _a_P_SerialTala);
                                 _a_P_Taraf = Rl._a_G_GetTarafRey(_a_P_TalaRey, _a_P_ReygiriTalaCode, _a_P_SerialFactNo);
-                                var Jz = new Telbelio.Classes.Db.Onvan.Hesab._a_C_OnvJoz_db();
-                                _a_P_TarafOnv = Jz._a_G_GetOnvJoz(_a_P_Taraf);
+                                _a_P_TarafOnv = new Telbelio.Classes.Db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_GetOnvJoz(_a_P_Taraf);
                             }
                             else
                             {
@@ -644,8 +641,7 @@ namespace Telbelio.Menu.Editor.Sanad
                             _o_cmbRey.SelectedIndex = _o_cmbRey._a_G_getIndexID(Rlg._a_G_GetReygiriRey(_a_P_TalaRey));
                             if (_a_P_SerialTala == "-1" || _a_P_SerialTala.Trim() == "")
                             {
-                                var L = new Telbelio.Classes.Db.Report.Kardex._a_C_Kardex_db();
-                                if (L._a_G_ListTalaCount(_a_P_codeKala, _a_P_TalaRey) < 2)
+                                if (new Telbelio.Classes.Db.Report.Kardex._a_C_Kardex_db()._a_G_ListTalaCount(_a_P_codeKala, _a_P_TalaRey) < 2)
                                 {
                                     _a_P_SerialTala = Rlg._a_G_GetSerialTalaRey(_a_P_TalaRey).ToString();
                                     _a_P_Vazn = Rlg._a_G_GetVaznRey(_a_P_TalaRey, true, _a_P_SerialFactNo);
@@ -658,8 +654,7 @@ namespace Telbelio.Menu.Editor.Sanad
                             }
                             _a_P_OnvTala = Rlg._a_G_GetHesabRey(_a_P_TalaRey, _a_P_SerialTala);
                             _a_P_Taraf = Rlg._a_G_GetTarafRey(_a_P_TalaRey, _a_P_ReygiriTalaCode, _a_P_SerialFactNo);
-                            var Jz = new Telbelio.Classes.Db.Onvan.Hesab._a_C_OnvJoz_db();
-                            _a_P_TarafOnv = Jz._a_G_GetOnvJoz(_a_P_Taraf);
+                            _a_P_TarafOnv = new Telbelio.Classes.Db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_GetOnvJoz(_a_P_Taraf);
                         }
                         else
                         {
@@ -766,8 +761,7 @@ namespace Telbelio.Menu.Editor.Sanad
                     // 117 and 119 use FrParameters._ayarMabna instead.
                     if (_a_P_Ayar == 0)
                     {
-                        var Kl = new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db();
-                        _a_P_Ayar = Kl._a_G_GetAyarKala("115");
+                        _a_P_Ayar = new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_GetAyarKala("115");
                     }
                 }
                 else if ((CodeKala == "117" || CodeKala == "119") && _cuurentTabIndex == 4)

@@ -18,8 +18,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
         private void _f_setData()
         {
-            DataTable dt = new _a_C_OnvJoz_db()._a_G_ListAllLike3Columns(_a_C_OnvJoz_db._OrderBy.نام, _o_TxTSrch.Text.Trim());
-            _o_grid.DataSource = dt;
+            _o_grid.DataSource = new _a_C_OnvJoz_db()._a_G_ListAllLike3Columns(_a_C_OnvJoz_db._OrderBy.نام, _o_TxTSrch.Text.Trim());
             string[] captions = { "کد", "نام حساب", "تلفن" };
             for (int i = 0; i < _o_grid.Columns.Count && i < captions.Length; i++)
                 _o_grid.Columns[i].HeaderText = captions[i];

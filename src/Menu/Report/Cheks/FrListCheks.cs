@@ -38,7 +38,7 @@ namespace Telbelio.Menu.Report.Cheks
             this._o_lblSumSarresid._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_lblSJamKol._a_G_SetCtrl(Program.arz, Program.tool);
             this._o_lblSumJam._a_G_SetCtrl(Program.arz, Program.tool);
-            this._o_grid._a_P_TableName = (string)"cheks";
+            this._o_grid._a_P_TableName = "cheks";
             // Overrides the true value set in InitializeComponent.
             this._o_grid._a_P_typeGrid = false;
         }
@@ -207,7 +207,7 @@ namespace Telbelio.Menu.Report.Cheks
                 {
                     if (this._o_grid._a_p_RowCount != 0)
                     {
-                        this._a_e_enterKey((string)this._a_P_CurrentShoChek);
+                        this._a_e_enterKey(this._a_P_CurrentShoChek);
                         this.Close();
                     }
                     else
@@ -326,9 +326,9 @@ namespace Telbelio.Menu.Report.Cheks
             // Drops row i when the next row has the same cheque number in column 0. Only
             // neighbouring duplicates are caught, and the last row of each run is kept, so A, A, B
             // becomes A, B. The i-- makes the loop check the same index again after the removal.
-            for (int i = 0; i < (int)this._o_ds._a_C_CheksList.Rows.Count; i++)
+            for (int i = 0; i < this._o_ds._a_C_CheksList.Rows.Count; i++)
             {
-                if (i + 1 < (int)this._o_ds._a_C_CheksList.Rows.Count)
+                if (i + 1 < this._o_ds._a_C_CheksList.Rows.Count)
                 {
                     if (this._o_ds._a_C_CheksList.Rows[i + 1][0].ToString() == this._o_ds._a_C_CheksList.Rows[i][0].ToString())
                     {
@@ -338,11 +338,11 @@ namespace Telbelio.Menu.Report.Cheks
                 }
             }
             // Rounding runs on column 4 before column 4 gets separator formatting.
-            new AriaFormat()._a_G_RoundingMablagh((DataTable)this._o_ds._a_C_CheksList, 4, FrParameters._isNotRounding, false);
+            new AriaFormat()._a_G_RoundingMablagh(this._o_ds._a_C_CheksList, 4, FrParameters._isNotRounding, false);
 
 
-            new AriaFormat()._a_g_SeprateColmn((DataTable)this._o_ds._a_C_CheksList, new int[1] { 4 });
-            this._o_grid.DataSource = (object)this._o_ds._a_C_CheksList;
+            new AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_CheksList, new int[1] { 4 });
+            this._o_grid.DataSource = this._o_ds._a_C_CheksList;
             this._f_setSumBedBes();
             try
             {
@@ -357,8 +357,8 @@ namespace Telbelio.Menu.Report.Cheks
         /// </summary>
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double _x = (double)Convert.ToDouble((object)Location.X) * ZaribX;
-            double _y = (double)Convert.ToDouble((object)Location.Y) * ZaribY;
+            double _x = Convert.ToDouble((object)Location.X) * ZaribX;
+            double _y = Convert.ToDouble((object)Location.Y) * ZaribY;
             Location = new Point(Convert.ToInt32(_x), Convert.ToInt32(_y));
         }
         /// <summary>
@@ -367,10 +367,10 @@ namespace Telbelio.Menu.Report.Cheks
         /// </summary>
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double _Height = (double)768;
-            double _Width = (double)1195;
-            double _w = (double)Convert.ToDouble((object)_Width) * ZaribX;
-            double _h = (double)Convert.ToDouble((object)_Height) * ZaribY;
+            double _Height = 768;
+            double _Width = 1195;
+            double _w = Convert.ToDouble((object)_Width) * ZaribX;
+            double _h = Convert.ToDouble((object)_Height) * ZaribY;
             Size = new Size(Convert.ToInt32(_w), Convert.ToInt32(_h));
         }
 

@@ -634,7 +634,7 @@ namespace Telbelio.Menu.Report.Kardex
             else if (ReturnValue == "No")
             {
                 _o_frmKardexJew = new FrListBarcode2();
-                _o_frmKardexJew._a_G_SetViewDataRF(_f_ConvertDataToString((DataTable)_o_ds._a_C_ListBarcode));
+                _o_frmKardexJew._a_G_SetViewDataRF(_f_ConvertDataToString(_o_ds._a_C_ListBarcode));
                 _o_frmKardexJew.ShowDialog();
             }
 
@@ -716,7 +716,7 @@ namespace Telbelio.Menu.Report.Kardex
         private void _o_btnResult_Click(object sender, EventArgs e)
         {
             _o_frmKardexJew = new FrListBarcode2();
-            _o_frmKardexJew._a_G_SetDataRF(this._f_DataFilter(true, (DataTable)_o_ds._a_C_ListBarcode), _f_ConvertDataToString(false, (DataTable)_o_ds._a_C_ListBarcode));
+            _o_frmKardexJew._a_G_SetDataRF(this._f_DataFilter(true, _o_ds._a_C_ListBarcode), _f_ConvertDataToString(false, _o_ds._a_C_ListBarcode));
             _o_frmKardexJew.ShowDialog();
         }
 

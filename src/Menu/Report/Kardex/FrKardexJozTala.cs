@@ -323,7 +323,7 @@ namespace Telbelio.Menu.Report.Kardex
             _e_DeleMsg _o_delegate = new _e_DeleMsg(_f_Get4RefreshGrid);
             if (_o_grid.InvokeRequired)
             {
-                this._o_grid.Invoke((Delegate)_o_delegate);
+                this._o_grid.Invoke(_o_delegate);
             }
             else
             {

@@ -21,8 +21,8 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
         public event _a_E_deleEvents2 _a_e_sabt;
         private bool _typeForm;
         private string _us_id = "1";
-        private decimal _zaribX = (decimal)1;
-        private decimal _zaribY = (decimal)1;
+        private decimal _zaribX = 1;
+        private decimal _zaribY = 1;
         public FrRFIDGet()
         {
             InitializeComponent();

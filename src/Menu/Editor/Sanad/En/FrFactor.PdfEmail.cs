@@ -41,7 +41,7 @@ namespace Telbelio.Menu.Editor.Sanad.En {
             // type uses _typeFactor. Both branches share the same file name and email steps below.
             if (_a_P_NoeSanad == "2" || _a_P_NoeSanad == "3")
             {
-                bool _l_P_vaziat_x = false;
+                bool _l_P_isPrintBalance = false;
                 try
                 {
                     // File name is the temp folder plus "\FACT", the invoice number and ".pdf".
@@ -83,7 +83,7 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                 // Runs before any SetDataSource call so the data set is prepared for the chosen
                 // layout. Its result is used only by layouts "7" and "88", which pass it to
                 // _f_setPrnForm8 before binding.
-                _l_P_vaziat_x = _f_setData4Prn(FrParameters._typeFactorForosh);
+                _l_P_isPrintBalance = _f_setData4Prn(FrParameters._typeFactorForosh);
 
                 // The exact codes "0000000" and "00000000" must be tested before the general
                 // "starts with 0" branch below; moved after it, they would fall into that branch
@@ -141,12 +141,12 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                 else if (FrParameters._typeFactorForosh == "7") {
                     // Layout "7" needs _f_setPrnForm8 applied before the data is bound; "88" below
                     // does the same step.
-                    _f_setPrnForm8(_l_P_vaziat_x);
+                    _f_setPrnForm8(_l_P_isPrintBalance);
                     _l_R_Report8.SetDataSource(_o_ds);
                     _l_R_Report8.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
                 else if (FrParameters._typeFactorForosh == "88") {
-                    _f_setPrnForm8(_l_P_vaziat_x);
+                    _f_setPrnForm8(_l_P_isPrintBalance);
                     _l_R_Report888.SetDataSource(_o_ds);
                     _l_R_Report888.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
@@ -165,7 +165,7 @@ namespace Telbelio.Menu.Editor.Sanad.En {
             }
             else
             {
-                bool _l_P_vaziatx = false;
+                bool _l_P_isPrintBalance = false;
               
                 try
                 {
@@ -204,7 +204,7 @@ namespace Telbelio.Menu.Editor.Sanad.En {
 
                 // Same preparation as the sales branch, driven by _typeFactor instead of
                 // _typeFactorForosh.
-                _l_P_vaziatx = _f_setData4Prn(FrParameters._typeFactor);
+                _l_P_isPrintBalance = _f_setData4Prn(FrParameters._typeFactor);
 
                 // Same order as the sales branch: the two exact all-zero codes come before the
                 // "starts with 0" test, or they would never be reached.
@@ -257,12 +257,12 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                     _l_R_Report7.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
                 else if (FrParameters._typeFactor == "7") {
-                    _f_setPrnForm8(_l_P_vaziatx);
+                    _f_setPrnForm8(_l_P_isPrintBalance);
                     _l_R_Report8.SetDataSource(_o_ds);
                     _l_R_Report8.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }
                 else if (FrParameters._typeFactor == "88") {
-                    _f_setPrnForm8(_l_P_vaziatx);
+                    _f_setPrnForm8(_l_P_isPrintBalance);
                     _l_R_Report888.SetDataSource(_o_ds);
                     _l_R_Report888.ExportToDisk(ExportFormatType.PortableDocFormat, _l_F_FileFactusNameAddress);
                 }

@@ -14,7 +14,7 @@ public partial class FrFactor : Form
     {
         if (_a_P_NoeSanad == "2" || _a_P_NoeSanad == "3")
         {
-            bool _a_ImageExist = false;
+            bool _a_isPrintBalance = false;
             string _a_Location = "";
 
             // The save dialog is shown only outside hosted mode. Hosted mode writes straight to
@@ -52,9 +52,9 @@ public partial class FrFactor : Form
             using var _o_RF88 = new Classes.Db.Print.Factor88();
             using var _o_RF88Send = new Classes.Db.Print.Factor88();
 
-            // _f_setData4Prn fills _o_ds for the chosen print type and reports whether an image is
-            // present. It runs once, before any branch, because every report below binds to _o_ds.
-            _a_ImageExist = _f_setData4Prn(Telbelio.Menu.Utils.FrParameters._typeFactorForosh);
+            // _f_setData4Prn fills _o_ds for the chosen print type and reports whether balances are
+            // printed. It runs once, before any branch, because every report below binds to _o_ds.
+            _a_isPrintBalance = _f_setData4Prn(Telbelio.Menu.Utils.FrParameters._typeFactorForosh);
 
             // Order matters: "0000000" and "00000000" must be tested before the leading-"0" check
             // below, or those codes would fall into that check and get the Factor3 report.
@@ -115,13 +115,13 @@ public partial class FrFactor : Form
             {
                 // Layouts "7" and "88" both need _f_setPrnForm8 to run before the data source is
                 // bound. It takes the flag returned by _f_setData4Prn.
-                _f_setPrnForm8(_a_ImageExist);
+                _f_setPrnForm8(_a_isPrintBalance);
                 _o_RF8.SetDataSource(_o_ds);
                 _o_RF8.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactorForosh == "88")
             {
-                _f_setPrnForm8(_a_ImageExist);
+                _f_setPrnForm8(_a_isPrintBalance);
                 _o_RF88.SetDataSource(_o_ds);
                 _o_RF88.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
@@ -141,7 +141,7 @@ public partial class FrFactor : Form
             // Mirrors the branch above but reads _typeFactor instead of _typeFactorForosh. A
             // change to one mapping must be copied to the other to keep both document kinds
             // consistent.
-            bool _a_ImageExist = false;
+            bool _a_isPrintBalance = false;
             var _a_Location = "";
 
             if (!Program.IsCloud)
@@ -170,7 +170,7 @@ public partial class FrFactor : Form
             using var _o_RF88 = new Classes.Db.Print.Factor88();
             using var _o_RF88Send = new Classes.Db.Print.Factor88();
 
-            _a_ImageExist = _f_setData4Prn(Telbelio.Menu.Utils.FrParameters._typeFactor);
+            _a_isPrintBalance = _f_setData4Prn(Telbelio.Menu.Utils.FrParameters._typeFactor);
             // The same order rule applies here: the two exact "0…" codes must come before the
             // leading-"0" test.
             if (Telbelio.Menu.Utils.FrParameters._typeFactor == "0000000")
@@ -230,13 +230,13 @@ public partial class FrFactor : Form
             {
                 // As in the sales branch, layouts "7" and "88" need _f_setPrnForm8 to run before
                 // the data is bound.
-                _f_setPrnForm8(_a_ImageExist);
+                _f_setPrnForm8(_a_isPrintBalance);
                 _o_RF8.SetDataSource(_o_ds);
                 _o_RF8.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }
             else if (Telbelio.Menu.Utils.FrParameters._typeFactor == "88")
             {
-                _f_setPrnForm8(_a_ImageExist);
+                _f_setPrnForm8(_a_isPrintBalance);
                 _o_RF88.SetDataSource(_o_ds);
                 _o_RF88.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, _a_Location);
             }

@@ -23,7 +23,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             // both halves, or the two document groups will print differently for the same code.
             if (_a_P_NoeSanad == "2" || _a_P_NoeSanad == "3")
             {
-                Boolean _l_vldt = false;
+                Boolean _l_isPrintBalance = false;
                 String c_prnCp = "";
                 // The copy prompt appears only when at least one extra copy is configured. A zero
                 // or negative _tedadCpy skips the dialog and prints a single original. The answer
@@ -66,7 +66,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 // The returned flag is used only by codes "7" and "88", which pass it to
                 // _f_setPrnForm8. _f_setData4Prn runs before any branch, so _o_ds is filled the
                 // same way whichever layout prints it.
-                _l_vldt = _f_setData4Prn(FrParameters._typeFactorForosh);
+                _l_isPrintBalance = _f_setData4Prn(FrParameters._typeFactorForosh);
                 if (FrParameters._typeFactorForosh == "100")
                 {
                     factor_0.SetDataSource(_o_ds);
@@ -312,7 +312,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     // Codes "7" and "88" run _f_setPrnForm8 with the flag from _f_setData4Prn
                     // before the report is bound. The data it prepares must already be in place
                     // when SetDataSource runs.
-                    _f_setPrnForm8(_l_vldt);
+                    _f_setPrnForm8(_l_isPrintBalance);
                     factor_8.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
                         factor_8.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
@@ -324,7 +324,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     // This is the only layout outside the "0"-family that prints an original with
                     // the header and then copies with the header cleared. It also runs the same
                     // _f_setPrnForm8 step as code "7" first.
-                    _f_setPrnForm8(_l_vldt);
+                    _f_setPrnForm8(_l_isPrintBalance);
                     factor_88.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
                     {
@@ -380,7 +380,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             {
                 // This half mirrors the one above but reads _typeFactor, both when filling the
                 // data and when choosing the layout.
-                Boolean _l_vldt = false;
+                Boolean _l_isPrintBalance = false;
                 String c_prnCp = "";
                 // The prompt follows the same rule as above. It appears only when _tedadCpy is
                 // positive, and any result other than "Yes" prints just the original.
@@ -417,7 +417,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 Factor88 factor_88_88 = new Factor88();
                 // The data is prepared from _typeFactor, so the data fill and the layout choice
                 // here both follow the same code.
-                _l_vldt = _f_setData4Prn(FrParameters._typeFactor);
+                _l_isPrintBalance = _f_setData4Prn(FrParameters._typeFactor);
                 if (FrParameters._typeFactor == "100")
                 {
                     factor_0.SetDataSource(_o_ds);
@@ -653,7 +653,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 {
                     // The flag from _f_setData4Prn is passed on here, as in the matching branch
                     // above, before the report is bound.
-                    _f_setPrnForm8(_l_vldt);
+                    _f_setPrnForm8(_l_isPrintBalance);
                     factor_8.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
                         factor_8.PrintToPrinter(FrParameters._tedadCpy + 1, true, 0, 0);
@@ -664,7 +664,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 {
                     // The header is kept on the original and cleared on the copies, the same as
                     // code "88" in the first half.
-                    _f_setPrnForm8(_l_vldt);
+                    _f_setPrnForm8(_l_isPrintBalance);
                     factor_88.SetDataSource(_o_ds);
                     if (c_prnCp == "Yes")
                     {

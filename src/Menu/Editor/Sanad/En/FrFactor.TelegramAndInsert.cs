@@ -25,7 +25,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             var _t_ = "";
             if (_a_P_NoeSanad == "2" || _a_P_NoeSanad == "3")
             {
-                var _t_R = false;
+                var _isPrintBalance = false;
                 // If the backup folder setting cannot be read, nothing is rendered or sent. The
                 // file name contains the invoice number, so exporting the same invoice twice
                 // overwrites the earlier file.
@@ -44,7 +44,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 var print_88_55555555 = new Factor88();
                 // _f_setData4Prn fills _o_ds for the chosen layout and its result is kept for
                 // layouts 7 and 88, which pass it to _f_setPrnForm8 before binding the data.
-                _t_R = _f_setData4Prn(FrParameters._typeFactorForosh);
+                _isPrintBalance = _f_setData4Prn(FrParameters._typeFactorForosh);
                 // The exact values "0000000" and "00000000" are checked before the general "starts
                 // with 0" case, because both of them also start with "0". Moving that case up
                 // would hide them.
@@ -106,13 +106,13 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 }
                 else if (FrParameters._typeFactorForosh == "7")
                 {
-                    _f_setPrnForm8(_t_R);
+                    _f_setPrnForm8(_isPrintBalance);
                     print_8.SetDataSource(_o_ds);
                     print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }
                 else if (FrParameters._typeFactorForosh == "88")
                 {
-                    _f_setPrnForm8(_t_R);
+                    _f_setPrnForm8(_isPrintBalance);
                     print_88.SetDataSource(_o_ds);
                     print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }
@@ -140,7 +140,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             }
             else
             {
-                var _t_R = false;
+                var _isPrintBalance = false;
                 try { _t_ = FrParameters._BkupURL + "\\TELE_FACT" + _a_P_CurrentSanad + ".pdf"; }
                 catch { return; }
                 var print = new Factor3();
@@ -153,7 +153,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 var print_8 = new Factor8();
                 var print_9 = new Factor9();
                 var print_88 = new Factor88();
-                _t_R = _f_setData4Prn(FrParameters._typeFactor);
+                _isPrintBalance = _f_setData4Prn(FrParameters._typeFactor);
                 if (FrParameters._typeFactor == "0000000")
                 {
                     print_33333333.SetDataSource(_o_ds);
@@ -212,13 +212,13 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 }
                 else if (FrParameters._typeFactor == "7")
                 {
-                    _f_setPrnForm8(_t_R);
+                    _f_setPrnForm8(_isPrintBalance);
                     print_8.SetDataSource(_o_ds);
                     print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }
                 else if (FrParameters._typeFactor == "88")
                 {
-                    _f_setPrnForm8(_t_R);
+                    _f_setPrnForm8(_isPrintBalance);
                     print_88.SetDataSource(_o_ds);
                     print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
                 }

@@ -22,14 +22,14 @@ namespace Telbelio.Menu.Editor.Sanad.En
         /// </summary>
         private void _f_set4PDF_TELEGRAM()
         {
-            var _t_ = "";
+            var _pdfPath = "";
             if (_a_P_NoeSanad == "2" || _a_P_NoeSanad == "3")
             {
                 var _isPrintBalance = false;
                 // If the backup folder setting cannot be read, nothing is rendered or sent. The
                 // file name contains the invoice number, so exporting the same invoice twice
                 // overwrites the earlier file.
-                try { _t_ = FrParameters._BkupURL + "\\TELE_FACT" + _a_P_CurrentSanad + ".pdf"; }
+                try { _pdfPath = FrParameters._BkupURL + "\\TELE_FACT" + _a_P_CurrentSanad + ".pdf"; }
                 catch { return; }
                 var print = new Factor3();
                 var print_33333333 = new Factor33333333();
@@ -51,80 +51,80 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 if (FrParameters._typeFactorForosh == "0000000")
                 {
                     print_33333333.SetDataSource(_o_ds);
-                    print_33333333.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_33333333.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "00000000")
                 {
                     print_3333333.SetDataSource(_o_ds);
-                    print_3333333.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_3333333.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh.Substring(0, 1) == "0")
                 {
                     print.SetDataSource(_o_ds);
-                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "1")
                 {
                     print_4.SetDataSource(_o_ds);
-                    print_4.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_4.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "22")
                 {
                     var print_11 = new Factor11();
                     print_11.SetDataSource(_o_ds);
-                    print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_11.Close(); print_11.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "2")
                 {
                     var print_1 = new Factor1();
                     print_1.SetDataSource(_o_ds);
-                    print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_1.Close(); print_1.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "3")
                 {
                     var print_2 = new Factor2();
                     print_2.SetDataSource(_o_ds);
-                    print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_2.Close(); print_2.Dispose();
                 }
                 else if (FrParameters._typeFactorForosh == "4")
                 {
                     print_5.SetDataSource(_o_ds);
-                    print_5.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_5.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "5")
                 {
                     print_6.SetDataSource(_o_ds);
-                    print_6.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_6.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "6")
                 {
                     print_7.SetDataSource(_o_ds);
-                    print_7.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_7.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "7")
                 {
                     _f_setPrnForm8(_isPrintBalance);
                     print_8.SetDataSource(_o_ds);
-                    print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "88")
                 {
                     _f_setPrnForm8(_isPrintBalance);
                     print_88.SetDataSource(_o_ds);
-                    print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactorForosh == "8")
                 {
                     print_9.SetDataSource(_o_ds);
-                    print_9.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_9.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else
                 {
                     print.SetDataSource(_o_ds);
-                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 print.Close(); print.Dispose();
                 print_33333333.Close(); print_33333333.Dispose();
@@ -141,7 +141,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             else
             {
                 var _isPrintBalance = false;
-                try { _t_ = FrParameters._BkupURL + "\\TELE_FACT" + _a_P_CurrentSanad + ".pdf"; }
+                try { _pdfPath = FrParameters._BkupURL + "\\TELE_FACT" + _a_P_CurrentSanad + ".pdf"; }
                 catch { return; }
                 var print = new Factor3();
                 var print_33333333 = new Factor33333333();
@@ -157,80 +157,80 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 if (FrParameters._typeFactor == "0000000")
                 {
                     print_33333333.SetDataSource(_o_ds);
-                    print_33333333.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_33333333.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "00000000")
                 {
                     print_3333333.SetDataSource(_o_ds);
-                    print_3333333.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_3333333.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor.Substring(0, 1) == "0")
                 {
                     print.SetDataSource(_o_ds);
-                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "1")
                 {
                     print_4.SetDataSource(_o_ds);
-                    print_4.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_4.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "22")
                 {
                     var print_11 = new Factor11();
                     print_11.SetDataSource(_o_ds);
-                    print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_11.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_11.Close(); print_11.Dispose();
                 }
                 else if (FrParameters._typeFactor == "2")
                 {
                     var print_1 = new Factor1();
                     print_1.SetDataSource(_o_ds);
-                    print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_1.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_1.Close(); print_1.Dispose();
                 }
                 else if (FrParameters._typeFactor == "3")
                 {
                     var print_2 = new Factor2();
                     print_2.SetDataSource(_o_ds);
-                    print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_2.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                     print_2.Close(); print_2.Dispose();
                 }
                 else if (FrParameters._typeFactor == "4")
                 {
                     print_5.SetDataSource(_o_ds);
-                    print_5.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_5.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "5")
                 {
                     print_6.SetDataSource(_o_ds);
-                    print_6.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_6.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "6")
                 {
                     print_7.SetDataSource(_o_ds);
-                    print_7.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_7.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "7")
                 {
                     _f_setPrnForm8(_isPrintBalance);
                     print_8.SetDataSource(_o_ds);
-                    print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_8.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "88")
                 {
                     _f_setPrnForm8(_isPrintBalance);
                     print_88.SetDataSource(_o_ds);
-                    print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_88.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else if (FrParameters._typeFactor == "8")
                 {
                     print_9.SetDataSource(_o_ds);
-                    print_9.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print_9.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 else
                 {
                     print.SetDataSource(_o_ds);
-                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _t_);
+                    print.ExportToDisk(ExportFormatType.PortableDocFormat, _pdfPath);
                 }
                 print.Close(); print.Dispose();
                 print_33333333.Close(); print_33333333.Dispose();
@@ -248,7 +248,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             if (FrParameters._TOKEN_TELEGRAM != "")
             {
                 _o_frmTelegram = new FrPopTELEGRAM();
-                _o_frmTelegram._a_P_FILE = _t_;
+                _o_frmTelegram._a_P_FILE = _pdfPath;
                 _o_frmTelegram._a_P_KOLNO = _a_P_KolNo;
                 _o_frmTelegram._a_P_myTel = FrParameters._TELE_TELEGRAM;
                 _o_frmTelegram._a_P_ONV_SENDER = FrParameters._moasese + " " + FrParameters._mark;
@@ -258,7 +258,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                 // The dialog is modal, so the PDF is deleted only after the user closes it and the
                 // file is no longer needed for sending. A failed delete is ignored.
                 _o_frmTelegram.ShowDialog();
-                try { File.Delete(_t_); }
+                try { File.Delete(_pdfPath); }
                 catch { }
             }
             else

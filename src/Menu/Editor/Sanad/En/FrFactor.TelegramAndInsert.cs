@@ -263,8 +263,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             }
             else
             {
-                var _o_msg = new MsgBox();
-                _o_msg.ShowMessage(Handle.ToInt32(), "Please Insert TOKEN TELEGRAM Into Setting Software", "Error Send Telegram ", "Ok", "", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                new MsgBox().ShowMessage(Handle.ToInt32(), "Please Insert TOKEN TELEGRAM Into Setting Software", "Error Send Telegram ", "Ok", "", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
         }
 
@@ -277,8 +276,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
         {
             if (_a_P_TypeArzSanad == "")
             {
-                var _t_ = new MsgBox();
-                if (_t_.ShowMessage(Handle.ToInt32(), "Type Currency Invoice No Is Not Selected Are You Sure To Select IR-Rial Currency ,IF Not Selecting Currency Not Save Data Invoice Now?", "Error Save Invoice", "Yes", "No", "", MessageBoxButtons.YesNo, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign) == DialogResult.Yes)
+                if (new MsgBox().ShowMessage(Handle.ToInt32(), "Type Currency Invoice No Is Not Selected Are You Sure To Select IR-Rial Currency ,IF Not Selecting Currency Not Save Data Invoice Now?", "Error Save Invoice", "Yes", "No", "", MessageBoxButtons.YesNo, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                 {
                     _a_P_TypeArzSanad = "ريال";
                 }

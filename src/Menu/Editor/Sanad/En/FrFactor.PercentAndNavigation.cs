@@ -190,8 +190,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
         private bool _f_ctrlValue4Trans()
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         /// <summary>

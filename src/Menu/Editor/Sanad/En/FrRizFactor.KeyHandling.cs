@@ -27,8 +27,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
 		public double _a_G_getVazn(string Code)
 		{
-			double vazn = new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_GetVaznKala(Code);
-			return vazn;
+			return new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_GetVaznKala(Code);
 		}
 
 		/// <summary>

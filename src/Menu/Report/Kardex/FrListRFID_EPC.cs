@@ -1091,8 +1091,7 @@ namespace Telbelio.Menu.Report.Kardex
         }
         private bool ResetUpdateDevid(String sdevsn, uint devid)
         {
-            bool modify = true;
-            return modify;
+            return true;
         }
         /// <summary>
         /// Clears the tag map, then sets the automatic read parameters before starting. The string

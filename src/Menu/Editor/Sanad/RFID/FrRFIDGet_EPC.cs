@@ -382,8 +382,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
 
         private bool ResetUpdateDevid(string sdevsn, uint devid)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         private void InventoryBtn_Click()

@@ -919,7 +919,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                 mablaghKhanegiArz = 0;
                             }
                             if (mablaghKhanegiArz != 0)
-                                cheksArzType = this._o_grid[19, i].Value.ToString().Trim();
+                                cheksArzType = this._o_grid[(int)EFactorClmn.jFi_TypeArz, i].Value.ToString().Trim();
                             // Cheque codes 101 and 102 load the cheque status and column 1. Their
                             // Rial line uses cheksarzlow followed by tarafType as its description.
                             // A failed lookup leaves the previous value in place.

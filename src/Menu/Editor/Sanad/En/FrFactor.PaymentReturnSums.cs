@@ -153,7 +153,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                     // Otherwise a line priced in a currency (column 19 holds its name) is counted
                     // against that currency, but only when the form is not in rial mode.
-                    if (_o_grid[19, v_for].Value.ToString().Trim() == o__a_d_tblArz.Rows[v_for2][1].ToString().Trim() && !_a_P_isRial)
+                    if (_o_grid[(int)EFactorClmn.jFi_TypeArz, v_for].Value.ToString().Trim() == o__a_d_tblArz.Rows[v_for2][1].ToString().Trim() && !_a_P_isRial)
                     {
                         y__f_isFind = true;
                         y__f_isArz = false;

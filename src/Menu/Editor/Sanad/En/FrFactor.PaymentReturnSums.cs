@@ -24,12 +24,12 @@ namespace Telbelio.Menu.Editor.Sanad.En
         /// </summary>
         string[,] _f_getSumDaryaftPardakht(string TypeSanad, int Row)
         {
-            var o__a_d_grid = new string[Row, 7];
+            var result = new string[Row, 7];
             // Starts at -1 so the first matching line lands in output row 0.
-            var i__f_counter = -1;
+            var outRow = -1;
 
             var v_for0 = 0;
-            while (v_for0 > Row) { o__a_d_grid[4, v_for0] = "-"; v_for0++; }
+            while (v_for0 > Row) { result[4, v_for0] = "-"; v_for0++; }
 
 
 
@@ -49,7 +49,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                         // The counter advances for every 141/146 line, even one whose type is
                         // neither cash buy nor cash sell. Such a line leaves its output row all
                         // null.
-                        i__f_counter++;
+                        outRow++;
 
                         // Each type is compared in two spellings, with Persian and with Arabic
                         // forms of the letters yeh and kaf, because either form can reach the
@@ -59,26 +59,26 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             // A cash buy fills columns 0, 3 and 5 from grid columns 7, 10 and 22.
                             // Column 4 takes grid column 20 as it stands; the other columns are
                             // zero.
-                            o__a_d_grid[i__f_counter, 0] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[7, v_for1].Value.ToString());
-                            o__a_d_grid[i__f_counter, 1] = "0";
-                            o__a_d_grid[i__f_counter, 2] = "0";
-                            o__a_d_grid[i__f_counter, 3] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for1].Value.ToString());
-                            o__a_d_grid[i__f_counter, 4] = _o_grid[20, v_for1].Value.ToString();
-                            o__a_d_grid[i__f_counter, 5] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[22, v_for1].Value.ToString());
-                            o__a_d_grid[i__f_counter, 6] = "0";
+                            result[outRow, 0] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[7, v_for1].Value.ToString());
+                            result[outRow, 1] = "0";
+                            result[outRow, 2] = "0";
+                            result[outRow, 3] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for1].Value.ToString());
+                            result[outRow, 4] = _o_grid[20, v_for1].Value.ToString();
+                            result[outRow, 5] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[22, v_for1].Value.ToString());
+                            result[outRow, 6] = "0";
                         }
 
                         else if (_o_grid[3, v_for1].Value.ToString().Trim() == "پولی فروش" || _o_grid[3, v_for1].Value.ToString().Trim() == "پولي فروش")
                         {
                             // A cash sell mirrors the buy: grid column 10 goes to 1, 7 to 2 and 22
                             // to 6, so buys and sells can be totalled apart.
-                            o__a_d_grid[i__f_counter, 0] = "0";
-                            o__a_d_grid[i__f_counter, 1] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for1].Value.ToString());
-                            o__a_d_grid[i__f_counter, 2] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[7, v_for1].Value.ToString());
-                            o__a_d_grid[i__f_counter, 3] = "0";
-                            o__a_d_grid[i__f_counter, 4] = _o_grid[20, v_for1].Value.ToString();
-                            o__a_d_grid[i__f_counter, 5] = "0";
-                            o__a_d_grid[i__f_counter, 6] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[22, v_for1].Value.ToString());
+                            result[outRow, 0] = "0";
+                            result[outRow, 1] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for1].Value.ToString());
+                            result[outRow, 2] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[7, v_for1].Value.ToString());
+                            result[outRow, 3] = "0";
+                            result[outRow, 4] = _o_grid[20, v_for1].Value.ToString();
+                            result[outRow, 5] = "0";
+                            result[outRow, 6] = new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[22, v_for1].Value.ToString());
                         }
 
                     }
@@ -91,7 +91,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
             }
 
 
-            return o__a_d_grid;
+            return result;
 
         }
 
@@ -104,24 +104,24 @@ namespace Telbelio.Menu.Editor.Sanad.En
         /// </summary>
         string[,] _f_getSumDaryaftPardakhtArz(string TypeSanad)
         {
-            var o__a_d_grid = new string[100, 6];
-            var y__f_isFind = false;
-            var y__f_isArz = false;
+            var result = new string[100, 6];
+            var isFound = false;
+            var isArzLine = false;
             var ArzName = "";
             var row = 0;
 
-            var o__a_d_tblArz = new DataTable();
-            new _a_C_Tala_db()._a_G_GetArzList(o__a_d_tblArz);
+            var tblArz = new DataTable();
+            new _a_C_Tala_db()._a_G_GetArzList(tblArz);
 
             var v_for1 = 0;
-            while (v_for1 < o__a_d_tblArz.Rows.Count)
+            while (v_for1 < tblArz.Rows.Count)
             {
-                o__a_d_grid[v_for1, 0] = o__a_d_tblArz.Rows[v_for1][1].ToString();
-                o__a_d_grid[v_for1, 1] = "0";
-                o__a_d_grid[v_for1, 2] = "0";
-                o__a_d_grid[v_for1, 3] = o__a_d_tblArz.Rows[v_for1][0].ToString();
-                o__a_d_grid[v_for1, 4] = "0";
-                o__a_d_grid[v_for1, 5] = "0";
+                result[v_for1, 0] = tblArz.Rows[v_for1][1].ToString();
+                result[v_for1, 1] = "0";
+                result[v_for1, 2] = "0";
+                result[v_for1, 3] = tblArz.Rows[v_for1][0].ToString();
+                result[v_for1, 4] = "0";
+                result[v_for1, 5] = "0";
                 v_for1++;
             }
 
@@ -133,31 +133,31 @@ namespace Telbelio.Menu.Editor.Sanad.En
             while (v_for < _o_grid._a_p_RowCount)
             {
 
-                y__f_isFind = false;
-                y__f_isArz = false;
+                isFound = false;
+                isArzLine = false;
                 row = -1;
                 ArzName = "";
 
-                for (var v_for2 = 0; v_for2 < o__a_d_tblArz.Rows.Count; v_for2++)
+                for (var v_for2 = 0; v_for2 < tblArz.Rows.Count; v_for2++)
                 {
 
                     // A line whose column 0 equals a currency code is itself a currency line, and
                     // it wins over the name test below.
-                    if (_o_grid[0, v_for].Value.ToString().Trim() == o__a_d_tblArz.Rows[v_for2][0].ToString().Trim())
+                    if (_o_grid[0, v_for].Value.ToString().Trim() == tblArz.Rows[v_for2][0].ToString().Trim())
                     {
-                        y__f_isFind = true;
-                        ArzName = o__a_d_tblArz.Rows[v_for2][1].ToString().Trim();
-                        y__f_isArz = true;
+                        isFound = true;
+                        ArzName = tblArz.Rows[v_for2][1].ToString().Trim();
+                        isArzLine = true;
                         break;
                     }
 
                     // Otherwise a line priced in a currency (column 19 holds its name) is counted
                     // against that currency, but only when the form is not in rial mode.
-                    if (_o_grid[(int)EFactorClmn.jFi_TypeArz, v_for].Value.ToString().Trim() == o__a_d_tblArz.Rows[v_for2][1].ToString().Trim() && !_a_P_isRial)
+                    if (_o_grid[(int)EFactorClmn.jFi_TypeArz, v_for].Value.ToString().Trim() == tblArz.Rows[v_for2][1].ToString().Trim() && !_a_P_isRial)
                     {
-                        y__f_isFind = true;
-                        y__f_isArz = false;
-                        ArzName = o__a_d_tblArz.Rows[v_for2][1].ToString().Trim();
+                        isFound = true;
+                        isArzLine = false;
+                        ArzName = tblArz.Rows[v_for2][1].ToString().Trim();
                         break;
                     }
 
@@ -167,7 +167,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
 
                 // Lines tied to no currency add nothing to any total.
-                if (!y__f_isFind)
+                if (!isFound)
                 {
                     v_for++;
                     continue;
@@ -177,9 +177,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                 // Maps the currency name to its output row. With duplicate names the last row
                 // wins; row stays -1 if none matches.
-                for (var v_for2 = 0; v_for2 < o__a_d_tblArz.Rows.Count; v_for2++)
+                for (var v_for2 = 0; v_for2 < tblArz.Rows.Count; v_for2++)
                 {
-                    if (ArzName == o__a_d_grid[v_for2, 0].Trim())
+                    if (ArzName == result[v_for2, 0].Trim())
                         row = v_for2;
                 }
 
@@ -196,7 +196,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
                     // Currency lines and plain receipt or payment lines use this layout. Receipts
                     // and cash sells add column 18 to column 2, and sells and cash sells add
                     // column 10 to column 4.
-                    if (y__f_isArz || _o_grid[3, v_for].Value.ToString().Trim() == "دريافت" || _o_grid[3, v_for].Value.ToString().Trim() == "دریافت" || _o_grid[3, v_for].Value.ToString().Trim() == "پرداخت")
+                    if (isArzLine || _o_grid[3, v_for].Value.ToString().Trim() == "دريافت" || _o_grid[3, v_for].Value.ToString().Trim() == "دریافت" || _o_grid[3, v_for].Value.ToString().Trim() == "پرداخت")
                     {
 
 
@@ -207,16 +207,16 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() != "فروش")
                             {
-                                o__a_d_grid[row, 1] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 1]));
-                                o__a_d_grid[row, 2] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 2]));
+                                result[row, 1] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 2]));
 
                             }
 
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() == "فروش" || _o_grid[3, v_for].Value.ToString().Trim() == "پولی فروش" || _o_grid[3, v_for].Value.ToString().Trim() == "پولي فروش")
                             {
-                                o__a_d_grid[row, 4] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 4]));
-                                o__a_d_grid[row, 5] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 5]));
+                                result[row, 4] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 4]));
+                                result[row, 5] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 5]));
                             }
 
 
@@ -237,13 +237,13 @@ namespace Telbelio.Menu.Editor.Sanad.En
                                     // Each step adds to the text held in the cell and writes the
                                     // sum back as text, so totals build up across lines. The "0 +"
                                     // lines rewrite the other side unchanged.
-                                    o__a_d_grid[row, 1] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 1]));
-                                    o__a_d_grid[row, 2] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 2]));
+                                    result[row, 1] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 1]));
+                                    result[row, 2] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 2]));
                                 }
                                 if (_o_grid[3, v_for].Value.ToString().Trim() == "خرید" || _o_grid[3, v_for].Value.ToString().Trim() == "خريد" || _o_grid[3, v_for].Value.ToString().Trim() == "پولی خرید" || _o_grid[3, v_for].Value.ToString().Trim() == "پولي خريد")
                                 {
-                                    o__a_d_grid[row, 4] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 4]));
-                                    o__a_d_grid[row, 5] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 5]));
+                                    result[row, 4] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 4]));
+                                    result[row, 5] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 5]));
                                 }
 
 
@@ -264,14 +264,14 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() != "فروش")
                             {
-                                o__a_d_grid[row, 2] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 2]));
-                                o__a_d_grid[row, 1] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 1]));
+                                result[row, 2] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 2]));
+                                result[row, 1] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 1]));
                             }
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() == "فروش" || _o_grid[3, v_for].Value.ToString().Trim() == "پولی فروش" || _o_grid[3, v_for].Value.ToString().Trim() == "پولي فروش")
                             {
-                                o__a_d_grid[row, 5] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 5]));
-                                o__a_d_grid[row, 4] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 4]));
+                                result[row, 5] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 5]));
+                                result[row, 4] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 4]));
                             }
 
 
@@ -287,16 +287,16 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() != "خرید" && _o_grid[3, v_for].Value.ToString().Trim() != "خريد")
                             {
-                                o__a_d_grid[row, 2] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 2]));
-                                o__a_d_grid[row, 1] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 1]));
+                                result[row, 2] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[18, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 2]));
+                                result[row, 1] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 1]));
                             }
 
 
 
                             if (_o_grid[3, v_for].Value.ToString().Trim() == "خرید" || _o_grid[3, v_for].Value.ToString().Trim() == "خريد" || _o_grid[3, v_for].Value.ToString().Trim() == "پولی خرید" || _o_grid[3, v_for].Value.ToString().Trim() == "پولي خريد")
                             {
-                                o__a_d_grid[row, 5] = System.Convert.ToString(0 + System.Convert.ToDouble(o__a_d_grid[row, 5]));
-                                o__a_d_grid[row, 4] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(o__a_d_grid[row, 4]));
+                                result[row, 5] = System.Convert.ToString(0 + System.Convert.ToDouble(result[row, 5]));
+                                result[row, 4] = System.Convert.ToString(System.Convert.ToDouble(new WelriBex.AriaFormat()._a_g_DeleteKama(_o_grid[10, v_for].Value.ToString())) + System.Convert.ToDouble(result[row, 4]));
                             }
 
 
@@ -317,7 +317,7 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
             }
 
-            return o__a_d_grid;
+            return result;
         }
 
 

@@ -1097,8 +1097,8 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
         {
             string[] lls = new string[2];
             _o_cmd = new _a_C_mydb();
-            lls[0] = (string)_o_cmd._a_G_selectMax("SELECT MIN(date_sanad) FROM moein");
-            lls[1] = (string)_o_cmd._a_G_selectMax("SELECT MAX(date_sanad) FROM moein");
+            lls[0] = _o_cmd._a_G_selectMax("SELECT MIN(date_sanad) FROM moein");
+            lls[1] = _o_cmd._a_G_selectMax("SELECT MAX(date_sanad) FROM moein");
             _o_cmd._a_G_Close();
             return lls;
         }
@@ -1109,8 +1109,8 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
         {
             string[] lls = new string[2];
             _o_cmd = new _a_C_mydb();
-            lls[0] = (string)_o_cmd._a_G_selectMax("SELECT MIN(date2) FROM moein");
-            lls[1] = (string)_o_cmd._a_G_selectMax("SELECT MAX(date2) FROM moein");
+            lls[0] = _o_cmd._a_G_selectMax("SELECT MIN(date2) FROM moein");
+            lls[1] = _o_cmd._a_G_selectMax("SELECT MAX(date2) FROM moein");
             _o_cmd._a_G_Close();
             return lls;
         }
@@ -1150,7 +1150,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
            // negative result means credit exceeds debit.
            double dblMande = 0;
            _o_cmd = new _a_C_mydb();
-           try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='"+_a_G_SqlValue(Date)+"'")); }
+           try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='"+_a_G_SqlValue(Date)+"'")); }
            catch { dblMande = 0; }
            _o_cmd._a_G_Close();
            return dblMande;
@@ -1161,7 +1161,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             _o_cmd = new _a_C_mydb();
             // The same balance with one document number left out, so that document's own lines do
             // not count toward it. ShoSanad is inserted as an unquoted number.
-            try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "' AND sho_sanad!="+ShoSanad+"")); }
+            try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "' AND sho_sanad!="+ShoSanad+"")); }
             catch { dblMande = 0; }
             _o_cmd._a_G_Close();
             return dblMande;
@@ -1174,7 +1174,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
            // Balance over all dates for the account.
            double dblMande = 0;
            _o_cmd = new _a_C_mydb();
-           try { dblMande =System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='"+_a_G_SqlValue(KolNo)+"'")); }
+           try { dblMande =System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEIN WHERE kol_no='"+_a_G_SqlValue(KolNo)+"'")); }
            catch { dblMande = 0; }
            _o_cmd._a_G_Close();
            return dblMande;
@@ -1187,7 +1187,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
            double dblMande = 0;
            _o_cmd = new _a_C_mydb();
            // Cash balance as debit minus credit up to and including Date; 0 when the query fails.
-           try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "'")); }
+           try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "'")); }
            catch { dblMande = 0; }
            _o_cmd._a_G_Close();
            return dblMande;
@@ -1200,7 +1200,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             double dblMande = 0;
             _o_cmd = new _a_C_mydb();
             // The cash balance leaving out one document number.
-            try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "' AND sho_sanad!=" + ShoSanad)); }
+            try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND date_sanad<='" + _a_G_SqlValue(Date) + "' AND sho_sanad!=" + ShoSanad)); }
             catch { dblMande = 0; }
             _o_cmd._a_G_Close();
             return dblMande;
@@ -1212,7 +1212,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
         {
             double dblMande = 0;
             _o_cmd = new _a_C_mydb();
-            try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "'")); }
+            try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_nag)-SUM(bes_nag) FROM VMOEIN WHERE kol_no='" + _a_G_SqlValue(KolNo) + "'")); }
             catch { dblMande = 0; }
             _o_cmd._a_G_Close();
             return dblMande;
@@ -1226,7 +1226,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
            _o_cmd = new _a_C_mydb();
            // Currency balance for one currency type, read from the gold-count columns of VMOEINARZ
            // over all dates.
-           try { dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEINARZ WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND noe_arz='"+_a_G_SqlValue(NoeArz)+"' "));
+           try { dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT SUM(bed_gns)-SUM(bes_gns) FROM VMOEINARZ WHERE kol_no='" + _a_G_SqlValue(KolNo) + "' AND noe_arz='"+_a_G_SqlValue(NoeArz)+"' "));
            }
            catch { dblMande = 0; }
            _o_cmd._a_G_Close();
@@ -1246,7 +1246,7 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
            _o_cmd = new _a_C_mydb();
            try
            {
-               dblMande = System.Convert.ToDouble((string)_o_cmd._a_G_selectMax("SELECT MAX(CONVERT(NUMERIC,sho_madrak)) FROM FACTOR WHERE date_sanad IN (SELECT MAX(date_sanad) FROM FACTOR WHERE kol_no='"+_a_G_SqlValue(KolNo)+"') AND kol_no='"+_a_G_SqlValue(KolNo)+"'"));
+               dblMande = System.Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT MAX(CONVERT(NUMERIC,sho_madrak)) FROM FACTOR WHERE date_sanad IN (SELECT MAX(date_sanad) FROM FACTOR WHERE kol_no='"+_a_G_SqlValue(KolNo)+"') AND kol_no='"+_a_G_SqlValue(KolNo)+"'"));
            }
            catch { dblMande = 0; }
            _o_cmd._a_G_Close();

@@ -269,8 +269,8 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             new AriaControls()._a_g_SetTarazMande6ColumnGoldRialDarsad(_o_ds._a_C_Taraz6);
             new AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_Taraz6, 4, FrParameters._isNotRounding, Arz);
             new AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_Taraz6, 5, FrParameters._isNotRounding, Arz);
-            new AriaFormat()._a_G_Rounding((DataTable)_o_ds._a_C_Taraz6, 6, FrParameters._isNotRounding);
-            new AriaFormat()._a_G_Rounding((DataTable)_o_ds._a_C_Taraz6, 7, FrParameters._isNotRounding);
+            new AriaFormat()._a_G_Rounding(_o_ds._a_C_Taraz6, 6, FrParameters._isNotRounding);
+            new AriaFormat()._a_G_Rounding(_o_ds._a_C_Taraz6, 7, FrParameters._isNotRounding);
             new AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_Taraz6, new int[] { 4, 5 });
             return _o_ds._a_C_Taraz6;
         }
@@ -285,8 +285,8 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             new AriaControls()._a_g_SetTarazMande6ColumnGoldRialDarsad(_o_ds._a_C_Taraz6);
             new AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_Taraz6, 4, FrParameters._isNotRounding, Arz);
             new AriaFormat()._a_G_RoundingMablagh(_o_ds._a_C_Taraz6, 5, FrParameters._isNotRounding, Arz);
-            new AriaFormat()._a_G_Rounding((DataTable)_o_ds._a_C_Taraz6, 6, FrParameters._isNotRounding);
-            new AriaFormat()._a_G_Rounding((DataTable)_o_ds._a_C_Taraz6, 7, FrParameters._isNotRounding);
+            new AriaFormat()._a_G_Rounding(_o_ds._a_C_Taraz6, 6, FrParameters._isNotRounding);
+            new AriaFormat()._a_G_Rounding(_o_ds._a_C_Taraz6, 7, FrParameters._isNotRounding);
             new AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_Taraz6, new int[] { 4, 5 });
             return _o_ds._a_C_Taraz6;
         }

@@ -232,7 +232,7 @@ namespace Telbelio.Classes.Db.Report.Kardex
             SqlDataAdapter _adptKalaGroup = _o_cmd._a_G_selectAdapterOld(Query);
             // Fill appends to rows already in the table, so calling this twice on one DataSet
             // without clearing the table doubles the rows.
-            _adptKalaGroup.Fill((DataTable)_myDs._a_C_JFactorEftetah);
+            _adptKalaGroup.Fill(_myDs._a_C_JFactorEftetah);
             return _myDs;
         }
 

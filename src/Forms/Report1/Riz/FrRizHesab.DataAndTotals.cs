@@ -955,7 +955,7 @@ namespace Telbelio.Forms.Report1.Riz
             //تنظیم مکان فرم بر اساس ضریب رزولیشن ماکسیمم
             double nx = System.Convert.ToDouble(Location.X) * ZaribX;
             double ny = System.Convert.ToDouble(Location.Y) * ZaribY;
-            Location = new Point(System.Convert.ToInt32((double)nx), System.Convert.ToInt32((double)ny));
+            Location = new Point(System.Convert.ToInt32(nx), System.Convert.ToInt32(ny));
         }
 
         /// <summary>

@@ -499,9 +499,9 @@ namespace Telbelio.Forms.Report1.Riz
                     // Thousands separators are removed from the money columns 23, 24 and 26 so the
                     // sum routines below can parse them. They are put back after rounding.
                     WelriBex.AriaFormat withBlock3 = new WelriBex.AriaFormat();
-                    withBlock3._a_g_DeleteKama((System.Data.DataTable)_o_ds._a_C_RizHesab, 23);
-                    withBlock3._a_g_DeleteKama((System.Data.DataTable)_o_ds._a_C_RizHesab, 24);
-                    withBlock3._a_g_DeleteKama((System.Data.DataTable)_o_ds._a_C_RizHesab, 26);
+                    withBlock3._a_g_DeleteKama(_o_ds._a_C_RizHesab, 23);
+                    withBlock3._a_g_DeleteKama(_o_ds._a_C_RizHesab, 24);
+                    withBlock3._a_g_DeleteKama(_o_ds._a_C_RizHesab, 26);
                 }
 
                 // The sum routine must match the one that built the rows: the KhFr sums go with
@@ -513,7 +513,7 @@ namespace Telbelio.Forms.Report1.Riz
                 else
 
                     new BelvaTro()._a_G_SetSumRiz(_o_ds._a_C_RizHesab);
-                new AriaFormat()._a_G_Rounding((System.Data.DataTable)_o_ds._a_C_RizHesab, 18, Telbelio.Menu.Utils.FrParameters._isNotRounding);
+                new AriaFormat()._a_G_Rounding(_o_ds._a_C_RizHesab, 18, Telbelio.Menu.Utils.FrParameters._isNotRounding);
                 new AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_RizHesab, new[] { 23 });
                 new AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_RizHesab, new[] { 24 });
                 new AriaFormat()._a_g_SeprateColmn(_o_ds._a_C_RizHesab, new[] { 26 });
@@ -761,10 +761,10 @@ namespace Telbelio.Forms.Report1.Riz
 
                 {
                     WelriBex.AriaFormat withBlock5 = new WelriBex.AriaFormat();
-                    withBlock5._a_G_ChangeDotToFloatPoint((System.Data.DataTable)_o_ds._a_C_RizHesab, new[] { 10 });
-                    withBlock5._a_G_ChangeDotToFloatPoint((System.Data.DataTable)_o_ds._a_C_RizHesab, new[] { 11 });
-                    withBlock5._a_G_ChangeDotToFloatPoint((System.Data.DataTable)_o_ds._a_C_RizHesab, new[] { 14 });
-                    withBlock5._a_G_ChangeDotToFloatPoint((System.Data.DataTable)_o_ds._a_C_RizHesab, new[] { 17 });
+                    withBlock5._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new[] { 10 });
+                    withBlock5._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new[] { 11 });
+                    withBlock5._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new[] { 14 });
+                    withBlock5._a_G_ChangeDotToFloatPoint(_o_ds._a_C_RizHesab, new[] { 17 });
                 }
 
                 {

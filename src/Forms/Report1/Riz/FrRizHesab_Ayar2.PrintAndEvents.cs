@@ -31,8 +31,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             // The coin filter runs only when at least one of _o_chkGeram to _o_chkEmam is checked
             // and _o_chkAll is not. With All checked, every row is kept.
-            bool flag6 = (this._o_chkGeram.Checked || this._o_chkRob.Checked || this._o_chkNim.Checked || this._o_chkAzad.Checked || this._o_chkEmam.Checked) && !this._o_chkAll.Checked;
-            if (flag6) {
+            if ((this._o_chkGeram.Checked || this._o_chkRob.Checked || this._o_chkNim.Checked || this._o_chkAzad.Checked || this._o_chkEmam.Checked) && !this._o_chkAll.Checked) {
                 // Slots for unchecked boxes stay null and never equal a cell string, so only
                 // chosen codes keep rows. _o_chkEmam fills two slots, 150 and 115, so both codes
                 // are kept for it. The array size must stay in step with the inner loop bound of
@@ -93,12 +92,10 @@ namespace Telbelio.Forms.Report1.Riz {
             new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 23 });
             new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 24 });
             new WelriBex.AriaFormat()._a_g_SeprateColmn(this._o_ds._a_C_RizHesab, new int[] { 26 });
-            bool flag = Telbelio.Menu.Utils.FrParameters._isPrnNotHavaleName;
-            if (flag) {
+            if (Telbelio.Menu.Utils.FrParameters._isPrnNotHavaleName) {
                 // The second button is the default, so Enter takes the No branch and
                 // _a_G_SetSharhHavaleRiz runs. Yes leaves the rows as they are.
-                bool flag2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "آیا نام طرف حساب در حواله ها آورده شود؟", " آوردن نام طرف حساب ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No;
-                if (flag2) {
+                if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "آیا نام طرف حساب در حواله ها آورده شود؟", " آوردن نام طرف حساب ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No) {
                     new WelriBex.BelvaTro()._a_G_SetSharhHavaleRiz(this._o_ds._a_C_RizHesab);
                 }
             }
@@ -125,8 +122,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             // A blank code means the picker returned nothing, so the current code and title are
             // kept.
-            bool flag = array[0].Trim() != "";
-            if (flag)
+            if (array[0].Trim() != "")
             {
                 this._a_P_Code = array[0];
                 this._a_P_Onvan = array[1];
@@ -142,8 +138,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 // A null cell leaves _shoSanad at its previous value. Only a parse failure or
                 // other exception sets it to -1.
-                bool flag = this._o_grid[2, this._o_grid._a_P_CurrentRow].Value != null;
-                if (flag)
+                if (this._o_grid[2, this._o_grid._a_P_CurrentRow].Value != null)
                 {
                     this._shoSanad = int.Parse(this._o_grid[2, this._o_grid._a_P_CurrentRow].Value.ToString().Trim());
                 }
@@ -223,8 +218,7 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_ReadSelect()
         {
             string array = new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt");
-            bool flag = array[0].ToString() == "0";
-            if (flag)
+            if (array[0].ToString() == "0")
             {
                 this._o_ChkMadrak.Checked = false;
             }
@@ -232,8 +226,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkMadrak.Checked = true;
             }
-            bool flag2 = array[1].ToString() == "0";
-            if (flag2)
+            if (array[1].ToString() == "0")
             {
                 this._o_ChkTavasot.Checked = false;
             }
@@ -241,8 +234,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkTavasot.Checked = true;
             }
-            bool flag3 = array[2].ToString() == "0";
-            if (flag3)
+            if (array[2].ToString() == "0")
             {
                 this._o_ChkCodeKala.Checked = false;
             }
@@ -250,8 +242,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkCodeKala.Checked = true;
             }
-            bool flag4 = array[3].ToString() == "0";
-            if (flag4)
+            if (array[3].ToString() == "0")
             {
                 this._o_ChkSharh.Checked = false;
             }
@@ -259,8 +250,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkSharh.Checked = true;
             }
-            bool flag5 = array[4].ToString() == "0";
-            if (flag5)
+            if (array[4].ToString() == "0")
             {
                 this._o_ChkTedad.Checked = false;
             }
@@ -268,8 +258,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkTedad.Checked = true;
             }
-            bool flag6 = array[5].ToString() == "0";
-            if (flag6)
+            if (array[5].ToString() == "0")
             {
                 this._o_ChkDarsad.Checked = false;
             }
@@ -277,8 +266,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkDarsad.Checked = true;
             }
-            bool flag7 = array[6].ToString() == "0";
-            if (flag7)
+            if (array[6].ToString() == "0")
             {
                 this._o_ChkVazn.Checked = false;
             }
@@ -286,8 +274,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkVazn.Checked = true;
             }
-            bool flag8 = array[7].ToString() == "0";
-            if (flag8)
+            if (array[7].ToString() == "0")
             {
                 this._o_ChkAyar.Checked = false;
             }
@@ -295,8 +282,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkAyar.Checked = true;
             }
-            bool flag9 = array[8].ToString() == "0";
-            if (flag9)
+            if (array[8].ToString() == "0")
             {
                 this._o_ChkOjrat.Checked = false;
             }
@@ -304,8 +290,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkOjrat.Checked = true;
             }
-            bool flag10 = array[9].ToString() == "0";
-            if (flag10)
+            if (array[9].ToString() == "0")
             {
                 this._o_ChkFee.Checked = false;
             }
@@ -323,8 +308,7 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_WriteSelect()
         {
             string str = "";
-            bool flag = this._o_ChkMadrak.Checked;
-            if (flag)
+            if (this._o_ChkMadrak.Checked)
             {
                 str += 1;
             }
@@ -332,8 +316,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag2 = this._o_ChkTavasot.Checked;
-            if (flag2)
+            if (this._o_ChkTavasot.Checked)
             {
                 str += 1;
             }
@@ -341,8 +324,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag3 = this._o_ChkCodeKala.Checked;
-            if (flag3)
+            if (this._o_ChkCodeKala.Checked)
             {
                 str += 1;
             }
@@ -350,8 +332,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag4 = this._o_ChkSharh.Checked;
-            if (flag4)
+            if (this._o_ChkSharh.Checked)
             {
                 str += 1;
             }
@@ -359,8 +340,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag5 = this._o_ChkTedad.Checked;
-            if (flag5)
+            if (this._o_ChkTedad.Checked)
             {
                 str += 1;
             }
@@ -368,8 +348,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag6 = this._o_ChkDarsad.Checked;
-            if (flag6)
+            if (this._o_ChkDarsad.Checked)
             {
                 str += 1;
             }
@@ -377,8 +356,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag7 = this._o_ChkVazn.Checked;
-            if (flag7)
+            if (this._o_ChkVazn.Checked)
             {
                 str += 1;
             }
@@ -386,8 +364,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag8 = this._o_ChkAyar.Checked;
-            if (flag8)
+            if (this._o_ChkAyar.Checked)
             {
                 str += 1;
             }
@@ -395,8 +372,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag9 = this._o_ChkOjrat.Checked;
-            if (flag9)
+            if (this._o_ChkOjrat.Checked)
             {
                 str += 1;
             }
@@ -404,8 +380,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 str += 0;
             }
-            bool flag10 = this._o_ChkFee.Checked;
-            if (flag10)
+            if (this._o_ChkFee.Checked)
             {
                 str += 1;
             }
@@ -432,8 +407,7 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_set4Prn()
         {
             string text = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            bool flag = text == "Yes";
-            if (flag)
+            if (text == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
@@ -448,8 +422,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                bool flag2 = text == "No";
-                if (flag2)
+                if (text == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
@@ -466,8 +439,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     // Only direct printing chooses between _a_C_rptRiz11 and _a_C_rptRiz111 by
                     // _isNotKhFr. The PDF, email, messaging and spreadsheet exports always use
                     // _a_C_rptRiz11 for the third choice.
-                    bool flag3 = Telbelio.Menu.Utils.FrParameters._isNotKhFr;
-                    if (flag3)
+                    if (Telbelio.Menu.Utils.FrParameters._isNotKhFr)
                     {
                         Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
                         this._f_setData4Prn();
@@ -498,15 +470,13 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_set4PDF()
         {
             string text = "";
-            bool flag = !Program.IsCloud;
-            if (flag)
+            if (!Program.IsCloud)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.ShowDialog();
                 // An empty name means the dialog was cancelled. Return before asking for a layout,
                 // so nothing is written.
-                bool flag2 = saveFileDialog.FileName != "";
-                if (flag2)
+                if (saveFileDialog.FileName != "")
                 {
                     text = saveFileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".pdf";
                 }
@@ -522,8 +492,7 @@ namespace Telbelio.Forms.Report1.Riz {
             // Here the second button is the default, so Enter picks _a_C_rptRiz2. _f_set4Prn
             // defaults to the first.
             string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
-            bool flag3 = text2 == "Yes";
-            if (flag3)
+            if (text2 == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
@@ -534,8 +503,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                bool flag4 = text2 == "No";
-                if (flag4)
+                if (text2 == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
@@ -571,15 +539,13 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 // No file is written when the name cannot be built, and false is the only failure
                 // signal.
-                bool flag = false;
-                return flag;
+                return false;
             }
             // The path is stored before the layout is chosen, and callers read the file name from
             // _FileNamePdfEmail.
             this._FileNamePdfEmail = text;
             string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
-            bool flag2 = text2 == "Yes";
-            if (flag2)
+            if (text2 == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
@@ -590,8 +556,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                bool flag3 = text2 == "No";
-                if (flag3)
+                if (text2 == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
@@ -628,13 +593,11 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             catch
             {
-                bool flag = false;
-                return flag;
+                return false;
             }
             this._FileNamePdfEmail = text;
             string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            bool flag2 = text2 == "Yes";
-            if (flag2)
+            if (text2 == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
@@ -645,8 +608,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                bool flag3 = text2 == "No";
-                if (flag3)
+                if (text2 == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
@@ -667,8 +629,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             // Without a token the form is not opened and a message is shown instead. The exported
             // file stays on disk, and the method still returns true.
-            bool flag4 = Telbelio.Menu.Utils.FrParameters._TOKEN_TELEGRAM != "";
-            if (flag4)
+            if (Telbelio.Menu.Utils.FrParameters._TOKEN_TELEGRAM != "")
             {
                 this._o_frmTelegram = new Telbelio.Menu.Editor.OnvanKala.FrPopTELEGRAM();
                 this._o_frmTelegram._a_P_Sharh = "ریز حساب\n" + this._a_P_Onvan + this._a_P_Code + "\n" + this._a_P_Date1 + " - " + this._a_P_Date2;
@@ -704,13 +665,11 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_set4Excel()
         {
             string text = "";
-            bool flag = !Program.IsCloud;
-            if (flag)
+            if (!Program.IsCloud)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.ShowDialog();
-                bool flag2 = saveFileDialog.FileName != "";
-                if (flag2)
+                if (saveFileDialog.FileName != "")
                 {
                     text = saveFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".xls";
                 }
@@ -724,8 +683,7 @@ namespace Telbelio.Forms.Report1.Riz {
                 text = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".xls";
             }
             string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            bool flag3 = text2 == "Yes";
-            if (flag3)
+            if (text2 == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
@@ -736,8 +694,7 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                bool flag4 = text2 == "No";
-                if (flag4)
+                if (text2 == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
@@ -774,56 +731,47 @@ namespace Telbelio.Forms.Report1.Riz {
             } else {
                 this._o_grid.Columns[3].Visible = false;
             }
-            bool flag = this._o_ChkTavasot.Checked;
-            if (flag) {
+            if (this._o_ChkTavasot.Checked) {
                 this._o_grid.Columns[5].Visible = true;
             } else {
                 this._o_grid.Columns[5].Visible = false;
             }
-            bool flag2 = this._o_ChkCodeKala.Checked;
-            if (flag2) {
+            if (this._o_ChkCodeKala.Checked) {
                 this._o_grid.Columns[6].Visible = true;
             } else {
                 this._o_grid.Columns[6].Visible = false;
             }
-            bool flag3 = this._o_ChkSharh.Checked;
-            if (flag3) {
+            if (this._o_ChkSharh.Checked) {
                 this._o_grid.Columns[7].Visible = true;
             } else {
                 this._o_grid.Columns[7].Visible = false;
             }
-            bool flag4 = this._o_ChkTedad.Checked;
-            if (flag4) {
+            if (this._o_ChkTedad.Checked) {
                 this._o_grid.Columns[9].Visible = true;
             } else {
                 this._o_grid.Columns[9].Visible = false;
             }
-            bool flag5 = this._o_ChkDarsad.Checked;
-            if (flag5) {
+            if (this._o_ChkDarsad.Checked) {
                 this._o_grid.Columns[10].Visible = true;
             } else {
                 this._o_grid.Columns[10].Visible = false;
             }
-            bool flag6 = this._o_ChkVazn.Checked;
-            if (flag6) {
+            if (this._o_ChkVazn.Checked) {
                 this._o_grid.Columns[11].Visible = true;
             } else {
                 this._o_grid.Columns[11].Visible = false;
             }
-            bool flag7 = this._o_ChkAyar.Checked;
-            if (flag7) {
+            if (this._o_ChkAyar.Checked) {
                 this._o_grid.Columns[12].Visible = true;
             } else {
                 this._o_grid.Columns[12].Visible = false;
             }
-            bool flag8 = this._o_ChkOjrat.Checked;
-            if (flag8) {
+            if (this._o_ChkOjrat.Checked) {
                 this._o_grid.Columns[13].Visible = true;
             } else {
                 this._o_grid.Columns[13].Visible = false;
             }
-            bool flag9 = this._o_ChkFee.Checked;
-            if (flag9) {
+            if (this._o_ChkFee.Checked) {
                 this._o_grid.Columns[14].Visible = true;
             } else {
                 this._o_grid.Columns[14].Visible = false;
@@ -845,8 +793,7 @@ namespace Telbelio.Forms.Report1.Riz {
             // _chkChange blocks re-entry. Each Checked assignment below raises CheckedChanged, and
             // handlers that test the flag, such as _f_chekSeke, return at once. That way
             // _f_setData runs only once for the whole batch.
-            bool flag = !this._chkChange;
-            if (flag) {
+            if (!this._chkChange) {
                 this._chkChange = true;
                 bool isChecked = this._o_chkAll.Checked;
                 if (isChecked) {
@@ -892,16 +839,14 @@ namespace Telbelio.Forms.Report1.Riz {
         }
 
         private void _f_chekSeke(object sender, EventArgs e) {
-            bool flag = !this._chkChange;
-            if (flag) {
+            if (!this._chkChange) {
                 this._chkChange = true;
                 // _o_chkAll is cleared unless every box listed is checked, including _o_chkKhFr,
                 // _o_chkCode, _o_chkHavale and _o_chkNaghdi. _chkChange is already true here, so
                 // clearing _o_chkAll does not run the uncheck-everything branch of its handler.
                 // Checking All leaves _o_chkKhFr and _o_chkCode unchecked, so the next change to
                 // any single box clears All again.
-                bool flag2 = !(this._o_chkKhFr.Checked && this._o_chkGeram.Checked && this._o_chkRob.Checked && this._o_chkNim.Checked && this._o_chkAzad.Checked && this._o_chkEmam.Checked && this._o_chkTala.Checked && this._o_chk154.Checked && this._o_chk155.Checked && this._o_chk156.Checked && this._o_chk158.Checked && this._o_chk159.Checked && this._o_chk160.Checked && this._o_chk2000.Checked && this._o_chk100.Checked && this._o_chkCode.Checked && this._o_chkHavale.Checked) || !this._o_chkNaghdi.Checked;
-                if (flag2) {
+                if (!(this._o_chkKhFr.Checked && this._o_chkGeram.Checked && this._o_chkRob.Checked && this._o_chkNim.Checked && this._o_chkAzad.Checked && this._o_chkEmam.Checked && this._o_chkTala.Checked && this._o_chk154.Checked && this._o_chk155.Checked && this._o_chk156.Checked && this._o_chk158.Checked && this._o_chk159.Checked && this._o_chk160.Checked && this._o_chk2000.Checked && this._o_chk100.Checked && this._o_chkCode.Checked && this._o_chkHavale.Checked) || !this._o_chkNaghdi.Checked) {
                     this._o_chkAll.Checked = false;
                 }
                 this._f_setData();
@@ -935,16 +880,14 @@ namespace Telbelio.Forms.Report1.Riz {
         }
 
         private void _o_TxTSanadNo2_KeyDown(object sender, KeyEventArgs e) {
-            bool flag = e.KeyCode == Keys.Return;
-            if (flag) {
+            if (e.KeyCode == Keys.Return) {
                 // Enter in the second number box runs the display with null sender and args.
                 this._o_btnDisplay_Click(null, null);
             }
         }
 
         private void _o_TxTCodeKala_KeyDown(object sender, KeyEventArgs e) {
-            bool flag = e.KeyCode == Keys.Return;
-            if (flag) {
+            if (e.KeyCode == Keys.Return) {
                 string[] array = new string[2];
                 // The lookup is limited to the کالا1 to کالا3 range and seeded with the typed
                 // text. The returned code replaces the typed one.
@@ -960,8 +903,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     this._o_TxTCodeKala.Focus();
                 }
             } else {
-                bool flag3 = e.KeyCode == Keys.Escape;
-                if (flag3) {
+                if (e.KeyCode == Keys.Escape) {
                     // Escape resets the whole form through _f_initCtrl, not just this box.
                     this._f_initCtrl();
                 }
@@ -972,8 +914,7 @@ namespace Telbelio.Forms.Report1.Riz {
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

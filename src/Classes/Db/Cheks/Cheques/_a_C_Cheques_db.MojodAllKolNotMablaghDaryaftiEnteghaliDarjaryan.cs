@@ -26,13 +26,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // with a new helper. The helper created here stays reachable through the field only
             // until the next call on this object.
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The comma join with the sho_chek equality acts as an inner join. A cheque number
             // found in only one table yields no row, and a number stored several times in either
             // table yields one row per pairing. Unqualified columns such as bank, sarresid or
             // kol_no must exist in only one of the two tables, or the server rejects the statement
             // as ambiguous.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -40,7 +40,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1 AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             // The table that _a_G_selectReader hands back becomes this method's result, so callers
             // should use the return value rather than rely on the table reference they passed in.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // This close is reached only if the read returns normally; no try/finally surrounds
             // these calls, so an exception from _a_G_selectReader leaves this line unexecuted.
             _o_cmd._a_G_Close();
@@ -56,11 +56,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // Both tables must hold the transferred status text. A cheque whose cheks row shows
             // one status and whose cheques row shows another is left out of every method in this
             // region.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -69,7 +69,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";            
             // The returned table holds the ten selected columns, with status_chek taken from
             // cheques and the combined kol_onv title.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -82,11 +82,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // Both BETWEEN ranges include their end points, so a cheque due exactly on
             // DateSarresid2 is listed. If a lower bound is greater than its upper bound, that
             // range is empty and no rows come back.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -94,7 +94,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND cheques.status_chek='انتقال' "
                    + "AND mojod=1 "
                    + "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -108,11 +108,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable,string KolNo)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // kol_onv and cheks_kol_onv are joined with a slash and aliased back to kol_onv. Every
             // method therefore yields one combined title column under that name, which consumers
             // of the table read by that name.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -121,7 +121,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             // The query string, including the caller's account code, is complete before this call;
             // nothing is bound as a separate parameter.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -135,18 +135,18 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The cheque number is compared on cheques.sho_chek because both tables have that
             // column. The join makes the two equal, so filtering on either table selects the same
             // rows.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
                    + "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' "
                    + "AND mojod=1 "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -159,11 +159,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // Rows sort by sarresid first; date_sanad only orders cheques that share the same due
             // date. Because the sort uses the stored column values, the column type decides
             // whether that order is chronological.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -171,7 +171,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1 "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' "
                    + "AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -184,8 +184,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -193,7 +193,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1 "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' "
                    + "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -207,17 +207,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The comparison is made against the function result rather than the raw kol_no
             // column, so the group filter covers every code sharing those two leading characters.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
                    + "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' "
                    + "AND mojod=1 "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -230,15 +230,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
                    + "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' "
                    + "AND mojod=1 "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -251,8 +251,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -261,7 +261,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             // A bank value containing a quote reaches the server doubled by _a_G_SqlText, so the
             // stored name is compared with its original single quote.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -274,15 +274,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                    + "AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
                    + "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' "
                    + "AND mojod=1 "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -298,11 +298,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Lists every in-progress cheque in both date windows, with no account, bank, Jari or
             // cheque-number filter beyond the fixed type_chek and mojod tests.
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // Each in-progress test accepts two literals that differ only in the final yeh letter,
             // Persian ی against Arabic ي. This lets rows typed with either keyboard layout match;
             // removing one spelling would silently hide those rows.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -312,7 +312,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1 ORDER BY sarresid,date_sanad ";
             // With no narrowing filter, this query can return the largest table of the region,
             // limited only by the two date ranges.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -325,11 +325,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The cheks and cheques status tests are separate parenthesised OR groups. Without the
             // parentheses, AND would bind tighter than OR and the date and type filters would
             // apply to only one branch.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -337,7 +337,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1 "
                    + "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -350,8 +350,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -359,7 +359,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -371,8 +371,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -380,7 +380,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -393,8 +393,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -404,7 +404,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             // Each call builds and runs its own statement; no result is cached between calls, so
             // repeating the call queries again.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -417,8 +417,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -426,7 +426,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -439,8 +439,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -448,7 +448,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -460,8 +460,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -469,7 +469,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -483,10 +483,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // Except for the group test at the end, the statement matches the exact-code variant,
             // so changes to the shared clauses must be repeated in both places.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -494,7 +494,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -507,8 +507,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -516,7 +516,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -528,8 +528,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -537,7 +537,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') "
                    + "AND mojod=1  "
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -549,8 +549,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -560,7 +560,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             // The same create, read and close order holds here. _o_cmd must be assigned before
             // _a_G_selectReader is called on it, so these lines cannot be reordered.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -577,10 +577,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // literal is accepted for this status, so a different spelling in the data is not
             // matched.
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The returned status must appear in both cheks and cheques. A cheque marked returned
             // in only one table does not show up.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -588,7 +588,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1 ORDER BY sarresid,date_sanad ";
             // Rows come back in the same column layout as the other statuses, so one report or
             // grid can display any of these results.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -601,10 +601,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                 , string DateSarresid1, string DateSarresid2, DataTable myTable, string ShoChek)
         {
             _o_cmd = new Classes.PUB.DB._a_C_mydb();
-            string QSQL;
+            string mySql;
             // The cheque number is compared as quoted text, so a number stored with leading zeros
             // matches only if ShoChek carries the same zeros.
-            QSQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                    + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek "
                    + "AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') "
                    + "AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') "
@@ -612,7 +612,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                    + "AND mojod=1  AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             // The result holds at most the rows joined for that single cheque number, and is empty
             // when the cheque is outside either date range or not marked returned.
-            myTable = _o_cmd._a_G_selectReader(QSQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

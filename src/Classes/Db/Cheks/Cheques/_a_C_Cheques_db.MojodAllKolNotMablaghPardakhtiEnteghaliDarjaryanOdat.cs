@@ -41,7 +41,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // cheks_kol_onv joined by a slash. Because BETWEEN includes both ends, a cheque dated
             // exactly DateSnd2 or due exactly DateSarresid2 is still listed. Rows with the same
             // sarresid are ordered by date_sanad.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
@@ -49,7 +49,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The caller's table is handed in with the query, and whatever _a_G_selectReader
             // returns replaces myTable. The caller must therefore use the return value rather than
             // rely on its own reference.
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // This runs only after _a_G_selectReader returns. If the read throws, the exception
             // goes to the caller and this line is not reached.
             _o_cmd._a_G_Close();
@@ -64,12 +64,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // The account match here is exact: KolNo "1205" matches only kol_no "1205", not
             // "12050" or "12".
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -83,12 +83,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Apart from the prefix match, this query applies no cheque, bank or Jari filter. It
             // lists every transferred cheque of the group within both date ranges.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -103,12 +103,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // If cheques holds more than one row with this sho_chek, the comma join returns one
             // result row per matching pair. The result can therefore repeat the same cheque
             // number.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -120,12 +120,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Bank is compared with '=' rather than LIKE, so the whole stored bank value must
             // equal the argument.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -135,12 +135,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiEnteghaliCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -153,12 +153,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Each table's status is tested against two literals that differ only in the yeh
             // letter, one Persian and one Arabic. A row stored with either spelling is therefore
             // accepted. The same pair appears in every in-progress query below.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان')  AND mojod=1  ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -171,12 +171,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // If ShoChek is null, _a_G_SqlText returns null, and string concatenation turns that
             // into nothing between the quotes. The filter then compares sho_chek with an empty
             // literal.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -186,12 +186,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -201,12 +201,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -217,12 +217,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -233,12 +233,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -248,12 +248,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -263,12 +263,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -279,12 +279,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -294,12 +294,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -309,12 +309,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -324,12 +324,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiDarjaryanCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -342,12 +342,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Unlike the in-progress queries, the returned status is compared with a single
             // literal in each table. A row is listed only when both cheks and cheques hold exactly
             // that text.
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -357,12 +357,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -372,12 +372,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -387,12 +387,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.Jari='" + _a_G_SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -402,12 +402,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -418,12 +418,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -433,12 +433,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghPardakhtiOdatCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            var myQ = "SELECT cheks.sho_chek,bank," +
+            var mySql = "SELECT cheks.sho_chek,bank," +
                                         "shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek " +
                                         "AND type_chek=1 AND (date_sanad BETWEEN '" + _a_G_SqlText(DateSnd1) + "' AND '" + _a_G_SqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + _a_G_SqlText(DateSarresid1) + "' AND '" + _a_G_SqlText(DateSarresid2) + "') " +
                                         "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + _a_G_SqlText(KolNo) + "' AND cheks.bank='" + _a_G_SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(myQ, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -14,7 +14,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -23,7 +23,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -34,7 +34,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -43,7 +43,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -53,7 +53,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -62,7 +62,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -72,7 +72,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -81,7 +81,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -91,7 +91,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -100,7 +100,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -110,7 +110,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -119,7 +119,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -129,7 +129,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -138,7 +138,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -148,7 +148,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -157,7 +157,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -167,7 +167,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -175,7 +175,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                 "AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -185,7 +185,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -193,7 +193,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                 " AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -203,7 +203,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -211,7 +211,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                 " AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -222,7 +222,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -230,7 +230,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 " +
                 " AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -241,7 +241,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -250,7 +250,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -261,7 +261,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -270,7 +270,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -281,7 +281,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -290,7 +290,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -301,7 +301,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -310,7 +310,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -321,7 +321,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -330,7 +330,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -341,7 +341,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -350,7 +350,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -361,7 +361,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -370,7 +370,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + _a_G_EscapeSqlValue(KolNo) + "' " +
                 "AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -380,7 +380,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -388,7 +388,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.status_chek='عودت'  AND cheques.status_chek='عودت' AND mojod=1 " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -398,7 +398,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -406,7 +406,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                 " AND cheques.sho_chek='" + _a_G_EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -416,7 +416,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -424,7 +424,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                 " AND cheks.bank='" + _a_G_EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -435,7 +435,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
 
-            string vQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad," +
                 "kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                 "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_G_EscapeSqlValue(DateSnd1) + "' AND '" + _a_G_EscapeSqlValue(DateSnd2) + "') " +
                 "AND SUBSTRING(cheks_kol_no,1,2)='" + _a_G_EscapeSqlValue(CheksKolNo) + "'  " +
@@ -443,7 +443,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                 " AND cheks.Jari='" + _a_G_EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(vQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 

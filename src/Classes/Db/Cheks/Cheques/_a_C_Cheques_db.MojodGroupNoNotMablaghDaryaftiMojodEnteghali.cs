@@ -42,11 +42,11 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // in one table gives one output row for each matching pair. Both BETWEEN ranges
             // include their end values, and a range whose first bound sorts after its second
             // returns nothing.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
             // The caller's table goes in, and the table returned by _a_G_selectReader comes back
             // and is what this method returns. Callers should use the returned reference.
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // _a_G_Close is called only after _a_G_selectReader has returned, so the rows are
             // already in myTable when the helper is closed.
             _o_cmd._a_G_Close();
@@ -63,9 +63,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Mablagh is written into the text without quotes, so it matches by exact numeric
             // equality. A whole double such as 2500000.0 prints as mablagh=2500000, and a row
             // holding 2500001 is skipped.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -80,9 +80,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SUBSTRING(kol_no,1,2) takes characters one and two, because SQL SUBSTRING counts
             // from 1. Here cheks_kol_no is still compared in full, unlike in the type_chek=0
             // methods further down.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -96,9 +96,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // ShoChek goes through _a_SqlQuote like the other text values, so any apostrophe in it
             // is doubled before it reaches the query.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -112,9 +112,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Rows are sorted by sarresid first. Rows that share a due date are then sorted by
             // date_sanad, so the earlier document comes first within the same due date.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -128,9 +128,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // kol_onv and cheks_kol_onv are joined with a slash and returned under the single name
             // kol_onv. The result table therefore gets one combined title column, not two separate
             // ones.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                        "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND cheks_kol_no='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -151,12 +151,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // From this region onward, cheks_kol_no is matched only on its first two characters,
             // and there is no amount condition. With CheksKolNo 21, the codes 2101 and 2199 both
             // qualify, while 2210 does not.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 " +
                        "ORDER BY sarresid,date_sanad ";
             // The query's ORDER BY decides the row order in the table passed on here. Nothing in
             // this method sorts the rows again.
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -169,10 +169,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The cheque-number test compares cheques.sho_chek. Because the join makes it equal to
             // cheks.sho_chek, either column would select the same rows.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -183,10 +183,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.bank='" + _a_SqlQuote(Bank) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -197,10 +197,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.Jari='" + _a_SqlQuote(Jari) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -217,10 +217,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Two different code tests sit side by side here: a prefix test on cheks_kol_no and a
             // full-length test on kol_no. With CheksKolNo 21 and KolNo 1101, a row with
             // cheks_kol_no 2105 and kol_no 1101 qualifies, but a row with kol_no 11010 does not.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -231,10 +231,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -244,10 +244,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -257,10 +257,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -275,10 +275,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // With CheksKolNo 21 and KolNo 11, a row with cheks_kol_no 2105 and kol_no 1190
             // qualifies, while a row with kol_no 1201 is skipped.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             // The returned reference is the table _a_G_selectReader produced from the argument, as
@@ -291,10 +291,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -304,10 +304,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiMojodCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.bank='" + _a_SqlQuote(Bank) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -320,10 +320,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Every filter value is joined into this one string, so the query text changes from
             // call to call. The fixed SELECT list and ORDER BY keep the result columns and row
             // order the same.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_SqlQuote(KolNo) + "' AND cheks.Jari='" + _a_SqlQuote(Jari) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -343,10 +343,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Apart from the status text, the conditions match the earlier all-accounts listing: a
             // two-character cheks_kol_no prefix and both inclusive date ranges, with no amount
             // test.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -356,10 +356,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiEnteghaliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND cheques.sho_chek='" + _a_SqlQuote(ShoChek) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -369,10 +369,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiEnteghaliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND cheks.bank='" + _a_SqlQuote(Bank) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -382,10 +382,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghDaryaftiEnteghaliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND cheks.Jari='" + _a_SqlQuote(Jari) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -401,10 +401,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // With CheksKolNo 21 and KolNo 1101, only rows whose cheks_kol_no starts with 21 and
             // whose kol_no is exactly 1101 are returned. They are sorted by due date and then by
             // document date.
-            var sqlS = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            var mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                        "AND (date_sanad BETWEEN '" + _a_SqlQuote(DateSnd1) + "' AND '" + _a_SqlQuote(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_SqlQuote(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_SqlQuote(DateSarresid1) + "' AND '" + _a_SqlQuote(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_SqlQuote(KolNo) + "' " +
                        "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(sqlS, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             // The table returned here has the same ten columns as every other method in this

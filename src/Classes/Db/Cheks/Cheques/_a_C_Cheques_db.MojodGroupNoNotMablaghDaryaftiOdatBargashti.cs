@@ -17,7 +17,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid," +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid," +
                         "mablagh,cheques.status_chek,sho_sanad,date_sanad" +
                         ",kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND " +
@@ -27,7 +27,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND kol_no='" + EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -36,13 +36,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND kol_no='" + EscapeSql(KolNo) + "' AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -51,13 +51,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND kol_no='" + EscapeSql(KolNo) + "' AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -66,13 +66,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND kol_no='" + EscapeSql(KolNo) + "' AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -81,13 +81,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -96,13 +96,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -111,13 +111,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -126,13 +126,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1 " +
                         " AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -145,7 +145,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad" +
                         ",kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND " +
                         "type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
@@ -153,7 +153,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "(sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' AND mojod=1 ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -162,13 +162,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -177,13 +177,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -192,13 +192,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -207,13 +207,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND kol_no='" + EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -222,13 +222,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND kol_no='" + EscapeSql(KolNo) + "' AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -237,13 +237,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND kol_no='" + EscapeSql(KolNo) + "' AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -252,13 +252,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND kol_no='" + EscapeSql(KolNo) + "' AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -267,13 +267,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -282,13 +282,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -297,13 +297,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -312,13 +312,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' " +
                         " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSql(KolNo) + "' AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -331,7 +331,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad" +
                         ",kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                         "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND " +
                         "type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
@@ -339,7 +339,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         "(sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=1 ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -348,13 +348,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=1 AND cheques.sho_chek='" + EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -363,13 +363,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=1 AND cheks.bank='" + EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -378,13 +378,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         (string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string req = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek" +
                         " AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSql(DateSnd1) + "' AND '" + EscapeSql(DateSnd2) + "') " +
                         "AND SUBSTRING(cheks_kol_no,1,2)='" + EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSql(DateSarresid1) + "' AND '" + EscapeSql(DateSarresid2) + "') AND " +
                         "cheks.status_chek='وصول' AND cheques.status_chek='وصول' " +
                         " AND mojod=1 AND cheks.Jari='" + EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(req, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -33,13 +33,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // single document date, and a lower bound above the upper bound returns no rows.
             // SUBSTRING(cheks_kol_no,1,2) takes the first two characters, so cheks_kol_no '1103'
             // matches CheksKolNo '11', while a CheksKolNo of any other length never matches.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
             // The query and the caller's table go to _a_G_selectReader, and the parameter is
             // rebound to whatever comes back. Because myTable is passed by value, the caller's own
             // variable is not reassigned, so callers must use the returned DataTable.
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Close runs on the same instance that ran the read, and only after the read has
             // returned. Swapping the two steps would read through an object that is already
             // closed.
@@ -60,13 +60,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The output column kol_onv is built as kol_onv + '/' + cheks_kol_onv, so the values
             // 'A' and 'B' appear as 'A/B'. The alias reuses the name kol_onv for the joined text.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             // Each method assigns _o_cmd before using it, so no method depends on an earlier call
             // of another and they can run in any order. They share that one field, so they run one
             // at a time.
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeHesabShoChek
@@ -82,10 +82,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // _a_EscapeSql doubles any apostrophe inside Bank, so it stays part of the literal
             // instead of ending it early and changing the rest of the WHERE clause.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeHesabBank
@@ -100,10 +100,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Rows are sorted by sarresid first, and date_sanad breaks ties between cheques that
             // have the same sarresid value.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeHesabJari
@@ -121,10 +121,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Apart from the SUBSTRING on kol_no, this text matches the exact-account query. A
             // change to the shared filters has to be made in every copy, or the lists will no
             // longer agree.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeGroupAllChek
@@ -142,10 +142,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Two separate two-character tests apply here, one on cheks_kol_no against CheksKolNo
             // and one on kol_no against KolNo. A row must pass both, so the two codes can be set
             // independently.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeGroupShoChek
@@ -157,10 +157,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeGroupBank
@@ -177,10 +177,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // type_chek, mojod, kol_no and the date columns are written without a table name.
             // Standard SQL rejects an unqualified name found in both joined tables, so each of
             // these must exist in only one of cheks and cheques.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiEnteghaliCodeGroupJari
@@ -205,10 +205,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The ORs are grouped in parentheses per table. Without them, AND would bind tighter
             // than OR, and the date, ledger and mojod tests would apply to only one spelling.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان')  AND mojod=1  ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanAllHesabAllChek
@@ -221,10 +221,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // There is no account filter here, so a cheque number that recurs in the joined tables
             // within the date and prefix filters can still return several rows.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanAllHesabShoChek
@@ -237,10 +237,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The bank test sits after mojod=1 and after both bracketed status groups, so it
             // narrows the rows that have already passed the status check rather than joining an OR
             // branch.
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanAllHesabBank
@@ -250,10 +250,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.Jari='" + _a_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanAllHesabJari
@@ -267,10 +267,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // passed: a two-character group code matches only a kol_no that is itself two
             // characters long.
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabAllChek
@@ -282,10 +282,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabShoChek
@@ -297,10 +297,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabBank
@@ -312,10 +312,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + _a_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabJari
@@ -329,10 +329,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Cheques out for collection in a kol_no group matched on the first two characters.
             // For example, KolNo '31' takes kol_no '3104' and '3190' but not '3310'.
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupAllChek
@@ -344,10 +344,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupShoChek
@@ -358,10 +358,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupBank
@@ -373,10 +373,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + _a_EscapeSql(KolNo) + "' AND cheks.Jari='" + _a_EscapeSql(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupJari
@@ -400,10 +400,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // tested here, and both cheks and cheques must hold it. This region has only
             // all-accounts lists, with no account or group variant.
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiOdatAllHesabAllChek
@@ -418,10 +418,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiOdatAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheques.sho_chek='" + _a_EscapeSql(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiOdatAllHesabShoChek
@@ -432,10 +432,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodGroupNoNotMablaghPardakhtiOdatAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)///كد كل پس از عمليات گروهي
         {
             _o_cmd = new _a_C_mydb();
-            string mystring =
+            string mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                  + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + _a_EscapeSql(DateSnd1) + "' AND '" + _a_EscapeSql(DateSnd2) + "') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeSql(CheksKolNo) + "'  AND (sarresid BETWEEN '" + _a_EscapeSql(DateSarresid1) + "' AND '" + _a_EscapeSql(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.bank='" + _a_EscapeSql(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(mystring, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }//End of M05040_1042_MojodGroupNoNotMablaghPardakhtiOdatAllHesabBank

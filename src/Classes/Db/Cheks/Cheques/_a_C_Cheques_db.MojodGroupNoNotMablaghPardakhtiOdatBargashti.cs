@@ -39,7 +39,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // so a cheks_kol_no of 1205 matches a CheksKolNo of 12, while a three-character
             // CheksKolNo can never match. Both BETWEEN ranges include their end points, and a
             // lower bound above the upper bound returns no rows.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -60,7 +60,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "mojod=1  AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             // The finished SQL text and the caller's table go to _a_G_selectReader, and its
             // returned table replaces myTable. That returned table is what the method hands back.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // The close is called on the same _o_cmd instance that ran the query, after the result
             // table has been obtained.
             _o_cmd._a_G_Close();
@@ -81,7 +81,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // 1205. The code-group methods further down compare only the first two characters.
             // ORDER BY sarresid, date_sanad puts cheques with the same due date in document-date
             // order.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -102,7 +102,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "mojod=1  AND kol_no='" + SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             // Same hand-off as in the other queries: text and table go in together, and the table
             // that comes back is the one returned.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -119,7 +119,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The result holds only rows for the one ShoChek value. It can still hold more than
             // one row when either table stores that number more than once, because the join pairs
             // every match.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -139,7 +139,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND kol_no='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             // The table passed in is the one filled and returned, through _a_G_selectReader.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -154,7 +154,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank test is a plain equality on the full text, so a partial bank value matches
             // nothing. The date, group and status conditions are the same as in the method above.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -174,7 +174,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             // The result comes from _a_G_selectReader, as in every query here.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -190,7 +190,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Compared with the first method in this file, this one also requires kol_no, so it
             // can only return a subset of that method's rows for the same arguments.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -209,7 +209,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheks.status_chek='عودت' AND " +
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -228,7 +228,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Two independent prefix tests apply here: cheks_kol_no must start with CheksKolNo and
             // kol_no must start with KolNo. When the two arguments name different groups, only
             // rows that pass both tests appear, which may be none.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -248,7 +248,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
             // As in the other queries, the returned table is the one passed back to the caller.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -263,7 +263,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // If the cheque exists but its kol_no starts with other characters, the query returns
             // no rows, even though the number itself matches.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -282,7 +282,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheks.status_chek='عودت' AND " +
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -297,7 +297,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank filter uses cheks.bank; the unqualified bank column in the SELECT list is
             // what the result shows.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -316,7 +316,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheks.status_chek='عودت' AND " +
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -331,7 +331,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // This is the last query of the first region. All of its filters are joined with AND,
             // so each extra argument can only shrink the result set.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -350,7 +350,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheks.status_chek='عودت' AND " +
                  "cheques.status_chek='عودت' AND " +
                  "mojod=1  AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -374,7 +374,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // from both regions have the same columns in the same order, including the composed
             // kol_onv column that joins the two names with a slash. The separate " AND " segment
             // only adds spaces to the text.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -395,7 +395,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  " AND " +
                  "mojod=1  ORDER BY sarresid,date_sanad ";
             // The filled table comes back from _a_G_selectReader and is returned unchanged.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -410,7 +410,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Without a kol_no filter, only the CheksKolNo prefix, the two date ranges and the
             // status limit which cheques this number can return.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -430,7 +430,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -445,7 +445,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank condition is appended right after mojod=1, with a single space before AND.
             // Any new condition must keep that spacing so the SQL words stay apart.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -465,7 +465,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -479,7 +479,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             // It follows the first method of the file, with only the status literal changed.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -499,7 +499,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -515,7 +515,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // This region repeats the conditions of the exact-kol_no method in the first region,
             // with the status literal on both tables changed.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -535,7 +535,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND kol_no='" + SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -549,7 +549,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Either filter on its own can exclude the cheque, so an empty result does not show
             // which condition failed.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -569,7 +569,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND kol_no='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -583,7 +583,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank literal sits before ORDER BY, so the sort by due date and then document
             // date is applied to the filtered rows only.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -603,7 +603,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -617,7 +617,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The status condition is written for both tables, so a cheque whose cheks row has
             // already changed status while its cheques row has not is left out.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -637,7 +637,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -654,7 +654,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // With both prefix tests present, a CheksKolNo of 12 and a KolNo of 34 return only
             // rows whose cheks_kol_no starts with 12 and whose kol_no starts with 34.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -674,7 +674,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -688,7 +688,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The ShoChek value is compared in full against cheques.sho_chek; it gets no prefix
             // treatment.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -708,7 +708,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -723,7 +723,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank equality is tested against the cheks side, while the status must match on
             // both sides.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -743,7 +743,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='برگشت' " +
                  " AND " +
                  "mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -757,7 +757,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // This is the last query of the second region; it matches its first-region twin except
             // for the status literal.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -778,7 +778,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  " AND " +
                  "mojod=1 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
             // The table that _a_G_selectReader returns is passed back to the caller.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -799,7 +799,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Apart from the status literal, the conditions, columns and sort order match the
             // widest query of the second region, so the same result-table layout applies.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -820,7 +820,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  " AND " +
                  "mojod=1  ORDER BY sarresid,date_sanad ";
             // The filled table is returned as in the other queries.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -835,7 +835,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The cheque number is spliced through SqlText, so an apostrophe in it is doubled
             // rather than ending the literal early.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -855,7 +855,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "cheques.status_chek='وصول' " +
                  " AND " +
                  "mojod=1 AND cheques.sho_chek='" + SqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -870,7 +870,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank filter is the only condition added to the widest query of this region; rows
             // still must carry type_chek 1 and mojod 1.
-            string val1 = "SELECT " +
+            string mySql = "SELECT " +
                  "cheks.sho_chek," +
                  "bank," +
                  "shobe," +
@@ -892,7 +892,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "mojod=1 AND cheks.bank='" + SqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
             // _a_G_selectReader receives the finished text and the caller's table, and the result
             // it returns replaces myTable.
-            myTable = _o_cmd._a_G_selectReader(val1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             // Returning the table is the only way results reach the caller; the method does not
             // keep it in any member.

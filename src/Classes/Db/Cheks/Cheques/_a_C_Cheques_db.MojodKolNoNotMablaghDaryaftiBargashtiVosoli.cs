@@ -45,7 +45,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // the name kol_onv, so 'A' and 'B' come back as 'A/B'. BETWEEN includes both ends:
             // with bounds 'a' and 'c', a date_sanad of 'a' or 'c' is kept, and if the first bound
             // sorts after the second, nothing matches.
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -55,7 +55,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // This method returns the DataTable handed back by _a_G_selectReader, so callers
             // should use the returned table rather than assume the one they passed in was filled.
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs on the same _o_cmd that performed the read, after the rows are already in
             // myTable.
             _o_cmd._a_G_Close();
@@ -70,7 +70,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -78,7 +78,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -90,7 +90,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -98,7 +98,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -110,7 +110,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -118,7 +118,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -132,7 +132,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -140,7 +140,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -153,7 +153,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -161,7 +161,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -173,7 +173,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -181,7 +181,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -193,7 +193,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -201,7 +201,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -217,7 +217,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // SUBSTRING positions start at 1, so SUBSTRING(kol_no,1,2) reads the first two
             // characters of kol_no.
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -225,7 +225,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -237,7 +237,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -245,7 +245,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -256,7 +256,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -264,7 +264,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -276,7 +276,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiBargashtiCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -284,7 +284,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -298,7 +298,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -306,7 +306,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=1 ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -318,7 +318,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -326,7 +326,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -338,7 +338,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -346,7 +346,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -359,7 +359,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -367,7 +367,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -380,7 +380,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -388,7 +388,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -399,7 +399,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -407,7 +407,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -418,7 +418,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -426,7 +426,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -438,7 +438,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -446,7 +446,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND kol_no='" + EscapeSqlLiteral(KolNo) + "' AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -459,7 +459,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -467,7 +467,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -478,7 +478,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -486,7 +486,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -497,7 +497,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -505,7 +505,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -518,7 +518,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiVosoliCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Select = "" +
+            string mySql = "" +
                             "SELECT " +
                             "cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek " +
                             "FROM cheks,cheques " +
@@ -526,7 +526,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                             + EscapeSqlLiteral(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad " +
                             "";
 
-            myTable = _o_cmd._a_G_selectReader(Select, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -45,10 +45,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Arabic code point), so rows typed with either form match; cheks and cheques must
             // each carry one of the two forms. ORDER BY sarresid,date_sanad sorts by due date and
             // breaks ties by document date.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان')  AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان')  AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 ORDER BY sarresid,date_sanad ";
             // The table the reader returns is assigned back to myTable and returned, so callers
             // should use the return value rather than rely on the argument they passed.
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs only after the read completes; if _a_G_selectReader throws, this line is
             // skipped and the exception reaches the caller.
             _o_cmd._a_G_Close();
@@ -67,8 +67,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new DB._a_C_mydb();
             // ShoChek is compared as a quoted string, so the match is exact equality with the
             // stored value as the database compares it, with no partial matching.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1 AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
 
@@ -84,8 +84,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new DB._a_C_mydb();
             // The bank filter is appended after mojod=1; all earlier conditions still apply, so a
             // bank with no in-progress cheques in the ranges returns an empty table.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -99,8 +99,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Jari is the only column name here written with a capital letter; this is the column
             // the bank-filter variant's sibling uses for the same purpose in the returned-status
             // methods too.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -115,8 +115,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new DB._a_C_mydb();
             // kol_no is left unqualified, so it must exist in only one of the two joined tables
             // for the database to accept the query.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -130,8 +130,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new DB._a_C_mydb();
             // Filters are joined with AND, so adding kol_no and sho_chek together can only shrink
             // the result compared with either filter alone.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -143,8 +143,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiDarjaryanCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -155,8 +155,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiDarjaryanCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -173,8 +173,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SUBSTRING starts counting at 1, so positions 1 and 2 are the first two characters; a
             // kol_no with only one character gives a one-character result that never equals a
             // two-character KolNo.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -186,8 +186,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiDarjaryanCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -198,8 +198,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiDarjaryanCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -210,8 +210,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiDarjaryanCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -229,8 +229,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The column list, join, date ranges, account filter and sort are identical to the
             // in-progress queries, so the returned DataTable has the same shape and can be bound
             // to the same grid.
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت'  AND cheques.status_chek='عودت' AND mojod=1 ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت'  AND cheques.status_chek='عودت' AND mojod=1 ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -241,8 +241,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -253,8 +253,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -265,8 +265,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -278,8 +278,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -290,8 +290,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -302,8 +302,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -314,8 +314,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND kol_no='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -328,8 +328,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -340,8 +340,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlValue(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -352,8 +352,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.bank='" + EscapeSqlValue(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -365,8 +365,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghDaryaftiOdatCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new DB._a_C_mydb();
-            string cmd = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlValue(DateSnd1) + "' AND '" + EscapeSqlValue(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlValue(CheksKolNo) + "'  AND (sarresid BETWEEN '" + EscapeSqlValue(DateSarresid1) + "' AND '" + EscapeSqlValue(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=1  AND SUBSTRING(kol_no,1,2)='" + EscapeSqlValue(KolNo) + "' AND cheks.Jari='" + EscapeSqlValue(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

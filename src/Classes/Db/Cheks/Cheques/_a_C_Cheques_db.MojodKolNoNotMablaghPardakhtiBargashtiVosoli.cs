@@ -48,7 +48,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // becomes ambiguous. kol_onv and cheks_kol_onv are joined with a slash and returned
             // under the name kol_onv, so 'A' and 'B' arrive as 'A/B'. type_chek=1 and mojod=1 are
             // fixed in every query here.
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -59,7 +59,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " ORDER BY sarresid,date_sanad ";
             // The caller's reference is overwritten with what _a_G_selectReader returns, and that
             // value is what this method hands back, so callers read results from the return value.
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // If the read throws, execution leaves the method before this line and the exception
             // reaches the caller.
             _o_cmd._a_G_Close();
@@ -75,7 +75,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -84,7 +84,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -96,7 +96,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -105,7 +105,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -117,7 +117,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -126,7 +126,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND cheks.Jari='" + EscapeMojodValue(Jari) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -142,7 +142,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -151,7 +151,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -164,7 +164,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -173,7 +173,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -185,7 +185,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -194,7 +194,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -206,7 +206,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -215,7 +215,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheks.Jari='" + EscapeMojodValue(Jari) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -232,7 +232,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -241,7 +241,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -254,7 +254,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -263,7 +263,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -276,7 +276,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -285,7 +285,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='برگشت' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -298,7 +298,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiBargashtiCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -308,7 +308,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' " +
                          " AND cheks.Jari='" + EscapeMojodValue(Jari) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -325,7 +325,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -334,7 +334,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -347,7 +347,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -356,7 +356,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -369,7 +369,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -378,7 +378,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -392,7 +392,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -401,7 +401,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND cheks.Jari='" + EscapeMojodValue(Jari) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -417,7 +417,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -426,7 +426,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -439,7 +439,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -448,7 +448,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -460,7 +460,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -469,7 +469,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -481,7 +481,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -490,7 +490,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND kol_no='" + EscapeMojodValue(KolNo) + "' AND cheks.Jari='" + EscapeMojodValue(Jari) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -506,7 +506,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -515,7 +515,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -528,7 +528,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -537,7 +537,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' AND cheques.sho_chek='" + EscapeMojodValue(ShoChek) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -550,7 +550,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -559,7 +559,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " AND cheques.status_chek='وصول' " +
                          " AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeMojodValue(KolNo) + "' AND cheks.bank='" + EscapeMojodValue(Bank) + "' " +
                          " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -573,7 +573,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodKolNoNotMablaghPardakhtiVosoliCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string cmd = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
+            string mySql = " SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek" +
                          " FROM cheks,cheques " +
                          " WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                          " AND (date_sanad BETWEEN '" + EscapeMojodValue(DateSnd1) + "' AND '" + EscapeMojodValue(DateSnd2) + "')" +
@@ -585,7 +585,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                          " ORDER BY sarresid,date_sanad ";
             // Every method ends with this read-then-close pair on the _o_cmd it created at its
             // start, and an added query method follows the same order.
-            myTable = _o_cmd._a_G_selectReader(cmd, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

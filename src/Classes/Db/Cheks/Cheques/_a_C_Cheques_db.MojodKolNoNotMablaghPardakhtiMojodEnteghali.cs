@@ -34,7 +34,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // If DateSnd1 sorts after DateSnd2, or DateSarresid1 after DateSarresid2, the range is
             // empty and no rows come back. The status literal must match on cheks and on cheques
             // alike, so a cheque whose two rows disagree is left out.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -56,7 +56,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The finished string and myTable go to _a_G_selectReader, and whatever it returns
             // replaces myTable, so callers should keep the returned reference.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Closing comes only after the read has returned, so the rows are already in the table
             // when _o_cmd is closed.
             _o_cmd._a_G_Close();
@@ -73,7 +73,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The column at position 8 joins kol_onv, a slash and cheks_kol_onv under the name
             // kol_onv, so values A and B show as A/B in a single column.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -96,7 +96,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The result is returned as read. A ShoChek that matches no row under these conditions
             // gives a table with zero rows.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -111,7 +111,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The SQL text is rebuilt from nothing on every call, so no filter from an earlier
             // call carries over into this one.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -134,7 +134,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // myTable is overwritten with the read's result before _a_G_Close runs, and that same
             // reference is what the caller receives.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -149,7 +149,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The column positions noted beside the SELECT list are identical in all twenty-four
             // methods, so code that reads columns by index can treat every result alike. Changing
             // the list in one method breaks that match.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -172,7 +172,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The query runs once per call, its rows land in the returned table, and _a_G_Close
             // follows at once.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -190,7 +190,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // kol_no is compared as a whole string, so KolNo 12 matches a kol_no of exactly 12 and
             // not 1203. The CodeGroup methods further down use a prefix test for that wider match.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -213,7 +213,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // As in every method here, the _o_cmd created at the top of this call serves both this
             // read and the close that follows.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -227,7 +227,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Every added condition is joined with AND, so each extra argument can only shrink the
             // result of the CodeHesab all-cheque query, never widen it.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -251,7 +251,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The read and close follow the same order as in every other method, and the returned
             // table holds only rows meeting all nine conditions.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -265,7 +265,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Each string piece ends with a space or a closing parenthesis before the next
             // keyword. A piece without its trailing space would glue onto the following AND and
             // break the statement.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -289,7 +289,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The sorted rows come back in the table returned by _a_G_selectReader, and that table
             // is returned unchanged after _a_G_Close.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -302,7 +302,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Apart from the last condition, the WHERE clause matches the CodeHesab Bank method
             // above word for word.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -326,7 +326,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The table returned here lists only rows whose Jari matches, even though Jari itself
             // is not among the returned columns.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -343,7 +343,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Apart from the prefix test, the conditions are those of the all-account method that
             // opens this group.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -365,7 +365,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "'  " +
                                  "ORDER BY sarresid,date_sanad ";
             // The read result replaces myTable before the close, as in every other method.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -379,7 +379,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The prefix comparison sits before the cheque-number test in the AND chain. Since all
             // conditions must hold, their order in the string does not change which rows return.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -403,7 +403,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // Zero rows come back when the cheque exists but its kol_no starts with another two
             // characters.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -416,7 +416,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The status literal, type_chek and mojod tests are fixed in the text and take no
             // argument, so every call of this method applies them.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -440,7 +440,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The table comes back after _a_G_Close has run on the _o_cmd made at the start of
             // this call.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -453,7 +453,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // KolNo is escaped before the prefix comparison like every other text argument, so a
             // quote inside it cannot end the literal early.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -477,7 +477,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // As elsewhere, the returned reference is whatever _a_G_selectReader produced for this
             // query.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -495,7 +495,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Column list, join, type_chek, cheks_kol_no, both date ranges and mojod are the same
             // as in the first group, so results of the two groups can be laid side by side column
             // for column.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -516,7 +516,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "mojod=1  " +
                                  "ORDER BY sarresid,date_sanad ";
             // The read runs once on the new _o_cmd, and its table replaces the one passed in.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // The close follows the read directly, leaving no open state in _o_cmd for the next
             // call, which creates its own instance anyway.
             _o_cmd._a_G_Close();
@@ -532,7 +532,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The status is tested on cheques.status_chek more than once; all tests compare with
             // the same literal, so together they have the effect of one.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -556,7 +556,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // A cheque that holds the first group's status instead comes back as an empty table
             // here.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -568,7 +568,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Because the status tests are all ANDed with one literal, they keep exactly the rows
             // a single test on each table would keep.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -592,7 +592,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The rows, ordered by sarresid and then date_sanad, reach the caller through the
             // returned table.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -604,7 +604,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Only Jari is added to the all-account conditions of this group, so rows for every
             // kol_no under CheksKolNo remain eligible.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -628,7 +628,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // As with every method, the result depends only on the arguments of this call; nothing
             // else in the class feeds the query text.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -644,7 +644,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // With KolNo 12, a row whose kol_no is 1203 is not returned here; the CodeGroup
             // variant of this group would return it.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -667,7 +667,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "kol_no='" + EscapeSqlText(KolNo) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // The table returned by the read is handed back unchanged.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -680,7 +680,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The cheque-number test is the last AND in the chain, placed right before ORDER BY,
             // which keeps the sort by sarresid then date_sanad.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -704,7 +704,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // The read fills the returned table, and _a_G_Close follows.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -717,7 +717,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The bank test names cheks.bank explicitly, which ties the filter to the cheks side
             // of the join.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -741,7 +741,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "cheks.bank='" + EscapeSqlText(Bank) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // The read fills the returned table, and _a_G_Close follows it as in every method.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -753,7 +753,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // KolNo, Jari and CheksKolNo each pass through EscapeSqlText before being quoted, like
             // all the date bounds.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -777,7 +777,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "cheks.Jari='" + EscapeSqlText(Jari) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // The result table is returned as produced by the read.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -794,7 +794,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // a kol_no that is itself one character long.
             _o_cmd = new _a_C_mydb();
             // Apart from the prefix, this is the second group's all-account query.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -817,7 +817,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // Rows come back sorted by due date with date_sanad breaking ties.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -829,7 +829,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // Mixed-case AND and and appear in the string; SQL keywords are case-insensitive, so
             // they read the same.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -854,7 +854,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // An empty table results when the cheque's kol_no falls outside the group or its
             // status is not this group's literal.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -867,7 +867,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // All three status tests compare with the same literal, so rows pass or fail them
             // together.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -891,7 +891,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "cheks.bank='" + EscapeSqlText(Bank) + "' " +
                                  "ORDER BY sarresid,date_sanad ";
             // The read replaces myTable, and the close follows before the return.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -904,7 +904,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
             // The join here is the same implicit inner join as in every method, so a cheque number
             // missing from either table never appears.
-            string _SQLComm = "SELECT cheks.sho_chek," +//0
+            string mySql = "SELECT cheks.sho_chek," +//0
                                "bank," +//1
                                "shobe," +//2
                                "sarresid," +//3
@@ -929,7 +929,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                                  "ORDER BY sarresid,date_sanad ";
             // The table returned here is the last product of this pattern: one new _o_cmd, one
             // read, one close.
-            myTable = _o_cmd._a_G_selectReader(_SQLComm, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

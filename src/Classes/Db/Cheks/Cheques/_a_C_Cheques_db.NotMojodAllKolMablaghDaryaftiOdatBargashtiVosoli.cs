@@ -13,7 +13,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -25,7 +25,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND kol_no='" + _a_G_SqlText(KolNo) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -36,7 +36,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -49,7 +49,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -57,7 +57,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -70,7 +70,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
                  "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -78,7 +78,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -91,7 +91,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
                  "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -102,7 +102,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -114,7 +114,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -125,7 +125,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -138,7 +138,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -146,7 +146,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -159,7 +159,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
                  "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -167,7 +167,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiOdatCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -180,7 +180,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
                  "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -192,7 +192,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -204,7 +204,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -215,7 +215,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -228,14 +228,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -247,14 +247,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND mojod=0 " +
                  "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -266,7 +266,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND mojod=0 " +
                  "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -277,7 +277,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -289,7 +289,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND mojod=0 " +
                  "AND kol_no='" + _a_G_SqlText(KolNo) + "' " +
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -300,7 +300,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -314,7 +314,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -322,7 +322,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -336,7 +336,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -344,7 +344,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -358,7 +358,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -369,7 +369,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -382,7 +382,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                  "AND SUBSTRING(kol_no,1,2)='" + _a_G_SqlText(KolNo) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -393,7 +393,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -407,14 +407,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -428,14 +428,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiBargashtiCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -449,7 +449,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -461,7 +461,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiVosoliAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -473,7 +473,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
 
                "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -484,7 +484,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiVosoliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -497,14 +497,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND cheques.sho_chek='" + _a_G_SqlText(ShoChek) + "' " +
 
                  "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiVosoliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -517,14 +517,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND cheks.bank='" + _a_G_SqlText(Bank) + "' " +
 
                  "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiVosoliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -537,7 +537,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND cheks.Jari='" + _a_G_SqlText(Jari) + "' " +
 
                  "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -548,7 +548,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodAllKolMablaghDaryaftiVosoliCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, double Mablagh, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques " +
                "WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " +
 
@@ -561,7 +561,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                "AND kol_no='" + _a_G_SqlText(KolNo) + "' " +
 
                  "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -38,7 +38,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // pins both. For example, KolNo '1105' and ShoChek '778812' return only joined rows of
             // cheque 778812 posted to 1105. Mablagh is tested with =, not a range, so the amount
             // must match exactly.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -56,7 +56,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Passes the SQL text and the caller's table to _a_G_selectReader. Whatever table
             // comes back replaces the local reference and is what gets returned, so callers should
             // use the return value rather than rely on the object they passed in.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs only after the reader call has returned, and once per query, so each method
             // closes the helper it created itself.
             _o_cmd._a_G_Close();
@@ -76,7 +76,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // through cheks.bank instead of a cheque number. The bank is compared with =, so a
             // partial bank name matches nothing. Both date windows use BETWEEN, which includes
             // both bounds: a cheque dated exactly on DateSnd1 or DateSnd2 is kept.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -93,7 +93,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " ORDER BY sarresid,date_sanad ";
             // The reader receives the escaped SQL. Mablagh is not escaped because it is numeric
             // and is appended directly.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             // Returns the table produced for the bank filter, in the same sarresid, date_sanad
             // order as the other queries.
@@ -110,7 +110,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Received, collected cheques for one exact account code and one Jari value. The
             // cheque number and bank are left open, so every cheque of that account with that Jari
             // value in the amount and date windows is listed.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -127,7 +127,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " ORDER BY sarresid,date_sanad ";
             // The Jari query is handed to the reader in the same way as the other queries,
             // together with the table supplied by the caller.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -144,7 +144,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // from 1 as SQL Server does. KolNo '11' therefore matches codes such as '1105' and
             // '1120'. A KolNo of any other length can never equal that two-character piece and
             // returns no rows. No cheque, bank or Jari filter is added here.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -160,7 +160,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " ORDER BY sarresid,date_sanad ";
             // The group query runs through the same reader and table as the exact-code queries, so
             // the result has the same columns.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -175,7 +175,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Combines the two-character group prefix with a single cheque number. Because the
             // cheque number already pins the row, the group test only confirms that the cheque's
             // account code starts with KolNo; if it does not, the table comes back empty.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -191,7 +191,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the group-and-cheque filter into the caller's table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -206,7 +206,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Lists all collected received cheques of one bank whose account code starts with the
             // two given characters. The bank name must match exactly, while the account code needs
             // to match only at its start.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -222,7 +222,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.bank='" + EscapeSqlText(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Hands the group-and-bank SQL to the reader.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -236,7 +236,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Uses the two-character group prefix with an exact Jari value and is otherwise
             // identical to the group-and-bank query above. Both status tests must hold, so a
             // cheque whose status differs between cheks and cheques is not listed.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -252,7 +252,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.Jari='" + EscapeSqlText(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the group-and-Jari filter into the table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -274,7 +274,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // pair of rows gives its own output row. The label column joins two names, e.g. 'Cash'
             // and 'Bank' give 'Cash/Bank'. Under SQL Server's default settings, a NULL in either
             // part makes the whole label NULL.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -289,7 +289,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " ORDER BY sarresid,date_sanad ";
             // The unfiltered issued query can return the most rows of any query here, all into the
             // one table passed in.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             // Returns the issued cheques, earliest due date first.
             return myTable;
@@ -304,7 +304,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // appended with the invariant culture's double-to-string conversion, so 2500000 appears in the
             // SQL as 2500000 and is compared with = against mablagh. A wrong amount returns an
             // empty table even when the cheque number exists.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -319,7 +319,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the single issued cheque into the table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -331,7 +331,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Issued cheques of one bank across all accounts. The bank test is on cheks.bank, so
             // the bank stored with the cheks row decides whether the cheque is included.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -346,7 +346,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.bank='" + EscapeSqlText(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Hands the issued-by-bank SQL to the reader.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -358,7 +358,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Issued cheques with one exact Jari value across all accounts. A null Jari becomes
             // Jari='' and matches only empty values.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -373,7 +373,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.Jari='" + EscapeSqlText(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the issued-by-Jari filter into the table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -387,7 +387,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Issued cheques for one exact account code. kol_no must equal KolNo in full, unlike
             // the group queries further down that compare only its first two characters. For
             // example, KolNo '11' here matches only the code '11', not '1105'.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -402,7 +402,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlText(KolNo) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the exact-account query into the caller's table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -415,7 +415,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Exact account code plus one cheque number. Both must agree with the joined row, so a
             // cheque number that exists under another account returns nothing.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -430,7 +430,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlText(KolNo) + "'" +
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -443,7 +443,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Exact account code plus exact bank, which gives all issued cheques of that account
             // drawn on that bank within the amount and date windows.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -459,7 +459,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.bank='" + EscapeSqlText(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Closes the helper after the account-and-bank rows have been read.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -472,7 +472,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Exact account code plus exact Jari value. This is the issued counterpart of the
             // received account-and-Jari query, and only type_chek and the status literal differ.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -488,7 +488,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.Jari='" + EscapeSqlText(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the account-and-Jari filter.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -502,7 +502,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Issued cheques for a two-character account group. With KolNo '21', codes '2101' and
             // '2199' both qualify, and KolNo '2101' matches nothing because it is longer than the
             // two characters compared.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -517,7 +517,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the issued group query into the table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -530,7 +530,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Group prefix plus one cheque number for issued cheques. The result is that cheque's
             // joined rows when its code starts with KolNo, and an empty table otherwise.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -545,7 +545,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "'" +
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -558,7 +558,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Group prefix plus exact bank for issued cheques. The account test is by prefix and
             // the bank test is by equality.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -574,7 +574,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.bank='" + EscapeSqlText(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Closes the helper after the group-and-bank rows have been read.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -587,7 +587,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Group prefix plus exact Jari value for issued cheques. This completes the set of
             // group variants for this status.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -603,7 +603,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.Jari='" + EscapeSqlText(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the group-and-Jari filter into the table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -618,7 +618,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // literal on the two status_chek tests separates the two sets, so editing that literal
             // moves cheques from one list to the other. No account, bank or cheque filter is
             // applied.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -632,7 +632,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the transferred cheques into the caller's table.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -643,7 +643,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Transferred cheques narrowed to one cheque number across all accounts. The cheque
             // must carry the transferred status in both tables to appear.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -659,7 +659,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the single transferred cheque.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -670,7 +670,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             // Transferred cheques of one bank across all accounts, matched exactly on cheks.bank.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -685,7 +685,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheks.bank='" + EscapeSqlText(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -696,7 +696,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             // Transferred cheques with one exact Jari value across all accounts.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -712,7 +712,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.Jari='" + EscapeSqlText(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the transferred-by-Jari filter.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -725,7 +725,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Transferred cheques for one exact account code, compared in full rather than by its
             // two-character group prefix.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -741,7 +741,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlText(KolNo) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Reads the rows for the transferred exact-account query.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -755,7 +755,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Exact account code plus one cheque number for transferred cheques. Every condition
             // must hold together, so a mismatch in amount, either date window, status, account or
             // number gives an empty table.
-            var _a_L_this_sql =
+            var mySql =
                 "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv'" +
                  ",sharh_chek" +
                 " FROM cheks,cheques" +
@@ -772,7 +772,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
             // Passes the SQL to the reader as the last step before closing.
-            myTable = _o_cmd._a_G_selectReader(_a_L_this_sql, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             // Returns the table for the final query, ordered like all the others by sarresid and
             // then date_sanad.

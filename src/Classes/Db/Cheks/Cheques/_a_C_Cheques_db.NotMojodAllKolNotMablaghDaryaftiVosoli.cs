@@ -35,7 +35,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // matches KolNo '11', but a three-character KolNo such as '110' never matches. kol_onv
             // and cheks_kol_onv are joined with a slash into one column that keeps the name
             // kol_onv, e.g. 'A' and 'B' give 'A/B'.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
@@ -43,7 +43,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         + "ORDER BY sarresid,date_sanad ";
             // The method returns what the reader returns, not necessarily the DataTable passed in,
             // so callers should use the return value.
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs only after the reader has returned its result, so the query completes before
             // the helper is closed.
             _o_cmd._a_G_Close();
@@ -64,7 +64,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // BETWEEN includes both bounds. If DateSarresid1 and DateSarresid2 are the same date,
             // only cheques due on that date are listed. If a first bound is greater than its
             // second, that range matches nothing and the table comes back with no rows.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
@@ -72,7 +72,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         + "ORDER BY sarresid,date_sanad ";
             // The caller's table goes in and the reader's table comes out. Nothing in this method
             // checks whether any rows were found.
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -93,13 +93,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             // Rows are ordered by sarresid first. Cheques due on the same day then follow
             // date_sanad order. Rows equal on both keys have no fixed order between them.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=0 "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -117,13 +117,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             // The ShoChek literal is compared as text. A value with extra spaces or a different
             // form from the stored number matches nothing.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -138,13 +138,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -159,13 +159,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.Jari='" + SqlText(Jari) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -183,13 +183,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             // The status must be 'وصول' in both joined tables. A cheque marked that way in only
             // one of them is not reported.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -205,13 +205,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -226,13 +226,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -247,13 +247,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -270,13 +270,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -291,13 +291,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -312,13 +312,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -333,13 +333,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -362,13 +362,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Only the type_chek value and the status literal differ from the received queries. A
             // change to the select list or ordering has to be repeated in every method to keep the
             // reports' columns and order consistent.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور' AND cheques.status_chek='صدور'  AND mojod=0  "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -383,13 +383,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -404,13 +404,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -425,13 +425,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.Jari='" + SqlText(Jari) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -446,13 +446,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -467,13 +467,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -488,13 +488,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -509,13 +509,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -531,13 +531,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -552,13 +552,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -573,13 +573,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
 
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
                         + "AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' "
                         + "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 
@@ -597,7 +597,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The prefix comparison and the Jari comparison both use text inserted through
             // SqlText. A quote inside either value is doubled, so it is matched literally rather
             // than ending the string.
-            string Qry1 = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek "
                         + "FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 "
                         + "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') "
                         + "AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' AND '" + SqlText(DateSarresid2) + "') "
@@ -605,7 +605,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                         + "ORDER BY sarresid,date_sanad ";
             // The result is returned unchanged. Empty results come back as whatever table the
             // reader produced for no rows.
-            myTable = _o_cmd._a_G_selectReader(Qry1, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
 

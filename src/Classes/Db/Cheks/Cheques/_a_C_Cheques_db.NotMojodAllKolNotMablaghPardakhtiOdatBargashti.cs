@@ -33,10 +33,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // so a row whose two status_chek values differ is left out. kol_onv and cheks_kol_onv
             // are joined with a slash, so 'A' and 'B' become 'A/B', and the result replaces
             // kol_onv in the result set.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // Close is called only after _a_G_selectReader has returned the filled table, so the
             // rows are already in myTable when the connection ends.
@@ -55,10 +55,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The bank value is escaped, so a name containing a quote, such as a'b, reaches the
             // SQL as a''b and stays inside its literal.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // Closing here pairs with the wrapper created at the top of this method.
             _o_cmd._a_G_Close();
@@ -74,10 +74,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The Jari literal is an exact match: no wildcard or prefix test is applied, unlike
             // the CodeGroup methods.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -92,10 +92,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // kol_no='…' is a full-string equality, so KolNo must be the whole account number. The
             // CodeGroup methods compare only the first two characters instead.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // The read has already completed when Close runs, so myTable holds the rows that are
             // returned.
@@ -112,10 +112,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The two extra filters are joined by AND after mojod=0. Both values are escaped
             // separately.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -129,10 +129,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // cheks.bank is qualified here, but kol_no is not; the same kol_no test appears
             // unqualified in every method.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -147,10 +147,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Rows come back sorted by sarresid and then date_sanad, so cheques with the same due
             // date are ordered by document date.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -166,10 +166,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SQL SUBSTRING counts from 1, so SUBSTRING(kol_no,1,2) of '1203' is '12', which
             // matches KolNo '12'. A KolNo longer than two characters can never equal a
             // two-character result, so it returns no rows.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // The read completes before Close, as in every method in this file.
             _o_cmd._a_G_Close();
@@ -185,10 +185,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The group prefix and the cheque number must both match. For example, group '12' and
             // a cheque posted to '3401' gives no row.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -202,10 +202,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Only the first two characters of kol_no are compared with KolNo; the bank must match
             // cheks.bank exactly.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -219,10 +219,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // As in the other CodeGroup queries, KolNo is compared with the two-character prefix
             // of kol_no and must itself be two characters to match anything.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -238,10 +238,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Only the two date ranges, the status literal, type_chek and mojod limit this query,
             // so its result contains the rows of every narrower Bargashti method with the same
             // dates.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0  ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0  ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // A new wrapper is created and closed within this call, so nothing stays open between
             // calls.
@@ -257,10 +257,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The cheque number is compared on cheques.sho_chek after escaping. A null value adds
             // nothing between the quotes, because C# concatenation treats null as empty text.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -274,10 +274,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The status literal differs from the Odat queries, but the selected columns, join and
             // ordering are the same, so callers get the same table shape.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -290,10 +290,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
 
             // Jari is matched exactly on the cheks side of the join after quote escaping.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -307,10 +307,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Unlike the CodeGroup queries, kol_no must equal KolNo in full, so '12' will not
             // match an account stored as '1203'.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -325,10 +325,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Each caller value is escaped before it is concatenated, so a quote inside one value
             // cannot end its literal early.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -342,10 +342,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The ORDER BY is the same as in every other method, so switching between methods does
             // not change the sort.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -359,10 +359,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Both extra conditions are exact equalities joined by AND after the fixed status and
             // mojod tests.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -377,10 +377,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // SUBSTRING(kol_no,1,2) of '3405' is '34', so KolNo '34' selects every account
             // starting with those two characters.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -393,10 +393,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
 
             // Prefix test on kol_no plus exact test on cheques.sho_chek; both must hold.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -410,10 +410,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Bank is matched in full on cheks.bank, while the account is matched only on its
             // two-character prefix.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -427,10 +427,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Same prefix rule as the other CodeGroup queries, combined with an exact cheks.Jari
             // match.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscNotMojodPardakhti(KolNo) + "' AND cheks.Jari='" + EscNotMojodPardakhti(Jari) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -444,10 +444,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Only the status literal separates this query from the unfiltered Bargashti one; the
             // join, columns and ordering are the same.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0  ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0  ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // Close follows the completed read, and the filled table is returned to the caller.
             _o_cmd._a_G_Close();
@@ -462,10 +462,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The cheque number is escaped and compared on cheques.sho_chek, as in the other
             // ShoChek methods.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + EscNotMojodPardakhti(ShoChek) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             _o_cmd._a_G_Close();
             return myTable;
@@ -478,10 +478,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new _a_C_mydb();
 
             // The bank value is escaped and matched exactly on cheks.bank.
-            string _q = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND (date_sanad BETWEEN '" + EscNotMojodPardakhti(DateSnd1) + "' AND '" + EscNotMojodPardakhti(DateSnd2) + "') AND (sarresid BETWEEN '" + EscNotMojodPardakhti(DateSarresid1) + "' AND '" + EscNotMojodPardakhti(DateSarresid2) + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + EscNotMojodPardakhti(Bank) + "' ORDER BY sarresid,date_sanad ";
 
             // execute query
-            myTable = _o_cmd._a_G_selectReader(_q, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
 
             // The wrapper created at the start of this method is closed here once the rows are in
             // myTable.

@@ -33,13 +33,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // instance an earlier query left there. The read and the close below both use this
             // same instance.
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // The comma join with cheks.sho_chek=cheques.sho_chek pairs rows by cheque number, so
             // a number held in several rows of either table yields one result row per pair. The
             // computed column joins kol_onv and cheks_kol_onv with a slash: values 'A' and 'B'
             // give 'A/B'. The quoted name after the expression makes this column reach the table
             // as kol_onv.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
@@ -48,7 +48,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                      "ORDER BY sarresid,date_sanad ";
             // Passes the query and the caller's table to _a_G_selectReader. Whatever table comes
             // back replaces myTable and becomes this method's result.
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs the close on the same _o_cmd instance after the read has returned and before
             // the table goes back to the caller.
             _o_cmd._a_G_Close();
@@ -62,19 +62,19 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // BETWEEN includes both bounds for the issue date (date_sanad) and the due date
             // (sarresid). Setting DateSnd1 equal to DateSnd2 selects a single issue day, and a
             // first bound greater than the second selects nothing. A row must fall inside both
             // ranges at once.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -85,18 +85,18 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // SQL SUBSTRING counts from 1, so SUBSTRING(cheks_kol_no,1,2) keeps the first two
             // characters. A stored '1203' becomes '12' and matches only when CheksKolNo is '12'. A
             // CheksKolNo longer than two characters, such as '1203', can never match.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -110,17 +110,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // Compared with the exact-code methods above, only the kol_no condition changes. The
             // in-progress status must still appear, in either spelling, in both cheks and cheques.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -132,18 +132,18 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // Every condition is joined with AND, so a cheque whose number matches is still
             // dropped if its issue date, due date, group prefix or status falls outside the other
             // conditions.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -154,15 +154,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -173,15 +173,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiDarjaryanCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -199,17 +199,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // The query body matches the in-progress methods except for the status test. A change
             // to the column list or the ordering made in one method therefore has to be repeated
             // in all of them for the reports to stay alike.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -221,15 +221,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                  "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                  "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                  "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                      "AND cheques.sho_chek='" + SqlText(ShoChek) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -239,17 +239,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // The bank filter reads cheks.bank, so it is the cheks row of each joined pair that
             // must hold the bank value.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                      "AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -260,15 +260,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                      "AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -279,15 +279,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -298,15 +298,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -316,15 +316,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -335,15 +335,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND kol_no='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -356,17 +356,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // Both prefix tests use the same two-character cut, one on cheks_kol_no against
             // CheksKolNo and one on kol_no against KolNo. A row must pass both.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -377,15 +377,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheques.sho_chek='" + SqlText(ShoChek) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -395,15 +395,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -414,15 +414,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiOdatCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  " +
                 "AND SUBSTRING(kol_no,1,2)='" + SqlText(KolNo) + "' AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -437,16 +437,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiBargashtiAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // Sorting is by due date first, then issue date. Two cheques due on the same day
             // therefore appear with the earlier-issued one first.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0  " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -456,18 +456,18 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiBargashtiAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
+            string mySql;
             // Each status group tests a single status, and a row must carry that same status in
             // both tables. A cheque listed here therefore never also appears in the handed-back or
             // in-progress results.
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                  "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                  "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                  "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 " +
                      "AND cheques.sho_chek='" + SqlText(ShoChek) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -478,15 +478,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiBargashtiAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
                "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
                "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 " +
                      "AND cheks.bank='" + SqlText(Bank) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -497,15 +497,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodGroupNoNotMablaghPardakhtiBargashtiAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string qry;
-            qry = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
+            string mySql;
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv " +
                      "'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
               "AND (date_sanad BETWEEN '" + SqlText(DateSnd1) + "' AND '" + SqlText(DateSnd2) + "') " +
               "AND SUBSTRING(cheks_kol_no,1,2)='" + SqlText(CheksKolNo) + "'  AND (sarresid BETWEEN '" + SqlText(DateSarresid1) + "' " +
               "AND '" + SqlText(DateSarresid2) + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 " +
                      "AND cheks.Jari='" + SqlText(Jari) + "' " +
                      "ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(qry, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

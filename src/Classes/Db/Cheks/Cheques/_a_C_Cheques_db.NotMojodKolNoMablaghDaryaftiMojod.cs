@@ -38,7 +38,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // _o_cmd is reassigned on every call, so the object from the previous query is
             // replaced rather than reused, and _a_G_Close is then called on the new one.
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // The comma join with cheks.sho_chek=cheques.sho_chek acts as an inner join. A cheque
             // number with two cheques rows gives two output rows, and one with no cheques row
@@ -46,7 +46,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // differs between the two tables is left out. The kol_onv column is built as
             // kol_onv+'/'+cheks_kol_onv, so values A and B give A/B, and it is aliased back to
             // kol_onv so callers read it under that name.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
@@ -55,7 +55,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // myTable is a by-value parameter, so reassigning it here is not seen by the caller;
             // callers must use the returned table rather than the argument they passed.
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -69,19 +69,19 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // Both date ranges use BETWEEN, which includes its end points. With DateSnd1 and
             // DateSnd2 set to one value, only documents with exactly that date_sanad are returned,
             // and a first bound greater than the second returns nothing. The sarresid range
             // applies on top, so a row must fall inside both ranges.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -94,17 +94,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // ORDER BY sarresid,date_sanad puts the earliest due date first and breaks ties by
             // document date. Rows that are equal on both columns have no fixed order between them.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -118,19 +118,19 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // SUBSTRING(kol_no,1,2) is 1-based in T-SQL and takes the first two characters. With
             // KolNo 12, accounts 1201 and 1299 both match while 2112 does not. A KolNo longer than
             // two characters can never equal a two-character prefix, so it returns no rows.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -144,16 +144,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string ShoChek)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -166,15 +166,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -188,17 +188,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoNotMablaghPardakhtiVosoliCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // Each string value is wrapped in single quotes here and escaped by _a_Q_Text. A Jari
             // written as x'y therefore reaches SQL as 'x''y' and is compared as x'y.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 " +
                 "AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='وصول'" +
                 " AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -214,19 +214,19 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // account under the given cheks_kol_no is included, limited by the two date ranges,
             // the صدور status on both tables and an exact amount.
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // Mablagh is appended as an unquoted number, so the amount filter is exact equality. A
             // Mablagh of 1500000 gives mablagh=1500000 and matches only cheques of exactly that
             // amount, not 1500000.5.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "' " +
                "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                " AND cheques.status_chek='صدور' AND mojod=0 " +
                "ORDER BY sarresid,date_sanad ";
 
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -240,16 +240,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string ShoChek)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -262,15 +262,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -283,15 +283,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -305,15 +305,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -326,15 +326,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -347,15 +347,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -367,15 +367,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_Q_Text(KolNo) + "' AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -390,15 +390,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -411,15 +411,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string ShoChek)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -432,15 +432,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -452,15 +452,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiMojodCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string KolNo, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='صدور'" +
                 "  AND cheques.status_chek='صدور' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_Q_Text(KolNo) + "' AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -473,18 +473,18 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
             // Begins the انتقال listings. They keep type_chek=0 and the exact amount, but require
             // status انتقال on both tables, even though the method names carry the same
             // MablaghDaryafti part as the صدور block.
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='انتقال'" +
                 " AND cheques.status_chek='انتقال' AND mojod=0 " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -497,15 +497,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string ShoChek)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='انتقال'" +
                 " AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND cheques.sho_chek='" + _a_Q_Text(ShoChek) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -518,15 +518,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Bank)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='انتقال'" +
                 " AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND cheks.bank='" + _a_Q_Text(Bank) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;
@@ -540,15 +540,15 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public System.Data.DataTable _a_G_NotMojodKolNoMablaghDaryaftiEnteghaliAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, double Mablagh, string Jari)
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
-            string _a_Q_MyQuery;
+            string mySql;
 
-            _a_Q_MyQuery = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
+            mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 " +
                 "AND mablagh=" + Mablagh + " AND (date_sanad BETWEEN '" + _a_Q_Text(DateSnd1) + "' AND '" + _a_Q_Text(DateSnd2) + "') AND cheks_kol_no='" + _a_Q_Text(CheksKolNo) + "'  " +
                 "AND (sarresid BETWEEN '" + _a_Q_Text(DateSarresid1) + "' AND '" + _a_Q_Text(DateSarresid2) + "') AND cheks.status_chek='انتقال'" +
                 " AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=0 AND cheks.Jari='" + _a_Q_Text(Jari) + "' " +
                 "ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_a_Q_MyQuery, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
 
             return myTable;

@@ -49,12 +49,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // tables must carry the same status literal, and mojod must be 0. The amount goes in
             // unquoted, as the double's invariant-culture string form, and is matched by exact equality; for
             // example, 2500000 gives mablagh=2500000.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
 
             // The caller's table is handed to the reader, and whatever the reader returns replaces
             // the local reference. Callers should therefore use the returned table. A null myTable
             // is passed on unchanged.
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // _a_G_Close runs on the same instance that performed the read, and only after the
             // read has returned.
             _o_cmd._a_G_Close();
@@ -73,9 +73,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SUBSTRING(kol_no,1,2) keeps the first two characters, so kol_no '1103' matches a
             // KolNo of '11'. A KolNo of three or more characters can never match, because the
             // substring is at most two characters long.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -91,9 +91,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The select list uses bare column names such as bank, sarresid and mablagh. This
             // works only while each of them exists in just one of the two joined tables. sho_chek
             // and status_chek exist on both sides, which is why they carry a table prefix.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -110,9 +110,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // BETWEEN includes both bounds, so a row dated exactly DateSnd1 or DateSnd2 is kept.
             // If a first bound sorts after its second bound, no row can match and an empty result
             // comes back. The sarresid range works the same way.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0  ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0  ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -127,9 +127,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The join makes cheques.sho_chek equal cheks.sho_chek on every result row. Filtering
             // on the cheques side therefore leaves only the pairs for that one number, which is
             // more than one row if that number has several cheques rows.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -143,9 +143,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Results are ordered by sarresid first and date_sanad second. Two cheques due on the
             // same day are listed by document date, and rows tied on both have no defined order.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -160,9 +160,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // kol_onv+'/'+cheks_kol_onv joins the two titles with a slash under the alias kol_onv;
             // for example, titles A and B give A/B. With SQL Server's default null handling, a
             // NULL on either side makes the whole column NULL.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -177,9 +177,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Here kol_no is compared whole, unlike in the CodeGroup methods, so a KolNo of '11'
             // does not match kol_no '1103'. The value must be the full code.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -194,9 +194,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // All conditions are joined with AND. If the cheque number exists but belongs to a
             // different kol_no, or falls outside either date range, the method returns an empty
             // result rather than a partial match.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -210,9 +210,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The bank comparison is exact text equality on cheks.bank, applied after the same
             // status, mojod and date conditions as the other cashed-cheque methods.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -226,9 +226,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Jari is compared on cheks.Jari. A null Jari becomes the literal '' through
             // _a_EscapeLiteral and concatenation, so only rows whose Jari equals '' can match.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -244,9 +244,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Unlike the CodeHesab methods, only the first two characters of kol_no are compared.
             // A KolNo of '11' therefore matches kol_no '1103' and '1199' alike.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -260,9 +260,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The group condition and the cheque condition must both hold, so a cheque number from
             // another group gives an empty table.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='" + _a_EscapeLiteral(ShoChek) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -276,9 +276,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Besides the kol_no prefix, the amount, cheks_kol_no, both date ranges, the status on
             // both tables and mojod=0 all still apply before the bank is compared.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -293,9 +293,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The only difference from the bank variant is the final cheks.Jari comparison. The
             // select list and ordering stay the same, so the results line up column for column.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mablagh=" + Mablagh.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND cheks_kol_no='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -314,9 +314,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SUBSTRING(cheks_kol_no,1,2) makes CheksKolNo a two-character group here; for
             // example, cheks_kol_no '2105' matches '21'. In the amount-based methods above,
             // cheks_kol_no is compared whole.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -331,9 +331,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The cheque number is compared on the cheques side. Because the join already ties
             // both tables to the same number, the result holds only that cheque's pairs, and only
             // if both status columns carry the issued literal.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheques.sho_chek='"+_a_EscapeLiteral(ShoChek)+@"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheques.sho_chek='"+_a_EscapeLiteral(ShoChek)+@"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -348,9 +348,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Both date ranges still apply here. A cheque from the requested bank whose sarresid
             // falls outside DateSarresid1 to DateSarresid2 is left out even if its document date
             // matches.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -364,9 +364,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // No amount enters this query, so every issued cheque that passes the status, mojod,
             // group, date and Jari conditions is returned, whatever its mablagh.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -381,9 +381,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Two different matching rules apply in this one WHERE clause: cheks_kol_no by its
             // two-character prefix and kol_no as a whole code. A KolNo prefix such as '11' alone
             // matches nothing unless some kol_no is exactly '11'.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -397,9 +397,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // This is the narrowest issued-cheque query. It returns at most the rows for one
             // cheque number, and none if that cheque's kol_no or dates do not match.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='"+_a_EscapeLiteral(ShoChek)+@"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheques.sho_chek='"+_a_EscapeLiteral(ShoChek)+@"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -413,9 +413,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // Sorting by sarresid then date_sanad puts the bank's cheques in due-date order, with
             // document date breaking ties on the same due date.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.bank='" + _a_EscapeLiteral(Bank) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -430,9 +430,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
 
             // The status literal must appear on both cheks and cheques. A cheque whose two rows
             // disagree on status is left out, even if one side is marked as issued.
-            string _l_select_string = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
+            string mySql = @"SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + _a_EscapeLiteral(DateSnd1) + @"' AND '" + _a_EscapeLiteral(DateSnd2) + @"') AND SUBSTRING(cheks_kol_no,1,2)='" + _a_EscapeLiteral(CheksKolNo) + @"'  AND (sarresid BETWEEN '" + _a_EscapeLiteral(DateSarresid1) + @"' AND '" + _a_EscapeLiteral(DateSarresid2) + @"') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=0 AND kol_no='" + _a_EscapeLiteral(KolNo) + @"' AND cheks.Jari='" + _a_EscapeLiteral(Jari) + @"' ORDER BY sarresid,date_sanad ";
 
-            myTable = _o_cmd._a_G_selectReader(_l_select_string, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -32,10 +32,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // list, the kol_onv + '/' + cheks_kol_onv expression aliased as kol_onv, and the ORDER
             // BY are repeated in every method. Any change to them must be made in all methods, or
             // the result tables will no longer share one shape.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
             // The table passed in goes to _a_G_selectReader, and the table it returns is what this
             // method hands back. Callers should use the return value.
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -50,8 +50,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Both ranges use BETWEEN, which includes both ends. For example, date_sanad from
             // '1400/01/01' to '1400/01/31' keeps rows dated exactly on either day. If a lower
             // bound sorts after its upper bound, no row can match and the query returns nothing.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -69,8 +69,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The comma join, with cheks.sho_chek=cheques.sho_chek in the WHERE clause, pairs each
             // cheks row with every cheques row of the same number. If a number occurs twice in
             // cheques, its cheks row appears twice in the result.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -84,8 +84,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // ShoChek is compared as a quoted text literal. A value with extra spaces or a
             // different format will not match, even if it names the same cheque.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -97,8 +97,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new PUB.DB._a_C_mydb();
             // The bank term compares with '=', not LIKE, so a partial bank name returns no rows.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -109,8 +109,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiOdatCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' AND mojod=0  AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -125,8 +125,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // The status literal must match on both cheks and cheques. A row whose two tables hold
             // different statuses is left out, even if one of them is 'برگشت'.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' AND mojod=0 ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت' AND mojod=0 ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -137,8 +137,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo,string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -151,8 +151,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Rows are ordered by sarresid and then by date_sanad. Two cheques due on the same day
             // therefore appear in document-date order.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -163,8 +163,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -178,8 +178,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // No bank, Jari or cheque-number term is added, so every qualifying cheque of that one
             // account is returned.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -190,8 +190,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo,string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -202,8 +202,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -216,8 +216,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // kol_no is unqualified and is compared with '=', in contrast to the SUBSTRING used by
             // the group methods that follow.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -232,8 +232,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // With no further term, the group queries can return far more rows than the
             // single-account ones. Only the two date ranges and cheks_kol_no bound the result.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -244,8 +244,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo,string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -258,8 +258,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Because null becomes '' before embedding, the comparison is bank='' and never
             // bank=NULL. Rows whose bank is NULL are therefore never returned by this term.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -270,8 +270,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiBargashtiCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='برگشت' AND cheques.status_chek='برگشت'  AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + (KolNo ?? "").Replace("'", "''") + "' AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -285,8 +285,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // The status literal changes from 'برگشت' to 'وصول' here, and it is again required on
             // both tables, following the same rule as the other statuses.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=0 ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول' AND mojod=0 ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -296,8 +296,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiVosoliAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -307,8 +307,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_NotMojodKolNoNotMablaghDaryaftiVosoliAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string CheksKolNo, string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.bank='" + (Bank ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -320,8 +320,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // The query mirrors the 'برگشت' account-wide Jari query, with the status literal as
             // the only difference.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND cheks.Jari='" + (Jari ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -335,8 +335,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Apart from the kol_no term, this query carries no extra filter, so every qualifying
             // cheque of that account inside both date ranges is returned.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -349,8 +349,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // As in every method, the SQL is built fresh on each call from the current arguments,
             // and nothing from an earlier query is reused.
-            string _ls_SQL = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(_ls_SQL, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + (DateSnd1 ?? "").Replace("'", "''") + "' AND '" + (DateSnd2 ?? "").Replace("'", "''") + "') AND cheks_kol_no='" + (CheksKolNo ?? "").Replace("'", "''") + "'  AND (sarresid BETWEEN '" + (DateSarresid1 ?? "").Replace("'", "''") + "' AND '" + (DateSarresid2 ?? "").Replace("'", "''") + "') AND cheks.status_chek='وصول' AND cheques.status_chek='وصول'  AND mojod=0 AND kol_no='" + (KolNo ?? "").Replace("'", "''") + "' AND cheques.sho_chek='" + (ShoChek ?? "").Replace("'", "''") + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

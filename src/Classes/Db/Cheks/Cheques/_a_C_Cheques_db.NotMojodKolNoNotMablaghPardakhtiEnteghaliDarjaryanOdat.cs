@@ -32,7 +32,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // rows hold different statuses is left out. Unqualified columns such as bank, mablagh
             // or sarresid must each exist in only one of the two tables, or the database rejects
             // the query as ambiguous.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -41,7 +41,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
             // Whatever the reader returns becomes the method's result, so callers should use the
             // returned reference rather than assume the argument they passed was the one filled.
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             // Runs only when the read returns normally. An exception thrown by _a_G_selectReader
             // skips this line, because the method has no try/finally.
             _o_cmd._a_G_Close();
@@ -59,14 +59,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // BETWEEN includes both ends. With DateSarresid1 and DateSarresid2 both set to one due
             // date, only cheques due on that date appear, provided they also fall inside the
             // document-date range.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
                 "AND cheques.status_chek='انتقال' AND mojod=0 AND kol_no='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -82,13 +82,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // SUBSTRING(kol_no,1,2) yields at most two characters. KolNo 12 matches kol_no 1203
             // and 1299 but not 2112, and a KolNo of three or more characters can never equal that
             // result, so it returns nothing.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
                 "AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -103,14 +103,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Every joined pair carrying this cheque number passes, so a number that appears in
             // more than one pair produces more than one row.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
                 "AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -125,14 +125,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // The selected kol_onv column is kol_onv and cheks_kol_onv joined by a slash: names A
             // and B give A/B. The alias reuses the name kol_onv, so consumers find the combined
             // text under that column name.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال' " +
                 "AND cheques.status_chek='انتقال' AND mojod=0 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -144,7 +144,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo, string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -154,7 +154,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Result columns come in SELECT order: sho_chek, bank, shobe, sarresid, mablagh,
             // status_chek (from cheques), sho_sanad, date_sanad, the combined kol_onv, then
             // sharh_chek. Every method in the class selects the same list.
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -169,14 +169,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Each status column is tested against two forms of the status text that differ in a
             // single character, so rows saved with either form match. A row stored with any other
             // variant is not returned.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') " +
                 " AND mojod=0 " +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -190,7 +190,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // type_chek=1 and mojod=0 are fixed in every query of the class, so rows with other
             // values in those columns never appear, whatever the arguments.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -198,7 +198,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -211,7 +211,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Ordering is by sarresid and then date_sanad, both ascending by default, so cheques
             // due on the same day are listed by document date.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -219,7 +219,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -232,7 +232,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // A null Jari comes back from EscapeSqlLiteral as null, and C# string concatenation
             // renders null as nothing, so the SQL reads cheks.Jari='' rather than failing.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -240,7 +240,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -255,7 +255,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // With KolNo 12, this query matches only a kol_no of exactly 12, while the CodeGroup
             // version with the same argument would also take 1203.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -263,7 +263,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND kol_no='" + EscapeSqlLiteral(KolNo) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -277,7 +277,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // Each filter adds another AND, so for the same dates and account this query returns a
             // subset of what the CodeHesabAllChek call returns.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -286,7 +286,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -300,7 +300,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // A bank name holding an apostrophe, such as O'B, is written as 'O''B' by
             // EscapeSqlLiteral, so it is compared as the text O'B and does not end the literal
             // early.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -309,7 +309,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -322,7 +322,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             _o_cmd = new PUB.DB._a_C_mydb();
             // CheksKolNo is always compared with cheks_kol_no, and KolNo with kol_no. The two
             // arguments filter different columns and are not interchangeable.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -331,7 +331,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND kol_no='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -343,14 +343,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND (cheks.status_chek='درجریان' OR cheks.status_chek='درجريان') AND (cheques.status_chek='درجریان' OR cheques.status_chek='درجريان') " +
                 " AND mojod=0 " +
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -363,7 +363,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Replaced at the start of every query method, so the field only ever refers to the
             // most recent call's database object.
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -372,7 +372,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -383,7 +383,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo, string KolNo,string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -392,7 +392,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -407,7 +407,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Both date ranges and the CheksKolNo test sit before the status tests, and the prefix
             // and Jari tests follow them. Their order in the AND chain does not change which rows
             // match.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -416,7 +416,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND SUBSTRING(kol_no,1,2)='" + EscapeSqlLiteral(KolNo) + "'" +
                 " AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -429,14 +429,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // only. Status is tested against a single spelling on each table, unlike the two-form
             // test in the Darjaryan group.
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 " AND mojod=0 " +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -448,14 +448,14 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo,string ShoChek)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
                 "AND (sarresid BETWEEN '" + EscapeSqlLiteral(DateSarresid1) + "' AND '" + EscapeSqlLiteral(DateSarresid2) + "') AND cheks.status_chek='عودت' AND cheques.status_chek='عودت' " +
                 " AND mojod=0 " +
                 " AND cheques.sho_chek='" + EscapeSqlLiteral(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -466,7 +466,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo,string Bank)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -474,7 +474,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheks.bank='" + EscapeSqlLiteral(Bank) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -485,7 +485,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             string DateSarresid2, DataTable myTable, string CheksKolNo,string Jari)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -493,7 +493,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " AND mojod=0 " +
                 " AND cheks.Jari='" + EscapeSqlLiteral(Jari) + "'" +
                 " ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -508,7 +508,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Apart from the status literal, this string is built like the exact-account Darjaryan
             // query without an extra filter, so the two differ only in which status rows they
             // keep.
-            string str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv '" +
                 "kol_onv',sharh_chek" +
                 " FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1" +
                 " AND (date_sanad BETWEEN '" + EscapeSqlLiteral(DateSnd1) + "' AND '" + EscapeSqlLiteral(DateSnd2) + "') AND cheks_kol_no='" + EscapeSqlLiteral(CheksKolNo) + "' " +
@@ -518,7 +518,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
                 " ORDER BY sarresid,date_sanad ";
             // The result passes through the same reader and close sequence as every other method,
             // so the returned table has the same columns and ordering.
-            myTable = _o_cmd._a_G_selectReader(str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

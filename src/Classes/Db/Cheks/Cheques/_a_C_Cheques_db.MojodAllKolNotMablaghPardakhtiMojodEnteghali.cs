@@ -17,8 +17,6 @@ using Telbelio.Classes.PUB.DB;
 
 using System.Data.SqlClient;
 
-using System.Data;
-
 namespace Telbelio.Classes.Db.Cheks.Cheques
 {
     public partial class _a_C_Cheques_db

@@ -170,8 +170,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getChekStatus(string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Max = _o_cmd._a_G_selectMax("SELECT status_chek FROM CHEKS WHERE sho_chek= '" + EscapeSqlText(ShoChek) + "' ");
-            return Max;
+            return _o_cmd._a_G_selectMax("SELECT status_chek FROM CHEKS WHERE sho_chek= '" + EscapeSqlText(ShoChek) + "' ");
         }
 
         /// <summary>
@@ -181,8 +180,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getChekFactor(double SerialFactor)
         {
             _o_cmd = new _a_C_mydb();
-            string Max = _o_cmd._a_G_selectMax("SELECT sho_chek FROM FACTOR WHERE serial_factor= " + SerialFactor);
-            return Max;
+            return _o_cmd._a_G_selectMax("SELECT sho_chek FROM FACTOR WHERE serial_factor= " + SerialFactor);
         }
 
         /// <summary>
@@ -192,8 +190,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getBankChek(string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Max = _o_cmd._a_G_selectMax("SELECT bank FROM CHEKS WHERE sho_chek='" + EscapeSqlText(ShoChek.Trim()) + "'");
-            return Max;
+            return _o_cmd._a_G_selectMax("SELECT bank FROM CHEKS WHERE sho_chek='" + EscapeSqlText(ShoChek.Trim()) + "'");
         }
 
         /// <summary>
@@ -203,8 +200,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getChekStatusCheques(double SerialFactor)
         {
             _o_cmd = new _a_C_mydb();
-            string Max = _o_cmd._a_G_selectMax("SELECT status_chek FROM CHEQUES WHERE serial_factor= " + SerialFactor);
-            return Max;
+            return _o_cmd._a_G_selectMax("SELECT status_chek FROM CHEQUES WHERE serial_factor= " + SerialFactor);
         }
 
         /// <summary>

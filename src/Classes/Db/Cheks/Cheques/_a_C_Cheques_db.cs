@@ -81,25 +81,25 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // For type 0 the resulting mojod is the opposite of what _a_G_InsertGardesh sets: 0
             // when EnterOrExit is true and 1 when false. Any other type gives 1 when true and 0
             // when false; for example, type 1 with EnterOrExit false leaves mojod 0.
-            int a = -1;
+            int mojod = -1;
             if (TypeChek == 0)
             {
                 if (EnterOrExit)
                 {
-                    a = 0;
+                    mojod = 0;
                 }
                 else
                 {
-                    a = 1;
+                    mojod = 1;
                 }
             }
             else if (EnterOrExit)
             {
-                a = 1;
+                mojod = 1;
             }
             else
             {
-                a = 0;
+                mojod = 0;
             }
             this._o_cmd = new _a_C_mydb();
             string strQuery = "DELETE CHEQUES  WHERE serial_factor=" + SerialFactor.ToString();
@@ -114,7 +114,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // current status and mojod.
             if (StatusChek != "صدور")
             {
-                strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(this._a_G_getLastStatusChek(ShoChek)) + "' ,mojod= " + a + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
+                strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(this._a_G_getLastStatusChek(ShoChek)) + "' ,mojod= " + mojod + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
                 this._o_cmd = new _a_C_mydb();
                 this._o_cmd._a_G_Trans(strQuery);
                 this._o_cmd._a_G_Close();
@@ -196,16 +196,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public double _a_G_getChekGardeshLastNumber(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            double a = 0.0;
+            double lastSerial = 0.0;
             try
             {
-                a = Convert.ToDouble(this._o_cmd._a_G_selectMax("SELECT MAX(serial_factor) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
+                lastSerial = Convert.ToDouble(this._o_cmd._a_G_selectMax("SELECT MAX(serial_factor) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
             }
             catch
             {
             }
             this._o_cmd._a_G_Close();
-            return a;
+            return lastSerial;
         }
 
         /// <summary>
@@ -215,16 +215,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getLastGetChekKolNo(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            string z = "";
+            string kolNo = "";
             try
             {
-                z = this._o_cmd._a_G_selectMax("SELECT kol_no FROM CHEQUES WHERE serial_cheque=(SELECT MAX(serial_cheque) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "') ").Trim();
+                kolNo = this._o_cmd._a_G_selectMax("SELECT kol_no FROM CHEQUES WHERE serial_cheque=(SELECT MAX(serial_cheque) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "') ").Trim();
             }
             catch
             {
             }
             this._o_cmd._a_G_Close();
-            return z;
+            return kolNo;
         }
 
         /// <summary>
@@ -249,16 +249,16 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public string _a_G_getLastStatusCheques(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            string z = "";
+            string lastStatus = "";
             try
             {
-                z = this._o_cmd._a_G_selectMax("SELECT status_chek FROM CHEQUES WHERE serial_cheque=(SELECT MAX(serial_cheque) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "') ").Trim();
+                lastStatus = this._o_cmd._a_G_selectMax("SELECT status_chek FROM CHEQUES WHERE serial_cheque=(SELECT MAX(serial_cheque) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "') ").Trim();
             }
             catch
             {
             }
             this._o_cmd._a_G_Close();
-            return z;
+            return lastStatus;
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public void _a_G_InsertGardesh(double SerialFactor, string ShoChek, int ShoSanad, string DateSnd, string KolNo, string KolOnv, string StatusChek, string Sharh_chek, int TypeChek, bool EnterOrExit, string us_id)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = -1;
+            int mojod = -1;
             // For type 0, mojod is 1 when EnterOrExit is true and 0 otherwise. For any other type
             // it is 0 only when EnterOrExit is true and the new status is collected (وصول), else
             // 1. For example, type 1 with EnterOrExit true and status transfer (انتقال) gives 1.
@@ -443,22 +443,22 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             {
                 if (EnterOrExit)
                 {
-                    a = 1;
+                    mojod = 1;
                 }
                 else
                 {
-                    a = 0;
+                    mojod = 0;
                 }
             }
             else if (EnterOrExit && (StatusChek == "وصول"))
             {
-                a = 0;
+                mojod = 0;
             }
             else
             {
-                a = 1;
+                mojod = 1;
             }
-            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(StatusChek) + "' , mojod=" + a + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
+            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(StatusChek) + "' , mojod=" + mojod + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
             this._o_cmd._a_G_Trans(strQuery);
             this._o_cmd._a_G_Close();
             string Svbg_Body = "";
@@ -539,17 +539,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public void _a_G_UpdateStatus(string ShoChek, string status, string us_id)
         {
             string statusLast = this._a_G_getLastStatusChek(ShoChek);
-            int a = 0;
+            int mojod = 0;
             this._o_cmd = new _a_C_mydb();
             if ((status == "صدور") || (status == "عودت"))
             {
-                a = 1;
+                mojod = 1;
             }
             else
             {
-                a = 0;
+                mojod = 0;
             }
-            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(status) + "',mojod=" + a + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
+            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(status) + "',mojod=" + mojod + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
             this._o_cmd._a_G_Trans(strQuery);
             strQuery = "UPDATE CHEQUES SET   status_chek='" + SqlText(status) + "' WHERE serial_cheque=(SELECT MAX(serial_cheque) FROM cheques WHERE sho_chek='" + SqlText(ShoChek) + "')";
             this._o_cmd._a_G_Trans(strQuery);
@@ -568,17 +568,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public void _a_G_UpdateStatusAfterDelete(string ShoChek, string us_id)
         {
             string statusLast = this._a_G_getLastStatusChek(ShoChek);
-            int a = 0;
+            int mojod = 0;
             this._o_cmd = new _a_C_mydb();
             if (statusLast == "صدور")
             {
-                a = 1;
+                mojod = 1;
             }
             else
             {
-                a = 0;
+                mojod = 0;
             }
-            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(statusLast) + "',mojod=" + a + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
+            string strQuery = "UPDATE CHEKS  SET  status_chek='" + SqlText(statusLast) + "',mojod=" + mojod + " WHERE sho_chek='" + SqlText(ShoChek) + "'";
             this._o_cmd._a_G_Trans(strQuery);
             this._o_cmd._a_G_Close();
             string Svbg_Body = "";
@@ -593,9 +593,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChek101(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' AND type_chek=0"));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' AND type_chek=0"));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -608,9 +608,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChek102(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' AND type_chek=1"));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' AND type_chek=1"));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -624,9 +624,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekBargasht(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='برگشت'"));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='برگشت'"));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -641,9 +641,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekDarJaryan(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND (status_chek='درجریان' OR status_chek='درجريان') "));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND (status_chek='درجریان' OR status_chek='درجريان') "));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -656,9 +656,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekEnteghal(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='انتقال'"));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='انتقال'"));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -672,13 +672,13 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekGardesh(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
-            if (a == 1)
+            if (count == 1)
             {
                 return false;
             }
@@ -692,17 +692,17 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekMojod(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = 0;
+            int mojod = 0;
             try
             {
-                a = int.Parse(this._o_cmd._a_G_selectMax("SELECT mojod FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
+                mojod = int.Parse(this._o_cmd._a_G_selectMax("SELECT mojod FROM CHEKS WHERE sho_chek= '" + SqlText(ShoChek) + "' "));
             }
             catch
             {
-                a = 0;
+                mojod = 0;
             }
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (mojod == 0)
             {
                 return false;
             }
@@ -715,9 +715,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekOdat(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='عودت'"));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='عودت'"));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -730,9 +730,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekSerial(double SerialFactor)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE serial_factor=  " + SerialFactor + " "));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE serial_factor=  " + SerialFactor + " "));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }
@@ -746,9 +746,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChekVosol(string ShoChek)
         {
             this._o_cmd = new _a_C_mydb();
-            int a = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='وصول' "));
+            int count = int.Parse(this._o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek= '" + SqlText(ShoChek) + "' AND status_chek='وصول' "));
             this._o_cmd._a_G_Close();
-            if (a == 0)
+            if (count == 0)
             {
                 return false;
             }

@@ -135,12 +135,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isNotMablaghPardakhtiMojodAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND ((cheks.status_chek='صدور' AND cheques.status_chek='صدور') OR (cheks.status_chek='عودت' AND cheques.status_chek='عودت'))  ";
-            string Max = _o_cmd._a_G_selectMax(Str);
+            string mySql = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=1 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND ((cheks.status_chek='صدور' AND cheques.status_chek='صدور') OR (cheks.status_chek='عودت' AND cheques.status_chek='عودت'))  ";
+            string count = _o_cmd._a_G_selectMax(mySql);
             _o_cmd._a_G_Close();
             // The count comes back as a string and is compared as text. Any non-"0" result,
             // including an empty one, yields true.
-            if (Max == "0")
+            if (count == "0")
                 return false;
             else
                 return true;
@@ -154,10 +154,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isNotMablaghDaryaftiMojodAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور' AND cheques.status_chek='صدور'  ";
-            string Max = _o_cmd._a_G_selectMax(Str);
+            string mySql = "SELECT COUNT(*) FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND mojod=1 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور' AND cheques.status_chek='صدور'  ";
+            string count = _o_cmd._a_G_selectMax(mySql);
             _o_cmd._a_G_Close();
-            if (Max == "0")
+            if (count == "0")
                 return false;
             else
                 return true;
@@ -210,9 +210,9 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public bool _a_G_isChek(string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            int Max = int.Parse(_o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + EscapeSqlText(ShoChek) + "'"));
+            int count = int.Parse(_o_cmd._a_G_selectMax("SELECT COUNT(*) FROM CHEKS WHERE sho_chek= '" + EscapeSqlText(ShoChek) + "'"));
             _o_cmd._a_G_Close();
-            if (Max == 0)
+            if (count == 0)
                 return false;
             else
                 return true;
@@ -312,8 +312,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             DataTable myTable = new DataTable();
-            string Str = "SELECT code_bank,RTRIM(bank_title) 'bank' FROM BANK ORDER BY code_bank ";
-            _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT code_bank,RTRIM(bank_title) 'bank' FROM BANK ORDER BY code_bank ";
+            _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -326,12 +326,12 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         {
             _o_cmd = new _a_C_mydb();
             DataTable myTable = new DataTable();
-            string Str;
+            string mySql;
             if (isCodeBank)
-                Str = "SELECT RTRIM(bank_title) 'bank' FROM BANK WHERE  RTRIM(bank_title) LIKE '%" + EscapeSqlText(BankName.Trim()) + "%'  ";
+                mySql = "SELECT RTRIM(bank_title) 'bank' FROM BANK WHERE  RTRIM(bank_title) LIKE '%" + EscapeSqlText(BankName.Trim()) + "%'  ";
             else
-                Str = "SELECT code_bank,RTRIM(bank_title) 'bank' FROM BANK WHERE RTRIM(bank_title) LIKE '%" + EscapeSqlText(BankName.Trim()) + "%'  ";
-            _o_cmd._a_G_selectReader(Str, myTable);
+                mySql = "SELECT code_bank,RTRIM(bank_title) 'bank' FROM BANK WHERE RTRIM(bank_title) LIKE '%" + EscapeSqlText(BankName.Trim()) + "%'  ";
+            _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -342,8 +342,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
             // Selects ONVJOZ accounts whose kol_no lies between the bank prefix followed by 0000
             // and the same prefix followed by 9999. A prefix of 110 gives '1100000' to '1109999'.
             // Titles are sorted with a Persian, case- and accent-insensitive collation.
-            string Str = "SELECT kol_no,RTRIM(onvan_hes) 'onvan_hes' FROM ONVJOZ WHERE kol_no BETWEEN '" + FrParameters._BankNo + "0000' AND '" + FrParameters._BankNo + "9999' ORDER BY onvan_hes collate Persian_100_CI_AI";
-            _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT kol_no,RTRIM(onvan_hes) 'onvan_hes' FROM ONVJOZ WHERE kol_no BETWEEN '" + FrParameters._BankNo + "0000' AND '" + FrParameters._BankNo + "9999' ORDER BY onvan_hes collate Persian_100_CI_AI";
+            _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -455,10 +455,10 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_ChekListSrch(string ShoChek, DataTable myTable)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
             // The table that _a_G_selectReader returns replaces the caller's reference and is what
             // the method returns. Callers should use the return value.
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -472,8 +472,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -484,8 +484,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodAllHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -496,8 +496,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodAllHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -507,8 +507,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodAllHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -520,8 +520,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -532,8 +532,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeHesabShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -543,8 +543,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeHesabBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -554,8 +554,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeHesabJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND kol_no='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -567,8 +567,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeGroupAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -578,8 +578,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeGroupShoChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string ShoChek)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheques.sho_chek='" + EscapeSqlText(ShoChek) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -589,8 +589,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeGroupBank(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Bank)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.bank='" + EscapeSqlText(Bank) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -600,8 +600,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiMojodCodeGroupJari(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable, string KolNo, string Jari)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='صدور'  AND cheques.status_chek='صدور' AND mojod=1 AND SUBSTRING(kol_no,1,2)='" + EscapeSqlText(KolNo) + "' AND cheks.Jari='" + EscapeSqlText(Jari) + "' ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }
@@ -612,8 +612,8 @@ namespace Telbelio.Classes.Db.Cheks.Cheques
         public DataTable _a_G_MojodAllKolNotMablaghDaryaftiEnteghaliAllHesabAllChek(string DateSnd1, string DateSnd2, string DateSarresid1, string DateSarresid2, DataTable myTable)
         {
             _o_cmd = new _a_C_mydb();
-            string Str = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 ORDER BY sarresid,date_sanad ";
-            myTable = _o_cmd._a_G_selectReader(Str, myTable);
+            string mySql = "SELECT cheks.sho_chek,bank,shobe,sarresid,mablagh,cheques.status_chek,sho_sanad,date_sanad,kol_onv+'/'+cheks_kol_onv 'kol_onv',sharh_chek FROM cheks,cheques WHERE cheks.sho_chek=cheques.sho_chek AND type_chek=0 AND (date_sanad BETWEEN '" + EscapeSqlText(DateSnd1) + "' AND '" + EscapeSqlText(DateSnd2) + "') AND (sarresid BETWEEN '" + EscapeSqlText(DateSarresid1) + "' AND '" + EscapeSqlText(DateSarresid2) + "') AND cheks.status_chek='انتقال' AND cheques.status_chek='انتقال'  AND cheques.status_chek='انتقال' AND mojod=1 ORDER BY sarresid,date_sanad ";
+            myTable = _o_cmd._a_G_selectReader(mySql, myTable);
             _o_cmd._a_G_Close();
             return myTable;
         }

@@ -15,7 +15,6 @@ using Telbelio.Forms.Report1.Daftar.Rial.Moein;
 using Telbelio.Forms.Report2.Moghayerat;
 using Telbelio.Properties;
 using Telbelio.Menu;
-using System.Data;
 using Telbelio.Utils.RaasCheques;
 
 namespace Telbelio

@@ -205,19 +205,19 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumKardex(DataTable myTable)
         {
-            double num = 0.0;
-            double num3 = 0.0;
+            double rowNet = 0.0;
+            double mande = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                num = Convert.ToDouble(myTable.Rows[i][5].ToString()) - Convert.ToDouble(myTable.Rows[i][6].ToString());
-                num3 += num;
-                if (num3 < 0.0)
+                rowNet = Convert.ToDouble(myTable.Rows[i][5].ToString()) - Convert.ToDouble(myTable.Rows[i][6].ToString());
+                mande += rowNet;
+                if (mande < 0.0)
                 {
-                    myTable.Rows[i][9] = num3 * -1.0;
+                    myTable.Rows[i][9] = mande * -1.0;
                 }
                 else
                 {
-                    myTable.Rows[i][9] = num3;
+                    myTable.Rows[i][9] = mande;
                 }
             }
             return myTable;

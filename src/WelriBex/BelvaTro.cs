@@ -232,28 +232,28 @@ namespace WelriBex
         /// </summary>
         public double _a_G_GetSumRizTedad(DataTable myTable)
         {
-            double num;
-            double num2;
-            string str = "";
-            double num3 = 0.0;
+            double vaznKhroj;
+            double vaznVorod;
+            string codeKala = "";
+            double sumTedad = 0.0;
             string typeSanad = "";
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
                 try
                 {
-                    num = Convert.ToDouble(myTable.Rows[i][15].ToString());
+                    vaznKhroj = Convert.ToDouble(myTable.Rows[i][15].ToString());
                 }
                 catch
                 {
-                    num = 0.0;
+                    vaznKhroj = 0.0;
                 }
                 try
                 {
-                    num2 = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
+                    vaznVorod = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
                 }
                 catch
                 {
-                    num2 = 0.0;
+                    vaznVorod = 0.0;
                 }
                 try
                 {
@@ -262,22 +262,22 @@ namespace WelriBex
                         try
                         {
                             typeSanad = myTable.Rows[i][4].ToString().Trim();
-                            str = myTable.Rows[i][6].ToString().Trim();
-                            if ((num > 0.0) && (str == "115"))
+                            codeKala = myTable.Rows[i][6].ToString().Trim();
+                            if ((vaznKhroj > 0.0) && (codeKala == "115"))
                             {
-                                num3 += Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                sumTedad += Convert.ToDouble(myTable.Rows[i][9].ToString());
                             }
-                            else if ((num2 > 0.0) && (str == "115"))
+                            else if ((vaznVorod > 0.0) && (codeKala == "115"))
                             {
-                                num3 -= Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                sumTedad -= Convert.ToDouble(myTable.Rows[i][9].ToString());
                             }
                             else if ((((typeSanad == "دریافت") || (typeSanad == "دريافت")) || (((typeSanad == "خرید") || (typeSanad == "خريد")) || (typeSanad == "پولي فروش"))) || (typeSanad == "پولی فروش"))
                             {
-                                num3 += Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                sumTedad += Convert.ToDouble(myTable.Rows[i][9].ToString());
                             }
                             else if ((((typeSanad == "پرداخت") || (typeSanad == "پولی خرید")) || (typeSanad == "پولي خريد")) || (typeSanad == "فروش"))
                             {
-                                num3 -= Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                sumTedad -= Convert.ToDouble(myTable.Rows[i][9].ToString());
                             }
                         }
                         catch
@@ -289,7 +289,7 @@ namespace WelriBex
                 {
                 }
             }
-            return num3;
+            return sumTedad;
         }
 
         /// <summary>
@@ -298,10 +298,10 @@ namespace WelriBex
         /// </summary>
         public double _a_G_GetSumRizSeke(DataTable myTable, int CodeSeke, string KolNo)
         {
-            double num;
-            double num2;
-            string str = "";
-            double num3 = 0.0;
+            double vaznKhroj;
+            double vaznVorod;
+            string codeKala = "";
+            double mande = 0.0;
             string typeSanad = "";
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
@@ -313,31 +313,31 @@ namespace WelriBex
                         {
                             try
                             {
-                                num = Convert.ToDouble(myTable.Rows[i][15].ToString());
+                                vaznKhroj = Convert.ToDouble(myTable.Rows[i][15].ToString());
                             }
                             catch
                             {
-                                num = 0.0;
+                                vaznKhroj = 0.0;
                             }
                             try
                             {
-                                num2 = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
+                                vaznVorod = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
                             }
                             catch
                             {
-                                num2 = 0.0;
+                                vaznVorod = 0.0;
                             }
                             try
                             {
                                 typeSanad = myTable.Rows[i][4].ToString().Trim();
-                                str = myTable.Rows[i][6].ToString().Trim();
-                                if (num2 > 0.0)
+                                codeKala = myTable.Rows[i][6].ToString().Trim();
+                                if (vaznVorod > 0.0)
                                 {
-                                    num3 += Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    mande += Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
-                                else if (num > 0.0)
+                                else if (vaznKhroj > 0.0)
                                 {
-                                    num3 -= Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    mande -= Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
                             }
                             catch
@@ -350,7 +350,7 @@ namespace WelriBex
                 {
                 }
             }
-            return num3;
+            return mande;
         }
 
         /// <summary>

@@ -360,7 +360,7 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumDaftar(DataTable myTable)
         {
-            double num = 0.0;
+            double mande = 0.0;
             if ((myTable.Rows.Count == 1) && (myTable.Rows[0][3].ToString() == "0") && (myTable.Rows[0][3].ToString() == "0"))
             {
                 myTable.Rows[0].Delete();
@@ -368,26 +368,26 @@ namespace WelriBex
             }
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                // str is reset every row, so a zero balance is always labelled "بد" here, whatever
+                // side is reset every row, so a zero balance is always labelled "بد" here, whatever
                 // the previous row showed.
-                string str = "بد";
-                num = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + num);
-                if (num > 0.0)
+                string side = "بد";
+                mande = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + mande);
+                if (mande > 0.0)
                 {
                     myTable.Rows[i][6] = "بد";
-                    str = "بد";
-                    myTable.Rows[i][7] = num.ToString();
+                    side = "بد";
+                    myTable.Rows[i][7] = mande.ToString();
                 }
-                else if (num == 0.0)
+                else if (mande == 0.0)
                 {
-                    myTable.Rows[i][6] = str;
-                    myTable.Rows[i][7] = num.ToString();
+                    myTable.Rows[i][6] = side;
+                    myTable.Rows[i][7] = mande.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][6] = "بس";
-                    str = "بس";
-                    myTable.Rows[i][7] = Convert.ToString(num * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][7] = Convert.ToString(mande * -1.0);
                 }
             }
             return myTable;
@@ -399,47 +399,47 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumDaftarAll(DataTable myTable)
         {
-            double num = 0.0;
-            double num2 = 0.0;
+            double mande = 0.0;
+            double mande2 = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                string str = "بد";
-                string str2 = "بد";
-                num = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + num);
-                if (num > 0.0)
+                string side = "بد";
+                string side2 = "بد";
+                mande = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + mande);
+                if (mande > 0.0)
                 {
                     myTable.Rows[i][6] = "بد";
-                    str = "بد";
-                    myTable.Rows[i][7] = num.ToString();
+                    side = "بد";
+                    myTable.Rows[i][7] = mande.ToString();
                 }
-                else if (num == 0.0)
+                else if (mande == 0.0)
                 {
-                    myTable.Rows[i][6] = str;
-                    myTable.Rows[i][7] = num.ToString();
+                    myTable.Rows[i][6] = side;
+                    myTable.Rows[i][7] = mande.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][6] = "بس";
-                    str = "بس";
-                    myTable.Rows[i][7] = Convert.ToString(num * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][7] = Convert.ToString(mande * -1.0);
                 }
-                num2 = ((Convert.ToDouble(myTable.Rows[i][8].ToString()) - Convert.ToDouble(myTable.Rows[i][9].ToString())) + num2);
-                if (num2 > 0.0)
+                mande2 = ((Convert.ToDouble(myTable.Rows[i][8].ToString()) - Convert.ToDouble(myTable.Rows[i][9].ToString())) + mande2);
+                if (mande2 > 0.0)
                 {
                     myTable.Rows[i][10] = "بد";
-                    str2 = "بد";
-                    myTable.Rows[i][11] = num2.ToString();
+                    side2 = "بد";
+                    myTable.Rows[i][11] = mande2.ToString();
                 }
-                else if (num2 == 0.0)
+                else if (mande2 == 0.0)
                 {
-                    myTable.Rows[i][10] = str2;
-                    myTable.Rows[i][11] = num2.ToString();
+                    myTable.Rows[i][10] = side2;
+                    myTable.Rows[i][11] = mande2.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][10] = "بس";
-                    str2 = "بس";
-                    myTable.Rows[i][11] = Convert.ToString(num2 * -1.0);
+                    side2 = "بس";
+                    myTable.Rows[i][11] = Convert.ToString(mande2 * -1.0);
                 }
             }
             return myTable;
@@ -451,67 +451,67 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumDaftarAllArzTalaRial(DataTable myTable)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
+            double mande = 0.0;
+            double mande2 = 0.0;
+            double mande3 = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                string str = "بد";
-                string str2 = "بد";
-                string str3 = "بد";
-                num = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + num);
-                if (num > 0.0)
+                string side = "بد";
+                string side2 = "بد";
+                string side3 = "بد";
+                mande = ((Convert.ToDouble(myTable.Rows[i][4].ToString()) - Convert.ToDouble(myTable.Rows[i][5].ToString())) + mande);
+                if (mande > 0.0)
                 {
                     myTable.Rows[i][6] = "بد";
-                    str = "بد";
-                    myTable.Rows[i][7] = num.ToString();
+                    side = "بد";
+                    myTable.Rows[i][7] = mande.ToString();
                 }
-                else if (num == 0.0)
+                else if (mande == 0.0)
                 {
-                    myTable.Rows[i][6] = str;
-                    myTable.Rows[i][7] = num.ToString();
+                    myTable.Rows[i][6] = side;
+                    myTable.Rows[i][7] = mande.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][6] = "بس";
-                    str = "بس";
-                    myTable.Rows[i][7] = Convert.ToString(num * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][7] = Convert.ToString(mande * -1.0);
                 }
-                num2 = ((Convert.ToDouble(myTable.Rows[i][8].ToString()) - Convert.ToDouble(myTable.Rows[i][9].ToString())) + num2);
-                if (num2 > 0.0)
+                mande2 = ((Convert.ToDouble(myTable.Rows[i][8].ToString()) - Convert.ToDouble(myTable.Rows[i][9].ToString())) + mande2);
+                if (mande2 > 0.0)
                 {
                     myTable.Rows[i][10] = "بد";
-                    str2 = "بد";
-                    myTable.Rows[i][11] = num2.ToString();
+                    side2 = "بد";
+                    myTable.Rows[i][11] = mande2.ToString();
                 }
-                else if (num2 == 0.0)
+                else if (mande2 == 0.0)
                 {
-                    myTable.Rows[i][10] = str2;
-                    myTable.Rows[i][11] = num2.ToString();
+                    myTable.Rows[i][10] = side2;
+                    myTable.Rows[i][11] = mande2.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][10] = "بس";
-                    str2 = "بس";
-                    myTable.Rows[i][11] = Convert.ToString(num2 * -1.0);
+                    side2 = "بس";
+                    myTable.Rows[i][11] = Convert.ToString(mande2 * -1.0);
                 }
-                num3 = ((Convert.ToDouble(myTable.Rows[i][12].ToString()) - Convert.ToDouble(myTable.Rows[i][13].ToString())) + num3);
-                if (num3 > 0.0)
+                mande3 = ((Convert.ToDouble(myTable.Rows[i][12].ToString()) - Convert.ToDouble(myTable.Rows[i][13].ToString())) + mande3);
+                if (mande3 > 0.0)
                 {
                     myTable.Rows[i][14] = "بد";
-                    str3 = "بد";
-                    myTable.Rows[i][15] = num3.ToString();
+                    side3 = "بد";
+                    myTable.Rows[i][15] = mande3.ToString();
                 }
-                else if (num3 == 0.0)
+                else if (mande3 == 0.0)
                 {
-                    myTable.Rows[i][14] = str3;
-                    myTable.Rows[i][15] = num3.ToString();
+                    myTable.Rows[i][14] = side3;
+                    myTable.Rows[i][15] = mande3.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][14] = "بس";
-                    str3 = "بس";
-                    myTable.Rows[i][15] = Convert.ToString(num3 * -1.0);
+                    side3 = "بس";
+                    myTable.Rows[i][15] = Convert.ToString(mande3 * -1.0);
                 }
             }
             return myTable;

@@ -524,30 +524,30 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumRiz(DataTable myTable)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
+            double mandeTala = 0.0;
+            double mandeRial = 0.0;
+            double mandeArz = 0.0;
             for (int j = 0; j < myTable.Rows.Count; j++)
             {
-                string str = "0";
+                string fee = "0";
                 try
                 {
                     // Column 14 is the unit price, formatted with separators. When it is not "0"
                     // it is appended to the description in column 7 as " فی <price>".
-                    str = new AriaFormat()._a_g_SetSeprator(myTable.Rows[j][14].ToString().Trim());
+                    fee = new AriaFormat()._a_g_SetSeprator(myTable.Rows[j][14].ToString().Trim());
                 }
                 catch
                 {
-                    str = "0";
+                    fee = "0";
                 }
-                string str2 = "بد";
+                string side = "بد";
                 try
                 {
                     if (((myTable.Rows[j][4].ToString().Trim() != "خرید") && (myTable.Rows[j][4].ToString().Trim() != "خريد")) && (myTable.Rows[j][4].ToString().Trim() != "فروش"))
                     {
                         try
                         {
-                            num = (Convert.ToDouble(myTable.Rows[j][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x10].ToString().Trim())) + num;
+                            mandeTala = (Convert.ToDouble(myTable.Rows[j][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x10].ToString().Trim())) + mandeTala;
                         }
                         catch
                         {
@@ -562,13 +562,13 @@ namespace WelriBex
                     {
                         try
                         {
-                            num3 = (Convert.ToDouble(myTable.Rows[j][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][20].ToString().Trim())) + num3;
+                            mandeArz = (Convert.ToDouble(myTable.Rows[j][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][20].ToString().Trim())) + mandeArz;
                             // The price suffix is appended at most once per row: here, or when the
                             // balance below is non-zero.
-                            if (str != "0")
+                            if (fee != "0")
                             {
-                                myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + str;
-                                str = "0";
+                                myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + fee;
+                                fee = "0";
                             }
                         }
                         catch
@@ -585,7 +585,7 @@ namespace WelriBex
                     {
                         try
                         {
-                            num2 = (Convert.ToDouble(myTable.Rows[j][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x18].ToString().Trim())) + num2;
+                            mandeRial = (Convert.ToDouble(myTable.Rows[j][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x18].ToString().Trim())) + mandeRial;
                         }
                         catch
                         {
@@ -593,66 +593,66 @@ namespace WelriBex
                     }
                     else
                     {
-                        num2 = 0.0 + num2;
+                        mandeRial = 0.0 + mandeRial;
                     }
-                    if (num > 0.0)
+                    if (mandeTala > 0.0)
                     {
                         myTable.Rows[j][0x11] = "بد";
-                        str2 = "بد";
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num), FrParameters._isNotRounding).ToString().Trim();
+                        side = "بد";
+                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
-                    else if (num == 0.0)
+                    else if (mandeTala == 0.0)
                     {
-                        myTable.Rows[j][0x11] = str2;
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][0x11] = side;
+                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[j][0x11] = "بس";
-                        str2 = "بس";
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        side = "بس";
+                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
                     }
-                    if (num3 > 0.0)
+                    if (mandeArz > 0.0)
                     {
                         myTable.Rows[j][0x15] = "بد";
-                        str2 = "بد";
-                        myTable.Rows[j][0x16] = num3.ToString().Trim();
-                        if (str != "0")
+                        side = "بد";
+                        myTable.Rows[j][0x16] = mandeArz.ToString().Trim();
+                        if (fee != "0")
                         {
-                            myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + str;
+                            myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + fee;
                         }
                     }
-                    else if (num3 == 0.0)
+                    else if (mandeArz == 0.0)
                     {
-                        myTable.Rows[j][0x15] = str2;
-                        myTable.Rows[j][0x16] = num3.ToString().Trim();
+                        myTable.Rows[j][0x15] = side;
+                        myTable.Rows[j][0x16] = mandeArz.ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[j][0x15] = "بس";
-                        str2 = "بس";
-                        myTable.Rows[j][0x16] = Convert.ToString(num3 * -1.0).Trim();
-                        if (str != "0")
+                        side = "بس";
+                        myTable.Rows[j][0x16] = Convert.ToString(mandeArz * -1.0).Trim();
+                        if (fee != "0")
                         {
-                            myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + str;
+                            myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + fee;
                         }
                     }
-                    if (num2 > 0.0)
+                    if (mandeRial > 0.0)
                     {
                         myTable.Rows[j][0x19] = "بد";
-                        str2 = "بد";
-                        myTable.Rows[j][0x1a] = num2.ToString().Trim();
+                        side = "بد";
+                        myTable.Rows[j][0x1a] = mandeRial.ToString().Trim();
                     }
-                    else if (num2 == 0.0)
+                    else if (mandeRial == 0.0)
                     {
-                        myTable.Rows[j][0x19] = str2;
-                        myTable.Rows[j][0x1a] = num2.ToString().Trim();
+                        myTable.Rows[j][0x19] = side;
+                        myTable.Rows[j][0x1a] = mandeRial.ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[j][0x19] = "بس";
-                        str2 = "بس";
-                        myTable.Rows[j][0x1a] = Convert.ToString(num2 * -1.0);
+                        side = "بس";
+                        myTable.Rows[j][0x1a] = Convert.ToString(mandeRial * -1.0);
                     }
                 }
                 catch
@@ -675,21 +675,21 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSumRiz_En(DataTable myTable)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            string str = "";
+            double mandeTala = 0.0;
+            double mandeRial = 0.0;
+            double mandeArz = 0.0;
+            string typeSanad = "";
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                str = new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(myTable.Rows[i][4].ToString().Trim());
-                string str2 = "بد";
+                typeSanad = new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(myTable.Rows[i][4].ToString().Trim());
+                string side = "بد";
                 try
                 {
-                    if (((str != "خرید") && (str != "خريد")) && (str != "فروش"))
+                    if (((typeSanad != "خرید") && (typeSanad != "خريد")) && (typeSanad != "فروش"))
                     {
                         try
                         {
-                            num = (Convert.ToDouble(myTable.Rows[i][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString().Trim())) + num;
+                            mandeTala = (Convert.ToDouble(myTable.Rows[i][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString().Trim())) + mandeTala;
                         }
                         catch
                         {
@@ -700,11 +700,11 @@ namespace WelriBex
                         myTable.Rows[i][15] = 0;
                         myTable.Rows[i][0x10] = 0;
                     }
-                    if (((str != "خرید") && (str != "خريد")) && (str != "فروش"))
+                    if (((typeSanad != "خرید") && (typeSanad != "خريد")) && (typeSanad != "فروش"))
                     {
                         try
                         {
-                            num3 = (Convert.ToDouble(myTable.Rows[i][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][20].ToString().Trim())) + num3;
+                            mandeArz = (Convert.ToDouble(myTable.Rows[i][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][20].ToString().Trim())) + mandeArz;
                         }
                         catch
                         {
@@ -719,7 +719,7 @@ namespace WelriBex
                     {
                         try
                         {
-                            num2 = (Convert.ToDouble(myTable.Rows[i][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x18].ToString().Trim())) + num2;
+                            mandeRial = (Convert.ToDouble(myTable.Rows[i][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x18].ToString().Trim())) + mandeRial;
                         }
                         catch
                         {
@@ -727,58 +727,58 @@ namespace WelriBex
                     }
                     else
                     {
-                        num2 = 0.0 + num2;
+                        mandeRial = 0.0 + mandeRial;
                     }
-                    if (num > 0.0)
+                    if (mandeTala > 0.0)
                     {
                         myTable.Rows[i][0x11] = "D";
-                        str2 = "D";
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num), FrParameters._isNotRounding).ToString().Trim();
+                        side = "D";
+                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
-                    else if (num == 0.0)
+                    else if (mandeTala == 0.0)
                     {
-                        myTable.Rows[i][0x11] = str2;
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][0x11] = side;
+                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[i][0x11] = "C";
-                        str2 = "C";
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(num * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        side = "C";
+                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
                     }
-                    if (num3 > 0.0)
+                    if (mandeArz > 0.0)
                     {
                         myTable.Rows[i][0x15] = "D";
-                        str2 = "D";
-                        myTable.Rows[i][0x16] = num3.ToString().Trim();
+                        side = "D";
+                        myTable.Rows[i][0x16] = mandeArz.ToString().Trim();
                     }
-                    else if (num3 == 0.0)
+                    else if (mandeArz == 0.0)
                     {
-                        myTable.Rows[i][0x15] = str2;
-                        myTable.Rows[i][0x16] = num3.ToString().Trim();
+                        myTable.Rows[i][0x15] = side;
+                        myTable.Rows[i][0x16] = mandeArz.ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[i][0x15] = "C";
-                        str2 = "C";
-                        myTable.Rows[i][0x16] = Convert.ToString(num3 * -1.0).Trim();
+                        side = "C";
+                        myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0).Trim();
                     }
-                    if (num2 > 0.0)
+                    if (mandeRial > 0.0)
                     {
                         myTable.Rows[i][0x19] = "D";
-                        str2 = "D";
-                        myTable.Rows[i][0x1a] = num2.ToString().Trim();
+                        side = "D";
+                        myTable.Rows[i][0x1a] = mandeRial.ToString().Trim();
                     }
-                    else if (num2 == 0.0)
+                    else if (mandeRial == 0.0)
                     {
-                        myTable.Rows[i][0x19] = str2;
-                        myTable.Rows[i][0x1a] = num2.ToString().Trim();
+                        myTable.Rows[i][0x19] = side;
+                        myTable.Rows[i][0x1a] = mandeRial.ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[i][0x19] = "C";
-                        str2 = "C";
-                        myTable.Rows[i][0x1a] = Convert.ToString(num2 * -1.0);
+                        side = "C";
+                        myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
                     }
                 }
                 catch

@@ -838,27 +838,27 @@ namespace WelriBex
         /// <summary>
         /// Rebuilds running balances for a buy/sell ledger. Columns 15-16 are netted into 17/18,
         /// columns 19-20 into 21/22, and columns 23-24 into 25/26, each as a label plus an absolute
-        /// value. When isEditValueColumn is set, buy and sell rows also have a wage amount (num6)
+        /// value. When isEditValueColumn is set, buy and sell rows also have a wage amount (karmozdMablagh)
         /// taken off their money columns.
         /// </summary>
         public DataTable _a_G_SetSumRizKhFr(DataTable myTable, bool Arz, bool isEditValueColumn)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
-            string str = "--";
-            bool flag = false;
+            double mandeTala = 0.0;
+            double mandeRial = 0.0;
+            double vazn = 0.0;
+            double mandeArz = 0.0;
+            double karmozd = 0.0;
+            double karmozdMablagh = 0.0;
+            double tedad = 0.0;
+            string typeKala = "--";
+            bool applyKarmozd = false;
             string typeSanad = "";
-            double num8 = 0.0;
-            double num9 = 0.0;
+            double jamKhroj = 0.0;
+            double jamVorod = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                flag = false;
-                string str3 = "بد";
+                applyKarmozd = false;
+                string side = "بد";
                 typeSanad = myTable.Rows[i][4].ToString().Trim();
                 // The item type lookup runs only for buy/sell rows when editing is requested. If
                 // the lookup throws, the row is still totalled, without the wage adjustment.
@@ -866,17 +866,17 @@ namespace WelriBex
                 {
                     try
                     {
-                        str = new _a_C_Tala_db()._a_G_GetTypeKala(myTable.Rows[i][6].ToString().Trim());
-                        flag = true;
+                        typeKala = new _a_C_Tala_db()._a_G_GetTypeKala(myTable.Rows[i][6].ToString().Trim());
+                        applyKarmozd = true;
                     }
                     catch
                     {
-                        flag = false;
+                        applyKarmozd = false;
                     }
                 }
                 try
                 {
-                    num = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + num;
+                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + mandeTala;
                 }
                 catch
                 {
@@ -885,118 +885,118 @@ namespace WelriBex
                 {
                     try
                     {
-                        num8 = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
+                        jamKhroj = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
                     }
                     catch
                     {
-                        num8 = 0.0;
+                        jamKhroj = 0.0;
                     }
                     try
                     {
-                        num9 = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
+                        jamVorod = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
                     }
                     catch
                     {
-                        num9 = 0.0;
+                        jamVorod = 0.0;
                     }
                     // Rows with item code 105 add nothing to the 23-24 money balance, but they
                     // still receive the current running value in 25/26.
                     if (myTable.Rows[i][6].ToString().Trim() != "105")
                     {
-                        num2 = new AriaFormat()._a_G_RoundMablagh(num8 - num9, FrParameters._isNotRounding, Arz) + num2;
+                        mandeRial = new AriaFormat()._a_G_RoundMablagh(jamKhroj - jamVorod, FrParameters._isNotRounding, Arz) + mandeRial;
                     }
                     else
                     {
-                        num2 = 0.0 + num2;
+                        mandeRial = 0.0 + mandeRial;
                     }
                 }
                 catch
                 {
-                    num2 = 0.0 + num2;
+                    mandeRial = 0.0 + mandeRial;
                 }
                 try
                 {
-                    // num4 is rounded per row through _a_G_RoundMablagh before accumulating, so
+                    // mandeArz is rounded per row through _a_G_RoundMablagh before accumulating, so
                     // the running total is a sum of rounded row amounts.
-                    num4 = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + num4;
+                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
                 }
                 catch
                 {
                 }
-                if (flag)
+                if (applyKarmozd)
                 {
                     try
                     {
-                        num5 = Convert.ToDouble(myTable.Rows[i][13].ToString());
+                        karmozd = Convert.ToDouble(myTable.Rows[i][13].ToString());
                     }
                     catch
                     {
-                        num5 = 0.0;
+                        karmozd = 0.0;
                     }
-                    // A zero in column 13 cancels the wage adjustment for the row. num6 is reset
+                    // A zero in column 13 cancels the wage adjustment for the row. karmozdMablagh is reset
                     // here so a value left over from an earlier row is not subtracted.
-                    if (num5 == 0.0)
+                    if (karmozd == 0.0)
                     {
-                        flag = false;
-                        num6 = 0.0;
+                        applyKarmozd = false;
+                        karmozdMablagh = 0.0;
                     }
-                    if (flag)
+                    if (applyKarmozd)
                     {
                         // Wage = column 13 × a quantity. Count-type and stone items use column 9;
                         // weight-type and every other type use column 11; currency items set
-                        // num6 to 0. For example, 50,000 × 3.2 g gives 160,000.
-                        switch (str)
+                        // karmozdMablagh to 0. For example, 50,000 × 3.2 g gives 160,000.
+                        switch (typeKala)
                         {
                             case "کار تعدادي":
                                 try
                                 {
-                                    num7 = Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    tedad = Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
                                 catch
                                 {
-                                    num7 = 0.0;
+                                    tedad = 0.0;
                                 }
-                                num6 = num5 * num7;
+                                karmozdMablagh = karmozd * tedad;
                                 break;
 
                             case "کار وزني":
                                 try
                                 {
-                                    num3 = Convert.ToDouble(myTable.Rows[i][11].ToString());
+                                    vazn = Convert.ToDouble(myTable.Rows[i][11].ToString());
                                 }
                                 catch
                                 {
-                                    num3 = 0.0;
+                                    vazn = 0.0;
                                 }
-                                num6 = num5 * num3;
+                                karmozdMablagh = karmozd * vazn;
                                 break;
 
                             case "ارز":
-                                num6 = 0.0;
+                                karmozdMablagh = 0.0;
                                 break;
 
                             case "سنگ":
                                 try
                                 {
-                                    num7 = Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    tedad = Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
                                 catch
                                 {
-                                    num7 = 0.0;
+                                    tedad = 0.0;
                                 }
-                                num6 = num5 * num7;
+                                karmozdMablagh = karmozd * tedad;
                                 break;
 
                             default:
                                 try
                                 {
-                                    num3 = Convert.ToDouble(myTable.Rows[i][11].ToString());
+                                    vazn = Convert.ToDouble(myTable.Rows[i][11].ToString());
                                 }
                                 catch
                                 {
-                                    num3 = 0.0;
+                                    vazn = 0.0;
                                 }
-                                num6 = num5 * num3;
+                                karmozdMablagh = karmozd * vazn;
                                 break;
                         }
                     }
@@ -1005,20 +1005,20 @@ namespace WelriBex
                 // The wage is taken off the debit amount in column 23, and if it exceeds the debit
                 // the remainder moves to credit column 24. Example: debit 100,000 with wage
                 // 160,000 leaves 0 in 23 and 60,000 in 24.
-                if (((typeSanad == "خرید") || (typeSanad == "خريد")) && flag)
+                if (((typeSanad == "خرید") || (typeSanad == "خريد")) && applyKarmozd)
                 {
-                    if (num8 > 0.0)
+                    if (jamKhroj > 0.0)
                     {
-                        if (num6 > 0.0)
+                        if (karmozdMablagh > 0.0)
                         {
-                            num8 -= num6;
-                            if (num8 > 0.0)
+                            jamKhroj -= karmozdMablagh;
+                            if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = num8;
+                                myTable.Rows[i][0x17] = jamKhroj;
                             }
-                            else if (num8 < 0.0)
+                            else if (jamKhroj < 0.0)
                             {
-                                myTable.Rows[i][0x18] = num8 * -1.0;
+                                myTable.Rows[i][0x18] = jamKhroj * -1.0;
                                 myTable.Rows[i][0x17] = 0;
                             }
                             else
@@ -1029,30 +1029,30 @@ namespace WelriBex
                         }
                         else
                         {
-                            // Reached only when num6 is zero or negative. Column 23 is rewritten
+                            // Reached only when karmozdMablagh is zero or negative. Column 23 is rewritten
                             // only if the result stays positive.
-                            num8 -= num6;
-                            if (num8 > 0.0)
+                            jamKhroj -= karmozdMablagh;
+                            if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = num8;
+                                myTable.Rows[i][0x17] = jamKhroj;
                             }
                         }
                     }
                 }
-                else if ((typeSanad == "فروش") && flag)
+                else if ((typeSanad == "فروش") && applyKarmozd)
                 {
-                    if (num9 > 0.0)
+                    if (jamVorod > 0.0)
                     {
-                        if (num6 > 0.0)
+                        if (karmozdMablagh > 0.0)
                         {
-                            num9 -= num6;
-                            if (num9 > 0.0)
+                            jamVorod -= karmozdMablagh;
+                            if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = num9;
+                                myTable.Rows[i][0x18] = jamVorod;
                             }
-                            else if (num9 < 0.0)
+                            else if (jamVorod < 0.0)
                             {
-                                myTable.Rows[i][0x17] = num9 * -1.0;
+                                myTable.Rows[i][0x17] = jamVorod * -1.0;
                                 myTable.Rows[i][0x18] = 0;
                             }
                             else
@@ -1063,74 +1063,74 @@ namespace WelriBex
                         }
                         else
                         {
-                            num9 -= num6;
-                            if (num9 > 0.0)
+                            jamVorod -= karmozdMablagh;
+                            if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = num9;
+                                myTable.Rows[i][0x18] = jamVorod;
                             }
                         }
                     }
                 }
-                // A zero balance reuses the label set most recently in this row (str3), or "بد" if
+                // A zero balance reuses the label set most recently in this row (side), or "بد" if
                 // none. So a zero shows the side of the previous balance column in the same row,
                 // not of the previous row.
-                if (num > 0.0)
+                if (mandeTala > 0.0)
                 {
                     myTable.Rows[i][0x11] = "بد";
-                    str3 = "بد";
-                    myTable.Rows[i][0x12] = num.ToString();
+                    side = "بد";
+                    myTable.Rows[i][0x12] = mandeTala.ToString();
                 }
-                else if (num == 0.0)
+                else if (mandeTala == 0.0)
                 {
-                    myTable.Rows[i][0x11] = str3;
-                    myTable.Rows[i][0x12] = num.ToString();
+                    myTable.Rows[i][0x11] = side;
+                    myTable.Rows[i][0x12] = mandeTala.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x11] = "بس";
-                    str3 = "بس";
-                    myTable.Rows[i][0x12] = Convert.ToString(num * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][0x12] = Convert.ToString(mandeTala * -1.0);
                 }
-                if (num4 > 0.0)
+                if (mandeArz > 0.0)
                 {
                     myTable.Rows[i][0x15] = "بد";
-                    str3 = "بد";
-                    myTable.Rows[i][0x16] = num4.ToString();
+                    side = "بد";
+                    myTable.Rows[i][0x16] = mandeArz.ToString();
                 }
-                else if (num4 == 0.0)
+                else if (mandeArz == 0.0)
                 {
-                    myTable.Rows[i][0x15] = str3;
-                    myTable.Rows[i][0x16] = num4.ToString();
+                    myTable.Rows[i][0x15] = side;
+                    myTable.Rows[i][0x16] = mandeArz.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x15] = "بس";
-                    str3 = "بس";
-                    myTable.Rows[i][0x16] = Convert.ToString(num4 * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0);
                 }
                 // The wage also comes off the running money balance, so later rows carry the
-                // adjusted total even though num2 was already summed from the unadjusted row
+                // adjusted total even though mandeRial was already summed from the unadjusted row
                 // values above.
-                if ((num6 != 0.0) && flag)
+                if ((karmozdMablagh != 0.0) && applyKarmozd)
                 {
-                    num2 -= num6;
+                    mandeRial -= karmozdMablagh;
                 }
-                if (num2 > 0.0)
+                if (mandeRial > 0.0)
                 {
                     myTable.Rows[i][0x19] = "بد";
-                    str3 = "بد";
-                    myTable.Rows[i][0x1a] = num2.ToString();
+                    side = "بد";
+                    myTable.Rows[i][0x1a] = mandeRial.ToString();
                 }
-                else if (num2 == 0.0)
+                else if (mandeRial == 0.0)
                 {
-                    myTable.Rows[i][0x19] = str3;
-                    myTable.Rows[i][0x1a] = num2.ToString();
+                    myTable.Rows[i][0x19] = side;
+                    myTable.Rows[i][0x1a] = mandeRial.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x19] = "بس";
-                    str3 = "بس";
-                    myTable.Rows[i][0x1a] = Convert.ToString(num2 * -1.0);
+                    side = "بس";
+                    myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
                 }
             }
             return myTable;
@@ -1138,44 +1138,44 @@ namespace WelriBex
 
         /// <summary>
         /// English-labelled twin of _a_G_SetSumRizKhFr. Column 4 is first translated to Persian so
-        /// the same type tests apply, and the labels written are "D"/"C" instead of "بد"/"بس". str3
+        /// the same type tests apply, and the labels written are "D"/"C" instead of "بد"/"بس". side
         /// still starts as "بد", so a zero balance on a row where no other balance was labelled
         /// shows "بد".
         /// </summary>
         public DataTable _a_G_SetSumRizKhFr_EN(DataTable myTable, bool Arz, bool isEditValueColumn)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
-            string str = "--";
-            bool flag = false;
-            string str2 = "";
-            double num8 = 0.0;
-            double num9 = 0.0;
+            double mandeTala = 0.0;
+            double mandeRial = 0.0;
+            double vazn = 0.0;
+            double mandeArz = 0.0;
+            double karmozd = 0.0;
+            double karmozdMablagh = 0.0;
+            double tedad = 0.0;
+            string typeKala = "--";
+            bool applyKarmozd = false;
+            string typeSanad = "";
+            double jamKhroj = 0.0;
+            double jamVorod = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
-                flag = false;
-                string str3 = "بد";
-                str2 = new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(myTable.Rows[i][4].ToString().Trim());
-                if ((((str2 == "خرید") || (str2 == "خريد")) || (str2 == "فروش")) && isEditValueColumn)
+                applyKarmozd = false;
+                string side = "بد";
+                typeSanad = new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(myTable.Rows[i][4].ToString().Trim());
+                if ((((typeSanad == "خرید") || (typeSanad == "خريد")) || (typeSanad == "فروش")) && isEditValueColumn)
                 {
                     try
                     {
-                        str = new _a_C_Tala_db()._a_G_GetTypeKala(myTable.Rows[i][6].ToString().Trim());
-                        flag = true;
+                        typeKala = new _a_C_Tala_db()._a_G_GetTypeKala(myTable.Rows[i][6].ToString().Trim());
+                        applyKarmozd = true;
                     }
                     catch
                     {
-                        flag = false;
+                        applyKarmozd = false;
                     }
                 }
                 try
                 {
-                    num = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + num;
+                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + mandeTala;
                 }
                 catch
                 {
@@ -1184,130 +1184,130 @@ namespace WelriBex
                 {
                     try
                     {
-                        num8 = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
+                        jamKhroj = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
                     }
                     catch
                     {
-                        num8 = 0.0;
+                        jamKhroj = 0.0;
                     }
                     try
                     {
-                        num9 = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
+                        jamVorod = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
                     }
                     catch
                     {
-                        num9 = 0.0;
+                        jamVorod = 0.0;
                     }
                     if (myTable.Rows[i][6].ToString().Trim() != "105")
                     {
-                        num2 = new AriaFormat()._a_G_RoundMablagh(num8 - num9, FrParameters._isNotRounding, Arz) + num2;
+                        mandeRial = new AriaFormat()._a_G_RoundMablagh(jamKhroj - jamVorod, FrParameters._isNotRounding, Arz) + mandeRial;
                     }
                     else
                     {
-                        num2 = 0.0 + num2;
+                        mandeRial = 0.0 + mandeRial;
                     }
                 }
                 catch
                 {
-                    num2 = 0.0 + num2;
+                    mandeRial = 0.0 + mandeRial;
                 }
                 try
                 {
-                    num4 = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + num4;
+                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
                 }
                 catch
                 {
                 }
-                if (flag)
+                if (applyKarmozd)
                 {
                     try
                     {
-                        num5 = Convert.ToDouble(myTable.Rows[i][13].ToString());
+                        karmozd = Convert.ToDouble(myTable.Rows[i][13].ToString());
                     }
                     catch
                     {
-                        num5 = 0.0;
+                        karmozd = 0.0;
                     }
-                    if (num5 == 0.0)
+                    if (karmozd == 0.0)
                     {
-                        flag = false;
-                        num6 = 0.0;
+                        applyKarmozd = false;
+                        karmozdMablagh = 0.0;
                     }
-                    if (flag)
+                    if (applyKarmozd)
                     {
-                        // str is already the Persian type from the lookup. Translating it again
+                        // typeKala is already the Persian type from the lookup. Translating it again
                         // leaves it unchanged, because English2Persian returns unknown text as is.
-                        switch (new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(str))
+                        switch (new BelvaTro()._a_P_ConvertEnglish2PersianTypeFactor(typeKala))
                         {
                             case "کار تعدادي":
                                 try
                                 {
-                                    num7 = Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    tedad = Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
                                 catch
                                 {
-                                    num7 = 0.0;
+                                    tedad = 0.0;
                                 }
-                                num6 = num5 * num7;
+                                karmozdMablagh = karmozd * tedad;
                                 break;
 
                             case "کار وزني":
                                 try
                                 {
-                                    num3 = Convert.ToDouble(myTable.Rows[i][11].ToString());
+                                    vazn = Convert.ToDouble(myTable.Rows[i][11].ToString());
                                 }
                                 catch
                                 {
-                                    num3 = 0.0;
+                                    vazn = 0.0;
                                 }
-                                num6 = num5 * num3;
+                                karmozdMablagh = karmozd * vazn;
                                 break;
 
                             case "ارز":
-                                num6 = 0.0;
+                                karmozdMablagh = 0.0;
                                 break;
 
                             case "سنگ":
                                 try
                                 {
-                                    num7 = Convert.ToDouble(myTable.Rows[i][9].ToString());
+                                    tedad = Convert.ToDouble(myTable.Rows[i][9].ToString());
                                 }
                                 catch
                                 {
-                                    num7 = 0.0;
+                                    tedad = 0.0;
                                 }
-                                num6 = num5 * num7;
+                                karmozdMablagh = karmozd * tedad;
                                 break;
 
                             default:
                                 try
                                 {
-                                    num3 = Convert.ToDouble(myTable.Rows[i][11].ToString());
+                                    vazn = Convert.ToDouble(myTable.Rows[i][11].ToString());
                                 }
                                 catch
                                 {
-                                    num3 = 0.0;
+                                    vazn = 0.0;
                                 }
-                                num6 = num5 * num3;
+                                karmozdMablagh = karmozd * vazn;
                                 break;
                         }
                     }
                 }
                 // Both yeh spellings of buy enter the wage adjustment.
-                if (((str2 == "خرید") || (str2 == "خريد")) && flag)
+                if (((typeSanad == "خرید") || (typeSanad == "خريد")) && applyKarmozd)
                 {
-                    if (num8 > 0.0)
+                    if (jamKhroj > 0.0)
                     {
-                        if (num6 > 0.0)
+                        if (karmozdMablagh > 0.0)
                         {
-                            num8 -= num6;
-                            if (num8 > 0.0)
+                            jamKhroj -= karmozdMablagh;
+                            if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = num8;
+                                myTable.Rows[i][0x17] = jamKhroj;
                             }
-                            else if (num8 < 0.0)
+                            else if (jamKhroj < 0.0)
                             {
-                                myTable.Rows[i][0x18] = num8 * -1.0;
+                                myTable.Rows[i][0x18] = jamKhroj * -1.0;
                                 myTable.Rows[i][0x17] = 0;
                             }
                             else
@@ -1318,28 +1318,28 @@ namespace WelriBex
                         }
                         else
                         {
-                            num8 -= num6;
-                            if (num8 > 0.0)
+                            jamKhroj -= karmozdMablagh;
+                            if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = num8;
+                                myTable.Rows[i][0x17] = jamKhroj;
                             }
                         }
                     }
                 }
-                else if ((str2 == "فروش") && flag)
+                else if ((typeSanad == "فروش") && applyKarmozd)
                 {
-                    if (num9 > 0.0)
+                    if (jamVorod > 0.0)
                     {
-                        if (num6 > 0.0)
+                        if (karmozdMablagh > 0.0)
                         {
-                            num9 -= num6;
-                            if (num9 > 0.0)
+                            jamVorod -= karmozdMablagh;
+                            if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = num9;
+                                myTable.Rows[i][0x18] = jamVorod;
                             }
-                            else if (num9 < 0.0)
+                            else if (jamVorod < 0.0)
                             {
-                                myTable.Rows[i][0x17] = num9 * -1.0;
+                                myTable.Rows[i][0x17] = jamVorod * -1.0;
                                 myTable.Rows[i][0x18] = 0;
                             }
                             else
@@ -1350,68 +1350,68 @@ namespace WelriBex
                         }
                         else
                         {
-                            num9 -= num6;
-                            if (num9 > 0.0)
+                            jamVorod -= karmozdMablagh;
+                            if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = num9;
+                                myTable.Rows[i][0x18] = jamVorod;
                             }
                         }
                     }
                 }
-                if (num > 0.0)
+                if (mandeTala > 0.0)
                 {
                     myTable.Rows[i][0x11] = "D";
-                    str3 = "D";
-                    myTable.Rows[i][0x12] = num.ToString();
+                    side = "D";
+                    myTable.Rows[i][0x12] = mandeTala.ToString();
                 }
-                else if (num == 0.0)
+                else if (mandeTala == 0.0)
                 {
-                    myTable.Rows[i][0x11] = str3;
-                    myTable.Rows[i][0x12] = num.ToString();
+                    myTable.Rows[i][0x11] = side;
+                    myTable.Rows[i][0x12] = mandeTala.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x11] = "C";
-                    str3 = "C";
-                    myTable.Rows[i][0x12] = Convert.ToString(num * -1.0);
+                    side = "C";
+                    myTable.Rows[i][0x12] = Convert.ToString(mandeTala * -1.0);
                 }
-                if (num4 > 0.0)
+                if (mandeArz > 0.0)
                 {
                     myTable.Rows[i][0x15] = "D";
-                    str3 = "D";
-                    myTable.Rows[i][0x16] = num4.ToString();
+                    side = "D";
+                    myTable.Rows[i][0x16] = mandeArz.ToString();
                 }
-                else if (num4 == 0.0)
+                else if (mandeArz == 0.0)
                 {
-                    myTable.Rows[i][0x15] = str3;
-                    myTable.Rows[i][0x16] = num4.ToString();
+                    myTable.Rows[i][0x15] = side;
+                    myTable.Rows[i][0x16] = mandeArz.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x15] = "C";
-                    str3 = "C";
-                    myTable.Rows[i][0x16] = Convert.ToString(num4 * -1.0);
+                    side = "C";
+                    myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0);
                 }
-                if ((num6 != 0.0) && flag)
+                if ((karmozdMablagh != 0.0) && applyKarmozd)
                 {
-                    num2 -= num6;
+                    mandeRial -= karmozdMablagh;
                 }
-                if (num2 > 0.0)
+                if (mandeRial > 0.0)
                 {
                     myTable.Rows[i][0x19] = "D";
-                    str3 = "D";
-                    myTable.Rows[i][0x1a] = num2.ToString();
+                    side = "D";
+                    myTable.Rows[i][0x1a] = mandeRial.ToString();
                 }
-                else if (num2 == 0.0)
+                else if (mandeRial == 0.0)
                 {
-                    myTable.Rows[i][0x19] = str3;
-                    myTable.Rows[i][0x1a] = num2.ToString();
+                    myTable.Rows[i][0x19] = side;
+                    myTable.Rows[i][0x1a] = mandeRial.ToString();
                 }
                 else
                 {
                     myTable.Rows[i][0x19] = "C";
-                    str3 = "C";
-                    myTable.Rows[i][0x1a] = Convert.ToString(num2 * -1.0);
+                    side = "C";
+                    myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
                 }
             }
             return myTable;

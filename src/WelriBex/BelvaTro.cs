@@ -798,33 +798,33 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_SetSharhHavaleRiz(DataTable myTable)
         {
-            string str = "";
-            string str2 = new _a_C_Tala_db()._a_G_GetNameKala("10");
-            string str3 = new _a_C_Tala_db()._a_G_GetNameKala("115");
-            string str4 = new _a_C_Tala_db()._a_G_GetNameKala("117");
-            string str5 = new _a_C_Tala_db()._a_G_GetNameKala("119");
+            string codeKala = "";
+            string nameKala10 = new _a_C_Tala_db()._a_G_GetNameKala("10");
+            string nameKala115 = new _a_C_Tala_db()._a_G_GetNameKala("115");
+            string nameKala117 = new _a_C_Tala_db()._a_G_GetNameKala("117");
+            string nameKala119 = new _a_C_Tala_db()._a_G_GetNameKala("119");
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
                 try
                 {
-                    str = myTable.Rows[i][6].ToString().Trim();
-                    if ((str == "10") || (str == "115") || (str == "117") || (str == "119"))
+                    codeKala = myTable.Rows[i][6].ToString().Trim();
+                    if ((codeKala == "10") || (codeKala == "115") || (codeKala == "117") || (codeKala == "119"))
                     {
-                        if (str == "10")
+                        if (codeKala == "10")
                         {
-                            myTable.Rows[i][7] = str2;
+                            myTable.Rows[i][7] = nameKala10;
                         }
-                        else if (str == "115")
+                        else if (codeKala == "115")
                         {
-                            myTable.Rows[i][7] = str3;
+                            myTable.Rows[i][7] = nameKala115;
                         }
-                        else if (str == "117")
+                        else if (codeKala == "117")
                         {
-                            myTable.Rows[i][7] = str4;
+                            myTable.Rows[i][7] = nameKala117;
                         }
-                        else if (str == "119")
+                        else if (codeKala == "119")
                         {
-                            myTable.Rows[i][7] = str5;
+                            myTable.Rows[i][7] = nameKala119;
                         }
                     }
                 }

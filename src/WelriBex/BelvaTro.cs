@@ -1467,22 +1467,22 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable(int myCell, DataGridView myGrid)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
                 {
                     if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCell].Value.ToString()) != 0)
                     {
-                        num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                        sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                     }
                 }
                 catch
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1491,7 +1491,7 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable(int myCell, DataGridView myGrid, int myCellNumberIsValue, string myCellValueIsToCount)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
@@ -1500,16 +1500,16 @@ namespace WelriBex
                     {
                         if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCell].Value.ToString()) != 0)
                         {
-                            num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                            sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                         }
                     }
                 }
                 catch
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1517,7 +1517,7 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable(int myCell, int myColFT, DataGridView myGrid)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
@@ -1526,36 +1526,36 @@ namespace WelriBex
                     {
                         if ((myGrid.Rows[i].Cells[myColFT].Value.ToString().Trim() == "False") || (myGrid.Rows[i].Cells[myColFT].Value.ToString().Trim() == ""))
                         {
-                            num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                            sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                         }
                     }
                 }
                 catch (Exception)
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
             }
-            return num;
+            return sum;
         }
 
         public double _a_g_sumTableNotMarjoei(int myCell, int myColFT, DataGridView myGrid)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
                 {
                     if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCell].Value.ToString()) != 0)
                     {
-                        num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                        sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                     }
                 }
                 catch (Exception)
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1564,7 +1564,7 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable(int myCell, DataGridView myGrid, bool isMosbat)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
@@ -1573,23 +1573,23 @@ namespace WelriBex
                     {
                         // This parse runs before commas are stripped, so a value with thousand
                         // separators throws and counts as 0.
-                        double num3 = Convert.ToDouble(myGrid.Rows[i].Cells[myCell].Value.ToString());
-                        if (isMosbat && (num3 > 0.0))
+                        double cellValue = Convert.ToDouble(myGrid.Rows[i].Cells[myCell].Value.ToString());
+                        if (isMosbat && (cellValue > 0.0))
                         {
-                            num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                            sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                         }
-                        else if (!isMosbat && (num3 < 0.0))
+                        else if (!isMosbat && (cellValue < 0.0))
                         {
-                            num += -1.0 * Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                            sum += -1.0 * Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                         }
                     }
                 }
                 catch
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1598,7 +1598,7 @@ namespace WelriBex
         /// </summary>
         public string _a_g_sumGrid2CellSelected(int myCellAdd, int myCellMin, DataGridView myGrid, bool RialOrVazn)
         {
-            double num = 0.0;
+            double net = 0.0;
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
@@ -1607,24 +1607,24 @@ namespace WelriBex
                     {
                         if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCellAdd].Value.ToString()) != 0)
                         {
-                            num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCellAdd].Value.ToString().Trim()));
+                            net += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCellAdd].Value.ToString().Trim()));
                         }
                         if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCellMin].Value.ToString()) != 0)
                         {
-                            num -= Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCellMin].Value.ToString().Trim()));
+                            net -= Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCellMin].Value.ToString().Trim()));
                         }
                     }
                 }
                 catch
                 {
-                    num += 0.0;
+                    net += 0.0;
                 }
             }
             if (RialOrVazn)
             {
-                return new AriaFormat()._a_g_SetSeprator(num.ToString());
+                return new AriaFormat()._a_g_SetSeprator(net.ToString());
             }
-            return new AriaFormat()._a_G_ChangeDotToFloatPoint(num.ToString());
+            return new AriaFormat()._a_G_ChangeDotToFloatPoint(net.ToString());
         }
 
         /// <summary>
@@ -1633,41 +1633,41 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable2(int myCell, int myCellCode, DataGridView myGrid)
         {
-            double num = 0.0;
-            string str = "";
+            double sum = 0.0;
+            string lastCode = "";
             for (int i = 0; i < myGrid.Rows.Count; i++)
             {
                 try
                 {
-                    if (str != myGrid.Rows[i].Cells[myCellCode].Value.ToString().Trim())
+                    if (lastCode != myGrid.Rows[i].Cells[myCellCode].Value.ToString().Trim())
                     {
                         if (this._o_format._a_gToleReshteAdadi(myGrid.Rows[i].Cells[myCell].Value.ToString()) != 0)
                         {
-                            num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
+                            sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myGrid.Rows[i].Cells[myCell].Value.ToString().Trim()));
                         }
                     }
                 }
                 catch
                 {
-                    num += 0.0;
+                    sum += 0.0;
                 }
                 // Updated outside the try; a row whose code cell is null is read as empty.
-                str = Convert.ToString(myGrid.Rows[i].Cells[myCellCode].Value).Trim();
+                lastCode = Convert.ToString(myGrid.Rows[i].Cells[myCellCode].Value).Trim();
             }
-            return num;
+            return sum;
         }
 
         public double _a_g_sumTable(int myCell, DataTable myTable)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
                 if (this._o_format._a_gToleReshteAdadi(myTable.Rows[i][myCell].ToString().Trim()) != 0)
                 {
-                    num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
+                    sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1675,19 +1675,19 @@ namespace WelriBex
         /// </summary>
         public double _a_g_sumTable(int myCell, DataTable myTable, int cellFlag)
         {
-            double num = 0.0;
+            double sum = 0.0;
             for (int i = 0; i < myTable.Rows.Count; i++)
             {
                 if ((this._o_format._a_gToleReshteAdadi(myTable.Rows[i][myCell].ToString().Trim()) != 0) && (myTable.Rows[i][cellFlag].ToString().Trim() == "1"))
                 {
-                    num += Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
+                    sum += Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
                 }
                 else if ((this._o_format._a_gToleReshteAdadi(myTable.Rows[i][myCell].ToString().Trim()) != 0) && (myTable.Rows[i][cellFlag].ToString().Trim() == "0"))
                 {
-                    num -= Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
+                    sum -= Convert.ToDouble(this._o_format._a_g_DeleteKama(myTable.Rows[i][myCell].ToString().Trim()));
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -1730,11 +1730,11 @@ namespace WelriBex
         /// </summary>
         public int _a_gtableSearch(string table, int digit, string field, string myfield, string myDB)
         {
-            int num = 0;
+            int max = 0;
             AriaSql _o_sql = new AriaSql(myDB);
-            num = Convert.ToInt32(_o_sql.selectMax("select Max(" + myfield + ") from " + table + " where " + field + "='" + digit + "'"));
+            max = Convert.ToInt32(_o_sql.selectMax("select Max(" + myfield + ") from " + table + " where " + field + "='" + digit + "'"));
             _o_sql.ConnectClose();
-            return num;
+            return max;
         }
 
         public float _a_gMultiple(float _num1, float _num2)

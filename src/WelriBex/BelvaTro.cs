@@ -1795,23 +1795,23 @@ namespace WelriBex
         /// </summary>
         public string _a_G_ConvAddadToHorof(string Ragham)
         {
-            string str = "";
+            string words = "";
             try
             {
-                string[] strArray = Ragham.Split(new char[] { ',' });
-                for (int i = 0; i < strArray.Length; i++)
+                string[] groups = Ragham.Split(new char[] { ',' });
+                for (int i = 0; i < groups.Length; i++)
                 {
-                    string str2 = pishConvertRaghamToHorof3(int.Parse(strArray[i]), strArray.Length - i);
-                    if (str == "")
+                    string groupWords = pishConvertRaghamToHorof3(int.Parse(groups[i]), groups.Length - i);
+                    if (words == "")
                     {
-                        str = str + str2;
+                        words = words + groupWords;
                     }
-                    else if (str2 != "")
+                    else if (groupWords != "")
                     {
-                        str = str + " و " + str2;
+                        words = words + " و " + groupWords;
                     }
                 }
-                return str;
+                return words;
             }
             catch (Exception)
             {
@@ -1907,12 +1907,12 @@ namespace WelriBex
                 }
                 // Substring(1) takes the units digit. For example, 27 gives "7", which is appended
                 // after the tens word.
-                string str = ConvertRaghamToHorof0to19(int.Parse(Ragham.ToString().Substring(1)));
+                string unitsWords = ConvertRaghamToHorof0to19(int.Parse(Ragham.ToString().Substring(1)));
                 if ((Ragham > 0x13) && (Ragham < 30))
                 {
                     if (Ragham != 20)
                     {
-                        return ("بیست و" + str);
+                        return ("بیست و" + unitsWords);
                     }
                     return "بیست";
                 }
@@ -1920,7 +1920,7 @@ namespace WelriBex
                 {
                     if (Ragham != 30)
                     {
-                        return ("سی و" + str);
+                        return ("سی و" + unitsWords);
                     }
                     return "سی";
                 }
@@ -1928,7 +1928,7 @@ namespace WelriBex
                 {
                     if (Ragham != 40)
                     {
-                        return ("چهل و" + str);
+                        return ("چهل و" + unitsWords);
                     }
                     return "چهل";
                 }
@@ -1936,7 +1936,7 @@ namespace WelriBex
                 {
                     if (Ragham != 50)
                     {
-                        return ("پنجاه و" + str);
+                        return ("پنجاه و" + unitsWords);
                     }
                     return "پنجاه";
                 }
@@ -1944,7 +1944,7 @@ namespace WelriBex
                 {
                     if (Ragham != 60)
                     {
-                        return ("شصت و" + str);
+                        return ("شصت و" + unitsWords);
                     }
                     return "شصت";
                 }
@@ -1952,7 +1952,7 @@ namespace WelriBex
                 {
                     if (Ragham != 70)
                     {
-                        return ("هفتادو" + str);
+                        return ("هفتادو" + unitsWords);
                     }
                     return "هفتاد";
                 }
@@ -1960,7 +1960,7 @@ namespace WelriBex
                 {
                     if (Ragham != 80)
                     {
-                        return ("هشتادو" + str);
+                        return ("هشتادو" + unitsWords);
                     }
                     return "هشتاد";
                 }
@@ -1968,7 +1968,7 @@ namespace WelriBex
                 {
                     if (Ragham != 90)
                     {
-                        return ("نودو" + str);
+                        return ("نودو" + unitsWords);
                     }
                     return "نود";
                 }
@@ -2013,12 +2013,12 @@ namespace WelriBex
                 }
                 // Substring(1) takes the last two digits. For example, 105 gives "05", which
                 // parses to 5 and is read as "five".
-                string str = ConvertRaghamToHorof0to99(int.Parse(Ragham.ToString().Substring(1)));
+                string restWords = ConvertRaghamToHorof0to99(int.Parse(Ragham.ToString().Substring(1)));
                 if ((Ragham > 0x63) && (Ragham < 200))
                 {
                     if (Ragham != 100)
                     {
-                        return ("صدو" + str);
+                        return ("صدو" + restWords);
                     }
                     return "صد";
                 }
@@ -2026,7 +2026,7 @@ namespace WelriBex
                 {
                     if (Ragham != 200)
                     {
-                        return ("دویست و" + str);
+                        return ("دویست و" + restWords);
                     }
                     return "دویست";
                 }
@@ -2034,7 +2034,7 @@ namespace WelriBex
                 {
                     if (Ragham != 300)
                     {
-                        return ("سیصدو" + str);
+                        return ("سیصدو" + restWords);
                     }
                     return "سیصد";
                 }
@@ -2042,7 +2042,7 @@ namespace WelriBex
                 {
                     if (Ragham != 400)
                     {
-                        return ("چهارصدو" + str);
+                        return ("چهارصدو" + restWords);
                     }
                     return "چهارصد";
                 }
@@ -2050,7 +2050,7 @@ namespace WelriBex
                 {
                     if (Ragham != 500)
                     {
-                        return ("پانصدو" + str);
+                        return ("پانصدو" + restWords);
                     }
                     return "پانصد";
                 }
@@ -2058,7 +2058,7 @@ namespace WelriBex
                 {
                     if (Ragham != 600)
                     {
-                        return ("ششصدو" + str);
+                        return ("ششصدو" + restWords);
                     }
                     return "ششصد";
                 }
@@ -2066,7 +2066,7 @@ namespace WelriBex
                 {
                     if (Ragham != 700)
                     {
-                        return ("هفتصدو" + str);
+                        return ("هفتصدو" + restWords);
                     }
                     return "هفتصد";
                 }
@@ -2074,7 +2074,7 @@ namespace WelriBex
                 {
                     if (Ragham != 800)
                     {
-                        return ("هشتصدو" + str);
+                        return ("هشتصدو" + restWords);
                     }
                     return "هشتصد";
                 }
@@ -2082,7 +2082,7 @@ namespace WelriBex
                 {
                     if (Ragham != 900)
                     {
-                        return ("نهصدو" + str);
+                        return ("نهصدو" + restWords);
                     }
                     return "نهصد";
                 }

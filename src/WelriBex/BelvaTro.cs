@@ -2287,28 +2287,28 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_setTables(DataTable _table1, DataTable _table2)
         {
-            int num = 0;
-            int num2 = 0;
+            int colIndex = 0;
+            int rowIndex = 0;
             try
             {
-                for (num2 = 0; num2 < _table2.Rows.Count; num2++)
+                for (rowIndex = 0; rowIndex < _table2.Rows.Count; rowIndex++)
                 {
                     try
                     {
                         DataRow row = _table1.NewRow();
-                        for (num = 0; num < _table2.Columns.Count; num++)
+                        for (colIndex = 0; colIndex < _table2.Columns.Count; colIndex++)
                         {
                             try
                             {
-                                row[num] = _table2.Rows[num2][num].ToString();
+                                row[colIndex] = _table2.Rows[rowIndex][colIndex].ToString();
                             }
                             catch
                             {
                             }
                         }
-                        if ((_table1.Columns.Count > 0) && (_table1.Columns.Count - 1 != num))
+                        if ((_table1.Columns.Count > 0) && (_table1.Columns.Count - 1 != colIndex))
                         {
-                            for (int i = num; i < _table1.Columns.Count; i++)
+                            for (int i = colIndex; i < _table1.Columns.Count; i++)
                             {
                                 try
                                 {
@@ -2392,19 +2392,19 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_setValueToDataTable(string[,] _myAraryValues, DataTable _myTable)
         {
-            int num = 0;
+            int colIndex = 0;
             for (int i = 0; i < (_myAraryValues.LongLength / _myTable.Columns.Count); i++)
             {
                 DataRow row = _myTable.NewRow();
-                num = 0;
-                while (num < _myTable.Columns.Count)
+                colIndex = 0;
+                while (colIndex < _myTable.Columns.Count)
                 {
-                    row[num] = _myAraryValues[i, num].Trim();
-                    num++;
+                    row[colIndex] = _myAraryValues[i, colIndex].Trim();
+                    colIndex++;
                 }
-                if ((_myTable.Columns.Count > 0) && (_myTable.Columns.Count - 1 != num))
+                if ((_myTable.Columns.Count > 0) && (_myTable.Columns.Count - 1 != colIndex))
                 {
-                    for (int j = num; j < _myTable.Columns.Count; j++)
+                    for (int j = colIndex; j < _myTable.Columns.Count; j++)
                     {
                         row[j] = "";
                     }
@@ -2420,21 +2420,21 @@ namespace WelriBex
         /// </summary>
         public DataTable _a_G_setValueToDataTable2(string[,] _myAraryValues, DataTable _myTable)
         {
-            int num = 0;
+            int colIndex = 0;
             for (int i = 0; i < (_myAraryValues.LongLength / _myTable.Columns.Count); i++)
             {
                 DataRow row = _myTable.NewRow();
-                for (num = 0; num < _myTable.Columns.Count; num++)
+                for (colIndex = 0; colIndex < _myTable.Columns.Count; colIndex++)
                 {
-                    if (_myAraryValues[num, i] == null)
+                    if (_myAraryValues[colIndex, i] == null)
                     {
                         return _myTable;
                     }
-                    row[num] = _myAraryValues[num, i].Trim();
+                    row[colIndex] = _myAraryValues[colIndex, i].Trim();
                 }
-                if ((_myTable.Columns.Count > 0) && (_myTable.Columns.Count - 1 != num))
+                if ((_myTable.Columns.Count > 0) && (_myTable.Columns.Count - 1 != colIndex))
                 {
-                    for (int j = num; j < _myTable.Columns.Count; j++)
+                    for (int j = colIndex; j < _myTable.Columns.Count; j++)
                     {
                         row[j] = "";
                     }

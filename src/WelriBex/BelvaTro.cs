@@ -2756,8 +2756,8 @@ namespace WelriBex
         /// </summary>
         public string _f_getVaznTarazoo(string TypeBalance, int IntervalTest)
         {
-            string str;
-            bool flag = true;
+            string result;
+            bool isStable = true;
             SerialPort port = new SerialPort {
                 StopBits = StopBits.One,
                 Parity = Parity.Even,
@@ -2773,78 +2773,78 @@ namespace WelriBex
                 port.DataBits = 8;
             }
             port.Open();
-            string str3 = "0";
+            string refVazn = "0";
             try
             {
-                string str5;
-                int num = 0;
+                string vazn;
+                int readCount = 0;
                 // Each loop reads one full line, so the call blocks until IntervalTest lines have
                 // arrived or ReadLine throws.
-                while (num < IntervalTest)
+                while (readCount < IntervalTest)
                 {
-                    string str4 = port.ReadLine();
+                    string line = port.ReadLine();
                     if (TypeBalance == "AND_FX")
                     {
                         // Only lines that start with "ST" count. The first one fixes the reference
-                        // weight in str3, and each later one must match it exactly as text. The
+                        // weight in refVazn, and each later one must match it exactly as text. The
                         // same pattern repeats for each model with different substring positions.
-                        if ((str3 == "0") && (str4.Substring(0, 2) == "ST"))
+                        if ((refVazn == "0") && (line.Substring(0, 2) == "ST"))
                         {
-                            str3 = str4.Substring(2, 5);
+                            refVazn = line.Substring(2, 5);
                         }
-                        else if ((str3 != "0") && (str4.Substring(0, 2) == "ST"))
+                        else if ((refVazn != "0") && (line.Substring(0, 2) == "ST"))
                         {
-                            str5 = str4.Substring(2, 5);
-                            if (str3 != str5)
+                            vazn = line.Substring(2, 5);
+                            if (refVazn != vazn)
                             {
-                                flag = false;
+                                isStable = false;
                             }
                         }
                     }
                     else if (TypeBalance == "AND_FX300")
                     {
-                        if ((str3 == "0") && (str4.Substring(0, 2) == "ST"))
+                        if ((refVazn == "0") && (line.Substring(0, 2) == "ST"))
                         {
                             try
                             {
                                 // For AND_FX300 the weight is the 9 characters from index 4. A
                                 // short line leaves the reference at "0", so the next ST line
                                 // becomes the reference instead.
-                                str3 = str4.Substring(4, 9);
+                                refVazn = line.Substring(4, 9);
                             }
                             catch
                             {
-                                str3 = "0";
+                                refVazn = "0";
                             }
                         }
-                        else if ((str3 != "0") && (str4.Substring(0, 2) == "ST"))
+                        else if ((refVazn != "0") && (line.Substring(0, 2) == "ST"))
                         {
                             try
                             {
-                                str5 = str4.Substring(4, 9);
+                                vazn = line.Substring(4, 9);
                             }
                             catch
                             {
-                                str5 = "0";
+                                vazn = "0";
                             }
-                            if (str3 != str5)
+                            if (refVazn != vazn)
                             {
-                                flag = false;
+                                isStable = false;
                             }
                         }
                     }
                     else if (TypeBalance == "AND_GF")
                     {
-                        if ((str3 == "0") && (str4.Substring(0, 2) == "ST"))
+                        if ((refVazn == "0") && (line.Substring(0, 2) == "ST"))
                         {
-                            str3 = str4.Substring(4, 8);
+                            refVazn = line.Substring(4, 8);
                         }
-                        else if ((str3 != "0") && (str4.Substring(0, 2) == "ST"))
+                        else if ((refVazn != "0") && (line.Substring(0, 2) == "ST"))
                         {
-                            str5 = str4.Substring(4, 8);
-                            if (str3 != str5)
+                            vazn = line.Substring(4, 8);
+                            if (refVazn != vazn)
                             {
-                                flag = false;
+                                isStable = false;
                             }
                         }
                     }
@@ -2852,40 +2852,40 @@ namespace WelriBex
                     {
                         // On VIBRA the stable marker is the single character at index 11, and the
                         // weight is the 7 characters from index 1.
-                        if ((str3 == "0") && (str4.Substring(11, 1) == "S"))
+                        if ((refVazn == "0") && (line.Substring(11, 1) == "S"))
                         {
-                            str3 = str4.Substring(1, 7);
+                            refVazn = line.Substring(1, 7);
                         }
-                        else if ((str3 != "0") && (str4.Substring(11, 1) == "S"))
+                        else if ((refVazn != "0") && (line.Substring(11, 1) == "S"))
                         {
-                            str5 = str4.Substring(1, 7);
-                            if (str3 != str5)
+                            vazn = line.Substring(1, 7);
+                            if (refVazn != vazn)
                             {
-                                flag = false;
+                                isStable = false;
                             }
                         }
                     }
-                    num++;
+                    readCount++;
                 }
             }
             catch
             {
                 // A short line or read error anywhere in the window fails the whole reading. The
                 // port is still closed below, because this catch swallows the exception.
-                flag = false;
+                isStable = false;
             }
             port.Close();
             // "0" doubles as the unstable or failed result, so callers cannot tell an unstable
             // reading from a real zero weight.
-            if (flag)
+            if (isStable)
             {
-                str = str3;
+                result = refVazn;
             }
             else
             {
-                str = "0";
+                result = "0";
             }
-            return str;
+            return result;
         }
 
         /// <summary>

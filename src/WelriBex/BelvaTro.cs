@@ -3029,20 +3029,20 @@ namespace WelriBex
             {
                 foreach (FileInfo info in directorySelected.GetFiles())
                 {
-                    using (FileStream stream = info.OpenRead())
+                    using (FileStream source = info.OpenRead())
                     {
                         if (!(((File.GetAttributes(info.FullName) & FileAttributes.Hidden) == FileAttributes.Hidden) | (info.Extension == ".zip")))
                         {
-                            using (FileStream stream2 = File.Create(info.FullName + ".zip"))
+                            using (FileStream target = File.Create(info.FullName + ".zip"))
                             {
-                                using (GZipStream stream3 = new GZipStream(stream2, CompressionMode.Compress))
+                                using (GZipStream gzip = new GZipStream(target, CompressionMode.Compress))
                                 {
-                                    stream.CopyTo(stream3);
+                                    source.CopyTo(gzip);
                                 }
                             }
                             // The logged size is read from the file just written.
-                            FileInfo info2 = new FileInfo(info.FullName + ".zip");
-                            Console.WriteLine("Compressed " + info.Name + " from " + info.Length.ToString() + " to " + info2.Length.ToString() + " bytes.");
+                            FileInfo zipInfo = new FileInfo(info.FullName + ".zip");
+                            Console.WriteLine("Compressed " + info.Name + " from " + info.Length.ToString() + " to " + zipInfo.Length.ToString() + " bytes.");
                         }
                     }
                 }
@@ -3064,20 +3064,20 @@ namespace WelriBex
             string fullName = FileToCompress.Directory.FullName;
             try
             {
-                using (FileStream stream = FileToCompress.OpenRead())
+                using (FileStream source = FileToCompress.OpenRead())
                 {
                     if (!(((File.GetAttributes(FileToCompress.FullName) & FileAttributes.Hidden) == FileAttributes.Hidden) | (FileToCompress.Extension == ".zip")))
                     {
-                        using (FileStream stream2 = File.Create(FileToCompress.FullName.Substring(0, FileToCompress.FullName.Length - 4) + ".zip"))
+                        using (FileStream target = File.Create(FileToCompress.FullName.Substring(0, FileToCompress.FullName.Length - 4) + ".zip"))
                         {
-                            using (GZipStream stream3 = new GZipStream(stream2, CompressionMode.Compress))
+                            using (GZipStream gzip = new GZipStream(target, CompressionMode.Compress))
                             {
-                                stream.CopyTo(stream3);
+                                source.CopyTo(gzip);
                             }
                         }
-                        FileInfo info = new FileInfo(fullName + Path.DirectorySeparatorChar + FileToCompress.Name.Substring(0, FileToCompress.Name.Length - 4) + ".zip");
-                        Console.WriteLine("Compressed " + FileToCompress.Name + " from " + FileToCompress.Length.ToString() + " to " + info.Length.ToString() + " bytes.");
-                        myFileZip = info;
+                        FileInfo zipInfo = new FileInfo(fullName + Path.DirectorySeparatorChar + FileToCompress.Name.Substring(0, FileToCompress.Name.Length - 4) + ".zip");
+                        Console.WriteLine("Compressed " + FileToCompress.Name + " from " + FileToCompress.Length.ToString() + " to " + zipInfo.Length.ToString() + " bytes.");
+                        myFileZip = zipInfo;
                     }
                 }
             }
@@ -3163,17 +3163,17 @@ namespace WelriBex
         {
             try
             {
-                using (FileStream stream = FileToDeCompress.OpenRead())
+                using (FileStream source = FileToDeCompress.OpenRead())
                 {
                     string fullName = FileToDeCompress.FullName;
-                    string str2 = fullName.Remove(fullName.Length - FileToDeCompress.Extension.Length);
-                    using (FileStream stream2 = File.Create(str2))
+                    string targetName = fullName.Remove(fullName.Length - FileToDeCompress.Extension.Length);
+                    using (FileStream target = File.Create(targetName))
                     {
-                        using (GZipStream stream3 = new GZipStream(stream, CompressionMode.Decompress))
+                        using (GZipStream gzip = new GZipStream(source, CompressionMode.Decompress))
                         {
-                            stream3.CopyTo(stream2);
+                            gzip.CopyTo(target);
                             Console.WriteLine("Decompressed: " + FileToDeCompress.Name);
-                            myFileUnZip = stream2;
+                            myFileUnZip = target;
                         }
                     }
                 }

@@ -133,10 +133,9 @@ namespace WelriBex
         /// </summary>
         public string _a_P_ConvertEnglish2PersianTypeFactor(string TypeSanad)
         {
-            string str;
-            if ((str = TypeSanad) != null)
+            if (TypeSanad != null)
             {
-                switch (str)
+                switch (TypeSanad)
                 {
                     case "Buyer":
                         return "خریدار";

@@ -2946,7 +2946,7 @@ namespace WelriBex
         /// </summary>
         public bool _a_G_SendEmail(string smtpUrl, int smtpPort, string smtpUsername, string smtpPassword, string EmailAddressSender, string EmailTo, string EmailSubject, string EmailBody, string FileNameAttach)
         {
-            bool flag = true;
+            bool isSent = true;
             try
             {
                 using (MailMessage message = new MailMessage())
@@ -2976,9 +2976,9 @@ namespace WelriBex
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message);
-                flag = false;
+                isSent = false;
             }
-            return flag;
+            return isSent;
         }
 
         /// <summary>
@@ -2987,34 +2987,34 @@ namespace WelriBex
         /// </summary>
         public string _a_G_TypeFactorIndexToString(int IndexFactor)
         {
-            string str = "";
+            string typeSanad = "";
             switch (IndexFactor)
             {
                 case 0:
-                    str = "دريافت";
+                    typeSanad = "دريافت";
                     break;
 
                 case 1:
-                    str = "پرداخت";
+                    typeSanad = "پرداخت";
                     break;
 
                 case 2:
-                    str = "خريد";
+                    typeSanad = "خريد";
                     break;
 
                 case 3:
-                    str = "فروش";
+                    typeSanad = "فروش";
                     break;
 
                 case 4:
-                    str = "پولي خريد";
+                    typeSanad = "پولي خريد";
                     break;
 
                 case 5:
-                    str = "پولي فروش";
+                    typeSanad = "پولي فروش";
                     break;
             }
-            return str;
+            return typeSanad;
         }
 
         /// <summary>

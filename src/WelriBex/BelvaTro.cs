@@ -248,7 +248,7 @@ namespace WelriBex
                 }
                 try
                 {
-                    vaznVorod = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
+                    vaznVorod = Convert.ToDouble(myTable.Rows[i][16].ToString());
                 }
                 catch
                 {
@@ -256,7 +256,7 @@ namespace WelriBex
                 }
                 try
                 {
-                    if (Convert.ToInt32(myTable.Rows[i][6].ToString().Trim()) > 0x6d)
+                    if (Convert.ToInt32(myTable.Rows[i][6].ToString().Trim()) > 109)
                     {
                         try
                         {
@@ -320,7 +320,7 @@ namespace WelriBex
                             }
                             try
                             {
-                                vaznVorod = Convert.ToDouble(myTable.Rows[i][0x10].ToString());
+                                vaznVorod = Convert.ToDouble(myTable.Rows[i][16].ToString());
                             }
                             catch
                             {
@@ -546,7 +546,7 @@ namespace WelriBex
                     {
                         try
                         {
-                            mandeTala = (Convert.ToDouble(myTable.Rows[j][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x10].ToString().Trim())) + mandeTala;
+                            mandeTala = (Convert.ToDouble(myTable.Rows[j][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][16].ToString().Trim())) + mandeTala;
                         }
                         catch
                         {
@@ -555,13 +555,13 @@ namespace WelriBex
                     else
                     {
                         myTable.Rows[j][15] = 0;
-                        myTable.Rows[j][0x10] = 0;
+                        myTable.Rows[j][16] = 0;
                     }
                     if (((myTable.Rows[j][4].ToString().Trim() != "خرید") && (myTable.Rows[j][4].ToString().Trim() != "خريد")) && (myTable.Rows[j][4].ToString().Trim() != "فروش"))
                     {
                         try
                         {
-                            mandeArz = (Convert.ToDouble(myTable.Rows[j][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][20].ToString().Trim())) + mandeArz;
+                            mandeArz = (Convert.ToDouble(myTable.Rows[j][19].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][20].ToString().Trim())) + mandeArz;
                             // The price suffix is appended at most once per row: here, or when the
                             // balance below is non-zero.
                             if (fee != "0")
@@ -576,7 +576,7 @@ namespace WelriBex
                     }
                     else
                     {
-                        myTable.Rows[j][0x13] = 0;
+                        myTable.Rows[j][19] = 0;
                         myTable.Rows[j][20] = 0;
                     }
                     // Item code 105 never enters the 23-24 money balance.
@@ -584,7 +584,7 @@ namespace WelriBex
                     {
                         try
                         {
-                            mandeRial = (Convert.ToDouble(myTable.Rows[j][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][0x18].ToString().Trim())) + mandeRial;
+                            mandeRial = (Convert.ToDouble(myTable.Rows[j][23].ToString().Trim()) - Convert.ToDouble(myTable.Rows[j][24].ToString().Trim())) + mandeRial;
                         }
                         catch
                         {
@@ -596,26 +596,26 @@ namespace WelriBex
                     }
                     if (mandeTala > 0.0)
                     {
-                        myTable.Rows[j][0x11] = "بد";
+                        myTable.Rows[j][17] = "بد";
                         side = "بد";
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else if (mandeTala == 0.0)
                     {
-                        myTable.Rows[j][0x11] = side;
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][17] = side;
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[j][0x11] = "بس";
+                        myTable.Rows[j][17] = "بس";
                         side = "بس";
-                        myTable.Rows[j][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
                     }
                     if (mandeArz > 0.0)
                     {
-                        myTable.Rows[j][0x15] = "بد";
+                        myTable.Rows[j][21] = "بد";
                         side = "بد";
-                        myTable.Rows[j][0x16] = mandeArz.ToString().Trim();
+                        myTable.Rows[j][22] = mandeArz.ToString().Trim();
                         if (fee != "0")
                         {
                             myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + fee;
@@ -623,14 +623,14 @@ namespace WelriBex
                     }
                     else if (mandeArz == 0.0)
                     {
-                        myTable.Rows[j][0x15] = side;
-                        myTable.Rows[j][0x16] = mandeArz.ToString().Trim();
+                        myTable.Rows[j][21] = side;
+                        myTable.Rows[j][22] = mandeArz.ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[j][0x15] = "بس";
+                        myTable.Rows[j][21] = "بس";
                         side = "بس";
-                        myTable.Rows[j][0x16] = Convert.ToString(mandeArz * -1.0).Trim();
+                        myTable.Rows[j][22] = Convert.ToString(mandeArz * -1.0).Trim();
                         if (fee != "0")
                         {
                             myTable.Rows[j][7] = myTable.Rows[j][7].ToString().Trim() + " فی " + fee;
@@ -638,20 +638,20 @@ namespace WelriBex
                     }
                     if (mandeRial > 0.0)
                     {
-                        myTable.Rows[j][0x19] = "بد";
+                        myTable.Rows[j][25] = "بد";
                         side = "بد";
-                        myTable.Rows[j][0x1a] = mandeRial.ToString().Trim();
+                        myTable.Rows[j][26] = mandeRial.ToString().Trim();
                     }
                     else if (mandeRial == 0.0)
                     {
-                        myTable.Rows[j][0x19] = side;
-                        myTable.Rows[j][0x1a] = mandeRial.ToString().Trim();
+                        myTable.Rows[j][25] = side;
+                        myTable.Rows[j][26] = mandeRial.ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[j][0x19] = "بس";
+                        myTable.Rows[j][25] = "بس";
                         side = "بس";
-                        myTable.Rows[j][0x1a] = Convert.ToString(mandeRial * -1.0);
+                        myTable.Rows[j][26] = Convert.ToString(mandeRial * -1.0);
                     }
                 }
                 catch
@@ -688,7 +688,7 @@ namespace WelriBex
                     {
                         try
                         {
-                            mandeTala = (Convert.ToDouble(myTable.Rows[i][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString().Trim())) + mandeTala;
+                            mandeTala = (Convert.ToDouble(myTable.Rows[i][15].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][16].ToString().Trim())) + mandeTala;
                         }
                         catch
                         {
@@ -697,13 +697,13 @@ namespace WelriBex
                     else
                     {
                         myTable.Rows[i][15] = 0;
-                        myTable.Rows[i][0x10] = 0;
+                        myTable.Rows[i][16] = 0;
                     }
                     if (((typeSanad != "خرید") && (typeSanad != "خريد")) && (typeSanad != "فروش"))
                     {
                         try
                         {
-                            mandeArz = (Convert.ToDouble(myTable.Rows[i][0x13].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][20].ToString().Trim())) + mandeArz;
+                            mandeArz = (Convert.ToDouble(myTable.Rows[i][19].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][20].ToString().Trim())) + mandeArz;
                         }
                         catch
                         {
@@ -711,14 +711,14 @@ namespace WelriBex
                     }
                     else
                     {
-                        myTable.Rows[i][0x13] = 0;
+                        myTable.Rows[i][19] = 0;
                         myTable.Rows[i][20] = 0;
                     }
                     if (myTable.Rows[i][6].ToString().Trim() != "105")
                     {
                         try
                         {
-                            mandeRial = (Convert.ToDouble(myTable.Rows[i][0x17].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][0x18].ToString().Trim())) + mandeRial;
+                            mandeRial = (Convert.ToDouble(myTable.Rows[i][23].ToString().Trim()) - Convert.ToDouble(myTable.Rows[i][24].ToString().Trim())) + mandeRial;
                         }
                         catch
                         {
@@ -730,54 +730,54 @@ namespace WelriBex
                     }
                     if (mandeTala > 0.0)
                     {
-                        myTable.Rows[i][0x11] = "D";
+                        myTable.Rows[i][17] = "D";
                         side = "D";
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else if (mandeTala == 0.0)
                     {
-                        myTable.Rows[i][0x11] = side;
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][17] = side;
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[i][0x11] = "C";
+                        myTable.Rows[i][17] = "C";
                         side = "C";
-                        myTable.Rows[i][0x12] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
                     }
                     if (mandeArz > 0.0)
                     {
-                        myTable.Rows[i][0x15] = "D";
+                        myTable.Rows[i][21] = "D";
                         side = "D";
-                        myTable.Rows[i][0x16] = mandeArz.ToString().Trim();
+                        myTable.Rows[i][22] = mandeArz.ToString().Trim();
                     }
                     else if (mandeArz == 0.0)
                     {
-                        myTable.Rows[i][0x15] = side;
-                        myTable.Rows[i][0x16] = mandeArz.ToString().Trim();
+                        myTable.Rows[i][21] = side;
+                        myTable.Rows[i][22] = mandeArz.ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[i][0x15] = "C";
+                        myTable.Rows[i][21] = "C";
                         side = "C";
-                        myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0).Trim();
+                        myTable.Rows[i][22] = Convert.ToString(mandeArz * -1.0).Trim();
                     }
                     if (mandeRial > 0.0)
                     {
-                        myTable.Rows[i][0x19] = "D";
+                        myTable.Rows[i][25] = "D";
                         side = "D";
-                        myTable.Rows[i][0x1a] = mandeRial.ToString().Trim();
+                        myTable.Rows[i][26] = mandeRial.ToString().Trim();
                     }
                     else if (mandeRial == 0.0)
                     {
-                        myTable.Rows[i][0x19] = side;
-                        myTable.Rows[i][0x1a] = mandeRial.ToString().Trim();
+                        myTable.Rows[i][25] = side;
+                        myTable.Rows[i][26] = mandeRial.ToString().Trim();
                     }
                     else
                     {
-                        myTable.Rows[i][0x19] = "C";
+                        myTable.Rows[i][25] = "C";
                         side = "C";
-                        myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
+                        myTable.Rows[i][26] = Convert.ToString(mandeRial * -1.0);
                     }
                 }
                 catch
@@ -875,7 +875,7 @@ namespace WelriBex
                 }
                 try
                 {
-                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + mandeTala;
+                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][16].ToString()), FrParameters._isNotRounding) + mandeTala;
                 }
                 catch
                 {
@@ -884,7 +884,7 @@ namespace WelriBex
                 {
                     try
                     {
-                        jamKhroj = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
+                        jamKhroj = Convert.ToDouble(myTable.Rows[i][23].ToString());
                     }
                     catch
                     {
@@ -892,7 +892,7 @@ namespace WelriBex
                     }
                     try
                     {
-                        jamVorod = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
+                        jamVorod = Convert.ToDouble(myTable.Rows[i][24].ToString());
                     }
                     catch
                     {
@@ -917,7 +917,7 @@ namespace WelriBex
                 {
                     // mandeArz is rounded per row through _a_G_RoundMablagh before accumulating, so
                     // the running total is a sum of rounded row amounts.
-                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
+                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][19].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
                 }
                 catch
                 {
@@ -1013,17 +1013,17 @@ namespace WelriBex
                             jamKhroj -= karmozdMablagh;
                             if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamKhroj;
+                                myTable.Rows[i][23] = jamKhroj;
                             }
                             else if (jamKhroj < 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamKhroj * -1.0;
-                                myTable.Rows[i][0x17] = 0;
+                                myTable.Rows[i][24] = jamKhroj * -1.0;
+                                myTable.Rows[i][23] = 0;
                             }
                             else
                             {
-                                myTable.Rows[i][0x17] = 0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = 0;
+                                myTable.Rows[i][24] = 0;
                             }
                         }
                         else
@@ -1033,7 +1033,7 @@ namespace WelriBex
                             jamKhroj -= karmozdMablagh;
                             if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamKhroj;
+                                myTable.Rows[i][23] = jamKhroj;
                             }
                         }
                     }
@@ -1047,17 +1047,17 @@ namespace WelriBex
                             jamVorod -= karmozdMablagh;
                             if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamVorod;
+                                myTable.Rows[i][24] = jamVorod;
                             }
                             else if (jamVorod < 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamVorod * -1.0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = jamVorod * -1.0;
+                                myTable.Rows[i][24] = 0;
                             }
                             else
                             {
-                                myTable.Rows[i][0x17] = 0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = 0;
+                                myTable.Rows[i][24] = 0;
                             }
                         }
                         else
@@ -1065,7 +1065,7 @@ namespace WelriBex
                             jamVorod -= karmozdMablagh;
                             if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamVorod;
+                                myTable.Rows[i][24] = jamVorod;
                             }
                         }
                     }
@@ -1075,37 +1075,37 @@ namespace WelriBex
                 // not of the previous row.
                 if (mandeTala > 0.0)
                 {
-                    myTable.Rows[i][0x11] = "بد";
+                    myTable.Rows[i][17] = "بد";
                     side = "بد";
-                    myTable.Rows[i][0x12] = mandeTala.ToString();
+                    myTable.Rows[i][18] = mandeTala.ToString();
                 }
                 else if (mandeTala == 0.0)
                 {
-                    myTable.Rows[i][0x11] = side;
-                    myTable.Rows[i][0x12] = mandeTala.ToString();
+                    myTable.Rows[i][17] = side;
+                    myTable.Rows[i][18] = mandeTala.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x11] = "بس";
+                    myTable.Rows[i][17] = "بس";
                     side = "بس";
-                    myTable.Rows[i][0x12] = Convert.ToString(mandeTala * -1.0);
+                    myTable.Rows[i][18] = Convert.ToString(mandeTala * -1.0);
                 }
                 if (mandeArz > 0.0)
                 {
-                    myTable.Rows[i][0x15] = "بد";
+                    myTable.Rows[i][21] = "بد";
                     side = "بد";
-                    myTable.Rows[i][0x16] = mandeArz.ToString();
+                    myTable.Rows[i][22] = mandeArz.ToString();
                 }
                 else if (mandeArz == 0.0)
                 {
-                    myTable.Rows[i][0x15] = side;
-                    myTable.Rows[i][0x16] = mandeArz.ToString();
+                    myTable.Rows[i][21] = side;
+                    myTable.Rows[i][22] = mandeArz.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x15] = "بس";
+                    myTable.Rows[i][21] = "بس";
                     side = "بس";
-                    myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0);
+                    myTable.Rows[i][22] = Convert.ToString(mandeArz * -1.0);
                 }
                 // The wage also comes off the running money balance, so later rows carry the
                 // adjusted total even though mandeRial was already summed from the unadjusted row
@@ -1116,20 +1116,20 @@ namespace WelriBex
                 }
                 if (mandeRial > 0.0)
                 {
-                    myTable.Rows[i][0x19] = "بد";
+                    myTable.Rows[i][25] = "بد";
                     side = "بد";
-                    myTable.Rows[i][0x1a] = mandeRial.ToString();
+                    myTable.Rows[i][26] = mandeRial.ToString();
                 }
                 else if (mandeRial == 0.0)
                 {
-                    myTable.Rows[i][0x19] = side;
-                    myTable.Rows[i][0x1a] = mandeRial.ToString();
+                    myTable.Rows[i][25] = side;
+                    myTable.Rows[i][26] = mandeRial.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x19] = "بس";
+                    myTable.Rows[i][25] = "بس";
                     side = "بس";
-                    myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
+                    myTable.Rows[i][26] = Convert.ToString(mandeRial * -1.0);
                 }
             }
             return myTable;
@@ -1174,7 +1174,7 @@ namespace WelriBex
                 }
                 try
                 {
-                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][0x10].ToString()), FrParameters._isNotRounding) + mandeTala;
+                    mandeTala = new AriaFormat()._a_G_Rounding(Convert.ToDouble(myTable.Rows[i][15].ToString()) - Convert.ToDouble(myTable.Rows[i][16].ToString()), FrParameters._isNotRounding) + mandeTala;
                 }
                 catch
                 {
@@ -1183,7 +1183,7 @@ namespace WelriBex
                 {
                     try
                     {
-                        jamKhroj = Convert.ToDouble(myTable.Rows[i][0x17].ToString());
+                        jamKhroj = Convert.ToDouble(myTable.Rows[i][23].ToString());
                     }
                     catch
                     {
@@ -1191,7 +1191,7 @@ namespace WelriBex
                     }
                     try
                     {
-                        jamVorod = Convert.ToDouble(myTable.Rows[i][0x18].ToString());
+                        jamVorod = Convert.ToDouble(myTable.Rows[i][24].ToString());
                     }
                     catch
                     {
@@ -1212,7 +1212,7 @@ namespace WelriBex
                 }
                 try
                 {
-                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][0x13].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
+                    mandeArz = new AriaFormat()._a_G_RoundMablagh(Convert.ToDouble(myTable.Rows[i][19].ToString()) - Convert.ToDouble(myTable.Rows[i][20].ToString()), FrParameters._isNotRounding, Arz) + mandeArz;
                 }
                 catch
                 {
@@ -1302,17 +1302,17 @@ namespace WelriBex
                             jamKhroj -= karmozdMablagh;
                             if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamKhroj;
+                                myTable.Rows[i][23] = jamKhroj;
                             }
                             else if (jamKhroj < 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamKhroj * -1.0;
-                                myTable.Rows[i][0x17] = 0;
+                                myTable.Rows[i][24] = jamKhroj * -1.0;
+                                myTable.Rows[i][23] = 0;
                             }
                             else
                             {
-                                myTable.Rows[i][0x17] = 0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = 0;
+                                myTable.Rows[i][24] = 0;
                             }
                         }
                         else
@@ -1320,7 +1320,7 @@ namespace WelriBex
                             jamKhroj -= karmozdMablagh;
                             if (jamKhroj > 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamKhroj;
+                                myTable.Rows[i][23] = jamKhroj;
                             }
                         }
                     }
@@ -1334,17 +1334,17 @@ namespace WelriBex
                             jamVorod -= karmozdMablagh;
                             if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamVorod;
+                                myTable.Rows[i][24] = jamVorod;
                             }
                             else if (jamVorod < 0.0)
                             {
-                                myTable.Rows[i][0x17] = jamVorod * -1.0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = jamVorod * -1.0;
+                                myTable.Rows[i][24] = 0;
                             }
                             else
                             {
-                                myTable.Rows[i][0x17] = 0;
-                                myTable.Rows[i][0x18] = 0;
+                                myTable.Rows[i][23] = 0;
+                                myTable.Rows[i][24] = 0;
                             }
                         }
                         else
@@ -1352,44 +1352,44 @@ namespace WelriBex
                             jamVorod -= karmozdMablagh;
                             if (jamVorod > 0.0)
                             {
-                                myTable.Rows[i][0x18] = jamVorod;
+                                myTable.Rows[i][24] = jamVorod;
                             }
                         }
                     }
                 }
                 if (mandeTala > 0.0)
                 {
-                    myTable.Rows[i][0x11] = "D";
+                    myTable.Rows[i][17] = "D";
                     side = "D";
-                    myTable.Rows[i][0x12] = mandeTala.ToString();
+                    myTable.Rows[i][18] = mandeTala.ToString();
                 }
                 else if (mandeTala == 0.0)
                 {
-                    myTable.Rows[i][0x11] = side;
-                    myTable.Rows[i][0x12] = mandeTala.ToString();
+                    myTable.Rows[i][17] = side;
+                    myTable.Rows[i][18] = mandeTala.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x11] = "C";
+                    myTable.Rows[i][17] = "C";
                     side = "C";
-                    myTable.Rows[i][0x12] = Convert.ToString(mandeTala * -1.0);
+                    myTable.Rows[i][18] = Convert.ToString(mandeTala * -1.0);
                 }
                 if (mandeArz > 0.0)
                 {
-                    myTable.Rows[i][0x15] = "D";
+                    myTable.Rows[i][21] = "D";
                     side = "D";
-                    myTable.Rows[i][0x16] = mandeArz.ToString();
+                    myTable.Rows[i][22] = mandeArz.ToString();
                 }
                 else if (mandeArz == 0.0)
                 {
-                    myTable.Rows[i][0x15] = side;
-                    myTable.Rows[i][0x16] = mandeArz.ToString();
+                    myTable.Rows[i][21] = side;
+                    myTable.Rows[i][22] = mandeArz.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x15] = "C";
+                    myTable.Rows[i][21] = "C";
                     side = "C";
-                    myTable.Rows[i][0x16] = Convert.ToString(mandeArz * -1.0);
+                    myTable.Rows[i][22] = Convert.ToString(mandeArz * -1.0);
                 }
                 if ((karmozdMablagh != 0.0) && applyKarmozd)
                 {
@@ -1397,20 +1397,20 @@ namespace WelriBex
                 }
                 if (mandeRial > 0.0)
                 {
-                    myTable.Rows[i][0x19] = "D";
+                    myTable.Rows[i][25] = "D";
                     side = "D";
-                    myTable.Rows[i][0x1a] = mandeRial.ToString();
+                    myTable.Rows[i][26] = mandeRial.ToString();
                 }
                 else if (mandeRial == 0.0)
                 {
-                    myTable.Rows[i][0x19] = side;
-                    myTable.Rows[i][0x1a] = mandeRial.ToString();
+                    myTable.Rows[i][25] = side;
+                    myTable.Rows[i][26] = mandeRial.ToString();
                 }
                 else
                 {
-                    myTable.Rows[i][0x19] = "C";
+                    myTable.Rows[i][25] = "C";
                     side = "C";
-                    myTable.Rows[i][0x1a] = Convert.ToString(mandeRial * -1.0);
+                    myTable.Rows[i][26] = Convert.ToString(mandeRial * -1.0);
                 }
             }
             return myTable;
@@ -1449,13 +1449,13 @@ namespace WelriBex
                 }
                 try
                 {
-                    num = num - Convert.ToDouble(myTable.Rows[i][0x10].ToString());
+                    num = num - Convert.ToDouble(myTable.Rows[i][16].ToString());
                 }
                 catch
                 {
                 }
-                myTable.Rows[i][0x12] = num2;
-                myTable.Rows[i][0x13] = num;
+                myTable.Rows[i][18] = num2;
+                myTable.Rows[i][19] = num;
             }
             return myTable;
         }

@@ -1822,7 +1822,7 @@ namespace WelriBex
         {
             try
             {
-                if (Ragham > 0x13)
+                if (Ragham > 19)
                 {
                     return "";
                 }
@@ -1876,16 +1876,16 @@ namespace WelriBex
                     case 15:
                         return "پانزده ";
 
-                    case 0x10:
+                    case 16:
                         return "شانزده";
 
-                    case 0x11:
+                    case 17:
                         return "هفده";
 
-                    case 0x12:
+                    case 18:
                         return "هجده";
 
-                    case 0x13:
+                    case 19:
                         return "نوزده";
                 }
                 return "";
@@ -1900,14 +1900,14 @@ namespace WelriBex
         {
             try
             {
-                if ((Ragham <= 0x13) || (Ragham >= 100))
+                if ((Ragham <= 19) || (Ragham >= 100))
                 {
                     return "";
                 }
                 // Substring(1) takes the units digit. For example, 27 gives "7", which is appended
                 // after the tens word.
                 string unitsWords = ConvertRaghamToHorof0to19(int.Parse(Ragham.ToString().Substring(1)));
-                if ((Ragham > 0x13) && (Ragham < 30))
+                if ((Ragham > 19) && (Ragham < 30))
                 {
                     if (Ragham != 20)
                     {
@@ -1915,7 +1915,7 @@ namespace WelriBex
                     }
                     return "بیست";
                 }
-                if ((Ragham > 0x1d) && (Ragham < 40))
+                if ((Ragham > 29) && (Ragham < 40))
                 {
                     if (Ragham != 30)
                     {
@@ -1923,7 +1923,7 @@ namespace WelriBex
                     }
                     return "سی";
                 }
-                if ((Ragham > 0x27) && (Ragham < 50))
+                if ((Ragham > 39) && (Ragham < 50))
                 {
                     if (Ragham != 40)
                     {
@@ -1931,7 +1931,7 @@ namespace WelriBex
                     }
                     return "چهل";
                 }
-                if ((Ragham > 0x31) && (Ragham < 60))
+                if ((Ragham > 49) && (Ragham < 60))
                 {
                     if (Ragham != 50)
                     {
@@ -1939,7 +1939,7 @@ namespace WelriBex
                     }
                     return "پنجاه";
                 }
-                if ((Ragham > 0x3b) && (Ragham < 70))
+                if ((Ragham > 59) && (Ragham < 70))
                 {
                     if (Ragham != 60)
                     {
@@ -1947,7 +1947,7 @@ namespace WelriBex
                     }
                     return "شصت";
                 }
-                if ((Ragham > 0x45) && (Ragham < 80))
+                if ((Ragham > 69) && (Ragham < 80))
                 {
                     if (Ragham != 70)
                     {
@@ -1955,7 +1955,7 @@ namespace WelriBex
                     }
                     return "هفتاد";
                 }
-                if ((Ragham > 0x4f) && (Ragham < 90))
+                if ((Ragham > 79) && (Ragham < 90))
                 {
                     if (Ragham != 80)
                     {
@@ -1963,7 +1963,7 @@ namespace WelriBex
                     }
                     return "هشتاد";
                 }
-                if ((Ragham > 0x59) && (Ragham < 100))
+                if ((Ragham > 89) && (Ragham < 100))
                 {
                     if (Ragham != 90)
                     {
@@ -2006,14 +2006,14 @@ namespace WelriBex
         {
             try
             {
-                if ((Ragham <= 0x63) || (Ragham >= 0x3e8))
+                if ((Ragham <= 99) || (Ragham >= 1000))
                 {
                     return "";
                 }
                 // Substring(1) takes the last two digits. For example, 105 gives "05", which
                 // parses to 5 and is read as "five".
                 string restWords = ConvertRaghamToHorof0to99(int.Parse(Ragham.ToString().Substring(1)));
-                if ((Ragham > 0x63) && (Ragham < 200))
+                if ((Ragham > 99) && (Ragham < 200))
                 {
                     if (Ragham != 100)
                     {
@@ -2021,7 +2021,7 @@ namespace WelriBex
                     }
                     return "صد";
                 }
-                if ((Ragham > 0xc7) && (Ragham < 300))
+                if ((Ragham > 199) && (Ragham < 300))
                 {
                     if (Ragham != 200)
                     {
@@ -2029,7 +2029,7 @@ namespace WelriBex
                     }
                     return "دویست";
                 }
-                if ((Ragham > 0x12b) && (Ragham < 400))
+                if ((Ragham > 299) && (Ragham < 400))
                 {
                     if (Ragham != 300)
                     {
@@ -2037,7 +2037,7 @@ namespace WelriBex
                     }
                     return "سیصد";
                 }
-                if ((Ragham > 0x18f) && (Ragham < 500))
+                if ((Ragham > 399) && (Ragham < 500))
                 {
                     if (Ragham != 400)
                     {
@@ -2045,7 +2045,7 @@ namespace WelriBex
                     }
                     return "چهارصد";
                 }
-                if ((Ragham > 0x1f3) && (Ragham < 600))
+                if ((Ragham > 499) && (Ragham < 600))
                 {
                     if (Ragham != 500)
                     {
@@ -2053,7 +2053,7 @@ namespace WelriBex
                     }
                     return "پانصد";
                 }
-                if ((Ragham > 0x257) && (Ragham < 700))
+                if ((Ragham > 599) && (Ragham < 700))
                 {
                     if (Ragham != 600)
                     {
@@ -2061,7 +2061,7 @@ namespace WelriBex
                     }
                     return "ششصد";
                 }
-                if ((Ragham > 0x2bb) && (Ragham < 800))
+                if ((Ragham > 699) && (Ragham < 800))
                 {
                     if (Ragham != 700)
                     {
@@ -2069,7 +2069,7 @@ namespace WelriBex
                     }
                     return "هفتصد";
                 }
-                if ((Ragham > 0x31f) && (Ragham < 900))
+                if ((Ragham > 799) && (Ragham < 900))
                 {
                     if (Ragham != 800)
                     {
@@ -2077,7 +2077,7 @@ namespace WelriBex
                     }
                     return "هشتصد";
                 }
-                if ((Ragham > 0x383) && (Ragham < 0x3e8))
+                if ((Ragham > 899) && (Ragham < 1000))
                 {
                     if (Ragham != 900)
                     {
@@ -2097,17 +2097,17 @@ namespace WelriBex
         {
             try
             {
-                if (Ragham < 0x3e8)
+                if (Ragham < 1000)
                 {
                     if (Ragham < 20)
                     {
                         return ConvertRaghamToHorof0to19(Ragham);
                     }
-                    if ((Ragham > 0x13) && (Ragham < 100))
+                    if ((Ragham > 19) && (Ragham < 100))
                     {
                         return ConvertRaghamToHorof20to99(Ragham);
                     }
-                    if ((Ragham > 0x63) && (Ragham < 0x3e8))
+                    if ((Ragham > 99) && (Ragham < 1000))
                     {
                         return ConvertRaghamToHorof100to999(Ragham);
                     }
@@ -2133,7 +2133,7 @@ namespace WelriBex
                 }
                 // A group is at most 999 after ConvertRaghamToJodaJoda, so this bound never trims
                 // normal input.
-                if (Ragham > 0x3e8)
+                if (Ragham > 1000)
                 {
                     return "";
                 }

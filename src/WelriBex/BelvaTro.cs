@@ -2761,7 +2761,7 @@ namespace WelriBex
                 StopBits = StopBits.One,
                 Parity = Parity.Even,
                 PortName = Program.MyTarazzooComPort,
-                BaudRate = 0x960
+                BaudRate = 2400
             };
             if ((TypeBalance == "AND_GF") || (TypeBalance == "AND_FX300"))
             {
@@ -2897,7 +2897,7 @@ namespace WelriBex
             SerialPort _myPort = new SerialPort
             {
                 PortName = Program.MyTarazzooComPort,
-                BaudRate = 0x960,
+                BaudRate = 2400,
                 StopBits = StopBits.One,
                 Parity = Parity.Even
             };
@@ -2957,7 +2957,7 @@ namespace WelriBex
                     {
                         Port = smtpPort,
                         EnableSsl = true,
-                        Timeout = 0xf4240
+                        Timeout = 1000000
                     };
                     message.From = new MailAddress(EmailAddressSender);
                     message.To.Add(EmailTo);

@@ -598,18 +598,18 @@ namespace WelriBex
                     {
                         myTable.Rows[j][17] = "بد";
                         side = "بد";
-                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(mandeTala, FrParameters._isNotRounding).ToString().Trim();
                     }
                     else if (mandeTala == 0.0)
                     {
                         myTable.Rows[j][17] = side;
-                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(mandeTala, FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[j][17] = "بس";
                         side = "بس";
-                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[j][18] = new AriaFormat()._a_G_Rounding(mandeTala * -1.0, FrParameters._isNotRounding).ToString().Trim();
                     }
                     if (mandeArz > 0.0)
                     {
@@ -732,18 +732,18 @@ namespace WelriBex
                     {
                         myTable.Rows[i][17] = "D";
                         side = "D";
-                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(mandeTala, FrParameters._isNotRounding).ToString().Trim();
                     }
                     else if (mandeTala == 0.0)
                     {
                         myTable.Rows[i][17] = side;
-                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(mandeTala, FrParameters._isNotRounding).ToString().Trim();
                     }
                     else
                     {
                         myTable.Rows[i][17] = "C";
                         side = "C";
-                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(Convert.ToDouble(mandeTala * -1.0), FrParameters._isNotRounding).ToString().Trim();
+                        myTable.Rows[i][18] = new AriaFormat()._a_G_Rounding(mandeTala * -1.0, FrParameters._isNotRounding).ToString().Trim();
                     }
                     if (mandeArz > 0.0)
                     {

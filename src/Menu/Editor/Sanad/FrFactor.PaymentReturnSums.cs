@@ -14,88 +14,88 @@ namespace Telbelio.Menu.Editor.Sanad
             // Fixed at 100 rows, so a currency list longer than 100 entries throws
             // IndexOutOfRangeException in the fill loop. Rows past the list length keep null
             // entries.
-            string[,] array = new string[100, 6];
-            bool flag = false;
-			bool flag2 = false;
-			string text = "";
-			int num9 = 0;
-			DataTable table = new DataTable();
-			new _a_C_Tala_db()._a_G_GetArzList(table);
+            string[,] result = new string[100, 6];
+            bool isFound = false;
+			bool isArzLine = false;
+			string ArzName = "";
+			int row = 0;
+			DataTable tblArz = new DataTable();
+			new _a_C_Tala_db()._a_G_GetArzList(tblArz);
 			int i = 0;
-			while (i < table.Rows.Count)
+			while (i < tblArz.Rows.Count)
             {
-                array[i, 0] = table.Rows[i][1].ToString();
-                array[i, 1] = "0";
-                array[i, 2] = "0";
-                array[i, 3] = table.Rows[i][0].ToString();
-                array[i, 4] = "0";
-                array[i, 5] = "0";
+                result[i, 0] = tblArz.Rows[i][1].ToString();
+                result[i, 1] = "0";
+                result[i, 2] = "0";
+                result[i, 3] = tblArz.Rows[i][0].ToString();
+                result[i, 4] = "0";
+                result[i, 5] = "0";
                 i++;
             }
             int j = 0;
 			while (j < this._o_grid._a_p_RowCount)
 			{
-				flag = false;
-				flag2 = false;
-				num9 = -1;
-				text = "";
-				for (int k = 0; k < table.Rows.Count; k++)
+				isFound = false;
+				isArzLine = false;
+				row = -1;
+				ArzName = "";
+				for (int k = 0; k < tblArz.Rows.Count; k++)
 				{
-					// A match on column 0 against the currency code takes priority and sets flag2,
+					// A match on column 0 against the currency code takes priority and sets isArzLine,
 					// so the row is treated by the first branch below. The name match on column 19
-					// is tried only when _a_P_isRial is false, and it leaves flag2 false.
-					if (this._o_grid[0, j].Value.ToString().Trim() == table.Rows[k][0].ToString().Trim())
+					// is tried only when _a_P_isRial is false, and it leaves isArzLine false.
+					if (this._o_grid[0, j].Value.ToString().Trim() == tblArz.Rows[k][0].ToString().Trim())
 					{
-						flag = true;
-						text = table.Rows[k][1].ToString().Trim();
-						flag2 = true;
+						isFound = true;
+						ArzName = tblArz.Rows[k][1].ToString().Trim();
+						isArzLine = true;
 						break;
 					}
-					else if (this._o_grid[19, j].Value.ToString().Trim() == table.Rows[k][1].ToString().Trim() && !this._a_P_isRial)
+					else if (this._o_grid[19, j].Value.ToString().Trim() == tblArz.Rows[k][1].ToString().Trim() && !this._a_P_isRial)
 					{
-						flag = true;
-						flag2 = false;
-						text = table.Rows[k][1].ToString().Trim();
+						isFound = true;
+						isArzLine = false;
+						ArzName = tblArz.Rows[k][1].ToString().Trim();
 						break;
 					}
 				}
 				// Column 14 marks a returned row. Both a currency match and a non-returned row are
 				// required before anything is added; unmatched rows add nothing.
-				bool flag3 = Convert.ToBoolean(this._o_grid[14, j].Value);
-				if (flag && !flag3)
+				bool isReturned = Convert.ToBoolean(this._o_grid[14, j].Value);
+				if (isFound && !isReturned)
 				{
 					// The loop has no break, so if two currency rows share a name the last index
-					// wins. num9 stays -1 only if the name was not found, which then throws on the
+					// wins. row stays -1 only if the name was not found, which then throws on the
 					// array index.
-					for (int l = 0; l < table.Rows.Count; l++)
+					for (int l = 0; l < tblArz.Rows.Count; l++)
 					{
-						if (text == array[l, 0].Trim())
+						if (ArzName == result[l, 0].Trim())
 						{
-							num9 = l;
+							row = l;
 						}
 					}
-                    if (flag2)
+                    if (isArzLine)
                     {
-                        string s = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
-                        string a_g_DeleteKama = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
-                        string a_g_DeleteKama2 = new AriaFormat()._a_g_DeleteKama(this._o_grid[10, j].Value.ToString());
+                        string arzAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
+                        string sameArzAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
+                        string rialAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[10, j].Value.ToString());
                         // Both spellings of the receive label are compared because the Arabic and
                         // Persian forms of yeh and ke are different characters that look the same.
                         // The paired literals in the other branches exist for the same reason.
                         if (this._o_grid[3, j].Value.ToString().Trim() == "دريافت" || this._o_grid[3, j].Value.ToString().Trim() == "دریافت")
                         {
-                            // The sign decides the column. A positive amount is added to [num9,2];
-                            // a negative one is negated and added to [num9,1]. For example, -500
-                            // adds 500 to [num9,1]. Zero falls to the else branch and adds 0.
-                            if (Convert.ToDouble(s) > 0.0)
+                            // The sign decides the column. A positive amount is added to [row,2];
+                            // a negative one is negated and added to [row,1]. For example, -500
+                            // adds 500 to [row,1]. Zero falls to the else branch and adds 0.
+                            if (Convert.ToDouble(arzAmount) > 0.0)
                             {
-                                array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(Convert.ToDouble(s) + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(Convert.ToDouble(arzAmount) + Convert.ToDouble(result[row, 2]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(Convert.ToDouble(s) * -1.0 + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(Convert.ToDouble(arzAmount) * -1.0 + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                             }
                             // In rial mode the rial amount goes to [4]/[5] by its sign. Otherwise
                             // it is added to the same [1]/[2] columns as the currency amount, so
@@ -103,67 +103,67 @@ namespace Telbelio.Menu.Editor.Sanad
                             // sign test and adds nothing.
                             if (_a_P_isRial)
                             {
-                                if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+                                if (Convert.ToDouble(rialAmount) > 0.0)
                                 {
-                                    array[num9, 4] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 4]));
-                                    array[num9, 5] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 5]));
+                                    result[row, 4] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 4]));
+                                    result[row, 5] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 5]));
                                 }
-                                else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+                                else if (Convert.ToDouble(rialAmount) < 0.0)
                                 {
-                                    array[num9, 4] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) * -1.0 + Convert.ToDouble(array[num9, 4]));
-                                    array[num9, 5] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 5]));
+                                    result[row, 4] = Convert.ToString(Convert.ToDouble(rialAmount) * -1.0 + Convert.ToDouble(result[row, 4]));
+                                    result[row, 5] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 5]));
                                 }
                             }
                             else
                             {
-                                if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+                                if (Convert.ToDouble(rialAmount) > 0.0)
                                 {
-                                    array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                    array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 2]));
+                                    result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                    result[row, 2] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 2]));
                                 }
-                                else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+                                else if (Convert.ToDouble(rialAmount) < 0.0)
                                 {
-                                    array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) * -1.0 + Convert.ToDouble(array[num9, 1]));
-                                    array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                    result[row, 1] = Convert.ToString(Convert.ToDouble(rialAmount) * -1.0 + Convert.ToDouble(result[row, 1]));
+                                    result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                                 }
                             }
                         }
                         else if (this._o_grid[3, j].Value.ToString().Trim() == "پرداخت" || this._o_grid[3, j].Value.ToString().Trim() == "پرداخت")
                         {
-                            if (Convert.ToDouble(s) > 0.0)
+                            if (Convert.ToDouble(arzAmount) > 0.0)
                             {
-                                array[num9, 1] = Convert.ToString(Convert.ToDouble(s) + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(Convert.ToDouble(arzAmount) + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(Convert.ToDouble(s) * -1.0 + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(Convert.ToDouble(arzAmount) * -1.0 + Convert.ToDouble(result[row, 2]));
                             }
                             if (_a_P_isRial)
                             {
-                                if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+                                if (Convert.ToDouble(rialAmount) > 0.0)
                                 {
-                                    array[num9, 4] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 4]));
-                                    array[num9, 5] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 5]));
+                                    result[row, 4] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 4]));
+                                    result[row, 5] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 5]));
                                 }
-                                else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+                                else if (Convert.ToDouble(rialAmount) < 0.0)
                                 {
-                                    array[num9, 4] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 4]));
-                                    array[num9, 5] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) * -1.0 + Convert.ToDouble(array[num9, 5]));
+                                    result[row, 4] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 4]));
+                                    result[row, 5] = Convert.ToString(Convert.ToDouble(rialAmount) * -1.0 + Convert.ToDouble(result[row, 5]));
                                 }
                             }
                             else
                             {
-                                if (Convert.ToDouble(a_g_DeleteKama2) > 0.0)
+                                if (Convert.ToDouble(rialAmount) > 0.0)
                                 {
-                                    array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 1]));
-                                    array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                    result[row, 1] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 1]));
+                                    result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                                 }
-                                else if (Convert.ToDouble(a_g_DeleteKama2) < 0.0)
+                                else if (Convert.ToDouble(rialAmount) < 0.0)
                                 {
-                                    array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                    array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) * -1.0 + Convert.ToDouble(array[num9, 2]));
+                                    result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                    result[row, 2] = Convert.ToString(Convert.ToDouble(rialAmount) * -1.0 + Convert.ToDouble(result[row, 2]));
                                 }
                             }
                         }
@@ -171,77 +171,77 @@ namespace Telbelio.Menu.Editor.Sanad
                         {
                             if (_a_P_isRial)
                             {
-                                array[num9, 4] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 4]));
-                                array[num9, 5] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 5]));
+                                result[row, 4] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 4]));
+                                result[row, 5] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 5]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
                             }
                         }
                         else if (this._o_grid[3, j].Value.ToString().Trim() == "فروش")
                         {
                             if (_a_P_isRial)
                             {
-                                array[num9, 4] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 4]));
-                                array[num9, 5] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 5]));
+                                result[row, 4] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 4]));
+                                result[row, 5] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 5]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                             }
                         }
                         else if (this._o_grid[3, j].Value.ToString().Trim() == "پولی خرید" || this._o_grid[3, j].Value.ToString().Trim() == "پولي خريد")
                         {
-                            array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-                            array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                            result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+                            result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                             if (_a_P_isRial)
                             {
-                                array[num9, 4] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 4]));
-                                array[num9, 5] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 5]));
+                                result[row, 4] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 4]));
+                                result[row, 5] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 5]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
                             }
                         }
                         else if (this._o_grid[3, j].Value.ToString().Trim() == "پولی فروش" || this._o_grid[3, j].Value.ToString().Trim() == "پولي فروش")
                         {
-                            array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-                            array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+                            result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+                            result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
                             if (_a_P_isRial)
                             {
-                                array[num9, 4] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama2) + Convert.ToDouble(array[num9, 4]));
-                                array[num9, 5] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 5]));
+                                result[row, 4] = Convert.ToString(Convert.ToDouble(rialAmount) + Convert.ToDouble(result[row, 4]));
+                                result[row, 5] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 5]));
                             }
                             else
                             {
-                                array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-                                array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+                                result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+                                result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
                             }
                         }
                     }
 					else
 					{
-						string s = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
-						string a_g_DeleteKama = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
-						string a_g_DeleteKama2 = new AriaFormat()._a_g_DeleteKama(this._o_grid[10, j].Value.ToString());
+						string arzAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
+						string sameArzAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[18, j].Value.ToString());
+						string rialAmount = new AriaFormat()._a_g_DeleteKama(this._o_grid[10, j].Value.ToString());
 						if (this._o_grid[3, j].Value.ToString().Trim() == "دريافت" || this._o_grid[3, j].Value.ToString().Trim() == "دریافت")
 						{
 							if (_a_P_isRial)
 							{
-								if (Convert.ToDouble(s) > 0.0)
+								if (Convert.ToDouble(arzAmount) > 0.0)
 								{
-									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(Convert.ToDouble(s) + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(Convert.ToDouble(arzAmount) + Convert.ToDouble(result[row, 2]));
 								}
 								else
 								{
-									array[num9, 1] = Convert.ToString(Convert.ToDouble(s) * -1.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(Convert.ToDouble(arzAmount) * -1.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 								}
 							}
 							else
@@ -249,15 +249,15 @@ namespace Telbelio.Menu.Editor.Sanad
 								// The sign is tested on the currency amount (column 18), and the
 								// value added is the currency amount. A zero currency amount
 								// adds nothing.
-								if (Convert.ToDouble(a_g_DeleteKama) > 0.0)
+								if (Convert.ToDouble(sameArzAmount) > 0.0)
 								{
-									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
 								}
-								else if (Convert.ToDouble(a_g_DeleteKama) < 0.0)
+								else if (Convert.ToDouble(sameArzAmount) < 0.0)
 								{
-									array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) * -1.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) * -1.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 								}
 							}
 						}
@@ -265,30 +265,30 @@ namespace Telbelio.Menu.Editor.Sanad
 						{
 							if (_a_P_isRial)
 							{
-								if (Convert.ToDouble(s) > 0.0)
+								if (Convert.ToDouble(arzAmount) > 0.0)
 								{
-									array[num9, 1] = Convert.ToString(Convert.ToDouble(s) + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(Convert.ToDouble(arzAmount) + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 								}
 								else
 								{
-									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(Convert.ToDouble(s) * -1.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(Convert.ToDouble(arzAmount) * -1.0 + Convert.ToDouble(result[row, 2]));
 								}
 							}
 							else
 							{
 								// As in the receive branch above, the currency amount is tested
 								// and added.
-								if (Convert.ToDouble(a_g_DeleteKama) > 0.0)
+								if (Convert.ToDouble(sameArzAmount) > 0.0)
 								{
-									array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 								}
-								else if (Convert.ToDouble(a_g_DeleteKama) < 0.0)
+								else if (Convert.ToDouble(sameArzAmount) < 0.0)
 								{
-									array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-									array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) * -1.0 + Convert.ToDouble(array[num9, 2]));
+									result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+									result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) * -1.0 + Convert.ToDouble(result[row, 2]));
 								}
 							}
 						}
@@ -299,8 +299,8 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-								array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+								result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+								result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
 							}
 						}
 						else if (this._o_grid[3, j].Value.ToString().Trim() == "فروش")
@@ -310,8 +310,8 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-								array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+								result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+								result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 							}
 						}
 						else if (this._o_grid[3, j].Value.ToString().Trim() == "پولی خرید" || this._o_grid[3, j].Value.ToString().Trim() == "پولي خريد")
@@ -321,8 +321,8 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								array[num9, 1] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 1]));
-								array[num9, 2] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 2]));
+								result[row, 1] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 1]));
+								result[row, 2] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 2]));
 							}
 						}
 						else if (this._o_grid[3, j].Value.ToString().Trim() == "پولی فروش" || this._o_grid[3, j].Value.ToString().Trim() == "پولي فروش")
@@ -332,15 +332,15 @@ namespace Telbelio.Menu.Editor.Sanad
 							}
 							else
 							{
-								array[num9, 1] = Convert.ToString(Convert.ToDouble(a_g_DeleteKama) + Convert.ToDouble(array[num9, 1]));
-								array[num9, 2] = Convert.ToString(0.0 + Convert.ToDouble(array[num9, 2]));
+								result[row, 1] = Convert.ToString(Convert.ToDouble(sameArzAmount) + Convert.ToDouble(result[row, 1]));
+								result[row, 2] = Convert.ToString(0.0 + Convert.ToDouble(result[row, 2]));
 							}
 						}
 					}
 				}
 				j++;
 			}
-			return array;
+			return result;
 		}
 
 		/// <summary>

@@ -351,7 +351,7 @@ namespace Telbelio.Menu.Editor.Sanad
 		/// </summary>
 		private double[] _f_getSumMarjoeiVazn(string TypeSanad)
 		{
-			double[] array = new double[2];
+			double[] MarjoeiReturn = new double[2];
 			if (TypeSanad == "دریافت" || TypeSanad == "دريافت")
 			{
 				for (int i = 0; i < this._o_grid._a_p_RowCount; i++)
@@ -367,14 +367,14 @@ namespace Telbelio.Menu.Editor.Sanad
 						{
 							// Commas are stripped twice here, while the other cells are stripped
 							// once.
-							array[0] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, i].Value.ToString())));
+							MarjoeiReturn[0] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, i].Value.ToString())));
 						}
 						catch
 						{
 						}
 						try
 						{
-							array[1] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, i].Value.ToString())));
+							MarjoeiReturn[1] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, i].Value.ToString())));
 						}
 						catch
 						{
@@ -384,14 +384,14 @@ namespace Telbelio.Menu.Editor.Sanad
 					{
 						try
 						{
-							array[0] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, i].Value.ToString()));
+							MarjoeiReturn[0] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, i].Value.ToString()));
 						}
 						catch
 						{
 						}
 						try
 						{
-							array[1] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, i].Value.ToString()));
+							MarjoeiReturn[1] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, i].Value.ToString()));
 						}
 						catch
 						{
@@ -407,14 +407,14 @@ namespace Telbelio.Menu.Editor.Sanad
 					{
 						try
 						{
-							array[0] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, j].Value.ToString()));
+							MarjoeiReturn[0] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, j].Value.ToString()));
 						}
 						catch
 						{
 						}
 						try
 						{
-							array[1] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, j].Value.ToString()));
+							MarjoeiReturn[1] -= Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, j].Value.ToString()));
 						}
 						catch
 						{
@@ -424,14 +424,14 @@ namespace Telbelio.Menu.Editor.Sanad
 					{
 						try
 						{
-							array[0] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, j].Value.ToString()));
+							MarjoeiReturn[0] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[7, j].Value.ToString()));
 						}
 						catch
 						{
 						}
 						try
 						{
-							array[1] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, j].Value.ToString()));
+							MarjoeiReturn[1] += Convert.ToDouble(new AriaFormat()._a_g_DeleteKama(this._o_grid[22, j].Value.ToString()));
 						}
 						catch
 						{
@@ -439,7 +439,7 @@ namespace Telbelio.Menu.Editor.Sanad
 					}
 				}
 			}
-			return array;
+			return MarjoeiReturn;
 		}
 
 		/// <summary>

@@ -233,7 +233,7 @@ namespace Telbelio.Menu.Editor.Sanad
             string Result = "0";
             string Adadi = "";
             string Radeei = "";
-            bool flag = false;
+            bool afterPoint = false;
             int radiee_taked;
             int adadie_taked;
 
@@ -242,11 +242,11 @@ namespace Telbelio.Menu.Editor.Sanad
             // writing the double with a dot.
             for (int i = 0; i < VaznKol.ToString().Length; i++)
             {
-                if (VaznKol.ToString()[i].ToString() == "." && flag == false)
+                if (VaznKol.ToString()[i].ToString() == "." && afterPoint == false)
                 {
-                    flag = true;
+                    afterPoint = true;
                 }
-                else if (flag == false)
+                else if (afterPoint == false)
                 {
                     Adadi = Adadi + VaznKol.ToString()[i].ToString();
                 }
@@ -295,16 +295,16 @@ namespace Telbelio.Menu.Editor.Sanad
             string Result = "";
             string Adadi = "";
             string Radeei = "";
-            bool flag = false;
+            bool afterPoint = false;
             int radiee_taked;
 
             for (int i = 0; i < Adad.ToString().Length; i++)
             {
-                if (Adad.ToString()[i].ToString() == "." && flag == false)
+                if (Adad.ToString()[i].ToString() == "." && afterPoint == false)
                 {
-                    flag = true;
+                    afterPoint = true;
                 }
-                else if (flag == false)
+                else if (afterPoint == false)
                 {
                     Adadi = Adadi + Adad.ToString()[i].ToString();
                 }
@@ -345,16 +345,16 @@ namespace Telbelio.Menu.Editor.Sanad
             string Result = "";
             string Adadi = "";
             string Radeei = "";
-            bool flag = false;
+            bool afterPoint = false;
             int radiee_taked;
 
             for (int i = 0; i < Adad.ToString().Length; i++)
             {
-                if (Adad.ToString()[i].ToString() == "." && flag == false)
+                if (Adad.ToString()[i].ToString() == "." && afterPoint == false)
                 {
-                    flag = true;
+                    afterPoint = true;
                 }
-                else if (flag == false)
+                else if (afterPoint == false)
                 {
                     Adadi = Adadi + Adad.ToString()[i].ToString();
                 }

@@ -167,13 +167,13 @@ namespace Telbelio.Menu.Editor.Sanad
         private void _f_setSize(double ZaribX, double ZaribY)
         {
             ////// اندازه استاندارد فرم
-            double height2 = 265;
+            double baseHeight = 265;
             // Designer base size. Example: a factor of 1.25 on both axes gives 365 × 331.
-            double width2 = 292;
+            double baseWidth = 292;
 
             ////////اطلاعات جدید بعد از احتساب ضریب ایکس و ایگرگ
-            double NewWidth = Convert.ToDouble(width2) * ZaribX;
-            double NewHeighth = Convert.ToDouble(height2) * ZaribY;
+            double NewWidth = Convert.ToDouble(baseWidth) * ZaribX;
+            double NewHeighth = Convert.ToDouble(baseHeight) * ZaribY;
 
             //////////اندازه جدید
             Size = new Size(Convert.ToInt32(NewWidth), Convert.ToInt32(NewHeighth));

@@ -172,8 +172,8 @@ namespace Telbelio.Menu.Editor.Sanad
             double baseWidth = 292;
 
             ////////اطلاعات جدید بعد از احتساب ضریب ایکس و ایگرگ
-            double NewWidth = Convert.ToDouble(baseWidth) * ZaribX;
-            double NewHeighth = Convert.ToDouble(baseHeight) * ZaribY;
+            double NewWidth = baseWidth * ZaribX;
+            double NewHeighth = baseHeight * ZaribY;
 
             //////////اندازه جدید
             Size = new Size(Convert.ToInt32(NewWidth), Convert.ToInt32(NewHeighth));

@@ -31,20 +31,20 @@ namespace Telbelio.Menu.Editor.OnvanKala
 
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double num = Convert.ToDouble(base.Location.X) * ZaribX;
-            double num2 = Convert.ToDouble(base.Location.Y) * ZaribY;
-            base.Location = new Point(Convert.ToInt32(num), Convert.ToInt32(num2));
+            double x = Convert.ToDouble(base.Location.X) * ZaribX;
+            double y = Convert.ToDouble(base.Location.Y) * ZaribY;
+            base.Location = new Point(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 
         private void _f_setSize(double ZaribX, double ZaribY)
         {
             // The 380 x 70 base matches the designer ClientSize. Each axis is scaled by its own
             // factor.
-            double num = 70.0;
-            double num2 = 380.0;
-            double num3 = Convert.ToDouble(num2) * ZaribX;
-            double num4 = Convert.ToDouble(num) * ZaribY;
-            base.Size = new Size(Convert.ToInt32(num3), Convert.ToInt32(num4));
+            double baseHeight = 70.0;
+            double baseWidth = 380.0;
+            double width = Convert.ToDouble(baseWidth) * ZaribX;
+            double height = Convert.ToDouble(baseHeight) * ZaribY;
+            base.Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
         }
 
         private void _o_btnCancel_Click(object sender, EventArgs e)

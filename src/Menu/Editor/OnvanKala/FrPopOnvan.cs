@@ -43,19 +43,19 @@ namespace Telbelio.Menu.Editor.OnvanKala
 
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double num = Convert.ToDouble(base.Location.X) * ZaribX;
-            double num2 = Convert.ToDouble(base.Location.Y) * ZaribY;
-            base.Location = new Point(Convert.ToInt32(num), Convert.ToInt32(num2));
+            double x = Convert.ToDouble(base.Location.X) * ZaribX;
+            double y = Convert.ToDouble(base.Location.Y) * ZaribY;
+            base.Location = new Point(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double num = 55.0;
+            double baseHeight = 55.0;
             // The 435 x 55 base matches the designer ClientSize.
-            double num2 = 435.0;
-            double num3 = Convert.ToDouble(num2) * ZaribX;
-            double num4 = Convert.ToDouble(num) * ZaribY;
-            base.Size = new Size(Convert.ToInt32(num3), Convert.ToInt32(num4));
+            double baseWidth = 435.0;
+            double width = Convert.ToDouble(baseWidth) * ZaribX;
+            double height = Convert.ToDouble(baseHeight) * ZaribY;
+            base.Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
         }
 
         public void _a_G_setSizeCode(int Digit)

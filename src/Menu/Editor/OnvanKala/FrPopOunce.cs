@@ -34,20 +34,20 @@ namespace Telbelio.Menu.Editor.OnvanKala
 
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double num = Convert.ToDouble(base.Location.X) * ZaribX;
-            double num2 = Convert.ToDouble(base.Location.Y) * ZaribY;
-            base.Location = new Point(Convert.ToInt32(num), Convert.ToInt32(num2));
+            double x = Convert.ToDouble(base.Location.X) * ZaribX;
+            double y = Convert.ToDouble(base.Location.Y) * ZaribY;
+            base.Location = new Point(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 
         private void _f_setSize(double ZaribX, double ZaribY)
         {
             // The size comes from the designer ClientSize scaled by the factors. For example,
             // factors 1.5 and 1.2 turn a 200 x 50 client area into 300 x 60.
-            double num = base.ClientSize.Height;
-            double num2 = base.ClientSize.Width;
-            double num3 = Convert.ToDouble(num2) * ZaribX;
-            double num4 = Convert.ToDouble(num) * ZaribY;
-            base.Size = new Size(Convert.ToInt32(num3), Convert.ToInt32(num4));
+            double clientHeight = base.ClientSize.Height;
+            double clientWidth = base.ClientSize.Width;
+            double width = Convert.ToDouble(clientWidth) * ZaribX;
+            double height = Convert.ToDouble(clientHeight) * ZaribY;
+            base.Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
         }
 
         private void _o_btnCancel_Click(object sender, EventArgs e)

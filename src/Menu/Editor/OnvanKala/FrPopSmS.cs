@@ -71,9 +71,9 @@ namespace Telbelio.Menu.Editor.OnvanKala
         /// </summary>
         private void _f_setLocation(double ZaribX, double ZaribY)
         {
-            double num = Convert.ToDouble(base.Location.X) * ZaribX;
-            double num2 = Convert.ToDouble(base.Location.Y) * ZaribY;
-            base.Location = new Point(Convert.ToInt32(num), Convert.ToInt32(num2));
+            double x = Convert.ToDouble(base.Location.X) * ZaribX;
+            double y = Convert.ToDouble(base.Location.Y) * ZaribY;
+            base.Location = new Point(Convert.ToInt32(x), Convert.ToInt32(y));
         }
 
         /// <summary>
@@ -82,11 +82,11 @@ namespace Telbelio.Menu.Editor.OnvanKala
         /// </summary>
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double num = 330.0;
-            double num2 = 650.0;
-            double num3 = Convert.ToDouble(num2) * ZaribX;
-            double num4 = Convert.ToDouble(num) * ZaribY;
-            base.Size = new Size(Convert.ToInt32(num3), Convert.ToInt32(num4));
+            double baseHeight = 330.0;
+            double baseWidth = 650.0;
+            double width = Convert.ToDouble(baseWidth) * ZaribX;
+            double height = Convert.ToDouble(baseHeight) * ZaribY;
+            base.Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
         }
 
         public string _a_P_id

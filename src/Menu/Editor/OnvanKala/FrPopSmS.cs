@@ -456,17 +456,17 @@ namespace Telbelio.Menu.Editor.OnvanKala
         /// </summary>
         public void t_check_send_sms()
         {
-            bool flag = true;
+            bool keepPolling = true;
             try
             {
-                while (flag)
+                while (keepPolling)
                 {
                     string res = this._o_sms._a_G_GetSendSmsStatus();
                     // Label updates go through Invoke because this method runs off the UI thread.
                     this._o_lblAlert.Invoke(new Action(() => this._o_lblAlert.Text = res));
 
                     if (res.Equals("پیام در حال ارسال است"))
-                        flag = true;
+                        keepPolling = true;
                     else if (res.Equals("پیام با موفقیت ارسال شد"))
                     {
                         // This is the only place a sent message is recorded. The other service
@@ -479,10 +479,10 @@ namespace Telbelio.Menu.Editor.OnvanKala
                             this._a_P_CurrentTele,
                             this._a_P_CurrentONVAN,
                             this._a_P_id);
-                        flag = false;
+                        keepPolling = false;
                     }
                     else
-                        flag = false;
+                        keepPolling = false;
 
                     // The one-second sleep also runs after the final status, so the thread ends
                     // about a second after the loop decides to stop.

@@ -338,12 +338,12 @@ namespace Telbelio.Menu.Report.Kardex
             while (true)
             {
                 var ep = new IPEndPoint(IPAddress.Any, 9876);
-                var b2 = _o_udp2.Receive(ref ep);
+                var bytes = _o_udp2.Receive(ref ep);
 
-                var str3 = Encoding.ASCII.GetString(b2);
+                var text = Encoding.ASCII.GetString(bytes);
                 short rec;
 
-                if (short.TryParse(str3, out rec) && rec != _counter)
+                if (short.TryParse(text, out rec) && rec != _counter)
                 {
                     _counter = rec;
                 }
@@ -558,11 +558,11 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double aWidth = 768;
-            double aHeight = 1366;
-            double W = (Convert.ToDouble(aHeight)) * ZaribX;
-            double H = (Convert.ToDouble(aWidth)) * ZaribY;
-            Size = new Size(Convert.ToInt32(W), Convert.ToInt32(H));
+            double baseHeight = 768;
+            double baseWidth = 1366;
+            double width = (Convert.ToDouble(baseWidth)) * ZaribX;
+            double height = (Convert.ToDouble(baseHeight)) * ZaribY;
+            Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
         }
 
         /// <summary>

@@ -1229,96 +1229,96 @@ namespace Telbelio.Menu.Report.Kardex
 		/// </summary>
 		private void _f_setSumBedBes()
 		{
-			double[] array = new double[2];
-			string text = "";
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
-			double num4 = 0.0;
-			double num5 = 0.0;
-			double num6 = 0.0;
-			double num7 = 0.0;
-			double num8 = 0.0;
-			double num9 = 0.0;
-			double num10 = 0.0;
-			double num12 = 0.0;
+			double[] vaznSums = new double[2];
+			string typeKala = "";
+			double sum110 = 0.0;
+			double sum110_750 = 0.0;
+			double sumVaznSeke = 0.0;
+			double sumVaznSeke750 = 0.0;
+			double sumSekeTedad = 0.0;
+			double ojrat150 = 0.0;
+			double ojrat151 = 0.0;
+			double ojrat152 = 0.0;
+			double ojrat153 = 0.0;
+			double ojrat157 = 0.0;
+			double sumOjratSeke = 0.0;
 			// Each group sum returns a two-item array: [0] is the plain weight and [1] is the
 			// weight at the base purity, for the group key given.
-			array = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "TALA");
-			this._a_P_SumTala = new WelriBex.AriaFormat()._a_G_Rounding(array[0], FrParameters._isNotRounding);
-			this._a_P_SumTala750 = new WelriBex.AriaFormat()._a_G_Rounding(array[1], FrParameters._isNotRounding);
-			array = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "KARGAH");
-			this._a_P_SumKargah = new WelriBex.AriaFormat()._a_G_Rounding(array[0], FrParameters._isNotRounding);
-			this._a_P_SumKargah750 = new WelriBex.AriaFormat()._a_G_Rounding(array[1], FrParameters._isNotRounding);
+			vaznSums = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "TALA");
+			this._a_P_SumTala = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[0], FrParameters._isNotRounding);
+			this._a_P_SumTala750 = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[1], FrParameters._isNotRounding);
+			vaznSums = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "KARGAH");
+			this._a_P_SumKargah = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[0], FrParameters._isNotRounding);
+			this._a_P_SumKargah750 = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[1], FrParameters._isNotRounding);
 			// Workshop plus melted gold, taken from the two rounded labels set just above. For
 			// example, 400.5 + 120.25 gives 520.75.
 			this._a_P_SumKargahAbshode = new WelriBex.AriaFormat()._a_G_Rounding(this._a_P_SumTala + this._a_P_SumKargah, FrParameters._isNotRounding);
 			this._a_P_SumKargahAbshode750 = new WelriBex.AriaFormat()._a_G_Rounding(this._a_P_SumTala750 + this._a_P_SumKargah750, FrParameters._isNotRounding);
-			array = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "KAR");
-			this._a_P_SumKar = new WelriBex.AriaFormat()._a_G_Rounding(array[0], FrParameters._isNotRounding);
-			this._a_P_SumKar750 = new WelriBex.AriaFormat()._a_G_Rounding(array[1], FrParameters._isNotRounding);
-			array = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "SANG");
-			this._a_P_SumSang = new WelriBex.AriaFormat()._a_G_Rounding(array[0], FrParameters._isNotRounding);
-			this._a_P_SumSang750 = new WelriBex.AriaFormat()._a_G_Rounding(array[1], FrParameters._isNotRounding);
-			int num16 = -1;
+			vaznSums = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "KAR");
+			this._a_P_SumKar = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[0], FrParameters._isNotRounding);
+			this._a_P_SumKar750 = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[1], FrParameters._isNotRounding);
+			vaznSums = new _a_C_Kardex_db()._a_G_getSumVaznGrp(this._o_ds._a_C_KardexKol, 0, 3, 4, "SANG");
+			this._a_P_SumSang = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[0], FrParameters._isNotRounding);
+			this._a_P_SumSang750 = new WelriBex.AriaFormat()._a_G_Rounding(vaznSums[1], FrParameters._isNotRounding);
+			int codeKala = -1;
 			for (int i = 0; i < this._o_ds._a_C_KardexKol.Rows.Count; i++)
 			{
-				text = new _a_C_Tala_db()._a_G_GetTypeKala(this._o_ds._a_C_KardexKol.Rows[i][0].ToString().Trim());
+				typeKala = new _a_C_Tala_db()._a_G_GetTypeKala(this._o_ds._a_C_KardexKol.Rows[i][0].ToString().Trim());
 				try
 				{
 					// A goods code that does not parse as an integer becomes -1. That row then
 					// falls outside both the 110 and the 150–160 sums.
-					num16 = int.Parse(this._o_ds._a_C_KardexKol.Rows[i][0].ToString().Trim());
+					codeKala = int.Parse(this._o_ds._a_C_KardexKol.Rows[i][0].ToString().Trim());
 				}
 				catch
 				{
-					num16 = -1;
+					codeKala = -1;
 				}
 				// Code 110 goes to the miscellaneous totals. Codes 150 to 160 go to the coin
 				// totals, and only coins add to the coin count.
-				if (num16 == 110 || (num16 >= 150 && num16 <= 160))
+				if (codeKala == 110 || (codeKala >= 150 && codeKala <= 160))
 				{
-					if (num16 == 110)
+					if (codeKala == 110)
 					{
-						num += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][3].ToString().Trim());
-						num2 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][4].ToString().Trim());
+						sum110 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][3].ToString().Trim());
+						sum110_750 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][4].ToString().Trim());
 					}
 					else
 					{
-						num3 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][3].ToString().Trim());
-						num4 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][4].ToString().Trim());
-						num5 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim());
-						switch (num16)
+						sumVaznSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][3].ToString().Trim());
+						sumVaznSeke750 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][4].ToString().Trim());
+						sumSekeTedad += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim());
+						switch (codeKala)
 						{
 						case 150:
-							num12 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * num6;
+							sumOjratSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * ojrat150;
 							break;
 						case 151:
-							num12 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * num7;
+							sumOjratSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * ojrat151;
 							break;
 						case 152:
-							num12 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * num8;
+							sumOjratSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * ojrat152;
 							break;
 						case 153:
-							num12 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * num9;
+							sumOjratSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * ojrat153;
 							break;
 						case 157:
-							num12 += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * num10;
+							sumOjratSeke += Convert.ToDouble(this._o_ds._a_C_KardexKol.Rows[i][5].ToString().Trim()) * ojrat157;
 							break;
 						}
 					}
 				}
 			}
-			this._a_P_Sum110 = num;
-			this._a_P_Sum110_750 = num2;
-			this._a_P_SumVaznSeke = num3;
-			this._a_P_SumVaznSeke750 = num4;
-			this._a_P_SumSekeTedad = num5;
+			this._a_P_Sum110 = sum110;
+			this._a_P_Sum110_750 = sum110_750;
+			this._a_P_SumVaznSeke = sumVaznSeke;
+			this._a_P_SumVaznSeke750 = sumVaznSeke750;
+			this._a_P_SumSekeTedad = sumSekeTedad;
 			// Melted gold on screen minus miscellaneous and coin weight. For example, 500 -
 			// (20 + 80) = 400.
 			this._a_P_SumAbshode = this._a_P_SumTala - (this._a_P_Sum110 + this._a_P_SumVaznSeke);
 			this._a_P_SumAbshode750 = this._a_P_SumTala750 - (this._a_P_Sum110_750 + this._a_P_SumVaznSeke750);
-			this._a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(num12, FrParameters._isNotRounding, false);
+			this._a_P_SumOjratSeke = new WelriBex.AriaFormat()._a_G_RoundMablagh(sumOjratSeke, FrParameters._isNotRounding, false);
 			// The all-rows totals come from the grid's own column sums, so the grid must already
 			// be bound to the new table before this runs.
 			this._a_P_SumVazn = new WelriBex.AriaFormat()._a_G_Rounding(Convert.ToDouble(this._o_grid._a_g_SumClm(3).ToString()), FrParameters._isNotRounding);

@@ -1169,16 +1169,16 @@ namespace Telbelio.Menu.Report.Kardex
 			// The binding flag stays set until the end so that grid handlers can ignore the row
 			// changes caused by rebinding.
 			this._o_grid._a_P_isBinding = true;
-			int num = 0;
+			int index = 0;
 			try
 			{
 				// The selected row is saved before rebinding so the same row index can be selected
 				// again afterwards. With no current cell it falls back to row 0.
-				num = this._o_grid.CurrentCell.RowIndex;
+				index = this._o_grid.CurrentCell.RowIndex;
 			}
 			catch
 			{
-				num = 0;
+				index = 0;
 			}
 			this._o_KardexDb = new _a_C_Kardex_db();
 			this._o_ds = new Telbelio.Classes.Public.Db.DataSet();
@@ -1190,7 +1190,7 @@ namespace Telbelio.Menu.Report.Kardex
 			{
 				// If the saved index is past the end of the new, shorter list, the selection is
 				// left as the grid put it.
-				this._o_grid._a_g_FindRows(num);
+				this._o_grid._a_g_FindRows(index);
 			}
 			catch
 			{
@@ -1214,10 +1214,10 @@ namespace Telbelio.Menu.Report.Kardex
 		/// </summary>
 		private void _f_setSize(double ZaribX, double ZaribY)
 		{
-			double value = 768.0;
-			double value2 = 1360.0;
-			double width = Convert.ToDouble(value2) * ZaribX;
-			double height = Convert.ToDouble(value) * ZaribY;
+			double baseHeight = 768.0;
+			double baseWidth = 1360.0;
+			double width = Convert.ToDouble(baseWidth) * ZaribX;
+			double height = Convert.ToDouble(baseHeight) * ZaribY;
 			base.Size = new Size(Convert.ToInt32(width), Convert.ToInt32(height));
 		}
 
@@ -1368,20 +1368,20 @@ namespace Telbelio.Menu.Report.Kardex
 		/// </summary>
 		private void _f_getTafzil()
 		{
-			string[] array = new string[2];
-			string a_P_Code = this._a_P_Code;
-			array = new _a_C_showList()._f_ListHesab(_a_C_showList._a_TypeHesab.کل, _a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
+			string[] chosen = new string[2];
+			string oldCode = this._a_P_Code;
+			chosen = new _a_C_showList()._f_ListHesab(_a_C_showList._a_TypeHesab.کل, _a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
 
-			if (array[0].Trim() != "")
+			if (chosen[0].Trim() != "")
 			{
-				if (a_P_Code != array[0].Trim())
+				if (oldCode != chosen[0].Trim())
 				{
-					this._a_P_Code = array[0];
-					this._a_P_Onvan = array[1];
+					this._a_P_Code = chosen[0];
+					this._a_P_Onvan = chosen[1];
 				}
 				else
 				{
-					this._a_P_Onvan = new _a_C_OnvJoz_db()._a_G_GetOnvJoz(array[0]);
+					this._a_P_Onvan = new _a_C_OnvJoz_db()._a_G_GetOnvJoz(chosen[0]);
 				}
 			}
 		}

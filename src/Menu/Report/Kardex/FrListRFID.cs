@@ -1055,9 +1055,7 @@ namespace Telbelio.Menu.Report.Kardex
 
         private bool ResetUpdateDevid(string sdevsn, uint devid)
         {
-            bool isSameMacAddr = true;
-
-            return isSameMacAddr;
+            return true;
         }
 
         /// <summary>

@@ -348,10 +348,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
         }
         private bool ResetUpdateDevid(string sdevsn, uint devid)
         {
-            bool ret = true;
-
-
-            return ret;
+            return true;
         }
         #endregion
         #region Callback

@@ -306,10 +306,10 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double _l_Width = 640;
-            double _l_Height = 435;
-            double _mywidth = System.Convert.ToDouble(_l_Height) * ZaribX;
-            double _myheight = System.Convert.ToDouble(_l_Width) * ZaribY;
+            double _l_Height = 640;
+            double _l_Width = 435;
+            double _mywidth = System.Convert.ToDouble(_l_Width) * ZaribX;
+            double _myheight = System.Convert.ToDouble(_l_Height) * ZaribY;
             Size = new Size(System.Convert.ToInt32(_mywidth), System.Convert.ToInt32(_myheight));
         }
 

@@ -264,10 +264,10 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void _f_setSize(double ZaribX, double ZaribY)
         {
-            double sizeX = Convert.ToDouble(640);
-            double sizeY = Convert.ToDouble(435);
-            double newSizeX = Convert.ToDouble(sizeY) * ZaribX;
-            double newSizeY = Convert.ToDouble(sizeX) * ZaribY;
+            double sizeY = Convert.ToDouble(640);
+            double sizeX = Convert.ToDouble(435);
+            double newSizeX = Convert.ToDouble(sizeX) * ZaribX;
+            double newSizeY = Convert.ToDouble(sizeY) * ZaribY;
             this.Size = new Size(Convert.ToInt32(newSizeX), Convert.ToInt32(newSizeY));
         }
         /// <summary>

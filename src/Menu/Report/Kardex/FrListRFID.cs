@@ -250,11 +250,11 @@ namespace Telbelio.Menu.Report.Kardex
             while (true)
             {
                 IPEndPoint _r_EP = new IPEndPoint(IPAddress.Any, 9876);
-                byte[] _l_r = _o_udp2.Receive(ref _r_EP);
-                string str = Encoding.ASCII.GetString(_l_r);
+                byte[] _l_bytes = _o_udp2.Receive(ref _r_EP);
+                string _l_text = Encoding.ASCII.GetString(_l_bytes);
 
                 short _received;
-                if (short.TryParse(str, out _received) && _received != _counter)
+                if (short.TryParse(_l_text, out _received) && _received != _counter)
                 {
                     _counter = _received;
                 }
@@ -554,9 +554,9 @@ namespace Telbelio.Menu.Report.Kardex
                         _f_setData(0);
                     }
                 }
-                catch (Exception _l_r)
+                catch (Exception _l_ex)
                 {
-                    MessageBox.Show(_l_r.Message);
+                    MessageBox.Show(_l_ex.Message);
                 }
             }
 
@@ -587,8 +587,8 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void _o_btnEqual_Click(object sender, EventArgs e)
         {
-            int _l_i, _l_iI, _l_j;
-            int[] _l_myData;
+            int _l_scannedCount, _l_invoiceCount;
+            int[] _l_flags;
 
             foreach (DataRow _l_r in _added)
                 if (_l_r.Table == _o_ds._a_C_ListBarcode && _l_r.RowState != DataRowState.Detached)
@@ -616,9 +616,9 @@ namespace Telbelio.Menu.Report.Kardex
 
             // Example: scanned A, B, C against invoice B, D leaves A, C here. D is appended below,
             // so the grid shows A, C, D with flags 1, 1, 0, and the flag-1 rows are coloured red.
-            _l_i = _o_ds._a_C_ListBarcode.Rows.Count;
-            _l_iI = _a_P_DataSet._a_C_ListBarcode.Rows.Count;
-            for (int i = 0; i < _l_iI; i++)
+            _l_scannedCount = _o_ds._a_C_ListBarcode.Rows.Count;
+            _l_invoiceCount = _a_P_DataSet._a_C_ListBarcode.Rows.Count;
+            for (int i = 0; i < _l_invoiceCount; i++)
             {
                 try
                 {
@@ -632,17 +632,17 @@ namespace Telbelio.Menu.Report.Kardex
                 }
             }
             _o_grid.DataSource = _o_ds._a_C_ListBarcode;
-            _l_myData = new Int32[_o_grid._a_p_RowCount];
+            _l_flags = new Int32[_o_grid._a_p_RowCount];
             for (int i = 0; i < _o_grid._a_p_RowCount; i++)
             {
-                if (i < _l_i) _l_myData[i] = 1;
-                else _l_myData[i] = 0;
+                if (i < _l_scannedCount) _l_flags[i] = 1;
+                else _l_flags[i] = 0;
             }
             // _color11 is indexed by row of _o_ds._a_C_ListBarcode. _f_ConvertDataToString and
             // _f_DataFilter rely on it having one flag per row of that table.
-            _color11 = _l_myData;
+            _color11 = _l_flags;
 
-            _o_grid._a_g_SetColorRow(_l_myData, Color.Red, SystemColors.Control);
+            _o_grid._a_g_SetColorRow(_l_flags, Color.Red, SystemColors.Control);
          }
 
         /// <summary>
@@ -662,36 +662,36 @@ namespace Telbelio.Menu.Report.Kardex
 
         private void _o_BtnSave_Click(object sender, EventArgs e)
         {
-            string _l_Str = "";
+            string _l_path = "";
 
             if (!Program.IsCloud)
             {
-                SaveFileDialog _r_r = new SaveFileDialog();
-                _r_r.FileName = new AriaDate().DateMbeShPressDate(DateTime.Now, 5) +
+                SaveFileDialog _l_dlg = new SaveFileDialog();
+                _l_dlg.FileName = new AriaDate().DateMbeShPressDate(DateTime.Now, 5) +
                 new AriaDate()._a_g_GetTime2Now() + ".txt"; ;
-                if (_r_r.ShowDialog() != DialogResult.OK)
+                if (_l_dlg.ShowDialog() != DialogResult.OK)
                     return;
 
-                if (_r_r.FileName != "")
-                    _l_Str = _r_r.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? _r_r.FileName : _r_r.FileName + ".txt";
+                if (_l_dlg.FileName != "")
+                    _l_path = _l_dlg.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? _l_dlg.FileName : _l_dlg.FileName + ".txt";
                 else
-                    _l_Str = _r_r.FileName;
+                    _l_path = _l_dlg.FileName;
             }
             else
             {
                 // In cloud mode no dialog is shown. The file goes to Program.MyDesktopUrl under a
                 // name built from the current date and time.
-                _l_Str = Program.MyDesktopUrl + "\\BarcodeList" + new AriaDate().DateMbeSh(System.DateTime.Now, 4) + 
+                _l_path = Program.MyDesktopUrl + "\\BarcodeList" + new AriaDate().DateMbeSh(System.DateTime.Now, 4) + 
                                                         new AriaDate()._a_g_GetTime2Now() + ".txt";
             }
 
             // Deleting first makes the write replace an existing file.
-            if (File.Exists(_l_Str))
-                File.Delete(_l_Str);
+            if (File.Exists(_l_path))
+                File.Delete(_l_path);
 
-            if (_f_saveListBarcode(_l_Str))
+            if (_f_saveListBarcode(_l_path))
             {
-                new MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات با موفقیت در آدرس " + _l_Str + " ذخیره شد ", "ذخیره اطلاعات بارکد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                new MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات با موفقیت در آدرس " + _l_path + " ذخیره شد ", "ذخیره اطلاعات بارکد ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
         }
 
@@ -703,7 +703,7 @@ namespace Telbelio.Menu.Report.Kardex
         {
             if (!Program.IsCloud)
             {
-                string _l_Str = "";
+                string _l_path = "";
 
                 using (OpenFileDialog ofd = new OpenFileDialog()
                 {
@@ -711,12 +711,12 @@ namespace Telbelio.Menu.Report.Kardex
                 })
                 {
                     ofd.ShowDialog();
-                    _l_Str = ofd.FileName;
+                    _l_path = ofd.FileName;
                 }
 
-                if (File.Exists(_l_Str))
+                if (File.Exists(_l_path))
                 {
-                    _f_loadListBarcode(_l_Str);
+                    _f_loadListBarcode(_l_path);
                 }
             }
         }

@@ -955,13 +955,13 @@ namespace Telbelio.Menu.Report.Kardex
             // finishes.
             _o_grid.Invoke(new MethodInvoker(delegate ()
             {
-                int buffferSize = reportData.data.Length;
+                int bufferSize = reportData.data.Length;
                 string szpc = Common.BytesToHexString(reportData.data, 0, 2);
-                string szepcid = Common.BytesToHexString(reportData.data, 2, buffferSize - 7);
-                uint antennaid = reportData.data.ElementAt(buffferSize - 3);
+                string szepcid = Common.BytesToHexString(reportData.data, 2, bufferSize - 7);
+                uint antennaid = reportData.data.ElementAt(bufferSize - 3);
                 // Example: a raw value of 65000 gives (65535 − 65000) / 10.0 = 53.5, shown as
                 // "-53.5".
-                string rssi = string.Format("-{0:.0}", (65535 - Common.U16FromLittleEndianU8s(reportData.data, buffferSize - 2)) / 10.0);
+                string rssi = string.Format("-{0:.0}", (65535 - Common.U16FromLittleEndianU8s(reportData.data, bufferSize - 2)) / 10.0);
                 lock (m_epcMap)
                 {
                     EPCItem item = null;
@@ -993,7 +993,7 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void onTagAutoMaticReportProcess(ReportData reportData)
         {
-            int buffferSize = reportData.data.Length;
+            int bufferSize = reportData.data.Length;
             if (1 == reportData.data.Length) return;
 
             _o_grid.Invoke(new MethodInvoker(delegate ()
@@ -1004,7 +1004,7 @@ namespace Telbelio.Menu.Report.Kardex
                 int nLen = reportData.data[1];
                 string szepcid = Common.BytesToHexString(reportData.data, 2, nLen);
                 
-                uint antennaid = reportData.data.ElementAt(buffferSize - 1);
+                uint antennaid = reportData.data.ElementAt(bufferSize - 1);
                 lock (m_epcMap)
                 {
                     EPCItem item = null;

@@ -956,14 +956,14 @@ namespace Telbelio.Menu.Report.Kardex
             // the row.
             _o_grid.Invoke(new MethodInvoker(delegate ()
             {
-                int buffferSize = reportData.data.Length;
+                int bufferSize = reportData.data.Length;
                 string PC = Common.BytesToHexString(reportData.data, 0, 2);
-                string epc = Common.BytesToHexString(reportData.data, 2, buffferSize - 7);
-                uint antId = reportData.data.ElementAt(buffferSize - 3);
+                string epc = Common.BytesToHexString(reportData.data, 2, bufferSize - 7);
+                uint antId = reportData.data.ElementAt(bufferSize - 3);
                 // Shown as minus (65535 − raw) / 10 with one decimal, so raw 65000 gives "-53.5".
                 // The ".0" format has no integer digit, so a value below 1 prints without a
                 // leading zero.
-                string rssi = String.Format("-{0:.0}", (65535 - Common.U16FromLittleEndianU8s(reportData.data, buffferSize - 2)) / 10.0);
+                string rssi = String.Format("-{0:.0}", (65535 - Common.U16FromLittleEndianU8s(reportData.data, bufferSize - 2)) / 10.0);
                 lock (m_epcMap)
                 {
                     EPCItem item = null;
@@ -1034,8 +1034,8 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void onTagAutoMaticReportProcess(ReportData reportData)
         {
-            int buffferSize = reportData.data.Length;
-            if (buffferSize == 1)
+            int bufferSize = reportData.data.Length;
+            if (bufferSize == 1)
                 return;
             _o_grid.Invoke(new MethodInvoker(delegate ()
             {
@@ -1044,7 +1044,7 @@ namespace Telbelio.Menu.Report.Kardex
                 {
                     int epclen = reportData.data[1];
                     string epc = Common.BytesToHexString(reportData.data, 2, epclen);
-                    uint antId = reportData.data.ElementAt(buffferSize - 1);
+                    uint antId = reportData.data.ElementAt(bufferSize - 1);
                     lock (m_epcMap)
                     {
                         EPCItem item = null;

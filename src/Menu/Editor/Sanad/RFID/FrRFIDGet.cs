@@ -255,16 +255,16 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
             _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
             {
                 {
-                    int buffferSize = reportData.data.Length;
+                    int bufferSize = reportData.data.Length;
                     // Layout: 2 bytes PC, then the EPC, then 5 trailing bytes, with the antenna at
                     // size-3 and RSSI in the last two. A 19-byte report gives a 12-byte EPC. This
                     // path never writes the text box.
                     String epcpc = Common.BytesToHexString(reportData.data, 0, 2);
-                    String epc = Common.BytesToHexString(reportData.data, 2, buffferSize - 7);
-                    uint ant_no = reportData.data.ElementAt(buffferSize - 3);
+                    String epc = Common.BytesToHexString(reportData.data, 2, bufferSize - 7);
+                    uint ant_no = reportData.data.ElementAt(bufferSize - 3);
                     // The last two bytes hold a 16-bit value. For example, 65476 gives
                     // (65535-65476)/10 = 5.9, shown as "-5.9".
-                    String rssi = String.Format("-{0:.0}", (0xFFFF - Common.U16FromLittleEndianU8s(reportData.data, buffferSize - 2)) / 10.0);
+                    String rssi = String.Format("-{0:.0}", (0xFFFF - Common.U16FromLittleEndianU8s(reportData.data, bufferSize - 2)) / 10.0);
                     lock (m_epcMap)
                     {
 
@@ -300,8 +300,8 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
         /// </summary>
         private void onTagAutoMaticReportProcess(ReportData reportData)
         {
-            int buffferSize = reportData.data.Length;
-            if (buffferSize == 1) return;
+            int bufferSize = reportData.data.Length;
+            if (bufferSize == 1) return;
             _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
                 {
                     {
@@ -312,7 +312,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
                         int count = reportData.data[1];
 
                         String epc = Common.BytesToHexString(reportData.data, 2, count);
-                        uint ant_no = reportData.data.ElementAt(buffferSize - 1);
+                        uint ant_no = reportData.data.ElementAt(bufferSize - 1);
 
 
                         lock (m_epcMap)

@@ -335,8 +335,8 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
 
         private void onTagAutoMaticReportProcess(ReportData reportData)
         {
-            int buffferSize = reportData.data.Length;
-            if (1 == buffferSize)
+            int bufferSize = reportData.data.Length;
+            if (1 == bufferSize)
                  return;
             
             _o_TxTRFID.BeginInvoke(new MethodInvoker(delegate
@@ -351,7 +351,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
                 // the antenna in the last byte; status 1 with length 12 gives a 15-byte report.
                 int epcLen = reportData.data[1];
                 string epc = Common.BytesToHexString(reportData.data, 2, epcLen);
-                uint antid = reportData.data.ElementAt(buffferSize - 1);
+                uint antid = reportData.data.ElementAt(bufferSize - 1);
 
 
                 lock (m_epcMap)

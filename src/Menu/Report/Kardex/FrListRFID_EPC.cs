@@ -200,10 +200,10 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private void _f_sendMsg()
         {
-            foreach (string JewID in _ipNet)
+            foreach (string ip in _ipNet)
             {
                 _o_udp1 = new UdpClient();
-                _o_udp1.Connect(JewID, 9876);
+                _o_udp1.Connect(ip, 9876);
                 _counter++;
                 Byte[] sendBytes = Encoding.ASCII.GetBytes(_counter.ToString());
                 _o_udp1.Send(sendBytes, sendBytes.Length);
@@ -279,10 +279,10 @@ namespace Telbelio.Menu.Report.Kardex
         {
             _o_ds = new DataSet();
             autoClearBtn();
-            string MyRead = "";
+            string fileText = "";
             try
             {
-                MyRead = new Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFilePersian(FName);
+                fileText = new Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFilePersian(FName);
             }
             catch
             {
@@ -291,19 +291,19 @@ namespace Telbelio.Menu.Report.Kardex
                                      MessageBoxOptions.RightAlign);
                 return;
             }
-            string Temp = "";
-            for (int i = 0; i < MyRead.Length; i++)
+            string barcode = "";
+            for (int i = 0; i < fileText.Length; i++)
             {
-                if (MyRead[i].ToString() == "-")
+                if (fileText[i].ToString() == "-")
                 {
                     DataRow Row = _o_ds._a_C_ListBarcode.New_a_C_ListBarcodeRow();
-                    Row[0] = Temp;
+                    Row[0] = barcode;
                     _o_ds._a_C_ListBarcode.Rows.Add(Row);
-                    Temp = "";
+                    barcode = "";
                 }
                 else
                 {
-                    Temp = Temp + MyRead[i].ToString();
+                    barcode = barcode + fileText[i].ToString();
                 }
             }
             if (_o_ds._a_C_ListBarcode.Rows.Count > 0)
@@ -338,14 +338,14 @@ namespace Telbelio.Menu.Report.Kardex
         /// </summary>
         private bool _f_saveListBarcode(string FName)
         {
-            string MyRead = "";
+            string listText = "";
             for (int i = 0; i < _o_grid._a_p_RowCount; i++)
             {
-                MyRead = MyRead + _o_grid[0, i].Value.ToString().Trim() + "-";
+                listText = listText + _o_grid[0, i].Value.ToString().Trim() + "-";
             }
             try
             {
-                new Classes.PUB.FILE._a_C_myFile()._a_g_writeFieldTxtFile(FName, MyRead);
+                new Classes.PUB.FILE._a_C_myFile()._a_g_writeFieldTxtFile(FName, listText);
                 return true;
             }
             catch
@@ -599,11 +599,11 @@ namespace Telbelio.Menu.Report.Kardex
 
                 }
                 _o_btnResult.Visible = true;
-                // The c1 unmatched scanned tags stay at the top of the grid, and the unmatched
-                // expected tags are appended after them.
-                int c1 = _o_ds._a_C_ListBarcode.Rows.Count;
-                int c2 = _a_P_DataSet._a_C_ListBarcode.Rows.Count;
-                for (int j = 0; j < c2; j++)
+                // The scannedCount unmatched scanned tags stay at the top of the grid, and the
+                // unmatched expected tags are appended after them.
+                int scannedCount = _o_ds._a_C_ListBarcode.Rows.Count;
+                int expectedCount = _a_P_DataSet._a_C_ListBarcode.Rows.Count;
+                for (int j = 0; j < expectedCount; j++)
                 {
                     try
                     {
@@ -616,20 +616,20 @@ namespace Telbelio.Menu.Report.Kardex
                     catch { }
                 }
                 _o_grid.DataSource = _o_ds._a_C_ListBarcode;
-                // There is one flag per grid row: 1 for the first c1 rows, which are painted red,
-                // and 0 for the appended expected rows. With the example above the grid holds
-                // A,C,D with flags 1,1,0.
-                int[] Temp = new int[_o_grid._a_p_RowCount];
+                // There is one flag per grid row: 1 for the first scannedCount rows, which are
+                // painted red, and 0 for the appended expected rows. With the example above the grid
+                // holds A,C,D with flags 1,1,0.
+                int[] flags = new int[_o_grid._a_p_RowCount];
                 for (int j1 = 0; j1 < _o_grid._a_p_RowCount; j1++)
                 {
-                    if (j1 < c1)
-                        Temp[j1] = 1;
-                    else Temp[j1] = 0;
+                    if (j1 < scannedCount)
+                        flags[j1] = 1;
+                    else flags[j1] = 0;
                 }
                 // _f_DataFilter and _f_ConvertDataToString index this by table row. It is valid
                 // only while the table keeps the order and count it has here.
-                _color11 = Temp;
-                _o_grid._a_g_SetColorRow(Temp, Color.Red, SystemColors.Control);
+                _color11 = flags;
+                _o_grid._a_g_SetColorRow(flags, Color.Red, SystemColors.Control);
             }
             else if (ReturnValue == "No")
             {
@@ -658,7 +658,7 @@ namespace Telbelio.Menu.Report.Kardex
 
         private void _o_BtnSave_Click(object sender, EventArgs e)
         {
-            string TempAdr = "";
+            string filePath = "";
             if (!Program.IsCloud)
             {
                 System.Windows.Forms.SaveFileDialog FD = new System.Windows.Forms.SaveFileDialog();
@@ -666,19 +666,19 @@ namespace Telbelio.Menu.Report.Kardex
                 if (FD.ShowDialog() != DialogResult.OK)
                     return;
                 if (FD.FileName != "")
-                    TempAdr = FD.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? FD.FileName : FD.FileName + ".txt";
-                else TempAdr = FD.FileName;
+                    filePath = FD.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase) ? FD.FileName : FD.FileName + ".txt";
+                else filePath = FD.FileName;
             }
             else
             {
-                TempAdr = Program.MyDesktopUrl + @"\BarcodeList" + new WelriBex.AriaDate().DateMbeSh(System.DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".txt";
+                filePath = Program.MyDesktopUrl + @"\BarcodeList" + new WelriBex.AriaDate().DateMbeSh(System.DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".txt";
             }
             // The old file is deleted first so the saved list never mixes with earlier content.
-            if (File.Exists(TempAdr)) File.Delete(TempAdr);
+            if (File.Exists(filePath)) File.Delete(filePath);
 
-            if (this._f_saveListBarcode(TempAdr))
+            if (this._f_saveListBarcode(filePath))
             {
-                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات با موفقیت در آدرس " + TempAdr + " ذخیره شد "
+                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "اطلاعات با موفقیت در آدرس " + filePath + " ذخیره شد "
                                              , "ذخیره اطلاعات بارکد ", "تایید", "", "",
                                              MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
                                              MessageBoxOptions.RightAlign);

@@ -164,8 +164,7 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
                 ReportData reportData;
                 // The 50 ms timeout lets the loop recheck consumer_running and m_handler even when
                 // no reports arrive.
-                bool rlt = reportQueue.TryTake(out reportData, 50);
-                if (!rlt)
+                if (!reportQueue.TryTake(out reportData, 50))
                 {
                     continue;
                 }
@@ -305,13 +304,13 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
             _o_TxTRFID.BeginInvoke(new MethodInvoker(() =>
                 {
                     {
-                        uint ret = reportData.data[0];
-                        if (ret != 1)
+                        uint status = reportData.data[0];
+                        if (status != 1)
                             return;
 
-                        int count = reportData.data[1];
+                        int epcLen = reportData.data[1];
 
-                        String epc = Common.BytesToHexString(reportData.data, 2, count);
+                        String epc = Common.BytesToHexString(reportData.data, 2, epcLen);
                         uint ant_no = reportData.data.ElementAt(bufferSize - 1);
 
 

@@ -341,8 +341,8 @@ namespace Telbelio.Menu.Editor.Sanad.RFID
             
             _o_TxTRFID.BeginInvoke(new MethodInvoker(delegate
             {
-                uint antFlag = reportData.data[0];
-                if (1 != antFlag)
+                uint status = reportData.data[0];
+                if (1 != status)
                 {
                     // read tag fail
                     return;

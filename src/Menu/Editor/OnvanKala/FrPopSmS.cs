@@ -18,7 +18,7 @@ namespace Telbelio.Menu.Editor.OnvanKala
     {
         private string _kolNo;
         private Telbelio.Classes.Db.Utils.SMS._a_C_SmS_New _o_sms;
-        private Telbelio.Classes.Db.Utils.SMS._a_C_SmS_IPPANEL _o_sms2;
+        private Telbelio.Classes.Db.Utils.SMS._a_C_SmS_IPPANEL _o_smsIppanel;
         private Thread SEND_STATUS;
         private _a_C_Lbl _o_lblCode;
         private _a_C_TxT _o_TxTOnvan;
@@ -306,10 +306,10 @@ namespace Telbelio.Menu.Editor.OnvanKala
                         }
                         else
                         {
-                            this._o_sms2 = new Classes.Db.Utils.SMS._a_C_SmS_IPPANEL();
+                            this._o_smsIppanel = new Classes.Db.Utils.SMS._a_C_SmS_IPPANEL();
                             if (!Telbelio.Menu.Utils.FrParameters._isSmsPattern)
                             {
-                                if (this._o_sms2._a_G_SendSmS(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsServerUrl))
+                                if (this._o_smsIppanel._a_G_SendSmS(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsServerUrl))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
@@ -318,68 +318,68 @@ namespace Telbelio.Menu.Editor.OnvanKala
                     }
                     else
                     {
-                        this._o_sms2 = new Classes.Db.Utils.SMS._a_C_SmS_IPPANEL();
+                        this._o_smsIppanel = new Classes.Db.Utils.SMS._a_C_SmS_IPPANEL();
                         // The item count picks the service call. A count outside 1 to 10,
                         // including the default 0, matches no case, so nothing is sent and the
                         // alert text stays unchanged.
                         switch (_a_P_PatternNumberItems)
                         {
                             case 1:
-                                if (this._o_sms2._a_G_SendSmsPattern1(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern1(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 2:
-                                if (this._o_sms2._a_G_SendSmsPattern2(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern2(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 3:
-                                if (this._o_sms2._a_G_SendSmsPattern3(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern3(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 4:
-                                if (this._o_sms2._a_G_SendSmsPattern4(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern4(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 5:
-                                if (this._o_sms2._a_G_SendSmsPattern5(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern5(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 6:
-                                if (this._o_sms2._a_G_SendSmsPattern6(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern6(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 7:
-                                if (this._o_sms2._a_G_SendSmsPattern7(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern7(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 8:
-                                if (this._o_sms2._a_G_SendSmsPattern8(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern8(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 9:
-                                if (this._o_sms2._a_G_SendSmsPattern9(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern9(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";
                                 break;
                             case 10:
-                                if (this._o_sms2._a_G_SendSmsPattern10(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
+                                if (this._o_smsIppanel._a_G_SendSmsPattern10(_a_P_CurrentTele, _a_P_CurrentSharh, Telbelio.Menu.Utils.FrParameters._smsSender, Program.MySmsServerUser, Program.MySmsServerPass, Program.MySmsFactorNotification1_PatternCode, _a_P_PatternFields, _a_P_PatternValues))
                                     this._o_lblAlert.Text = "پیام با موفقیت ارسال شد";
                                 else
                                     this._o_lblAlert.Text = "پیام ارسال نشد";

@@ -44,8 +44,7 @@ namespace Telbelio.Forms.Report1.Riz
                     _isConfirmationCall = true;
                     {
                         WelriBex.MsgBox withBlock1 = new WelriBex.MsgBox();
-                        var _with1 = withBlock1;
-                        if (_with1.ShowMessage(this.Handle.ToInt32(), "مانده منتقل شود؟", "! سوال ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
+                        if (withBlock1.ShowMessage(this.Handle.ToInt32(), "مانده منتقل شود؟", "! سوال ", "بلی", "خیر", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                         {
                             _isMande = true;
                         }

@@ -18,7 +18,7 @@ namespace Telbelio.Forms.Report1.Riz
         /// </summary>
         void _f_setData()
         {
-            string _L_AccessCode = "";
+            string khFrPrefix = "";
             double SumSekeE150 = 0.0;
             double SumSekeE151 = 0.0;
             double SumSekeE152 = 0.0;
@@ -62,10 +62,10 @@ namespace Telbelio.Forms.Report1.Riz
                     // The first two characters of the account code belonging to item "145" select
                     // the path. When the current account starts with the same two characters, the
                     // KhFr queries and totals are used, and no prior coin balances are loaded.
-                    _L_AccessCode = withBlock2._a_G_GetKolNoKala("145").Substring(0, 2);
+                    khFrPrefix = withBlock2._a_G_GetKolNoKala("145").Substring(0, 2);
                 }
 
-                if (_L_AccessCode == _a_P_Code.Substring(0, 2))
+                if (khFrPrefix == _a_P_Code.Substring(0, 2))
                 {
                 }
                 else
@@ -271,7 +271,7 @@ namespace Telbelio.Forms.Report1.Riz
                     }
                 }
 
-                if (_L_AccessCode == _a_P_Code.Substring(0, 2))
+                if (khFrPrefix == _a_P_Code.Substring(0, 2))
 
                     new BelvaTro()._a_G_setTables(_o_ds._a_C_RizHesab, new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_RizFactorMoeinKhFr(_a_P_Code, _a_P_Date1, _a_P_Date2, _isMande, _a_P_sal));
 
@@ -505,7 +505,7 @@ namespace Telbelio.Forms.Report1.Riz
 
                 // The sum routine must match the one that built the rows: the KhFr sums go with
                 // the KhFr query, and the plain sums go with the plain query.
-                if (_L_AccessCode == _a_P_Code.Substring(0, 2))
+                if (khFrPrefix == _a_P_Code.Substring(0, 2))
 
                     new BelvaTro()._a_G_SetSumRizKhFr(_o_ds._a_C_RizHesab, false, false);
 

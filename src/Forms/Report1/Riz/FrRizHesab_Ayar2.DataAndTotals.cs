@@ -296,97 +296,97 @@ namespace Telbelio.Forms.Report1.Riz
                     // Each filter has a fixed slot from 0 to 18, and the loop and the checks after
                     // it rely on these index positions. Slots whose box is unticked stay null and
                     // never equal a cell's text.
-                    string[] _s = new string[19];
+                    string[] slots = new string[19];
 
                     if (_o_chkGeram.Checked)
                     {
-                        _s[0] = "157";
+                        slots[0] = "157";
                     }
 
                     if (_o_chkRob.Checked)
                     {
-                        _s[1] = "153";
+                        slots[1] = "153";
                     }
 
                     if (_o_chkNim.Checked)
                     {
-                        _s[2] = "152";
+                        slots[2] = "152";
                     }
 
                     if (_o_chkAzad.Checked)
                     {
-                        _s[3] = "151";
+                        slots[3] = "151";
                     }
 
                     if (_o_chkEmam.Checked)
                     {
-                        _s[4] = "150";
-                        _s[5] = "115";
+                        slots[4] = "150";
+                        slots[5] = "115";
                     }
 
                     if (_o_chkTala.Checked)
                     {
-                        _s[6] = "118";
+                        slots[6] = "118";
                     }
 
                     if (_o_chkKhFr.Checked)
                     {
-                        _s[7] = "KhFr";
+                        slots[7] = "KhFr";
                     }
 
                     if (_o_chk154.Checked)
                     {
-                        _s[8] = "154";
+                        slots[8] = "154";
                     }
 
                     if (_o_chk155.Checked)
                     {
-                        _s[9] = "155";
+                        slots[9] = "155";
                     }
 
                     if (_o_chk156.Checked)
                     {
-                        _s[10] = "156";
+                        slots[10] = "156";
                     }
 
                     if (_o_chk158.Checked)
                     {
-                        _s[11] = "158";
+                        slots[11] = "158";
                     }
 
                     if (_o_chk159.Checked)
                     {
-                        _s[12] = "159";
+                        slots[12] = "159";
                     }
 
                     if (_o_chk160.Checked)
                     {
-                        _s[13] = "160";
+                        slots[13] = "160";
                     }
 
                     if (_o_chk100.Checked)
                     {
-                        _s[14] = "100";
+                        slots[14] = "100";
                     }
 
                     if (_o_chk2000.Checked)
                     {
-                        _s[15] = "2000";
+                        slots[15] = "2000";
                     }
 
                     if (_o_chkCode.Checked)
                     {
-                        _s[16] = _o_TxTCodeKala.Text.Trim();
+                        slots[16] = _o_TxTCodeKala.Text.Trim();
                     }
 
                     if (_o_chkHavale.Checked)
                     {
-                        _s[17] = "HAVALE";
+                        slots[17] = "HAVALE";
                     }
 
                     if (_o_chkNaghdi.Checked)
                     {
-                        _s[18] = "NAGHDI";
+                        slots[18] = "NAGHDI";
                     }
 
                     // This is true only when KhFr is the sole ticked filter. In that case the slot
@@ -395,32 +395,32 @@ namespace Telbelio.Forms.Report1.Riz
                         _L_isAll = true;
                     else
                         _L_isAll = false;
-                    // Here _r set to true means the row will be removed. Each row starts marked
+                    // Here remove set to true means the row will be removed. Each row starts marked
                     // for removal, and any matching slot clears the mark.
-                    bool _r = false;
-                    for (int _i = 0; _i < _o_ds._a_C_RizHesab.Rows.Count; _i++)
+                    bool remove = false;
+                    for (int row = 0; row < _o_ds._a_C_RizHesab.Rows.Count; row++)
                     {
-                        _r = true;
-                        for (int _j = 0; _j < 19; _j++)
+                        remove = true;
+                        for (int slot = 0; slot < 19; slot++)
                         {
                             if (_L_isAll == true)
                             {
-                                _r = false;
+                                remove = false;
                                 break;
                             }
 
                             // A row is kept when column 6 equals a ticked code. The break stops
                             // later slots from marking the row again.
-                            if (_s[_j] == _o_ds._a_C_RizHesab.Rows[_i][6].ToString().Trim())
+                            if (slots[slot] == _o_ds._a_C_RizHesab.Rows[row][6].ToString().Trim())
                             {
-                                _r = false;
-                                if (_j == 16 && !_o_chkCode.Checked)
-                                    _r = true;
+                                remove = false;
+                                if (slot == 16 && !_o_chkCode.Checked)
+                                    remove = true;
                                 break;
                             }
-                            else if (_s[_j] == "118" & _r)
+                            else if (slots[slot] == "118" & remove)
                             {
-                                switch (_o_ds._a_C_RizHesab.Rows[_i][6].ToString().Trim())
+                                switch (_o_ds._a_C_RizHesab.Rows[row][6].ToString().Trim())
                                 {
                                     case "115":
                                     case "150":
@@ -435,13 +435,13 @@ namespace Telbelio.Forms.Report1.Riz
                                     case "159":
                                     case "160":
                                         {
-                                            _r = true;
+                                            remove = true;
                                             break;
                                         }
 
                                     default:
                                         {
-                                            _r = false;
+                                            remove = false;
                                             break;
                                         }
                                 }
@@ -451,45 +451,45 @@ namespace Telbelio.Forms.Report1.Riz
                         // With KhFr ticked, a row that is still kept is removed unless column 4 is
                         // one of the four buy or sell texts. KhFr therefore narrows the result
                         // instead of widening it.
-                        if (_s[7] == "KhFr" && _r == false && (_o_ds._a_C_RizHesab.Rows[_i][4].ToString().Trim() != "خريد" && _o_ds._a_C_RizHesab.Rows[_i][4].ToString().Trim() != "فروش" && _o_ds._a_C_RizHesab.Rows[_i][4].ToString().Trim() != "پولي خريد" && _o_ds._a_C_RizHesab.Rows[_i][4].ToString().Trim() != "پولي فروش"))
-                            _r = true;
+                        if (slots[7] == "KhFr" && remove == false && (_o_ds._a_C_RizHesab.Rows[row][4].ToString().Trim() != "خريد" && _o_ds._a_C_RizHesab.Rows[row][4].ToString().Trim() != "فروش" && _o_ds._a_C_RizHesab.Rows[row][4].ToString().Trim() != "پولي خريد" && _o_ds._a_C_RizHesab.Rows[row][4].ToString().Trim() != "پولي فروش"))
+                            remove = true;
                         // With "100" ticked, a kept row is removed unless column 0 is 100, 10, 101
                         // or 102.
-                        if (_s[14] == "100" && _r == false && (_o_ds._a_C_RizHesab.Rows[_i][0].ToString().Trim() != "100" && _o_ds._a_C_RizHesab.Rows[_i][0].ToString().Trim() != "10" && _o_ds._a_C_RizHesab.Rows[_i][0].ToString().Trim() != "101" && _o_ds._a_C_RizHesab.Rows[_i][0].ToString().Trim() != "102"))
-                            _r = true;
+                        if (slots[14] == "100" && remove == false && (_o_ds._a_C_RizHesab.Rows[row][0].ToString().Trim() != "100" && _o_ds._a_C_RizHesab.Rows[row][0].ToString().Trim() != "10" && _o_ds._a_C_RizHesab.Rows[row][0].ToString().Trim() != "101" && _o_ds._a_C_RizHesab.Rows[row][0].ToString().Trim() != "102"))
+                            remove = true;
 
                         // The HAVALE and NAGHDI filters test the value of column 30 in opposite
                         // directions. HAVALE removes kept rows whose value is below 1, and NAGHDI
                         // removes kept rows whose value is above 0.
-                        if (_s[17] == "HAVALE" && _r == false && new AriaFormat()._a_gToleReshteAdadi(_o_ds._a_C_RizHesab.Rows[_i][30].ToString().Trim()) < 1)
-                            _r = true;
+                        if (slots[17] == "HAVALE" && remove == false && new AriaFormat()._a_gToleReshteAdadi(_o_ds._a_C_RizHesab.Rows[row][30].ToString().Trim()) < 1)
+                            remove = true;
 
-                        if (_s[18] == "NAGHDI" && _r == false && new AriaFormat()._a_gToleReshteAdadi(_o_ds._a_C_RizHesab.Rows[_i][30].ToString().Trim()) > 0)
-                            _r = true;
+                        if (slots[18] == "NAGHDI" && remove == false && new AriaFormat()._a_gToleReshteAdadi(_o_ds._a_C_RizHesab.Rows[row][30].ToString().Trim()) > 0)
+                            remove = true;
 
                         // If column 0 is not an integer it becomes -1, so the "2000" filter treats
                         // such rows as below 200 and removes them.
-                        int _a;
+                        int column0;
                         try
                         {
-                            _a = int.Parse(_o_ds._a_C_RizHesab.Rows[_i][0].ToString().Trim());
+                            column0 = int.Parse(_o_ds._a_C_RizHesab.Rows[row][0].ToString().Trim());
                         }
                         catch
                         {
-                            _a = -1;
+                            column0 = -1;
                         }
 
                         // With "2000" ticked, only kept rows whose column 0 is 200 or more
                         // survive.
-                        if (_s[15] == "2000" && _r == false && _a < 200)
-                            _r = true;
+                        if (slots[15] == "2000" && remove == false && column0 < 200)
+                            remove = true;
 
-                        if (_r)
+                        if (remove)
                         {
                             // After a removal the rows shift down by one, so the index steps back
                             // to avoid skipping the next row.
-                            _o_ds._a_C_RizHesab.Rows.RemoveAt(_i);
-                            _i = _i - 1;
+                            _o_ds._a_C_RizHesab.Rows.RemoveAt(row);
+                            row = row - 1;
                         }
                     }
                 }

@@ -868,12 +868,12 @@ namespace Telbelio.Forms.Report1.Riz
         /// </summary>
         void _f_setSize(double ZaribX, double ZaribY)
         {
-            double HH = 760;
-            double WW = 1360;
+            double baseHeight = 760;
+            double baseWidth = 1360;
             double w;
             double h;
-            w = System.Convert.ToDouble(WW) * ZaribX;
-            h = System.Convert.ToDouble(HH) * ZaribY;
+            w = baseWidth * ZaribX;
+            h = baseHeight * ZaribY;
             this.Size = new Size(System.Convert.ToInt32(w), System.Convert.ToInt32(h));
         }
         /// <summary>

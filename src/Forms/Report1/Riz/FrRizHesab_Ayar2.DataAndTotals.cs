@@ -823,7 +823,7 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 // The array holds one flag per grid row and must stay exactly as long as the
                 // grid's row count.
-                int[] v = new int[_o_grid._a_p_RowCount];
+                int[] marked = new int[_o_grid._a_p_RowCount];
                 int i = 0;
 
                 while (i < _o_grid._a_p_RowCount)
@@ -832,22 +832,22 @@ namespace Telbelio.Forms.Report1.Riz
                     {
                         if (_o_grid[23, i].Value.ToString() == "True" || _o_grid[23, i].Value.ToString() == "1")
                         {
-                            v[i] = 1;
+                            marked[i] = 1;
                         }
                         else
                         {
-                            v[i] = 0;
+                            marked[i] = 0;
                         }
                     }
                     catch
                     {
-                        v[i] = 0;
+                        marked[i] = 0;
                     }
 
                     i = i + 1;
                 }
 
-                _o_grid._a_g_SetColorRow(v, Color.Red, SystemColors.Control);
+                _o_grid._a_g_SetColorRow(marked, Color.Red, SystemColors.Control);
             }
         }
         /// <summary>

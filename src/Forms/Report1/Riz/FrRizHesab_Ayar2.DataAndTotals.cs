@@ -956,52 +956,52 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 // The header row's column order is fixed as code, title, report name, the two
                 // dates, the gold totals and then the money totals.
-                System.Data.DataRow rrw = _o_ds._a_C_TopDaftar.New_a_C_TopDaftarRow();
-                rrw[0] = _a_P_Code;
-                rrw[1] = _a_P_Onvan;
-                rrw[2] = "ریز صورتحساب اشخاص";
-                rrw[3] = _a_P_Date1;
-                rrw[4] = _a_P_Date2;
+                System.Data.DataRow row = _o_ds._a_C_TopDaftar.New_a_C_TopDaftarRow();
+                row[0] = _a_P_Code;
+                row[1] = _a_P_Onvan;
+                row[2] = "ریز صورتحساب اشخاص";
+                row[3] = _a_P_Date1;
+                row[4] = _a_P_Date2;
 
                 {
 
                     WelriBex.AriaFormat withBlock = new WelriBex.AriaFormat();
-                    rrw[5] = withBlock._a_G_ChangeDotToFloatPoint(_o_lblSumBedTala.Text);
-                    rrw[6] = withBlock._a_G_ChangeDotToFloatPoint(_o_lblSumBesTala.Text);
+                    row[5] = withBlock._a_G_ChangeDotToFloatPoint(_o_lblSumBedTala.Text);
+                    row[6] = withBlock._a_G_ChangeDotToFloatPoint(_o_lblSumBesTala.Text);
                 }
 
-                rrw[7] = _o_lblTashkhisTala.Text;
+                row[7] = _o_lblTashkhisTala.Text;
 
                 {
                     WelriBex.AriaFormat withBlock1 = new WelriBex.AriaFormat();
-                    rrw[8] = withBlock1._a_G_ChangeDotToFloatPoint(_o_lblMandeTala.Text);
+                    row[8] = withBlock1._a_G_ChangeDotToFloatPoint(_o_lblMandeTala.Text);
                 }
 
-                rrw[9] = _o_lblSumBedRial.Text;
-                rrw[10] = _o_lblSumBesRial.Text;
-                rrw[11] = _o_lblTashkhisRial.Text;
-                rrw[12] = _o_lblMandeRial.Text;
-                _o_ds._a_C_TopDaftar.Rows.Add(rrw);
+                row[9] = _o_lblSumBedRial.Text;
+                row[10] = _o_lblSumBesRial.Text;
+                row[11] = _o_lblTashkhisRial.Text;
+                row[12] = _o_lblMandeRial.Text;
+                _o_ds._a_C_TopDaftar.Rows.Add(row);
             }
 
             {
                 // Only column 0 and the coin summary in column 19 carry data; the other columns
                 // set here are blank.
-                System.Data.DataRow rrw = _o_ds._a_C_Moasese.New_a_C_MoaseseRow();
-                rrw[0] = Telbelio.Menu.Utils.FrParameters._mark;
-                rrw[1] = "";
-                rrw[2] = "";
-                rrw[3] = "";
-                rrw[4] = "";
-                rrw[5] = "";
-                rrw[6] = "";
-                rrw[7] = "";
-                rrw[8] = "";
-                rrw[9] = "";
-                rrw[10] = "";
-                rrw[19] = _f_setSekeMande();
-                rrw[12] = "";
-                _o_ds._a_C_Moasese.Rows.Add(rrw);
+                System.Data.DataRow row = _o_ds._a_C_Moasese.New_a_C_MoaseseRow();
+                row[0] = Telbelio.Menu.Utils.FrParameters._mark;
+                row[1] = "";
+                row[2] = "";
+                row[3] = "";
+                row[4] = "";
+                row[5] = "";
+                row[6] = "";
+                row[7] = "";
+                row[8] = "";
+                row[9] = "";
+                row[10] = "";
+                row[19] = _f_setSekeMande();
+                row[12] = "";
+                _o_ds._a_C_Moasese.Rows.Add(row);
             }
         }
 

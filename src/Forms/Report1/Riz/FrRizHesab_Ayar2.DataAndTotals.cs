@@ -1011,59 +1011,59 @@ namespace Telbelio.Forms.Report1.Riz
         /// </summary>
         private string _f_setSekeMande()
         {
-            string _r = "";
+            string line = "";
 
             if (_o_lblSumMandeSeke150.Text != "--")
             {
-                _r = _r + "*سکه150*" + _o_lblSumMandeSeke150.Text + " / ";
+                line = line + "*سکه150*" + _o_lblSumMandeSeke150.Text + " / ";
             }
 
             if (_o_lblSumMandeSeke151.Text != "--")
             {
-                _r = _r + "*سکه151*" + _o_lblSumMandeSeke151.Text + "/";
+                line = line + "*سکه151*" + _o_lblSumMandeSeke151.Text + "/";
             }
 
             if (_o_lblSumMandeSeke152.Text != "--")
             {
-                _r = _r + "*سکه152*" + _o_lblSumMandeSeke152.Text + "/";
+                line = line + "*سکه152*" + _o_lblSumMandeSeke152.Text + "/";
             }
 
             if (_o_lblSumMandeSeke153.Text != "--")
             {
-                _r = _r + "*سکه153*" + _o_lblSumMandeSeke153.Text + "/";
+                line = line + "*سکه153*" + _o_lblSumMandeSeke153.Text + "/";
             }
 
             if (_o_lblSumMandeSeke154.Text != "--")
             {
-                _r = _r + "*سکه154*" + _o_lblSumMandeSeke154.Text + "/";
+                line = line + "*سکه154*" + _o_lblSumMandeSeke154.Text + "/";
             }
 
             if (_o_lblSumMandeSeke155.Text != "--")
             {
-                _r = _r + "*سکه155*" + _o_lblSumMandeSeke155.Text + "/";
+                line = line + "*سکه155*" + _o_lblSumMandeSeke155.Text + "/";
             }
 
             if (_o_lblSumMandeSeke156.Text != "--")
             {
-                _r = _r + "*سکه156*" + _o_lblSumMandeSeke156.Text + "/";
+                line = line + "*سکه156*" + _o_lblSumMandeSeke156.Text + "/";
             }
 
             if (_o_lblSumMandeSeke157.Text != "--")
             {
-                _r = _r + "*سکه157*" + _o_lblSumMandeSeke157.Text + "/";
+                line = line + "*سکه157*" + _o_lblSumMandeSeke157.Text + "/";
             }
 
             if (_o_lblSumMandeSeke158.Text != "--")
             {
-                _r = _r + "*سکه158*" + _o_lblSumMandeSeke158.Text + "/";
+                line = line + "*سکه158*" + _o_lblSumMandeSeke158.Text + "/";
             }
 
             if (_o_lblSumMandeSeke159.Text != "--")
             {
-                _r = _r + "*سکه159*" + _o_lblSumMandeSeke159.Text + "/";
+                line = line + "*سکه159*" + _o_lblSumMandeSeke159.Text + "/";
             }
 
-            return _r;
+            return line;
         }
     }
 }

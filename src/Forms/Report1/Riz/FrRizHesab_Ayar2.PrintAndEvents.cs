@@ -36,39 +36,39 @@ namespace Telbelio.Forms.Report1.Riz {
                 // chosen codes keep rows. _o_chkEmam fills two slots, 150 and 115, so both codes
                 // are kept for it. The array size must stay in step with the inner loop bound of
                 // 6.
-                string[] strArray2 = new string[6] { null, null, null, null, null, null };
+                string[] slots = new string[6] { null, null, null, null, null, null };
                 if (this._o_chkGeram.Checked) {
-                    strArray2[0] = "157";
+                    slots[0] = "157";
                 }
                 if (this._o_chkRob.Checked) {
-                    strArray2[1] = "153";
+                    slots[1] = "153";
                 }
                 if (this._o_chkNim.Checked) {
-                    strArray2[2] = "152";
+                    slots[2] = "152";
                 }
                 if (this._o_chkAzad.Checked) {
-                    strArray2[3] = "151";
+                    slots[3] = "151";
                 }
                 if (this._o_chkEmam.Checked) {
-                    strArray2[4] = "150";
-                    strArray2[5] = "115";
+                    slots[4] = "150";
+                    slots[5] = "115";
                 }
-                bool flag8 = false;
+                bool remove = false;
                 // This removes rows whose trimmed column 6 value matches none of the chosen codes.
-                // After RemoveAt, the next row shifts into the same index, and num-- makes the
+                // After RemoveAt, the next row shifts into the same index, and row-- makes the
                 // loop look at it. Without it, the row after each removed one would be skipped.
                 // Example: with 157 and 153 chosen, rows 157, 150, 151, 153 leave 157 and 153.
-                for (int num = 0; num < this._o_ds._a_C_RizHesab.Rows.Count; num++) {
-                    flag8 = true;
-                    for (int i = 0; i < 6; i++) {
-                        if (strArray2[i] == this._o_ds._a_C_RizHesab.Rows[num][6].ToString().Trim()) {
-                            flag8 = false;
+                for (int row = 0; row < this._o_ds._a_C_RizHesab.Rows.Count; row++) {
+                    remove = true;
+                    for (int slot = 0; slot < 6; slot++) {
+                        if (slots[slot] == this._o_ds._a_C_RizHesab.Rows[row][6].ToString().Trim()) {
+                            remove = false;
                             break;
                         }
                     }
-                    if (flag8) {
-                        this._o_ds._a_C_RizHesab.Rows.RemoveAt(num);
-                        num--;
+                    if (remove) {
+                        this._o_ds._a_C_RizHesab.Rows.RemoveAt(row);
+                        row--;
                     }
                 }
                 // Rows may have been removed, so _a_G_SetSumRiz runs again on what is left. On

@@ -111,8 +111,7 @@ namespace Telbelio.Forms.Report1.Riz {
         private void _f_getTafzil()
         {
             string[] array = new string[2];
-            bool isJozBJoz = Telbelio.Menu.Utils.FrParameters._isJozBJoz;
-            if (isJozBJoz)
+            if (Telbelio.Menu.Utils.FrParameters._isJozBJoz)
             {
                 array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.کل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
             }
@@ -154,9 +153,8 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private string _f_setTypeDaftar(int TypeReport, string TypeDaftar)
         {
-            bool flag = TypeReport == 0;
             string result;
-            if (flag)
+            if (TypeReport == 0)
             {
                 result = "moein";
             }
@@ -725,8 +723,7 @@ namespace Telbelio.Forms.Report1.Riz {
         /// RIZ.txt so _f_ReadSelect can restore it.
         /// </summary>
         private void ChkChange(object sender, EventArgs e) {
-            bool isChecked = this._o_ChkMadrak.Checked;
-            if (isChecked) {
+            if (this._o_ChkMadrak.Checked) {
                 this._o_grid.Columns[3].Visible = true;
             } else {
                 this._o_grid.Columns[3].Visible = false;
@@ -795,8 +792,7 @@ namespace Telbelio.Forms.Report1.Riz {
             // _f_setData runs only once for the whole batch.
             if (!this._chkChange) {
                 this._chkChange = true;
-                bool isChecked = this._o_chkAll.Checked;
-                if (isChecked) {
+                if (this._o_chkAll.Checked) {
                     // Checking All still leaves _o_chkKhFr and _o_chkCode unchecked. Neither
                     // branch touches _o_chkHavale or _o_chkNaghdi.
                     this._o_chkKhFr.Checked = false;
@@ -858,8 +854,7 @@ namespace Telbelio.Forms.Report1.Riz {
         }
 
         private void _o_chkCode_CheckedChanged(object sender, EventArgs e) {
-            bool isChecked = this._o_chkCode.Checked;
-            if (isChecked) {
+            if (this._o_chkCode.Checked) {
                 this._o_TxTCodeKala.Enabled = true;
             } else {
                 this._o_TxTCodeKala.Enabled = false;
@@ -868,8 +863,7 @@ namespace Telbelio.Forms.Report1.Riz {
         }
 
         private void _o_chkSanadNo1_CheckedChanged(object sender, EventArgs e) {
-            bool isChecked = this._o_chkSanadNo1.Checked;
-            if (isChecked) {
+            if (this._o_chkSanadNo1.Checked) {
                 this._o_TxTSanadNo1.Enabled = true;
                 this._o_TxTSanadNo2.Enabled = true;
             } else {
@@ -893,10 +887,9 @@ namespace Telbelio.Forms.Report1.Riz {
                 // text. The returned code replaces the typed one.
                 array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListKala(Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا1, Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا3, this._o_TxTCodeKala.Text.Trim(), false, 2);
                 this._o_TxTCodeKala.Text = array[0].Trim();
-                bool flag2 = new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_isKala(array[0]);
                 // A valid item shows its title and refreshes through _f_chekSeke under the same
                 // _chkChange guard. Otherwise focus stays here for another try.
-                if (flag2) {
+                if (new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_isKala(array[0])) {
                     this._o_TxTSharh.Text = array[1].Trim();
                     this._f_chekSeke(null, null);
                 } else {

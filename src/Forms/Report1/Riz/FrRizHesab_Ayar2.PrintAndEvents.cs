@@ -110,21 +110,21 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_getTafzil()
         {
-            string[] array = new string[2];
+            string[] picked = new string[2];
             if (Telbelio.Menu.Utils.FrParameters._isJozBJoz)
             {
-                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.کل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
+                picked = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.کل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
             }
             else
             {
-                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
+                picked = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListHesab(Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, Telbelio.Classes.PUB.List._a_C_showList._a_TypeHesab.تفصیل, this._a_P_Code, false, 2);
             }
             // A blank code means the picker returned nothing, so the current code and title are
             // kept.
-            if (array[0].Trim() != "")
+            if (picked[0].Trim() != "")
             {
-                this._a_P_Code = array[0];
-                this._a_P_Onvan = array[1];
+                this._a_P_Code = picked[0];
+                this._a_P_Onvan = picked[1];
             }
         }
 
@@ -180,12 +180,12 @@ namespace Telbelio.Forms.Report1.Riz {
             this._o_lblSumBedTala.Text = "0";
             this._o_lblSumBesTala.Text = "0";
             this._a_C_Tab1.SelectedIndex = 0;
-            string[] array = new string[2];
+            string[] dates = new string[2];
             // _a_G_MIN_MAX returns two strings that become the first and last date, so the default
             // range spans everything it reports.
-            array = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
-            this._a_P_Date1 = array[0];
-            this._a_P_Date2 = array[1];
+            dates = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
+            this._a_P_Date1 = dates[0];
+            this._a_P_Date2 = dates[1];
             this._isMande = true;
             this._isConfirmationCall = false;
             this._o_TxTCodeKala.Enabled = false;
@@ -199,10 +199,10 @@ namespace Telbelio.Forms.Report1.Riz {
 
         private void _f_escGrid()
         {
-            string[] array = new string[2];
-            array = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
-            this._a_P_Date1 = array[0];
-            this._a_P_Date2 = array[1];
+            string[] dates = new string[2];
+            dates = new Telbelio.Classes.Db.Daftar.Taraz._a_C_Daftar_db()._a_G_MIN_MAX();
+            this._a_P_Date1 = dates[0];
+            this._a_P_Date2 = dates[1];
             // Binding a new, empty table clears the grid without touching _o_ds.
             this._o_grid.DataSource = new Telbelio.Classes.Public.Db.DataSet()._a_C_RizHesab;
             this._f_initCtrl();
@@ -215,8 +215,8 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_ReadSelect()
         {
-            string array = new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt");
-            if (array[0].ToString() == "0")
+            string selection = new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt");
+            if (selection[0].ToString() == "0")
             {
                 this._o_ChkMadrak.Checked = false;
             }
@@ -224,7 +224,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkMadrak.Checked = true;
             }
-            if (array[1].ToString() == "0")
+            if (selection[1].ToString() == "0")
             {
                 this._o_ChkTavasot.Checked = false;
             }
@@ -232,7 +232,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkTavasot.Checked = true;
             }
-            if (array[2].ToString() == "0")
+            if (selection[2].ToString() == "0")
             {
                 this._o_ChkCodeKala.Checked = false;
             }
@@ -240,7 +240,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkCodeKala.Checked = true;
             }
-            if (array[3].ToString() == "0")
+            if (selection[3].ToString() == "0")
             {
                 this._o_ChkSharh.Checked = false;
             }
@@ -248,7 +248,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkSharh.Checked = true;
             }
-            if (array[4].ToString() == "0")
+            if (selection[4].ToString() == "0")
             {
                 this._o_ChkTedad.Checked = false;
             }
@@ -256,7 +256,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkTedad.Checked = true;
             }
-            if (array[5].ToString() == "0")
+            if (selection[5].ToString() == "0")
             {
                 this._o_ChkDarsad.Checked = false;
             }
@@ -264,7 +264,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkDarsad.Checked = true;
             }
-            if (array[6].ToString() == "0")
+            if (selection[6].ToString() == "0")
             {
                 this._o_ChkVazn.Checked = false;
             }
@@ -272,7 +272,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkVazn.Checked = true;
             }
-            if (array[7].ToString() == "0")
+            if (selection[7].ToString() == "0")
             {
                 this._o_ChkAyar.Checked = false;
             }
@@ -280,7 +280,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkAyar.Checked = true;
             }
-            if (array[8].ToString() == "0")
+            if (selection[8].ToString() == "0")
             {
                 this._o_ChkOjrat.Checked = false;
             }
@@ -288,7 +288,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_ChkOjrat.Checked = true;
             }
-            if (array[9].ToString() == "0")
+            if (selection[9].ToString() == "0")
             {
                 this._o_ChkFee.Checked = false;
             }
@@ -305,88 +305,88 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_WriteSelect()
         {
-            string str = "";
+            string selection = "";
             if (this._o_ChkMadrak.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkTavasot.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkCodeKala.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkSharh.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkTedad.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkDarsad.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkVazn.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkAyar.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkOjrat.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
             if (this._o_ChkFee.Checked)
             {
-                str += 1;
+                selection += 1;
             }
             else
             {
-                str += 0;
+                selection += 0;
             }
-            new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_writeFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt", str);
+            new Telbelio.Classes.PUB.FILE._a_C_myFile()._a_g_writeFieldTxtFile(Application.StartupPath + "\\db\\RIZ.txt", selection);
         }
 
         #endregion
@@ -882,15 +882,15 @@ namespace Telbelio.Forms.Report1.Riz {
 
         private void _o_TxTCodeKala_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
-                string[] array = new string[2];
+                string[] picked = new string[2];
                 // The lookup is limited to the کالا1 to کالا3 range and seeded with the typed
                 // text. The returned code replaces the typed one.
-                array = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListKala(Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا1, Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا3, this._o_TxTCodeKala.Text.Trim(), false, 2);
-                this._o_TxTCodeKala.Text = array[0].Trim();
+                picked = new Telbelio.Classes.PUB.List._a_C_showList()._f_ListKala(Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا1, Telbelio.Classes.PUB.List._a_C_showList._a_TypeKala.کالا3, this._o_TxTCodeKala.Text.Trim(), false, 2);
+                this._o_TxTCodeKala.Text = picked[0].Trim();
                 // A valid item shows its title and refreshes through _f_chekSeke under the same
                 // _chkChange guard. Otherwise focus stays here for another try.
-                if (new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_isKala(array[0])) {
-                    this._o_TxTSharh.Text = array[1].Trim();
+                if (new Telbelio.Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_isKala(picked[0])) {
+                    this._o_TxTSharh.Text = picked[1].Trim();
                     this._f_chekSeke(null, null);
                 } else {
                     this._o_TxTCodeKala.Focus();

@@ -404,31 +404,31 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_set4Prn()
         {
-            string text = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            if (text == "Yes")
+            string answer = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            if (answer == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
-                CrystalReportViewer crystalReportViewer2 = new CrystalReportViewer();
-                crystalReportViewer2.ReportSource = rptRiz1;
+                CrystalReportViewer viewer = new CrystalReportViewer();
+                viewer.ReportSource = rptRiz1;
                 // The viewer is not added to any form; it is used only to call PrintReport.
-                crystalReportViewer2.PrintReport();
-                crystalReportViewer2.Dispose();
+                viewer.PrintReport();
+                viewer.Dispose();
                 rptRiz1.Close();
                 rptRiz1.Dispose();
             }
             else
             {
-                if (text == "No")
+                if (answer == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
-                    CrystalReportViewer crystalReportViewer3 = new CrystalReportViewer();
-                    crystalReportViewer3.ReportSource = rptRiz2;
-                    crystalReportViewer3.PrintReport();
-                    crystalReportViewer3.Dispose();
+                    CrystalReportViewer viewer = new CrystalReportViewer();
+                    viewer.ReportSource = rptRiz2;
+                    viewer.PrintReport();
+                    viewer.Dispose();
                     rptRiz2.Close();
                     rptRiz2.Dispose();
                 }
@@ -467,7 +467,7 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_set4PDF()
         {
-            string text = "";
+            string fileName = "";
             if (!Program.IsCloud)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -476,7 +476,7 @@ namespace Telbelio.Forms.Report1.Riz {
                 // so nothing is written.
                 if (saveFileDialog.FileName != "")
                 {
-                    text = saveFileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".pdf";
+                    fileName = saveFileDialog.FileName.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".pdf";
                 }
                 else
                 {
@@ -485,28 +485,28 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                text = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+                fileName = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
             }
             // Here the second button is the default, so Enter picks _a_C_rptRiz2. _f_set4Prn
             // defaults to the first.
-            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
-            if (text2 == "Yes")
+            string answer = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
+            if (answer == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
-                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                 rptRiz1.Close();
                 rptRiz1.Dispose();
             }
             else
             {
-                if (text2 == "No")
+                if (answer == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
-                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz2.Close();
                     rptRiz2.Dispose();
                 }
@@ -515,7 +515,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
-                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz11.Close();
                     rptRiz11.Dispose();
                 }
@@ -528,10 +528,10 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private bool _f_set4PDFEmail()
         {
-            string text = "";
+            string fileName = "";
             try
             {
-                text = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+                fileName = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
             }
             catch
             {
@@ -541,25 +541,25 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             // The path is stored before the layout is chosen, and callers read the file name from
             // _FileNamePdfEmail.
-            this._FileNamePdfEmail = text;
-            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
-            if (text2 == "Yes")
+            this._FileNamePdfEmail = fileName;
+            string answer = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign).ToString();
+            if (answer == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
-                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                 rptRiz1.Close();
                 rptRiz1.Dispose();
             }
             else
             {
-                if (text2 == "No")
+                if (answer == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
-                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz2.Close();
                     rptRiz2.Dispose();
                 }
@@ -568,7 +568,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
-                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz11.Close();
                     rptRiz11.Dispose();
                 }
@@ -584,34 +584,34 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private bool _f_set4PDF_TELEGRAM()
         {
-            string text = "";
+            string fileName = "";
             try
             {
-                text = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\TELE_RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
+                fileName = Telbelio.Menu.Utils.FrParameters._ServerTempSendFile + "\\TELE_RIZ" + this._a_P_Code + "D" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + "T" + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
             }
             catch
             {
                 return false;
             }
-            this._FileNamePdfEmail = text;
-            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            if (text2 == "Yes")
+            this._FileNamePdfEmail = fileName;
+            string answer = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            if (answer == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
-                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                rptRiz1.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                 rptRiz1.Close();
                 rptRiz1.Dispose();
             }
             else
             {
-                if (text2 == "No")
+                if (answer == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
-                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz2.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz2.Close();
                     rptRiz2.Dispose();
                 }
@@ -620,7 +620,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
-                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, text);
+                    rptRiz11.ExportToDisk(ExportFormatType.PortableDocFormat, fileName);
                     rptRiz11.Close();
                     rptRiz11.Dispose();
                 }
@@ -631,7 +631,7 @@ namespace Telbelio.Forms.Report1.Riz {
             {
                 this._o_frmTelegram = new Telbelio.Menu.Editor.OnvanKala.FrPopTELEGRAM();
                 this._o_frmTelegram._a_P_Sharh = "ریز حساب\n" + this._a_P_Onvan + this._a_P_Code + "\n" + this._a_P_Date1 + " - " + this._a_P_Date2;
-                this._o_frmTelegram._a_P_FILE = text;
+                this._o_frmTelegram._a_P_FILE = fileName;
                 this._o_frmTelegram._a_P_KOLNO = this._a_P_Code;
                 this._o_frmTelegram._a_P_myTel = Telbelio.Menu.Utils.FrParameters._TELE_TELEGRAM;
                 this._o_frmTelegram._a_P_ONV_SENDER = Telbelio.Menu.Utils.FrParameters._moasese + " " + Telbelio.Menu.Utils.FrParameters._mark;
@@ -643,7 +643,7 @@ namespace Telbelio.Forms.Report1.Riz {
                 // and leaves the file behind.
                 try
                 {
-                    System.IO.File.Delete(text);
+                    System.IO.File.Delete(fileName);
                 }
                 catch
                 {
@@ -662,14 +662,14 @@ namespace Telbelio.Forms.Report1.Riz {
         /// </summary>
         private void _f_set4Excel()
         {
-            string text = "";
+            string fileName = "";
             if (!Program.IsCloud)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.ShowDialog();
                 if (saveFileDialog.FileName != "")
                 {
-                    text = saveFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".xls";
+                    fileName = saveFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? saveFileDialog.FileName : saveFileDialog.FileName + ".xls";
                 }
                 else
                 {
@@ -678,26 +678,26 @@ namespace Telbelio.Forms.Report1.Riz {
             }
             else
             {
-                text = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".xls";
+                fileName = Program.MyDesktopUrl + "\\RIZ_AYAR" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".xls";
             }
-            string text2 = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-            if (text2 == "Yes")
+            string answer = new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "انتخاب نوع چاپ؟", "! توع چاپ ", "چاپ نرخ", "چاپ اجرت", "چاپ کامل", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
+            if (answer == "Yes")
             {
                 Telbelio.Classes.Db.Print._a_C_rptRiz1 rptRiz1 = new Telbelio.Classes.Db.Print._a_C_rptRiz1();
                 this._f_setData4Prn();
                 rptRiz1.SetDataSource(this._o_ds);
-                rptRiz1.ExportToDisk(ExportFormatType.Excel, text);
+                rptRiz1.ExportToDisk(ExportFormatType.Excel, fileName);
                 rptRiz1.Close();
                 rptRiz1.Dispose();
             }
             else
             {
-                if (text2 == "No")
+                if (answer == "No")
                 {
                     Telbelio.Classes.Db.Print._a_C_rptRiz2 rptRiz2 = new Telbelio.Classes.Db.Print._a_C_rptRiz2();
                     this._f_setData4Prn();
                     rptRiz2.SetDataSource(this._o_ds);
-                    rptRiz2.ExportToDisk(ExportFormatType.Excel, text);
+                    rptRiz2.ExportToDisk(ExportFormatType.Excel, fileName);
                     rptRiz2.Close();
                     rptRiz2.Dispose();
                 }
@@ -706,7 +706,7 @@ namespace Telbelio.Forms.Report1.Riz {
                     Telbelio.Classes.Db.Print._a_C_rptRiz11 rptRiz11 = new Telbelio.Classes.Db.Print._a_C_rptRiz11();
                     this._f_setData4Prn();
                     rptRiz11.SetDataSource(this._o_ds);
-                    rptRiz11.ExportToDisk(ExportFormatType.Excel, text);
+                    rptRiz11.ExportToDisk(ExportFormatType.Excel, fileName);
                     rptRiz11.Close();
                     rptRiz11.Dispose();
                 }

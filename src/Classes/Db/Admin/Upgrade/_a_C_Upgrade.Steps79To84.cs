@@ -12,7 +12,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
             // _o_cmd.
             _o_cmd = new _a_C_mydb();
             //جدید
-            string str1 =
+            string createSql =
     @"CREATE PROCEDURE [dbo].[SP_RIZ_ARZ_KH_FR]
 @kol_no nchar(6),
 @date1 nchar(10),
@@ -274,14 +274,14 @@ END
             // databases alike.
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(createSql);
             }
             catch
             {
             }
 
             //قدیمی
-            string str2 =
+            string alterSql =
     @"ALTER PROCEDURE [dbo].[SP_RIZ_ARZ_KH_FR]
 @kol_no nchar(6),
 @date1 nchar(10),
@@ -543,7 +543,7 @@ END
             // Edits must be made in both strings or the two paths will diverge.
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str2);
+                _o_cmd._a_G_TransWithOutMessage(alterSql);
             }
             catch
             {
@@ -563,7 +563,7 @@ END
             // statement never stops the rest.
             _o_cmd = new _a_C_mydb();
             //نو جدید
-            string str1 =
+            string createSql =
     @"CREATE PROCEDURE [dbo].[SP_RIZ_ARZ]
 @kol_no nchar(6),
 @date1 nchar(10),
@@ -826,7 +826,7 @@ END
             // this text therefore has no effect on databases that already have SP_RIZ_ARZ.
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(createSql);
             }
             catch
             {
@@ -840,12 +840,12 @@ END
         public void _a_G_Proc81()
         {
             _o_cmd = new _a_C_mydb();
-            string str1 =
+            string sql =
     @"ALTER TABLE ONVJOZ ADD EMAIL NVARCHAR(100)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(sql);
             }
             catch
             {
@@ -860,12 +860,12 @@ END
         public void _a_G_Proc82()
         {
             _o_cmd = new _a_C_mydb();
-            string str1 =
+            string moeinSql =
     @"ALTER TABLE MOEIN ADD type_arz_sanad NVARCHAR(50)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(moeinSql);
             }
             catch
             {
@@ -873,45 +873,45 @@ END
 
             // The log tables get the column too, so their layout keeps matching MOEIN and FACTOR.
             // They are left out of the backfill and stay null.
-            string str2 =
+            string moeinLogSql =
     @"ALTER TABLE MOEIN_LOG ADD type_arz_sanad NVARCHAR(50)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str2);
+                _o_cmd._a_G_TransWithOutMessage(moeinLogSql);
             }
             catch
             {
             }
 
-            string str3 =
+            string factorSql =
     @"ALTER TABLE FACTOR ADD type_arz_sanad NVARCHAR(50)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str3);
+                _o_cmd._a_G_TransWithOutMessage(factorSql);
             }
             catch
             {
             }
 
-            string str4 =
+            string factorLogSql =
     @"ALTER TABLE FACTOR_LOG ADD type_arz_sanad NVARCHAR(50)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str4);
+                _o_cmd._a_G_TransWithOutMessage(factorLogSql);
             }
             catch
             {
             }
 
-            string str5 =
+            string flogSql =
     @"ALTER TABLE FLOG ADD type_arz_sanad NVARCHAR(50)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str5);
+                _o_cmd._a_G_TransWithOutMessage(flogSql);
             }
             catch
             {
@@ -939,12 +939,12 @@ END
             {
                 // Only MOEIN rows whose currency is null or blank are set to rial; rows that
                 // already had a currency keep it.
-                string str6 =
+                string moeinBackfillSql =
 "UPDATE MOEIN SET type_arz_sanad='ريال' WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)=''";
 
                 try
                 {
-                    _o_cmd._a_G_TransWithOutMessage(str6);
+                    _o_cmd._a_G_TransWithOutMessage(moeinBackfillSql);
                 }
                 catch
                 {
@@ -952,12 +952,12 @@ END
 
                 // FACTOR rows whose currency is null or blank are set to rial. Its blank rows are
                 // counted with MOEIN's above, so they are filled even when MOEIN has none.
-                string str7 =
+                string factorBackfillSql =
 "UPDATE FACTOR SET type_arz_sanad='ريال' WHERE type_arz_sanad is null OR RTRIM(type_arz_sanad)=''";
 
                 try
                 {
-                    _o_cmd._a_G_TransWithOutMessage(str7);
+                    _o_cmd._a_G_TransWithOutMessage(factorBackfillSql);
                 }
                 catch
                 {
@@ -971,24 +971,24 @@ END
         public void _a_G_Proc83()
         {
             _o_cmd = new _a_C_mydb();
-            string str1 =
+            string factorSql =
     @"ALTER TABLE FACTOR ADD order_id NVARCHAR(20)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(factorSql);
             }
             catch
             {
             }
             // Separate try blocks let the log table be altered even when FACTOR already has the
             // column.
-            string str2 =
+            string factorLogSql =
     @"ALTER TABLE FACTOR_LOG ADD order_id NVARCHAR(20)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str2);
+                _o_cmd._a_G_TransWithOutMessage(factorLogSql);
             }
             catch
             {
@@ -1001,12 +1001,12 @@ END
         public void _a_G_Proc84()
         {
             _o_cmd = new _a_C_mydb();
-            string str1 =
+            string talaSql =
     @"ALTER TABLE TALA ADD darsad_forosh NUMERIC(5,2)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str1);
+                _o_cmd._a_G_TransWithOutMessage(talaSql);
             }
             catch
             {
@@ -1014,24 +1014,24 @@ END
 
             // JFACTOR gets two separate percentage columns, while TALA gets only the sale
             // percentage.
-            string str2 =
+            string jfactorBarcodeSql =
     @"ALTER TABLE JFACTOR ADD darsad_barcode NUMERIC(5,2)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str2);
+                _o_cmd._a_G_TransWithOutMessage(jfactorBarcodeSql);
             }
             catch
             {
             }
 
             
-            string str3 =
+            string jfactorForoshSql =
     @"ALTER TABLE JFACTOR ADD darsad_forosh NUMERIC(5,2)";
 
             try
             {
-                _o_cmd._a_G_TransWithOutMessage(str3);
+                _o_cmd._a_G_TransWithOutMessage(jfactorForoshSql);
             }
             catch
             {

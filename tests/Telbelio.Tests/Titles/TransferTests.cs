@@ -96,6 +96,19 @@ namespace Telbelio.Tests.Titles
         }
 
         [Fact]
+        public void RemittanceToAnUndefinedCounterpartyIsNotRecorded()
+        {
+            Account("830015", "مشتری بی طرف");
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                f._a_P_Taraf = "830016"; // no such detail account
+                Set(f, "_TypeTrans", "INS");
+                Call(f, "_o_frmHavalePop__a_e_enterKey", "830015", "مشتری بی طرف", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, f._a_P_Date);
+            }));
+            Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='830015'"));
+        }
+
+        [Fact]
         public void DollarSaleAverageRateIsItsRate()
         {
             Account("830013", "خریدار دلار");

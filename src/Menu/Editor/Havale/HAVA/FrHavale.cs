@@ -2171,8 +2171,8 @@ public class FrHavale : Form
         double HazineFee, double HazineJam, string Noe, string NoeCode, double Shomare, int KhFr, int SanadNo,
         string Date, string UsID)
     {
-        // A voucher against an account that fails _a_G_isOnvJoz is rejected before anything is
-        // written.
+        // A voucher whose account or counterparty fails _a_G_isOnvJoz is rejected before anything
+        // is written.
         if (!new _a_C_OnvJoz_db()._a_G_isOnvJoz(KolNo))
         {
             new MsgBox().ShowMessage(Handle.ToInt32(), "حساب انتخابی نامعتبر است ", "نام حساب صحیح انتخاب نشده است",
@@ -2183,10 +2183,13 @@ public class FrHavale : Form
         }
 
         if (!new _a_C_OnvJoz_db()._a_G_isOnvJoz(_a_P_Taraf))
+        {
             new MsgBox().ShowMessage(Handle.ToInt32(), "طرف حساب انتخابی نامعتبر است ", "نام حساب صحیح انتخاب نشده است", "تایید",
                 "", "",
                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign);
+            return;
+        }
         // Writes happen only while _isTrans is true. _f_Get4RefreshGrid lowers it during a reload.
         if (_isTrans)
         {

@@ -307,6 +307,45 @@ namespace Telbelio.Tests.English
             Assert.Equal(6d, Convert.ToDouble(Scalar("SELECT vazn FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7601'", sanad)));
         }
 
+        /// <summary>A piece-priced line on a Persian sale with a percent and a markup, the rounding prompt turned off in the settings:
+        /// however often the markup box is left, the labour is 5% of 6 g at 30,000,000 over 6 g (1,500,000) with 10% on it and the
+        /// fee, 4,650,000 a piece, so 2 pieces come to 180,000,000 + 9,300,000.</summary>
+        [Fact]
+        public void PiecePricedLineWithAMarkupIsWorkedOutOnce()
+        {
+            TitleTests.Editor("toolOnvan_Click", "77", "English invoices", null, j => { TitleTests.Pick(j, "770702", "Bangle stock"); TitleTests.Pick(j, "770711", "Markup customer"); });
+            TitleTests.Editor("toolKala_Click", "75", "ساخته درصدی", g => TitleTests.TypeCell(g, "نوع", "کار تعدادي"), t =>
+            {
+                TitleTests.AddTitle(t, "انگشتر درصدی", "7501");
+                TitleTests.TypeCell(t, "عیار", "750");
+                TitleTests.TypeCell(t, "حساب", "770702");
+            });
+            bool ask = Menu.Utils.FrParameters._isNotReqRound;
+            Menu.Utils.FrParameters._isNotReqRound = true;
+            int sanad = 0;
+            try
+            {
+                using (new Invoices.InvoiceTests(_p))
+                    Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(false), f =>
+                    {
+                        sanad = f._a_P_CurrentSanad;
+                        Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                        f._a_P_NoeSanad = "3"; f._a_P_KolNo = "770711";
+                        Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                        Ui.OnShown<Menu.Editor.Sanad.FrRizFactor>(r =>
+                        {
+                            TypeLine(r, "7501", "_o_TxTTedad", "2", "_o_TxTAyar", "750", "_o_TxTVazn", "6", "_o_TxTFee", "30000000",
+                                "_o_TxTDarsad", "5", "_o_TxTDarsadSood", "10", "_o_TxTDarsad", "5", "_o_TxTDarsadSood", "10");
+                            Call(r, "_o_TxTCodeKala_KeyDown", r, new KeyEventArgs(Keys.Escape));
+                        });
+                        Call(f, "_o_BtnInsFact_Click", f, EventArgs.Empty);
+                        Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                    }));
+            }
+            finally { Menu.Utils.FrParameters._isNotReqRound = ask; }
+            Assert.Equal(189300000d, Convert.ToDouble(Scalar("SELECT jam FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='7501'", sanad)));
+        }
+
         /// <summary>Ctrl+Up in the number box finds the invoice before the one typed; F2 on its grid prints it.</summary>
         [Fact]
         public void EnglishInvoiceIsFoundByNumberAndPrinted()

@@ -1592,13 +1592,12 @@ namespace Telbelio.Menu.Editor.Sanad
                                 }
                                 else
                                 {
-                                    // When the prompt is not shown, this path differs from the
-                                    // prompted ones. The percentage result goes into preKarmozd,
-                                    // and only preKarmozd * _a_P_DarsadSood / 100 is added to the
-                                    // current _a_P_Karmozd. With _a_P_DarsadSood zero,
-                                    // _a_P_Karmozd keeps the value it had. Example: preKarmozd
-                                    // 150,000, _a_P_DarsadSood 5 and _a_P_Karmozd 40,000 give
-                                    // 47,500.
+                                    // When the prompt is not shown, the percentage result goes
+                                    // into preKarmozd, and with a markup _a_P_Karmozd is worked
+                                    // out from it as in the prompted branches. With
+                                    // _a_P_DarsadSood zero, _a_P_Karmozd keeps the value it had.
+                                    // Example: preKarmozd 150,000, _a_P_Fee 2,000,000 and
+                                    // _a_P_DarsadSood 5 give 257,500.
                                     if ((_a_P_Darsad != 0 || _a_P_DarsadSood != 0) && _a_P_typeFactorIndex > 1)
                                     {
                                         double preKarmozd;
@@ -1610,11 +1609,10 @@ namespace Telbelio.Menu.Editor.Sanad
                                             preKarmozd = new AriaFormat()._a_G_RoundMablagh(_a_P_Darsad * _a_P_Vazn750 / 100 * _a_P_Fee / _a_P_Vazn, FrParameters._isNotRounding, !_a_P_isRial);
                                             if (preKarmozd != 0)
                                             {
-                                                // This adds only the markup on preKarmozd. Repeated
-                                                // calls keep adding to _a_P_Karmozd, because its
-                                                // current value is the base.
+                                                // preKarmozd is the base, so a repeated call gives
+                                                // the same charge.
                                                 if (_a_P_DarsadSood != 0)
-                                                    _a_P_Karmozd = preKarmozd * _a_P_DarsadSood / 100 + _a_P_Karmozd;
+                                                    _a_P_Karmozd = (preKarmozd + _a_P_Fee) * _a_P_DarsadSood / 100 + preKarmozd;
                                             }
 
                                         }
@@ -1672,7 +1670,8 @@ namespace Telbelio.Menu.Editor.Sanad
                                 else
                                 {
                                     // Unlike the _feeDarVazn-off path at 1177, here the percentage
-                                    // result replaces _a_P_Karmozd even without the prompt.
+                                    // result replaces _a_P_Karmozd without the prompt even with no
+                                    // markup.
                                     if ((_a_P_Vazn750) != 0)
                                     {
                                         if ((_a_P_Darsad != 0 || _a_P_DarsadSood != 0) && _a_P_typeFactorIndex > 1)

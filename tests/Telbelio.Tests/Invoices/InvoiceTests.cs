@@ -377,6 +377,32 @@ namespace Telbelio.Tests.Invoices
             }));
         }
 
+        /// <summary>A barcode with two like pieces in stock, priced at a typed gold rate of 1,000.5: each piece at that rate, so twice one piece.</summary>
+        [Fact]
+        public void PriceByBarcodeOfTwoPiecesIsTwiceOnePiece()
+        {
+            new _a_C_Tala_db()._a_G_Insert("انگشتر جفت", "6652", 750, 0, 0, 0, "", 0, "660602", 0, 0, 0, 0, 0, "", "", "", "", "ريال", "طلا", "1");
+            string one = Jewel("66652", "6652", 900000), two = Jewel("66653", "6652", 900000);
+            Jewel("66653", "6652", 900000);
+            double single = 0, pair = 0;
+            string url = Program.NerkhUrlApi;
+            Program.NerkhUrlApi = ""; // no online rate: the rate typed in the window
+            try
+            {
+                Ui.Run(() => Ui.WithForm(new FrViewBarcode { _a_P_TypeForm = false, _a_P_id = "1" }, f =>
+                {
+                    f._a_P_NerkhTala = 1000.5;
+                    f._a_P_JewCode = one;
+                    single = f._a_P_JamForo;
+                    f._a_P_JewCode = two;
+                    pair = f._a_P_JamForo;
+                }));
+            }
+            finally { Program.NerkhUrlApi = url; }
+            Assert.NotEqual(0d, single);
+            Assert.Equal(2 * single, pair);
+        }
+
         [Fact]
         public void BarcodeLabelsArePrinted()
         {

@@ -716,8 +716,7 @@ namespace Telbelio.Menu.Editor.Sanad
                 {
 
                     _f_setDataListAllMojod();
-                    // Only the first row is priced from the rate directly. Each later row passes
-                    // in the fee written back by the previous row's result.
+                    // Every row is priced from the rate, not from the fee the previous row wrote back.
                     _a_P_FeeForo = _a_P_NerkhTala;
 
                     _o_ds = new DataSet();
@@ -847,7 +846,7 @@ namespace Telbelio.Menu.Editor.Sanad
                             this._a_P_Vazn750, 
                             this._a_P_Tedad,
                             this._a_P_KarmozdKharid2,
-                            this._a_P_FeeForo, this._a_P_DarsadKharid,
+                            this._a_P_NerkhTala, this._a_P_DarsadKharid,
                             forSel);
                         else
                             fArr = new _a_C_JFactor_db()._a_G_AutoForosh(
@@ -857,7 +856,7 @@ namespace Telbelio.Menu.Editor.Sanad
                             this._a_P_Vazn750,
                             this._a_P_Tedad,
                             this._a_P_KarmozdKharid2,
-                            this._a_P_FeeForo, this._a_P_DarsadKharid, forSel,
+                            this._a_P_NerkhTala, this._a_P_DarsadKharid, forSel,
                             this._a_P_NerkhArz);
                         // fArr holds [0] wage, [1] percent, [2] fee, [3] total. The three money
                         // values go through _a_G_RoundMablagh with FrParameters._isNotRounding;

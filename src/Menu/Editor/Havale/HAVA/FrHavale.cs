@@ -1711,9 +1711,10 @@ public class FrHavale : Form
             else
                 serial = new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_getIDSnd();
 
-            _f_INS(KolNo, KolOnv, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, "", Meghdar, Fee, Jam, "",
+            if (!_f_INS(KolNo, KolOnv, _a_P_TypeHavaleID, _a_P_TypeHavaleTitle, "", Meghdar, Fee, Jam, "",
                 FeeHazine,
-                JamHazine, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, serial, myDate, _a_P_id);
+                JamHazine, _a_P_TypeHavaleTitle, _a_P_TypeHavaleID, 0, _a_P_Type_KH_FR, serial, myDate, _a_P_id))
+                return;
             new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_InsertLOG_ALL(serial,
                 int.Parse(new _a_C_Moein_db()._a_G_getID_LOG()), _TypeTrans, false.ToString(), _a_P_id);
             // After an insert the grid reloads and jumps to the last row.
@@ -2164,8 +2165,9 @@ public class FrHavale : Form
     /// <summary>
     /// Writes one havale row, then its invoice and ledger rows, then notifies other desks when
     /// networked. SanadNo is both the document number and the number shown in the confirmation.
+    /// False when the account or counterparty is refused and nothing is written.
     /// </summary>
-    private void _f_INS(string KolNo, string KolOnv, string CodeKala, string SharhKala, string Sharh,
+    private bool _f_INS(string KolNo, string KolOnv, string CodeKala, string SharhKala, string Sharh,
         double Meghdar,
         double Fee, double Jam, string SharhHazine,
         double HazineFee, double HazineJam, string Noe, string NoeCode, double Shomare, int KhFr, int SanadNo,
@@ -2179,7 +2181,7 @@ public class FrHavale : Form
                 "تایید", "", "",
                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign);
-            return;
+            return false;
         }
 
         if (!new _a_C_OnvJoz_db()._a_G_isOnvJoz(_a_P_Taraf))
@@ -2188,7 +2190,7 @@ public class FrHavale : Form
                 "", "",
                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign);
-            return;
+            return false;
         }
         // Writes happen only while _isTrans is true. _f_Get4RefreshGrid lowers it during a reload.
         if (_isTrans)
@@ -2205,6 +2207,7 @@ public class FrHavale : Form
         new MsgBox().ShowMessage(Handle.ToInt32(), " حواله با شماره " + SanadNo + "ثبت گردید", "! شماره سند ثبت ",
             "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1,
             MessageBoxOptions.RightAlign);
+        return true;
     }
 
 
@@ -2217,10 +2220,12 @@ public class FrHavale : Form
     {
         // The purchase side is written first with KhFr 0, then the sale side with KhFr 1, each
         // followed by its own log entry. Every _f_INS shows its own confirmation, so the user sees
-        // three boxes in all.
-        _f_INS(KolNoKh, KolOnvKh, CodeKala, SharhKalaKh, SharhKh, Meghdar, FeeKh, JamKh, SharhHazineKh,
+        // three boxes in all. A refused purchase side (its account or the counterparty) stops the
+        // whole voucher, so no log entry or confirmation follows.
+        if (!_f_INS(KolNoKh, KolOnvKh, CodeKala, SharhKalaKh, SharhKh, Meghdar, FeeKh, JamKh, SharhHazineKh,
             HazineFeeKh,
-            HazineJamKh, NoeKh, NoeCodeKh, ShomareKh, KhFr_Kh, SanadNoKh, Date, UsID);
+            HazineJamKh, NoeKh, NoeCodeKh, ShomareKh, KhFr_Kh, SanadNoKh, Date, UsID))
+            return;
         new Telbelio.Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_InsertLOG_ALL(SanadNoKh,
             int.Parse(new _a_C_Moein_db()._a_G_getID_LOG()), _TypeTrans, false.ToString(), _a_P_id);
         _f_INS(KolNoFr, KolOnvFr, CodeKala, SharhKalaFr, SharhFr, Meghdar, FeeFr, JamFr, SharhHazineFr,

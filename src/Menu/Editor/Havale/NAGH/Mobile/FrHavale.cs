@@ -2078,12 +2078,11 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
             {
                 new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "حساب انتخابی نامعتبر است ", "نام حساب صحیح انتخاب نشده است", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
+            // An invalid counterparty is refused the same way, and nothing is written.
+            else if (new _a_C_OnvJoz_db()._a_G_isOnvJoz(_a_P_Taraf) == false)
+                new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "طرف حساب انتخابی نامعتبر است ", "نام حساب صحیح انتخاب نشده است", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             else
             {
-                // An invalid counterparty only shows a warning, and the insert below still runs.
-                if (new _a_C_OnvJoz_db()._a_G_isOnvJoz(_a_P_Taraf) == false)
-                    new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "طرف حساب انتخابی نامعتبر است ", "نام حساب صحیح انتخاب نشده است", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
-
                 if (_isTrans)
                 {
                     double _id=-1;

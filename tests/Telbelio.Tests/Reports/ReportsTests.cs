@@ -267,6 +267,30 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
+        public void GroupStockCardShowsTheWageOfTheCoins()
+        {
+            const string day = "1393/06/06";
+            // two coins 150 paid out to the buyer on a day whose prices are 10,000,000 a mesghal of gold and 60,000,000 a coin 150
+            Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
+            try { new Classes.Db.Onvan.Kala._a_C_Grp_db()._a_G_Insert("15", "سکه p21", "طلا", "1"); } catch { }
+            new Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_Insert("امامی p21", "150", 750, 0, 0, 0, "15", 0, Data.Kala, 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
+            new Classes.Db.Utils.Ghimat._a_C_Ghimat_db()._a_G_Insert(day, "10:00", 0, 10000000, 0, 0, 0, 60000000, 0, 0, 0, 0, 0, 0);
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try { Invoice(day, new object[] { "پرداخت", "150", "120000", 2d, 16.266d, 16.266d, 0d, 0d }); }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            double wage = -1;
+            Ui.Run(() =>
+            {
+                var g = Titles.TransferTests.FromMain<Menu.Report.Kardex.FrKardexKolGrp>("موجودیگروهبندیکالاToolStripMenuItem_Click");
+                try { g._a_P_Code = "239211"; g._a_P_Date1 = g._a_P_Date2 = day; Call(g, "_o_btnDisplay_Click"); wage = g._a_P_SumOjratSeke; }
+                finally { g.Close(); g.Dispose(); }
+            });
+            // each coin 60,000,000 less the 22,530,116 its 8.133 g of gold are worth
+            Assert.Equal(74939768d, wage);
+        }
+
+        [Fact]
         public void ProfitAndLossSumsTheDaysDebtors()
         {
             string debtors = null;

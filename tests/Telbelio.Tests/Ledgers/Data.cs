@@ -21,6 +21,9 @@ namespace Telbelio.Tests.Ledgers
         /// <summary>Main account 73 with one subsidiary: 50 dollars given at a rate of 600,000.</summary>
         public const string Kol3 = "73", Kh3 = "731001";
         public const int Sanad6 = 710006;
+        /// <summary>Main account 74, a customer and a cash box: two coins 160 given, then 1 g taken back as a return.</summary>
+        public const string Kol4 = "74", Kh4 = "741001", Sandogh4 = "741002";
+        public const int Sanad7 = 710007, Sanad8 = 710008;
         static bool _done;
 
         public static void Seed()
@@ -51,12 +54,17 @@ namespace Telbelio.Tests.Ledgers
             try { new _a_C_OnvanKol_db()._a_G_Insert(Kol3, "حساب p10c", "1"); } catch { }
             new _a_C_OnvJoz_db()._a_G_Insert(Kh3, "مشتری p10c", "1");
             Line(Sanad6, Day3, "پرداخت", 0, 0, Dolar, 50, kh: Kh3, fee: 600000);
+            try { new _a_C_OnvanKol_db()._a_G_Insert(Kol4, "حساب p10d", "1"); } catch { }
+            new _a_C_OnvJoz_db()._a_G_Insert(Kh4, "مشتری p10d", "1");
+            new _a_C_OnvJoz_db()._a_G_Insert(Sandogh4, "صندوق p10d", "1");
+            Line(Sanad7, Day3, "پرداخت", 16.266, 0, "ريال", 0, "160", kh: Kh4, tedad: 2, taraf: Sandogh4);
+            Line(Sanad8, Day3, "دریافت", 1, 0, "ريال", 0, kh: Kh4, marjoei: 1, taraf: Sandogh4);
         }
 
-        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null, string kh = Kh, double fee = 0)
+        static void Line(int sanad, string day, string noe, double vazn750, double jam, string arz, double arzAmount, string code = "118", double? vazn = null, string kh = Kh, double fee = 0, double tedad = 0, int marjoei = 0, string taraf = Sandogh)
         {
-            new _a_C_Factor_db()._a_G_Insert(sanad, "", kh, "1", Sandogh, day, "", code, "طلا", 0, vazn ?? vazn750, 750, vazn750, fee, jam,
-                "", 0, 0, 0, 0, 0, "", 0, "", "", "10:00", arzAmount, 0, "", null, 0, 0, noe, 0, 0, "", "", 1, 0, "", "",
+            new _a_C_Factor_db()._a_G_Insert(sanad, "", kh, "1", taraf, day, "", code, "طلا", tedad, vazn ?? vazn750, 750, vazn750, fee, jam,
+                "", marjoei, 0, 0, 0, 0, "", 0, "", "", "10:00", arzAmount, 0, "", null, 0, 0, noe, 0, 0, "", "", 1, 0, "", "",
                 arz, 0, "", day, "ریال", 0, 0, "", 0, 0, 0, "", "1");
         }
 

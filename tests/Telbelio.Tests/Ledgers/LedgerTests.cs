@@ -163,6 +163,17 @@ namespace Telbelio.Tests.Ledgers
                 Assert.Contains(Data.Sanad3.ToString(), System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir, file).Single()));
         }
 
+        /// <summary>The returned line of a detail is shown in red, the line beside it is not.</summary>
+        [Fact]
+        public void RizHesabShowsTheReturnedLineInRed()
+        {
+            System.Drawing.Color[] colours = null;
+            var r = Riz(code: Data.Kh4, then: (f, t) => colours = ((DataGridView)t.GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f))
+                .Rows.Cast<DataGridViewRow>().Select(x => x.Cells[2].Style.BackColor).ToArray());
+            Assert.Equal(System.Drawing.Color.Red, colours[Array.FindIndex(r, x => x[2] == Data.Sanad8.ToString())]);
+            Assert.NotEqual(System.Drawing.Color.Red, colours[Array.FindIndex(r, x => x[2] == Data.Sanad7.ToString())]);
+        }
+
         [Fact]
         public void RizHesabInCurrencyShowsTheDollarRowsAndTheirBalance()
         {

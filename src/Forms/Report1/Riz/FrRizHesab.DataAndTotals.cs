@@ -919,8 +919,8 @@ namespace Telbelio.Forms.Report1.Riz
         }
 
         /// <summary>
-        /// Colours in red the rows whose column 23 reads "True" or "1". A null or missing cell
-        /// throws, and the catch leaves that row uncoloured.
+        /// Colours in red the returned rows, whose column 27 (marjoei) reads "True" or "1". A null
+        /// or missing cell throws, and the catch leaves that row uncoloured.
         /// </summary>
         private void _f_setColorMarjoei()
         {
@@ -929,7 +929,7 @@ namespace Telbelio.Forms.Report1.Riz
             {
                 try
                 {
-                    if (_o_grid[23, i].Value.ToString() == "True" || _o_grid[23, i].Value.ToString() == "1")
+                    if (_o_grid[27, i].Value.ToString() == "True" || _o_grid[27, i].Value.ToString() == "1")
                     {
                         temp[i] = 1;
                     }

@@ -646,15 +646,15 @@ namespace Telbelio.Forms.Report1.Riz
         private void _f_setColorMarjoei()
         {
             // One flag per grid row: 1 paints the row red, 0 gives the normal control colour. A
-            // missing or unreadable cell in column 23 counts as 0.
+            // missing or unreadable cell in column 27 counts as 0.
             int[] _j_maxKala = new int[_o_grid._a_p_RowCount];
 
             for (int i = 0; i < _o_grid._a_p_RowCount; i++)
             {
                 try
                 {
-                    // Column 23 is read as a true/false flag here, whether it holds "True" or "1".
-                    if (_o_grid[23, i].Value.ToString() == "True" || _o_grid[23, i].Value.ToString() == "1")
+                    // Column 27 (marjoei) marks a returned row, whether it holds "True" or "1".
+                    if (_o_grid[27, i].Value.ToString() == "True" || _o_grid[27, i].Value.ToString() == "1")
                     {
                         _j_maxKala[i] = 1;
                     }

@@ -814,8 +814,8 @@ namespace Telbelio.Forms.Report1.Riz
 
         }
         /// <summary>
-        /// Marks rows whose column 23 reads "True" or "1" in red and gives the rest the control
-        /// colour. A null or unreadable cell counts as not marked.
+        /// Marks returned rows, whose column 27 (marjoei) reads "True" or "1", in red and gives
+        /// the rest the control colour. A null or unreadable cell counts as not marked.
         /// </summary>
         private void _f_setColorMarjoei()
         {
@@ -830,7 +830,7 @@ namespace Telbelio.Forms.Report1.Riz
                 {
                     try
                     {
-                        if (_o_grid[23, i].Value.ToString() == "True" || _o_grid[23, i].Value.ToString() == "1")
+                        if (_o_grid[27, i].Value.ToString() == "True" || _o_grid[27, i].Value.ToString() == "1")
                         {
                             marked[i] = 1;
                         }

@@ -174,6 +174,17 @@ namespace Telbelio.Tests.Ledgers
             Assert.NotEqual(System.Drawing.Color.Red, colours[Array.FindIndex(r, x => x[2] == Data.Sanad7.ToString())]);
         }
 
+        /// <summary>The second layout's detail printed (its rate layout): the coin line carries the two coins 160 given.</summary>
+        [Fact]
+        public void RizHesabSecondLayoutPrintsTheCoin160Balance()
+        {
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p10-prn-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+            try { Riz("Yes Yes", new FrRizHesab_Ayar2(), Data.Kh4, (f, t) => t.GetMethod("_o_BtnPrn_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty })); }
+            finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
+            Assert.Contains("*سکه160*2  بد/", System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir, "_a_C_rptRiz1_*").Single()));
+        }
+
         [Fact]
         public void RizHesabInCurrencyShowsTheDollarRowsAndTheirBalance()
         {

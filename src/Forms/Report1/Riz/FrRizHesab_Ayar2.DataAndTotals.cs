@@ -1063,6 +1063,11 @@ namespace Telbelio.Forms.Report1.Riz
                 line = line + "*سکه159*" + _o_lblSumMandeSeke159.Text + "/";
             }
 
+            if (_o_lblSumMandeSeke160.Text != "--")
+            {
+                line = line + "*سکه160*" + _o_lblSumMandeSeke160.Text + "/";
+            }
+
             return line;
         }
     }

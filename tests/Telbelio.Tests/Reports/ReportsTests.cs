@@ -344,6 +344,14 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
+        public void AllItemsAccountReportSumsTheMadePieces()
+        {
+            // no window opens this report: its query straight from the stock-card class
+            var row = new Classes.Db.Report.Kardex._a_C_Kardex_db()._a_G_GetKardexKalaAllBed(Data.Kh, Data.Day, Data.Day).Rows.Cast<DataRow>().Single(r => r[0].ToString().Trim() == Data.Kar);
+            Assert.Equal(new[] { "2", "3" }, new[] { Cell(row[11]), Cell(row[12]) });
+        }
+
+        [Fact]
         public void DiscrepancyReportsListTheLinesThatDisagree()
         {
             // Data's vouchers carry no type_arz_sanad, so each of their invoice lines is listed.

@@ -307,10 +307,9 @@ namespace Telbelio.Classes.Db.Report.Kardex
         }
 
         /// <summary>
-        /// This is the same account report, except that the inner sets are grouped only by kol_no
-        /// and date_sanad. It also adds the rows for item codes 100, 101, 102 and 10 regardless of
-        /// noe_factor. The outer SELECT and the loop expect the same column layout as
-        /// _a_G_GetKardexKalaHesabBed.
+        /// This is the same account report, with the inner sets grouped and laid out as in
+        /// _a_G_GetKardexKalaHesabBed, so the outer SELECT and the loop read the same columns. It
+        /// also adds the rows for item codes 100, 101, 102 and 10 regardless of noe_factor.
         /// </summary>
         public DataTable _a_G_GetKardexKalaAllBed(string KolNo, string Date1, string Date2)
         {
@@ -319,40 +318,40 @@ namespace Telbelio.Classes.Db.Report.Kardex
 
             string _l_Query = "SELECT code_kala,sharh,ayar,SUM(tedad_daryaft) 'tedad_daryaft',SUM(daryaft) 'daryaft',SUM(tedad_b_pardakht) 'tedad_b_daryaft',SUM(b_pardakht) 'b_daryaft',SUM(tedad_pardakht) 'tedad_pardakht',SUM(pardakht) 'pardakht',SUM(tedad_b_daryaft) 'tedad_b_pardakht',SUM(b_daryaft) 'b_pardakht',((SUM(tedad_pardakht)+SUM(tedad_b_pardakht))-(SUM(tedad_daryaft)+SUM(tedad_b_daryaft))) 'sum_tedad',((SUM(pardakht)+SUM(b_pardakht))-(SUM(daryaft)+SUM(b_daryaft))) 'sum_vazn',darsad,karmozd,((SUM(pardakht)+SUM(b_pardakht))-(SUM(daryaft)+SUM(b_daryaft)))*karmozd 'jam' " +
                                 "FROM " +
-                                "         (SELECT kol_no,date_sanad,SUM(tedad)'tedad_daryaft',SUM(vazn750_vorod-vazn750_khroj)'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "         (SELECT kol_no,date_sanad,code_kala,sharh,ayar,SUM(tedad)'tedad_daryaft',SUM(vazn750_vorod-vazn750_khroj)'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
                                 "          WHERE noe_factor='دریافت' AND marjoei=0 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad" +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
                                 "     UNION" +
-                                "           SELECT kol_no,date_sanad,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
                                 "          WHERE noe_factor='دریافت' AND marjoei=1 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad" +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
                                 "     UNION" +
-                                "            SELECT kol_no,date_sanad,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "            SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
-                                "          WHERE code_kala =100 OR code_kala =101 OR code_kala =102 OR code_kala =10" +
-                                "         GROUP BY kol_no,date_sanad" +
+                                "          WHERE code_kala ='100' OR code_kala ='101' OR code_kala ='102' OR code_kala ='10'" +
+                                "         GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
                                 "     UNION" +
-                                "           SELECT kol_no,date_sanad,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
-                                "          FROM vriz_factor " +
-                                "          WHERE noe_factor='دریافت' AND marjoei=1 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad" +
-                                "     UNION" +
-                                "            SELECT kol_no,date_sanad,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
                                 "          WHERE noe_factor='دریافت' AND marjoei=1 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad" +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
                                 "     UNION" +
-                                "           SELECT kol_no,date_sanad,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',SUM(tedad) 'tedad_pardakht',SUM(vazn750_khroj-vazn750_vorod)'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "            SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',SUM(tedad) 'tedad_b_daryaft',SUM(vazn750_vorod-vazn750_khroj) 'b_daryaft',0 'tedad_pardakht',0'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "          FROM vriz_factor " +
+                                "          WHERE noe_factor='دریافت' AND marjoei=1 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
+                                "     UNION" +
+                                "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',SUM(tedad) 'tedad_pardakht',SUM(vazn750_khroj-vazn750_vorod)'pardakht',0 'tedad_b_pardakht',0'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
                                 "          WHERE noe_factor='پرداخت' AND marjoei=0 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad" +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd" +
                                 "     UNION" +
-                                "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',SUM(tedad) 'tedad_b_pardakht',SUM(vazn750_khroj-vazn750_vorod)'b_pardakht',0 'sum_tedad',0 'sum_vazn',SUM(jam_vorod-jam_khroj) 'jam' " +
+                                "           SELECT kol_no,date_sanad,code_kala,sharh,ayar,0'tedad_daryaft',0'daryaft',0 'tedad_b_daryaft',0 'b_daryaft',0 'tedad_pardakht',0'pardakht',SUM(tedad) 'tedad_b_pardakht',SUM(vazn750_khroj-vazn750_vorod)'b_pardakht',0 'sum_tedad',0 'sum_vazn',darsad,karmozd,SUM(jam_vorod-jam_khroj) 'jam' " +
                                 "          FROM vriz_factor " +
                                 "          WHERE noe_factor='پرداخت' AND marjoei=1 AND code_kala IN (SELECT code_kala FROM TALA WHERE grp IN(SELECT grp FROM GTALA WHERE grp_type='کار وزنی' OR grp_type='کار تعدادی' OR grp_type='سنگ') )" +
-                                "          GROUP BY kol_no,date_sanad) AS TARAZ2 " +
+                                "          GROUP BY kol_no,date_sanad,code_kala,sharh,ayar,darsad,karmozd) AS TARAZ2 " +
                                 "WHERE kol_no='" + _a_G_SqlText(KolNo) + "' AND date_sanad BETWEEN '" + _a_G_SqlText(Date1) + "' AND '" + _a_G_SqlText(Date2) + "' " +
                                 "GROUP BY code_kala,sharh,ayar,darsad,karmozd ";
 

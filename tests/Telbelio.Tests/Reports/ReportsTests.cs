@@ -344,6 +344,14 @@ namespace Telbelio.Tests.Reports
         }
 
         [Fact]
+        public void OfficialCombinedDayBookKeepsTheLinesWithRialAndNoGold()
+        {
+            // the loan voucher's lines carry rial and no gold
+            var both = Rows(Day(new Forms.Report2.Roozname.FrRoozNameAll()), f => { f._o_cmbType.SelectedIndex = 2; Call(f, "_o_btnDisplay_Click"); });
+            Assert.Contains(both, r => r.StartsWith("611003;" + Data.Day + ";" + Data.Kh + ";خریدار p11;وام 611003;"));
+        }
+
+        [Fact]
         public void AllItemsAccountReportSumsTheMadePieces()
         {
             // no window opens this report: its query straight from the stock-card class

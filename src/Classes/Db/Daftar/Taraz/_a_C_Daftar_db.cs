@@ -916,9 +916,8 @@ namespace Telbelio.Classes.Db.Daftar.Taraz
             _o_cmd = new _a_C_mydb();
             DataSet._a_C_RoozTalaNag2DataTable lTableAll = new DataSet._a_C_RoozTalaNag2DataTable();
             string sql;
-            // In this range query, only rows whose gold debit and credit are both zero are
-            // dropped. A row with cash amounts but no gold is therefore left out.
-            sql = "SELECT sho_sanad,date_sanad,VMOEIN2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_gns) 'bed_gns',CONVERT(NVARCHAR,bes_gns) 'bes_gns',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_gns)'bed_gns',SUM(bes_gns)'bes_gns',SUM(bed_nag)'bed_nag',SUM(bes_nag)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,sharh,date_sanad) AS VMOEIN2 , ONVJOZ WHERE VMOEIN2.kol_no=ONVJOZ.kol_no  AND  date_sanad BETWEEN '" + _a_G_SqlValue(Date1) + "' AND '" + _a_G_SqlValue(Date2) + "' AND NOT(bed_gns=0 AND bes_gns=0)ORDER BY date_sanad,sho_sanad,bes_gns,bes_nag";
+            // As in the single-day query, a row is kept if any of its four sums is nonzero.
+            sql = "SELECT sho_sanad,date_sanad,VMOEIN2.kol_no,onvan_hes,RTRIM(sharh) 'sharh',CONVERT(NVARCHAR,bed_gns) 'bed_gns',CONVERT(NVARCHAR,bes_gns) 'bes_gns',CONVERT(NVARCHAR,bed_nag) 'bed_nag',CONVERT(NVARCHAR,bes_nag) 'bes_nag' FROM (SELECT sho_sanad,date_sanad,kol_no,sharh,SUM(bed_gns)'bed_gns',SUM(bes_gns)'bes_gns',SUM(bed_nag)'bed_nag',SUM(bes_nag)'bes_nag' FROM VMOEIN GROUP BY sho_sanad,kol_no,sharh,date_sanad) AS VMOEIN2 , ONVJOZ WHERE VMOEIN2.kol_no=ONVJOZ.kol_no  AND  date_sanad BETWEEN '" + _a_G_SqlValue(Date1) + "' AND '" + _a_G_SqlValue(Date2) + "' AND NOT(bed_gns=0 AND bes_gns=0 AND bed_nag=0 AND bes_nag=0)ORDER BY date_sanad,sho_sanad,bes_gns,bes_nag";
             _o_cmd._a_G_selectReader(sql, lTableAll);
             try
             {

@@ -124,7 +124,7 @@ namespace Telbelio
                         {
                             if (!Telbelio.Menu.Utils.FrParameters._isNotSendBkupDaily)
                             {
-                                if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "backup.sender", "SMTP_PASSWORD_PLACEHOLDER", "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "پشتیبانی روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
+                                if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "پشتیبانی روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
                                     new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "پشتیبانی روز به ایمیل با موفقیت ارسال گردید", "! ارسال ایمیل ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                                 else
                                     new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "پشتیبانی روز به ایمیل با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -489,7 +489,7 @@ namespace Telbelio
                         }
 
 
-                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "backup.sender", "SMTP_PASSWORD_PLACEHOLDER", "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "آمار روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
+                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "آمار روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
                             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل با موفقیت ارسال گردید", "! ارسال ایمیل ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         else
                             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
@@ -505,7 +505,7 @@ namespace Telbelio
                     // The PDF must be written to strFilePatch before the send call attaches it.
                     _f_set4PDFTaraz(strFilePatch);
 
-                    if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "backup.sender", "SMTP_PASSWORD_PLACEHOLDER", "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "تراز روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
+                    if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, "backup.sender@mail.example", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), "تراز روز" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 5), "", strFilePatch))
                         new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل تراز روز با موفقیت ارسال گردید", "! ارسال ایمیل ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     else
                         new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل تراز روز با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

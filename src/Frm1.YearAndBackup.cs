@@ -299,7 +299,7 @@ namespace Telbelio
                                 // Both SMTP calls send the zip built by this method, or the copy
                                 // under _ServerURL when that is set, to Program.EmailCloud. The
                                 // file name in tURL is never used on this path.
-                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "SMTP_USER", "SMTP_PASSWORD",
+                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass,
                                     "backup@mailer.example", Program.EmailCloud, "  پشتیبانی دستی " + new AriaDate().DateMbeSh(DateTime.Now, 5), "",
                                     tPath))
                                 {
@@ -315,7 +315,7 @@ namespace Telbelio
                             }
                             else
                             {
-                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "SMTP_USER", "SMTP_PASSWORD",
+                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass,
                                     "backup@mailer.example", Program.EmailCloud, "  پشتیبانی دستی " + new AriaDate().DateMbeSh(DateTime.Now, 5), "",
                                     FrParameters._ServerURL + @"\bkup2.zip"))
                                 {

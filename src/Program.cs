@@ -29,6 +29,8 @@ namespace Telbelio
         public static string MyServerDbUrl;
 
         public static string EmailCloud;
+        public static string EmailUser;
+        public static string EmailPass;
 
         public static string NerkhUrlApi;
 
@@ -107,14 +109,16 @@ namespace Telbelio
             catch { MyTarazzooComPort = "COM1"; }
 
 
-            // These reads have no try block. If any of them throws, Main ends here before any form
-            // opens, and the flags below keep their default values.
+            // These reads have no try block, but for the mail account's two. If any of the others
+            // throws, Main ends here before any form opens, and the flags below keep their default values.
             MyServerName = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\ServerDb.txt");
             MyServerDbName = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\ServerDbServ.txt");
             MyServerPicSanadAddress = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\ServerPicSanad.txt");
             MyBarcodePrn = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\ServerBarcodePrn.txt");
             MyServerDbUrl = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\ServerDbUrl.txt");
             EmailCloud = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\EmailCloud.txt");
+            try { EmailUser = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\EmailUser.txt"); } catch { }
+            try { EmailPass = (new _a_C_myFile())._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\EmailPass.txt"); } catch { }
 
             try
             {

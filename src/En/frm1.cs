@@ -772,7 +772,7 @@ namespace Telbelio.En
                     }
 
 
-                    if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "<SMTP_USER>", "<SMTP_PASSWORD>",
+                    if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass,
                         "reports@example.com", FrParameters._adminEmail.Trim(), "آمار روز" + new AriaDate().DateMbeSh(DateTime.Now, 5), "", _pdfUrl))
                         new MsgBox().ShowMessage(Handle.ToInt32(), "Sent Email Succesfully", "Sent Email ", "Ok", "", "",
                         MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

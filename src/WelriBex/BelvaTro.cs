@@ -2968,7 +2968,7 @@ namespace WelriBex
                         Attachment item = new Attachment(FileNameAttach);
                         message.Attachments.Add(item);
                     }
-                    client.Credentials = new NetworkCredential(smtpUsername, "SMTP_PASSWORD_PLACEHOLDER");
+                    client.Credentials = new NetworkCredential(smtpUsername, smtpPassword);
                     client.Send(message);
                     message.Dispose();
                 }

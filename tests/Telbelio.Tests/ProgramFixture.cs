@@ -26,6 +26,8 @@ namespace Telbelio.Tests
             Program.MyServerName = "127.0.0.1," + Sql.Port;
             Program.MyServerDbName = "user id=sa;password=x";
             Program.MyDesktopUrl = System.IO.Path.GetTempPath();
+            Program.EmailUser = new Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\EmailUser.txt");
+            Program.EmailPass = new Classes.PUB.FILE._a_C_myFile()._a_g_readFieldTxtFile(Application.StartupPath + "\\db\\EmailPass.txt");
             Program.arz = Program.tool = 1;
             // The login's licence check (demo mode here): it sets the edition the windows read.
             new WelriBex.aria()._a_g_protectAria();

@@ -36,10 +36,11 @@ namespace Telbelio.Tests.Outside
             return mails[0];
         }
 
-        /// <summary>Every mail kept for this recipient: subject (decoded) and the whole message.</summary>
+        /// <summary>Every mail kept for this recipient, sent with the account of db/EmailUser.txt: subject (decoded) and the whole message.</summary>
         List<(string subject, string text)> MailsTo(string to) =>
             Directory.GetFiles(Path.Combine(_mail.Sink.Dir, "mail"), "*.json").Where(f => File.ReadAllText(f).Contains("\"" + to + "\"")).Select(f =>
             {
+                Assert.Matches("\"user\": *\"" + Regex.Escape(Program.EmailUser) + "\"", File.ReadAllText(f)); // the login the settings name
                 var text = File.ReadAllText(Path.ChangeExtension(f, "eml"), Encoding.GetEncoding("ISO-8859-1"));
                 return (Words(Regex.Match(text, @"^Subject: (.*(\r\n[ \t].*)*)", RegexOptions.Multiline).Groups[1].Value), text);
             }).ToList();

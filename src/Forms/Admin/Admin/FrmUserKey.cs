@@ -422,7 +422,7 @@ namespace Telbelio.Forms.Admin.Admin
                              new AriaDate().DateMbeSh(DateTime.Now, 5) + " " + new AriaDate()._a_g_GetTimeNow()
                              + "  از " + Telbelio.Menu.Utils.FrParameters._mark;
                         string _Body = TOKEN + "   رمز یکبار مصرف ";
-                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", "sender@mail.example", Email, _Subject, _Body, ""))
+                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, "sender@mail.example", Email, _Subject, _Body, ""))
                             new MsgBox().ShowMessage(Handle.ToInt32(), "توکن یکبار مصرف به ایمیل کاربر ارسال گردید لطفا به ایمیل خود رفته و توکن را دریافت و درقسمت کلمه عبور جهت ورود به سیستم وارد نمایید", "!  ارسال توکن", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                         else
                             new MsgBox().ShowMessage(Handle.ToInt32(), "ایمیل با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -491,7 +491,7 @@ namespace Telbelio.Forms.Admin.Login
                 {
                     var topic = " توکن یکبار مصرف " + "کاربر " + Username + " " + (new AriaDate()).DateMbeSh(DateTime.Now, 5) + " " + (new AriaDate())._a_g_GetTimeNow() + "  از " + FrParameters._mark;
                     var body = TOKEN + "   رمز یکبار مصرف ";
-                    if ((new BelvaTro())._a_G_SendEmail("smtp.gmail.com", 587, "<SMTP_USER>", "<SMTP_PASSWORD>", "noreply@mail.example", Email, topic, body, ""))
+                    if ((new BelvaTro())._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, "noreply@mail.example", Email, topic, body, ""))
                         new MsgBox().ShowMessage(Handle.ToInt32(),
                             "توکن یکبار مصرف به ایمیل کاربر ارسال گردید" +
                             " لطفا به ایمیل خود رفته و توکن را دریافت و درقسمت کلمه عبور جهت ورود به سیستم وارد نمایید",

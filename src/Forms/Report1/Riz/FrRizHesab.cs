@@ -189,7 +189,7 @@ namespace Telbelio.Forms.Report1.Riz
                             {
                                 string _Subject = " صورتحساب " + _a_P_Onvan + " از " + _a_P_Date1 + " تا " + _a_P_Date2 + " با " + Telbelio.Menu.Utils.FrParameters._mark + "";
                                 string _Body = " صورتحساب ریز " + _a_P_Code.ToString() + _a_P_Onvan + " از " + _a_P_Date1 + " تا " + _a_P_Date2 + " با " + Telbelio.Menu.Utils.FrParameters._mark + "";
-                                if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "SMTP_USER", "SMTP_PASSWORD", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), _Email, _Subject, _Body, _FileNamePdfEmail))
+                                if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(), _Email, _Subject, _Body, _FileNamePdfEmail))
                                     new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "صورتحساب ریز به ایمیل مشتری با موفقیت ارسال گردید", "!  ارسال ایمیل صورتحساب", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                                 else
                                     new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -222,7 +222,7 @@ namespace Telbelio.Forms.Report1.Riz
                             {
                                 string sub1 = " صورتحساب " + _a_P_Onvan + " از " + _a_P_Date1 + " تا " + _a_P_Date2 + " با " + FrParameters._mark;
                                 string sub2 = " صورتحساب ریز " + _a_P_Code.ToString() + _a_P_Onvan + " از " + _a_P_Date1 + " تا " + _a_P_Date2 + " با " + FrParameters._mark;
-                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "<smtp-user>", "<smtp-password>", FrParameters._adminEmail.Trim(), Email, sub1, sub2, _FileNamePdfEmail))
+                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, FrParameters._adminEmail.Trim(), Email, sub1, sub2, _FileNamePdfEmail))
                                     new MsgBox().ShowMessage(Handle.ToInt32(), "صورتحساب ریز به ایمیل مشتری با موفقیت ارسال گردید", 
 										"!  ارسال ایمیل صورتحساب",
                                         "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -303,8 +303,8 @@ namespace Telbelio.Forms.Report1.Riz
                                                                                                                 // to stay before this one.
                                                                                                                 var isOKSend =
                                                                                                                     new BelvaTro()._a_G_SendEmail(
-                                                                                                                        "smtp.gmail.com", 587, "<SMTP_USER>",
-                                                                                                                        "<SMTP_PASSWORD>",
+                                                                                                                        "smtp.gmail.com", 587, Program.EmailUser,
+                                                                                                                        Program.EmailPass,
                                                                                                                         FrParameters._adminEmail.Trim(), Email,
                                                                                                                         Subject,
                                                                                                                         Body,

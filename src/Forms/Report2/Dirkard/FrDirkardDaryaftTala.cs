@@ -487,7 +487,7 @@ namespace Telbelio.Forms.Report2.Dirkard
 
                                 // The mail goes over SMTP on port 587, with the admin address as
                                 // both sender and recipient. Subject and body are the same text.
-                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "<SMTP_USER>", "<SMTP_PASSWORD>", FrParameters._adminEmail.Trim(), adminemail, Subject, Body, _FileNamePdfEmail))
+                                if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, FrParameters._adminEmail.Trim(), adminemail, Subject, Body, _FileNamePdfEmail))
                                     new MsgBox().ShowMessage(this.Handle.ToInt32(), "لیست حساب به ایمیل مدیر با موفقیت ارسال گردید", "!  ارسال لیست", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                                 else
                                     new MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل با موفقیت ارسال نشد لطفا ارتباط سیستم با اینترنت را بررسی نمایید در غیر اینصورت با پشتیبانی سیستم تماس بگیرید", "! خطای ارسال ", "تایید", "", "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

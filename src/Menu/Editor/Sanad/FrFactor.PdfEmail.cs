@@ -354,7 +354,7 @@ namespace Telbelio.Menu.Editor.Sanad
                         // The attachment is the path built above, so the export must have written
                         // the file before this call. The outcome is known only from the boolean
                         // result, and any failure shows the same connectivity message.
-                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, "invoice.mailer", "<SMTP_PASSWORD>", Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(),
+                        if (new WelriBex.BelvaTro()._a_G_SendEmail("smtp.gmail.com", 587, Program.EmailUser, Program.EmailPass, Telbelio.Menu.Utils.FrParameters._adminEmail.Trim(),
                           i_email, i_subj, i_body, i_zrtFilePDF))
                             new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), "ایمیل با موفقیت ارسال گردید", "! ارسال ایمیل ", "تایید", "", "", MessageBoxButtons.OK,
                   MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -312,8 +312,8 @@ namespace Telbelio.Menu.Editor.Sanad.En {
                         // carries the layout that was just exported.
                         if (new BelvaTro()._a_G_SendEmail("smtp.gmail.com",
                                                        587,
-                                                       "<smtp-user>",
-                                                       "<smtp-password>",
+                                                       Program.EmailUser,
+                                                       Program.EmailPass,
                                                        FrParameters._adminEmail.Trim(),
                                                        _l_C_EmailGuest,
                                                        _l_C_subject,

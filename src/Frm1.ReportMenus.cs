@@ -458,7 +458,9 @@ namespace Telbelio
 
         private void _a_C_Pic1_Click(object sender , EventArgs e)
         {
-            if(_a_P_TypeID != "SYS")
+            // Only the system manager may switch the session to the system account; any other user,
+            // and the system account itself, gets the notice below.
+            if(_a_P_TypeID == "مدیر سیستم" || _a_P_TypeID == "مدير سيستم")
             {
                if( MessageBox.Show("آیا مایل به اعمال محیط کاری جدید هستید؟", "تغییر محیط کاری", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)==DialogResult.Yes)
                 {

@@ -14,6 +14,26 @@ namespace Telbelio.Tests.Admin
         static TreeNode Find(TreeNodeCollection nodes, string name) =>
             nodes.Cast<TreeNode>().Select(n => n.Name == name ? n : Find(n.Nodes, name)).FirstOrDefault(n => n != null);
 
+        /// <summary>Runs window code on an STA thread that answers Yes to its Yes/No message boxes (MessageBox.Show):
+        /// Ui.Run answers them OK, which their callers do not take for Yes.</summary>
+        internal static void YesToMessageBoxes(System.Action action)
+        {
+            System.Exception error = null;
+            var t = new System.Threading.Thread(() =>
+            {
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) f.DialogResult = DialogResult.Yes; };
+                timer.Start();
+                try { action(); }
+                catch (System.Exception ex) { error = ex; }
+                finally { timer.Stop(); }
+            });
+            t.SetApartmentState(System.Threading.ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(System.TimeSpan.FromMinutes(3)), "window code did not finish");
+            if (error != null) throw new System.Exception("window code failed", error);
+        }
+
         [Fact]
         public void MenuTakenAwayOnThePermissionsScreenIsHiddenInTheMainWindow()
         {
@@ -49,6 +69,27 @@ namespace Telbelio.Tests.Admin
             }
             Assert.False(Shown("9124"));
             Assert.True(Shown("1"));
+        }
+
+        /// <summary>The main window's logo clicked by an operator, both questions answered Yes: the session stays the
+        /// operator's and is not switched to the system account.</summary>
+        [Fact]
+        public void LogoClickLeavesAnOperatorsSessionHis()
+        {
+            string id = null, type = null, bk = Menu.Utils.FrParameters._BkupURL;
+            Menu.Utils.FrParameters._BkupURL = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "logo" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                YesToMessageBoxes(() =>
+                {
+                    var m = new Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "اپراتور", _a_P_id = "9126" };
+                    Call(m, "_a_C_Pic1_Click", null, System.EventArgs.Empty);
+                    id = m._a_P_id; type = m._a_P_TypeID;
+                });
+            }
+            finally { Menu.Utils.FrParameters._BkupURL = bk; }
+            Assert.Equal("9126", id);
+            Assert.Equal("اپراتور", type);
         }
 
         /// <summary>On the permissions screen "کالا" is chosen and an unknown goods code typed and left: the group list

@@ -129,6 +129,28 @@ namespace Telbelio.Tests.English
             Assert.Matches("Good (Morning|Noon|Afternoon|Evening|Night)", time);
         }
 
+        /// <summary>The English main window's logo clicked by an operator, both questions answered Yes: the session stays
+        /// the operator's and is not switched to the system account.</summary>
+        [Fact]
+        public void EnglishLogoClickLeavesAnOperatorsSessionHis()
+        {
+            string id = null, type = null, bk = Menu.Utils.FrParameters._BkupURL;
+            Menu.Utils.FrParameters._BkupURL = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "logo" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Admin.PermissionsTests.YesToMessageBoxes(() =>
+                {
+                    var f = new En.Frm1 { _a_P_DbName = ProgramFixture.Year, _a_P_TypeID = "اپراتور", _a_P_id = "9126" };
+                    f.GetType().GetMethod("_a_C_Pic1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    id = f._a_P_id; type = f._a_P_TypeID;
+                    f.Dispose();
+                });
+            }
+            finally { Menu.Utils.FrParameters._BkupURL = bk; }
+            Assert.Equal("9126", id);
+            Assert.Equal("اپراتور", type);
+        }
+
         /// <summary>The automatic backup: the hours of FrParameters._timeAutoBkup split by _f_setDateAutoBkup (as
         /// Shown does), and the clock tick at hh:00:00 backs the year up into FrParameters._ServerUsbURL. The test's
         /// clock is put one second before the next hour (local zone offset) so the tick meets it.</summary>

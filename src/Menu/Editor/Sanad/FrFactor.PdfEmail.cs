@@ -65,8 +65,8 @@ namespace Telbelio.Menu.Editor.Sanad
 
                 // The choice between the whole invoice and one party's share is offered only when
                 // _a_P_KolNoRizHesab is not empty. Button1 is labelled "کل فاکتور" and Button2
-                // "طرف حساب", and No maps to _is_KolFactor = true. Without the question, the
-                // export is never the whole invoice.
+                // "طرف حساب", and No maps to _is_KolFactor = true, which _f_setData4Prn takes as
+                // colKol: the party's share. Without the question the export is the whole invoice.
                 if (this._a_P_KolNoRizHesab != "")
                     if (new WelriBex.MsgBox().ShowMessage(this.Handle.ToInt32(), " فاکتور شخص انتخابی چاپ شود یا  کل فاکتور اصلی ؟", "!  چاپ فاکتور ", "کل فاکتور", "طرف حساب",
             "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.No) _is_KolFactor = true;

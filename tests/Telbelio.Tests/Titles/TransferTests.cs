@@ -95,17 +95,20 @@ namespace Telbelio.Tests.Titles
             RecordListDelete(() => new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830003", "830004", "نقدی");
         }
 
-        [Fact]
-        public void RemittanceToAnUndefinedCounterpartyIsNotRecorded()
+        [Theory]
+        [InlineData(false, "830015")]
+        [InlineData(true, "830017")]
+        public void RemittanceToAnUndefinedCounterpartyIsNotRecorded(bool cash, string code)
         {
-            Account("830015", "مشتری بی طرف");
-            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            Account(code, "مشتری بی طرف");
+            Ui.Run(() => Ui.WithForm(cash ? (Form)new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }
+                : new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
             {
-                f._a_P_Taraf = "830016"; // no such detail account
+                f.GetType().GetProperty("_a_P_Taraf").SetValue(f, "830016"); // no such detail account
                 Set(f, "_TypeTrans", "INS");
-                Call(f, "_o_frmHavalePop__a_e_enterKey", "830015", "مشتری بی طرف", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, f._a_P_Date);
+                Call(f, "_o_frmHavalePop__a_e_enterKey", code, "مشتری بی طرف", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, f.GetType().GetProperty("_a_P_Date").GetValue(f));
             }));
-            Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='830015'"));
+            Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + code + "'"));
         }
 
         [Fact]

@@ -151,6 +151,26 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(1, rows);
         }
 
+        /// <summary>A fractional amount recorded and then edited on a Persian-culture machine (decimal separator "/").</summary>
+        [Fact]
+        public void StockTransferKeepsAFractionalAmountUnderThePersianCulture()
+        {
+            Account("830018", "صندوق اعشار");
+            Account("830019", "مقصد اعشار");
+            const string q = "SELECT mal_jam FROM MALGARDANI WHERE mal_kol_no_bed='830019' AND mal_kol_no_bes='830018'";
+            double recorded = 0;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalgardani { _a_P_id = "1" }, f =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+                Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, "830018", "صندوق اعشار", "", "", "", "", 7000.5, "830019", "مقصد اعشار", "انتقال اعشار", "ENT", true);
+                recorded = Convert.ToDouble(Scalar(_p, q));
+                double no = Convert.ToDouble(Scalar(_p, "SELECT mal_no FROM MALGARDANI WHERE mal_kol_no_bed='830019'"));
+                Call(f, "_o_frmMalPop__a_e_enterKey", no, "830018", "صندوق اعشار", "", "", "", "", 9000.25, "830019", "مقصد اعشار", "انتقال اعشار", "ENT", false);
+            }));
+            Assert.Equal(7000.5, recorded);
+            Assert.Equal(9000.25, Convert.ToDouble(Scalar(_p, q)));
+        }
+
         /// <summary>A menu entry of the main window, clicked: the window it shows.</summary>
         internal static T FromMain<T>(string menu) where T : Form
         {

@@ -490,6 +490,27 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(3, (int)Scalar("SELECT COUNT(*) FROM VAM WHERE vam_no=@p0 AND kol_no='660671'", vamNo));
         }
 
+        /// <summary>A loan at 2.5 percent saved on a Persian-culture machine (decimal separator "/").</summary>
+        [Fact]
+        public void LoanKeepsAFractionalPercentageUnderThePersianCulture()
+        {
+            double vamNo = new Telbelio.Classes.Db.Sanad.Vam._a_C_Vam_db()._a_G_getVamID();
+            Ui.Run(() => Ui.WithForm(new FrVam
+            {
+                _a_P_id = "1", _a_P_KolNo = "660672", _a_P_KolOnv = "وام اعشاری", _a_P_myDate = "1404/01/01", _a_P_SanadNo = 6672,
+                _a_P_VamNo = vamNo, _a_P_VamType = "ريال", _a_P_DateFactor2 = "1404/01/01", _a_P_DateGhest2 = "1404/01/01", _a_P_TypeForm = false, _a_P_IsEdit = false
+            }, f =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+                f._a_P_Jam = f._a_P_VamMablagh = 1200000;
+                f._a_P_CurrentDarsad = 2.5;
+                f._a_P_CurrentTedadGhest = 3;
+                Call(f, "_o_btnCalc_Click", f, EventArgs.Empty);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal(3, (int)Scalar("SELECT COUNT(*) FROM VAM WHERE vam_no=@p0 AND vam_darsad=2.5", vamNo));
+        }
+
         [Fact]
         public void RateEntryTakesTheLastAndTheTypedRate()
         {

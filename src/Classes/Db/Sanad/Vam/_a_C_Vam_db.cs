@@ -55,7 +55,7 @@ namespace Telbelio.Classes.Db.Sanad.Vam
         public void _a_G_Insert(string VamType, double VamNo, string KolNo, string KolOnv, int ShoSanad, double Jam, double Darsad, double VamJam, string Sharh, string Date, int TedadGhest, string DateGhest, double MablaghGhest, string us_id)
         {
             _o_cmd = new PUB.DB._a_C_mydb();
-            string Sql = @"INSERT INTO VAM    (vam_type,vam_no,kol_no,kol_onv,sho_sanad,jam,vam_darsad,vam_jam,vam_sharh,vam_date,ghest_tedad,ghest_date,ghest_jam ) VALUES    ('" + _a_G_SqlText(VamType) + "', " + VamNo + " ,'" + _a_G_SqlText(KolNo) + "','" + _a_G_SqlText(KolOnv) + "', " + ShoSanad + " , " + Jam + " , " + Darsad + " , " + VamJam + " ,'" + _a_G_SqlText(Sharh) + "','" + _a_G_SqlText(Date) + "', " + TedadGhest + " ,'" + _a_G_SqlText(DateGhest) + "', " + MablaghGhest + " )";
+            string Sql = @"INSERT INTO VAM    (vam_type,vam_no,kol_no,kol_onv,sho_sanad,jam,vam_darsad,vam_jam,vam_sharh,vam_date,ghest_tedad,ghest_date,ghest_jam ) VALUES    ('" + _a_G_SqlText(VamType) + "', " + VamNo + " ,'" + _a_G_SqlText(KolNo) + "','" + _a_G_SqlText(KolOnv) + "', " + ShoSanad + " , " + Jam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + Darsad.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + VamJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,'" + _a_G_SqlText(Sharh) + "','" + _a_G_SqlText(Date) + "', " + TedadGhest + " ,'" + _a_G_SqlText(DateGhest) + "', " + MablaghGhest.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )";
             _o_cmd._a_G_Trans(Sql);
             _o_cmd._a_G_Close();
             string Sharh1 = "";

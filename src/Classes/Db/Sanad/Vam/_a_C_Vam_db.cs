@@ -208,13 +208,12 @@ namespace Telbelio.Classes.Db.Sanad.Vam
                 myTable.Rows.Add(myRow);
                 BedNow = bed;
 
-                // x is raised only when the debtor has instalments, so for a debtor with none it
-                // still points at the previous row.
+                // x follows the row just added, so a debtor with no instalments has its own row
+                // removed below.
                 y = 4;
                 ListGhest.Clear();
                 _a_G_VamAllKolNo(Hesabno, ListGhest);
-                if (ListGhest.Rows.Count > 0)
-                    x++;
+                x++;
                 // Walks the instalments from the latest due date backwards and consumes the
                 // balance. For example, with a balance of 25000 and instalments of 10000 each, the
                 // amounts are 10000, 10000 and 5000, and then the loop stops.

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telbelio.Forms.Admin.Utils;
 using Telbelio.Tests.Invoices;
+using Telbelio.Tests.Titles;
 using Xunit;
 using static Telbelio.Tests.Admin.UsersTests;
 
@@ -11,7 +12,8 @@ namespace Telbelio.Tests.Admin
     [Collection(ProgramCollection.Name)]
     public class UtilsTests
     {
-        public UtilsTests(ProgramFixture p) { Screen(); }
+        readonly ProgramFixture _p;
+        public UtilsTests(ProgramFixture p) { _p = p; Screen(); }
 
         /// <summary>The main window's calculator: an expression and Enter, and an expression it cannot read.</summary>
         [Fact]
@@ -47,6 +49,16 @@ namespace Telbelio.Tests.Admin
                 t.Stop();
             });
             Assert.Equal(24, keys);
+        }
+
+        /// <summary>The upgrade run again, as the next version's first login runs it: a jewel's invoice line stored before lines had a serial_code gets the jewel's.</summary>
+        [Fact]
+        public void UpgradeGivesAnOldJewelLineItsSerialCode()
+        {
+            TransferTests.Scalar(_p, "INSERT INTO JFACTOR (jew_code, sharh_kala, vaziat) VALUES ('UPG151', N'انگشتر ارتقا', N'موجود')");
+            TransferTests.Scalar(_p, "INSERT INTO FACTOR (sho_sanad, kol_no, date_sanad, jew_code, noe_factor) VALUES (615101, '230151', '1404/01/05', 'UPG151', N'خرید')");
+            Ui.Run(() => new FrProgressUpgrade { _a_P_isCreateFile = false, _a_P_Version = Telbelio.Forms.Admin.Login.FrLogin.myVersion }.ShowDialog());
+            Assert.Equal(TransferTests.Scalar(_p, "SELECT serial_code FROM JFACTOR WHERE jew_code='UPG151'"), TransferTests.Scalar(_p, "SELECT serial_code FROM FACTOR WHERE jew_code='UPG151'"));
         }
     }
 }

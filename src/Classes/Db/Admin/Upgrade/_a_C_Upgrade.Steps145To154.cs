@@ -189,9 +189,9 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
 
             try
             {
-                // The check counts JFACTOR rows, not FACTOR rows. The copy below runs only while
-                // some JFACTOR row still has a null serial_code.
-                _a_L_val = Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT COUNT(*) FROM JFACTOR WHERE serial_code is null ").Trim());
+                // The copy below runs only while some FACTOR row with a jewel code still has a
+                // null serial_code.
+                _a_L_val = Convert.ToDouble(_o_cmd._a_G_selectMax("SELECT COUNT(*) FROM FACTOR WHERE serial_code is null AND RTRIM(jew_code)!='' ").Trim());
             }
             catch
             {

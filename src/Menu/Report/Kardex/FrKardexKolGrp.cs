@@ -1238,12 +1238,13 @@ namespace Telbelio.Menu.Report.Kardex
 			double sumVaznSeke750 = 0.0;
 			double sumSekeTedad = 0.0;
 			// Each coin's wage is its price on the end date less the worth of its gold at that date's
-			// MESGHAL17 price, as on the stock card (FrKardexKol).
-			double ojrat150 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatEMAM(this._a_P_Date2) - new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna * 8.133, FrParameters._isNotRounding, false);
-			double ojrat151 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatAZADI(this._a_P_Date2) - new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna * 8.133, FrParameters._isNotRounding, false);
-			double ojrat152 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatNIM(this._a_P_Date2) - new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna * 4.066, FrParameters._isNotRounding, false);
-			double ojrat153 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatROB(this._a_P_Date2) - new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna * 2.033, FrParameters._isNotRounding, false);
-			double ojrat157 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatGERAMI(this._a_P_Date2) - new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna * 1.01, FrParameters._isNotRounding, false);
+			// MESGHAL17 price, as on the stock card (FrKardexKol). That price is read once for all five.
+			double goldPerGram = new _a_C_Ghimat_db()._a_G_getLastGhimatMESGHAL17(this._a_P_Date2) * FrParameters._ayarMabna / 705d / 4.6083 * 900d / FrParameters._ayarMabna;
+			double ojrat150 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatEMAM(this._a_P_Date2) - goldPerGram * 8.133, FrParameters._isNotRounding, false);
+			double ojrat151 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatAZADI(this._a_P_Date2) - goldPerGram * 8.133, FrParameters._isNotRounding, false);
+			double ojrat152 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatNIM(this._a_P_Date2) - goldPerGram * 4.066, FrParameters._isNotRounding, false);
+			double ojrat153 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatROB(this._a_P_Date2) - goldPerGram * 2.033, FrParameters._isNotRounding, false);
+			double ojrat157 = new WelriBex.AriaFormat()._a_G_RoundMablagh(new _a_C_Ghimat_db()._a_G_getLastGhimatGERAMI(this._a_P_Date2) - goldPerGram * 1.01, FrParameters._isNotRounding, false);
 			double sumOjratSeke = 0.0;
 			// Each group sum returns a two-item array: [0] is the plain weight and [1] is the
 			// weight at the base purity, for the group key given.

@@ -118,11 +118,10 @@ namespace Telbelio.Utils.Camera
             {
                 System.IO.Directory.CreateDirectory(Program.MyServerPicSanadAddress + "\\" + _a_P_CurrentDestination);
             }
-            // The name is built again from the clock, so it can differ from the temporary file's
-            // name. File.Copy throws if this file already exists.
-            filPathName = Program.MyServerPicSanadAddress + "\\" + _a_P_CurrentDestination + "\\" +
-                new WelriBex.AriaDate().DateMbeShPressDate(DateTime.Now, 5) + "_" + new WelriBex.AriaDate()._a_g_GetTimeNowPress() + ".JPG";
-            System.IO.File.Copy(tmpPathName, filPathName);
+            // The photo keeps the temporary file's name; a photo taken in the same second replaces
+            // the earlier one, as a picture added from a file does.
+            filPathName = Program.MyServerPicSanadAddress + "\\" + _a_P_CurrentDestination + "\\" + tmpPathName;
+            System.IO.File.Copy(tmpPathName, filPathName, true);
             System.IO.File.Delete(tmpPathName);
             _PicFName = filPathName;
 

@@ -89,6 +89,9 @@ namespace Telbelio.Tests.Utilities
                         var t = new System.Threading.Thread(() => Call(f, "_f_setFrame", f.camera, new AForge.Video.NewFrameEventArgs(new Bitmap(32, 24))));
                         t.Start(); t.Join();
                         Application.DoEvents();
+                        // Two photos in one second (the name's unit): the second replaces the first.
+                        while (DateTime.Now.Millisecond > 100) System.Threading.Thread.Sleep(5);
+                        Call(f, "_o_btnTakePhoto_Click");
                         Call(f, "_o_btnTakePhoto_Click");
                     });
                 });

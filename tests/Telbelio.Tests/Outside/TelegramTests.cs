@@ -154,6 +154,10 @@ namespace Telbelio.Tests.Outside
             string r = "OK";
             Assert.False(new _a_C_tELEGRAM()._a_G_SEND_MSG_TEXT("123", "متن", "tok-tele", ref r, "s"));
             Assert.Equal("ورودی اشتباه است", r);
+            // A report's file gone before the send: its read error, not the bot's refusal of an empty file.
+            string gone = Path.Combine(Path.GetTempPath(), "TELE_840501_gone.pdf");
+            Assert.False(new _a_C_tELEGRAM()._a_G_SEND_MSG("09120000000", "ف840501", gone, "tok-tele", ref r, "s"));
+            Assert.Contains("TELE_840501_gone.pdf", r);
             _bot.Dispose();
             Assert.False(new _a_C_tELEGRAM()._a_G_SEND_MSG_TEXT("09120000000", "متن", "tok-tele", ref r, "s"));
             Assert.Equal("اشکالی در برقراری ارتباط با سرور وجود دارد", r);

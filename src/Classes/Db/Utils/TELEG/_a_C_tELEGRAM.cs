@@ -20,9 +20,10 @@ namespace Telbelio.Classes.Db.Utils.TELEG
                             FILECONTENT = Convert.ToBase64String(bytes);
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            FILECONTENT = null;
+                            RESULT = ex.Message;
+                            return false;
                         }
 
             var httpWebRequestM = (HttpWebRequest)WebRequest.Create("https://messenger-bot.example/api/v1/user/app/upload");

@@ -104,6 +104,11 @@ namespace Telbelio.Utils.Camera
             // وقتی کاربر روی دکمه گرفتن عکس کلیک می کند فایلی جدید ایجاد شود و عکس درون آن ذخیره شود
             string tmpPathName = "";
             string filPathName = "";
+            if (_o_Pic.Image == null)
+            {
+                MessageBox.Show("Camera Is Not Runing", "Error Webcam");
+                return;
+            }
             saveFileDialog1.InitialDirectory = Program.MyServerPicSanadAddress + "\\" + _a_P_CurrentDestination;
             saveFileDialog1.Filter = "JPeg Image|*.jpg|Png Image|*.png";
             saveFileDialog1.FileName = new WelriBex.AriaDate().DateMbeShPressDate(DateTime.Now, 5) + "_" + new WelriBex.AriaDate()._a_g_GetTimeNowPress() + ".JPG";

@@ -64,6 +64,7 @@ namespace Telbelio.Tests.Utilities
                 {
                     Assert.Equal(0, Field<ComboBox>(f, "_o_cmbListDevices").Items.Count);
                     Call(f, "_o_btnStart_Click");
+                    Call(f, "_o_btnTakePhoto_Click"); // no frame came: told, as Stop tells
                 });
                 Ui.WithForm(new FrServices(), f => Call(f, "_o_btnCancel_Click"));
             });

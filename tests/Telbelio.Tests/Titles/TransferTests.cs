@@ -55,7 +55,7 @@ namespace Telbelio.Tests.Titles
         {
             Account(kol, "مشتری حواله");
             Account(taraf, "طرف حواله");
-            int rows = 0; double edited = 0;
+            int rows = 0; double edited = 0, cost = -1;
             Ui.Run(() => Ui.WithForm(make(), f =>
             {
                 f.GetType().GetProperty("_a_P_Taraf").SetValue(f, taraf);
@@ -76,10 +76,12 @@ namespace Telbelio.Tests.Titles
                 OnDialog("FrHavalePop", p => { p.GetType().GetProperty("_a_P_Meghdar").SetValue(p, 7.0); Call(p, "_o_btnSabt_Click", null, EventArgs.Empty); });
                 Call(f, "_o_btnEdit_Click", null, EventArgs.Empty);
                 edited = Convert.ToDouble(Scalar(_p, "SELECT havale_meghdar FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
+                cost = Convert.ToDouble(Scalar(_p, "SELECT havale_hazine_jam FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
                 pick();
                 Call(f, "_o_btnDel_Click", null, EventArgs.Empty);
             }));
             Assert.Equal(7.0, edited);
+            Assert.Equal(0.0, cost); // the row's cost stays as recorded, not its type code
             Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "'"));
         }
 

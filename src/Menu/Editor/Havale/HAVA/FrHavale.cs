@@ -286,9 +286,9 @@ public class FrHavale : Form
 
     /// <summary>
     /// Grid column indexes follow the order of Columns.AddRange: 0 havale_no, 1 kh_fr, 2–14 the
-    /// purchase side, 15–27 the sale side. Inserting or moving a column there shifts every getter
-    /// in this block. A missing row, null cell or failed conversion yields the sentinel: "-1" for
-    /// codes, "" for text, 0 for amounts.
+    /// purchase side, 15–27 the sale side, 28–29 the purchase side's cost rate and total (hidden).
+    /// Inserting or moving a column there shifts every getter in this block. A missing row, null
+    /// cell or failed conversion yields the sentinel: "-1" for codes, "" for text, 0 for amounts.
     /// </summary>
     public string _a_P_CurrentID
     {
@@ -551,10 +551,10 @@ public class FrHavale : Form
         {
             try
             {
-                if (_o_grid[10, _o_grid._a_P_CurrentRow].Value != null)
+                if (_o_grid[28, _o_grid._a_P_CurrentRow].Value != null)
                     try
                     {
-                        return Convert.ToDouble(_o_grid[10, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
+                        return Convert.ToDouble(_o_grid[28, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
                     }
                     catch
                     {
@@ -576,10 +576,10 @@ public class FrHavale : Form
         {
             try
             {
-                if (_o_grid[11, _o_grid._a_P_CurrentRow].Value != null)
+                if (_o_grid[29, _o_grid._a_P_CurrentRow].Value != null)
                     try
                     {
-                        return Convert.ToDouble(_o_grid[11, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
+                        return Convert.ToDouble(_o_grid[29, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
                     }
                     catch
                     {
@@ -2876,6 +2876,8 @@ public class FrHavale : Form
         havale_shomare_FR = new DataGridViewTextBoxColumn();
         sanad_no_FR = new DataGridViewTextBoxColumn();
         havale_date_FR = new DataGridViewTextBoxColumn();
+        havale_hazine_fee_KH = new DataGridViewTextBoxColumn();
+        havale_hazine_jam_KH = new DataGridViewTextBoxColumn();
         _o_lblDate = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
         _o_lblTaraf = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
         _o_lblNerkh = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
@@ -3354,7 +3356,8 @@ public class FrHavale : Form
             havale_kala_sharh_KH, havale_sharh_KH, havale_meghdar_KH, havale_fee_KH, havale_jam_KH, havale_noe_KH,
             havale_code_noe_KH, havale_shomare_KH, sanad_no_KH, havale_date_KH, havale_kol_no_FR, havale_kol_onv_FR,
             havale_code_kala_FR, havale_kala_sharh_FR, havale_sharh_FR, havale_meghdar_FR, havale_fee_FR, havale_jam_FR,
-            havale_noe_FR, havale_code_noe_FR, havale_shomare_FR, sanad_no_FR, havale_date_FR);
+            havale_noe_FR, havale_code_noe_FR, havale_shomare_FR, sanad_no_FR, havale_date_FR, havale_hazine_fee_KH,
+            havale_hazine_jam_KH);
         dataGridViewCellStyle56.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle56.BackColor = SystemColors.Window;
         dataGridViewCellStyle56.Font = new Font("Tahoma", 14F);
@@ -3660,6 +3663,18 @@ public class FrHavale : Form
         havale_date_FR.Visible = false;
         havale_date_FR.Width = 20;
         //
+        // havale_hazine_fee_KH
+        //
+        havale_hazine_fee_KH.DataPropertyName = "havale_hazine_fee_KH";
+        havale_hazine_fee_KH.Name = "havale_hazine_fee_KH";
+        havale_hazine_fee_KH.Visible = false;
+        //
+        // havale_hazine_jam_KH
+        //
+        havale_hazine_jam_KH.DataPropertyName = "havale_hazine_jam_KH";
+        havale_hazine_jam_KH.Name = "havale_hazine_jam_KH";
+        havale_hazine_jam_KH.Visible = false;
+        //
         // _o_lblDate
         //
         _o_lblDate.AutoSize = true;
@@ -3828,6 +3843,8 @@ public class FrHavale : Form
     private DataGridViewTextBoxColumn havale_shomare_FR;
     private DataGridViewTextBoxColumn sanad_no_FR;
     private DataGridViewTextBoxColumn havale_date_FR;
+    private DataGridViewTextBoxColumn havale_hazine_fee_KH;
+    private DataGridViewTextBoxColumn havale_hazine_jam_KH;
 
     #region Event
 

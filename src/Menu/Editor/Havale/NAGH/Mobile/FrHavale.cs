@@ -101,6 +101,8 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
         internal System.Windows.Forms.DataGridViewTextBoxColumn havale_shomare_FR;
         internal System.Windows.Forms.DataGridViewTextBoxColumn sanad_no_FR;
         internal System.Windows.Forms.DataGridViewTextBoxColumn havale_date_FR;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn havale_hazine_fee_KH;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn havale_hazine_jam_KH;
         internal Telbelio.Classes.PUB.CTRL._a_C_Lbl _o_lblDate;
         internal Telbelio.Classes.PUB.CTRL._a_C_Lbl _o_lblTaraf;
         internal Telbelio.Classes.PUB.CTRL._a_C_Lbl _o_lblNerkh;
@@ -543,11 +545,11 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
             {
                 try
                 {
-                    if (_o_grid[10, _o_grid._a_P_CurrentRow].Value != null)
+                    if (_o_grid[28, _o_grid._a_P_CurrentRow].Value != null)
                     {
                         try
                         {
-                            return Convert.ToDouble(_o_grid[10, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
+                            return Convert.ToDouble(_o_grid[28, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
                         }
                         catch
                         {
@@ -569,11 +571,11 @@ namespace Telbelio.Menu.Editor.Havale.NAGH.Mobile
             {
                 try
                 {
-                    if (_o_grid[11, _o_grid._a_P_CurrentRow].Value != null)
+                    if (_o_grid[29, _o_grid._a_P_CurrentRow].Value != null)
                     {
                         try
                         {
-                            return Convert.ToDouble(_o_grid[11, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
+                            return Convert.ToDouble(_o_grid[29, _o_grid._a_P_CurrentRow].Value.ToString().Trim());
                         }
                         catch
                         {
@@ -2692,6 +2694,8 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
             this.havale_shomare_FR = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sanad_no_FR = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.havale_date_FR = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.havale_hazine_fee_KH = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.havale_hazine_jam_KH = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this._o_lblDate = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
             this._o_lblTaraf = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
             this._o_lblNerkh = new Telbelio.Classes.PUB.CTRL._a_C_Lbl();
@@ -3197,7 +3201,9 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
             this.havale_code_noe_FR,
             this.havale_shomare_FR,
             this.sanad_no_FR,
-            this.havale_date_FR});
+            this.havale_date_FR,
+            this.havale_hazine_fee_KH,
+            this.havale_hazine_jam_KH});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -3498,6 +3504,18 @@ _o_TxTCodeTaraf._a_G_SetCtrl(Program.arz, Program.tool);
             this.havale_date_FR.ReadOnly = true;
             this.havale_date_FR.Visible = false;
             this.havale_date_FR.Width = 20;
+            // 
+            // havale_hazine_fee_KH
+            // 
+            this.havale_hazine_fee_KH.DataPropertyName = "havale_hazine_fee_KH";
+            this.havale_hazine_fee_KH.Name = "havale_hazine_fee_KH";
+            this.havale_hazine_fee_KH.Visible = false;
+            // 
+            // havale_hazine_jam_KH
+            // 
+            this.havale_hazine_jam_KH.DataPropertyName = "havale_hazine_jam_KH";
+            this.havale_hazine_jam_KH.Name = "havale_hazine_jam_KH";
+            this.havale_hazine_jam_KH.Visible = false;
             // 
             // _o_lblDate
             // 

@@ -644,7 +644,7 @@ namespace Telbelio.Classes.Db.Sanad.Havale
                 "FROM vTasvieh WHERE  " +
                 "(((hDate1='" + _a_G_SqlText(Date1) + "' OR hDate2='" + _a_G_SqlText(Date1) + "') OR (hDate1<'" + _a_G_SqlText(Date1) + "' AND  hDate2>'" + _a_G_SqlText(Date1) + "' )) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "') " +
                 "  OR  " +
-                "       (((hDate2='" + _a_G_SqlText(Date2) + "' OR hDate2='" + _a_G_SqlText(Date2) + "') OR (hDate1<'" + _a_G_SqlText(Date2) + "' AND  hDate2>'" + _a_G_SqlText(Date2) + "' )) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "')  " +
+                "       (((hDate1='" + _a_G_SqlText(Date2) + "' OR hDate2='" + _a_G_SqlText(Date2) + "') OR (hDate1<'" + _a_G_SqlText(Date2) + "' AND  hDate2>'" + _a_G_SqlText(Date2) + "' )) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "')  " +
                 "  ";
 
             _o_cmd._a_G_selectReader(mysql, myTable);

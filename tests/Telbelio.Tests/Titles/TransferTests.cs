@@ -240,6 +240,38 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(3, Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است")));
         }
 
+        /// <summary>Another side's sale of the same product stays out of a side's settlement; a range that ends on the day a settled one starts is refused.</summary>
+        [Fact]
+        public void SettlementKeepsToItsSideAndRefusesARangeEndingOnASettledStart()
+        {
+            const string kol = "840201", other = "840202", taraf = "840203", taraf2 = "840204", d1 = "1404/08/05", d2 = "1404/08/07";
+            foreach (var c in new[] { kol, other, taraf, taraf2 }) Account(c, "تسویه طرف " + c);
+            // 3 units bought from the customer on the side, and 5 sold to another customer on another side, the same day
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                f._a_P_Date = d1; f._a_P_Taraf = taraf;
+                Set(f, "_TypeTrans", "INS");
+                Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "تسویه طرف " + kol, 3.0, 1000.0, 3000.0, 0.0, 0.0, 0, d1);
+                f._a_P_Taraf = taraf2; f._a_P_Type_KH_FR = 1;
+                Call(f, "_o_frmHavalePop__a_e_enterKey", other, "تسویه طرف " + other, 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, d1);
+            }));
+            int refused = -1;
+            Ui.Run(() =>
+            {
+                var f = FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
+                try
+                {
+                    Settle(f, taraf, d1, d2, true);
+                    Settle(f, taraf, "1404/08/01", d1, false);
+                    refused = Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است"));
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "' AND type_havale='B' AND taraf='" + taraf + "'"));
+            Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + other + "' AND type_havale='B'"));
+            Assert.Equal(1, refused);
+        }
+
         [Fact]
         public void WorkshopSendsGoldAndTheRowIsListedAndDeleted()
         {

@@ -481,13 +481,13 @@ namespace Telbelio.Tests.Invoices
             Ui.Run(() => Ui.WithForm(v, f =>
             {
                 f._a_P_Jam = f._a_P_VamMablagh = 1200000;
-                f._a_P_CurrentDarsad = 2;
+                f._a_P_CurrentDarsad = 12; // a percentage of 10 or more
                 f._a_P_CurrentTedadGhest = 3;
                 Call(f, "_o_btnCalc_Click", f, EventArgs.Empty);
                 Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
             }));
             Assert.True(jamVam > 1200000);
-            Assert.Equal(3, (int)Scalar("SELECT COUNT(*) FROM VAM WHERE vam_no=@p0 AND kol_no='660671'", vamNo));
+            Assert.Equal(3, (int)Scalar("SELECT COUNT(*) FROM VAM WHERE vam_no=@p0 AND kol_no='660671' AND vam_darsad=12", vamNo));
         }
 
         /// <summary>A loan at 2.5 percent saved on a Persian-culture machine (decimal separator "/").</summary>

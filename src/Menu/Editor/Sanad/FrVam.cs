@@ -191,7 +191,7 @@ namespace Telbelio.Menu.Editor.Sanad
 
         /// <summary>
         /// The instalments must add up to the loan total; the fee percent must fit VAM's
-        /// vam_darsad (under 10).
+        /// vam_darsad (under 1000).
         /// </summary>
         private void _o_btnSabt_Click(object sender, EventArgs e)
         {
@@ -201,9 +201,9 @@ namespace Telbelio.Menu.Editor.Sanad
                 _f_Msg("مبلغ و تعداد اقساط را وارد نمایید");
                 return;
             }
-            if (_a_P_CurrentDarsad < 0 || _a_P_CurrentDarsad >= 10)
+            if (_a_P_CurrentDarsad < 0 || _a_P_CurrentDarsad >= 1000)
             {
-                _f_Msg("درصد کارمزد باید کمتر از 10 باشد");
+                _f_Msg("درصد کارمزد باید کمتر از 1000 باشد");
                 _o_TxTDarsad.Focus();
                 return;
             }

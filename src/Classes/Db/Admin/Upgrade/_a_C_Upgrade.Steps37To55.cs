@@ -228,7 +228,7 @@ namespace Telbelio.Classes.Db.Admin.Upgrade
             string _ls_cmd;
 
 		    _o_cmd = new _a_C_mydb();
-                _ls_cmd = "CREATE TABLE [dbo].[VAM]( [ghest_no] [numeric](18, 0) IDENTITY(1,1) NOT NULL, [vam_type] [nvarchar](10) NULL, [vam_no] [numeric](18, 0) NULL, [kol_no] [nchar](6) NULL, [kol_onv] [nvarchar](50) NULL, [sho_sanad] [numeric](6, 0) NULL, [jam] [numeric](18, 3) NULL, [vam_darsad] [numeric](3, 2) NULL, [vam_jam] [numeric](18, 3) NULL, [vam_sharh] [nvarchar](100) NULL, [vam_date] [nchar](10) NULL, [ghest_tedad] [numeric](3, 0) NULL, [ghest_date] [nchar](10) NULL, [ghest_jam] [numeric](18, 3) NULL, CONSTRAINT [PK_VAM] PRIMARY KEY CLUSTERED ( [ghest_no] ASC )WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY] ) ON [PRIMARY]";
+                _ls_cmd = "CREATE TABLE [dbo].[VAM]( [ghest_no] [numeric](18, 0) IDENTITY(1,1) NOT NULL, [vam_type] [nvarchar](10) NULL, [vam_no] [numeric](18, 0) NULL, [kol_no] [nchar](6) NULL, [kol_onv] [nvarchar](50) NULL, [sho_sanad] [numeric](6, 0) NULL, [jam] [numeric](18, 3) NULL, [vam_darsad] [numeric](5, 2) NULL, [vam_jam] [numeric](18, 3) NULL, [vam_sharh] [nvarchar](100) NULL, [vam_date] [nchar](10) NULL, [ghest_tedad] [numeric](3, 0) NULL, [ghest_date] [nchar](10) NULL, [ghest_jam] [numeric](18, 3) NULL, CONSTRAINT [PK_VAM] PRIMARY KEY CLUSTERED ( [ghest_no] ASC )WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY] ) ON [PRIMARY]";
 
              
                 try

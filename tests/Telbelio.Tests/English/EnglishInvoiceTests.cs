@@ -196,6 +196,44 @@ namespace Telbelio.Tests.English
             Assert.Equal(0, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0", sanad) + (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", sanad));
         }
 
+        /// <summary>A cheque line (item 101) with status <paramref name="status"/> as En FrRizFactor hands it on.</summary>
+        static void Cheque(FrFactor f, int sanad, string kind, string chek, string status, double amount) =>
+            Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, kind, "101", "Cheque", "110001", "", chek, status, "Melli", "", "Central", "1234", "1405/01/01",
+                1d, 0d, 0d, 0d, 0d, 0d, 0d, amount, 0d, 0d, "", 0d, 0, "", "", "", false, 0d, "ريال", "", "");
+
+        /// <summary>An invoice of kind <paramref name="kind"/> to 840301 holding the cheque lines <paramref name="lines"/> adds.</summary>
+        static int ChequeInvoice(string kind, Action<FrFactor, int> lines)
+        {
+            int sanad = 0;
+            EnglishMainTests.InEnglish(() => Ui.WithForm(NewFactor(), f =>
+            {
+                sanad = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = kind;
+                f._a_P_Date = "1404/06/01";
+                Call(f, "_o_TxTDate_Leave", f, EventArgs.Empty);
+                f._a_P_KolNo = "840301";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                lines(f, sanad);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            return sanad;
+        }
+
+        /// <summary>A receipt of two cheques, the second then given out on a payment: Shift+Delete on the receipt is refused
+        /// for the second cheque's later movement, and the first cheque keeps its record too.</summary>
+        [Fact]
+        public void EnglishInvoiceDeleteRefusedForAChequeKeepsEveryCheque()
+        {
+            new Classes.Db.Onvan.Hesab._a_C_OnvJoz_db()._a_G_Insert("840301", "Cheque customer", "1");
+            int receipt = ChequeInvoice("0", (f, s) => { Cheque(f, s, "دریافت", "CHK840301", "دریافت", 1000000); Cheque(f, s, "دریافت", "CHK840302", "دریافت", 2000000); });
+            ChequeInvoice("1", (f, s) => Cheque(f, s, "پرداخت", "CHK840302", "خرج", 2000000));
+            OnInvoice(receipt, f => Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Shift | Keys.Delete)));
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Error Deleting,Your Cheque No Have Some Turnover"));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM CHEQUES WHERE sho_chek='CHK840301' AND sho_sanad=@p0", receipt));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM CHEKS WHERE sho_chek='CHK840301'"));
+        }
+
         /// <summary>Space on one of two lines marks it returned; Ctrl+Space then turns each line's own mark over.</summary>
         [Fact]
         public void EnglishCtrlSpaceTurnsEachLinesReturnMarkOver()

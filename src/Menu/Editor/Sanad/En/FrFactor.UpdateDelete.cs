@@ -297,9 +297,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
              _lastTrans = "DEL";
         }
         /// <summary>
-        /// Deletes the whole invoice. It first checks every row and deletes each row's cheque
-        /// record, then, only if no sold barcode blocks the delete, releases or removes the stock
-        /// and deletes the invoice rows.
+        /// Deletes the whole invoice. It first checks every row, then, only if no sold barcode or
+        /// cheque with later movements blocks the delete, deletes each row's cheque record,
+        /// releases or removes the stock and deletes the invoice rows.
         /// </summary>
         private void _f_DEL_FACTOR()
         {
@@ -332,6 +332,8 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
             String _bank_title = "";
             String _shobe = "";
+            // Its first round only checks; cheques are deleted in its second round.
+            for (int pass = 0; pass < 2 && forosh; pass++, _o_ds = new Classes.Public.Db.DataSet())
             for (int i = 0; i < _o_grid._a_P_DataKey.Rows.Count; i++)
             {
                 codeJew = new Classes.Db.Sanad.Factor._a_C_Factor_db()._a_G_GetJewCode(Convert.ToDouble(_o_grid._a_P_DataKey.Rows[i][0].ToString().Trim()));
@@ -361,12 +363,12 @@ namespace Telbelio.Menu.Editor.Sanad.En
 
                 if (radif == "101" || radif == "102")
                 {
-                    // Cheque records are deleted inside this first loop, before the forosh check.
-                    // If the delete is refused later, cheques already processed stay deleted. A
-                    // cheque with later movements returns at once and leaves the earlier rows'
-                    // cheques deleted.
+                    // Cheque records are deleted only in the second round, once every row has
+                    // passed the sold check and no cheque with later movements has stopped the
+                    // delete.
                     if (new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_isChekStatusLastStatus(new Classes.Db.Cheks.Cheques._a_C_Cheques_db()._a_G_getChekFactor(id), id))
                     {
+                        if (pass == 0) continue;
                         int cheque = -1;
                         if (radif == "101")
                             cheque = 0;

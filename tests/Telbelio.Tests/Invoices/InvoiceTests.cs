@@ -335,6 +335,37 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(0d, Convert.ToDouble(Scalar("SELECT SUM(CASE WHEN flag=0 THEN bedbesnag ELSE -bedbesnag END) FROM MOEIN WHERE sho_sanad=@p0 AND kol_no='660631'", s)));
         }
 
+        /// <summary>Ctrl+Shift+Delete on a receipt's cheque line shows the cheque's history; No keeps the line and its ledger lines.</summary>
+        [Fact]
+        public void ChequeLineStaysWhenItsHistoryIsAnsweredNo()
+        {
+            new _a_C_OnvJoz_db()._a_G_Insert("840311", "مشتری چک", "1");
+            int s = 0;
+            Ui.Run(() => Ui.WithForm(NewFactor(false), f =>
+            {
+                s = f._a_P_CurrentSanad;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                f._a_P_NoeSanad = "0";
+                f._a_P_KolNo = "840311";
+                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                Payment(f, s, "101", "110001", "CHK840311", 2000000);
+                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+            }));
+            int moein = (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", s);
+            Ui.Run(() => Ui.WithForm(NewFactor(false), f =>
+            {
+                f._a_P_CurrentSanad = s;
+                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                var g = (DataGridView)f.GetType().GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value).Trim() == "101").Cells[0];
+                Ui.Answer = "No";
+                Call(f, "_o_grid_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.Shift | Keys.Delete));
+            }));
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR WHERE sho_sanad=@p0 AND code_kala='101'", s));
+            Assert.NotEqual(0, moein);
+            Assert.Equal(moein, (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", s));
+        }
+
         [Fact]
         public void InvoiceIsPrinted()
         {

@@ -407,11 +407,12 @@ namespace Telbelio.Menu.Editor.Sanad
                 else if (e.Control && e.Shift && e.KeyCode == Keys.Delete)
                 {
                     // Ctrl+Shift+Delete first shows the cheque history for the current cheque
-                    // number.
+                    // number; only Yes goes on to the delete.
                     String _a_w_data = new _a_C_Cheques_db()._a_G_GetChekGardesh(_a_P_CurrentShoChek);
                     string res = new MsgBox().ShowMessage(this.Handle.ToInt32(), _a_w_data, "  لیست گزارش", "بلی", "خیر", "صرف نظر", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign).ToString();
-                    if (res == "Yes")
+                    if (res != "Yes")
                     {
+                        return;
                     }
                     // Deletion goes ahead only for product codes 101 and 102, and only when
                     // _isTrans is set.

@@ -467,8 +467,9 @@ namespace Telbelio.Menu.Editor.Sanad.En
                             break;
                     }
                 }
-                catch
+                catch (Exception _f_Exception)
                 {
+                    MessageBox.Show(_f_Exception.Message);
                 }
             }
         }

@@ -434,6 +434,36 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal(2 * single, pair);
         }
 
+        /// <summary>With the fee on the raw weight, a piece of 833 scanned after one of 750 is priced at the online 20 carat rate,
+        /// the one before at the 18 carat rate.</summary>
+        [Fact]
+        public void PriceByBarcodeTakesTheRateOfTheScannedPiecesPurity()
+        {
+            string g18 = Jewel("840321", "840321", 900000), g20 = Telbelio.Menu.Utils.FrParameters._jewCode.Trim() + "840322";
+            new _a_C_JFactor_db()._a_G_InsertKharid(g20, "840322", "انگشتر 840322", 2, 833, 2, "", "", "موجود", 0, "", "1404/01/01", "660602", "", 0, 0, 0, 900000,
+                1, 0, 0, 0, 0, "ريال", "ريال", 0, "660602", "", "", "1");
+            double rate18 = 0, rate20 = 0;
+            string url = Program.NerkhUrlApi;
+            bool feeDarVazn = Telbelio.Menu.Utils.FrParameters._feeDarVazn;
+            using (var prices = new Utilities.StandIn("PriceService"))
+                try
+                {
+                    prices.Post("set", "gram18=10000000&gram20=12000000");
+                    Program.NerkhUrlApi = prices.Url + "prices";
+                    Telbelio.Menu.Utils.FrParameters._feeDarVazn = true;
+                    Ui.Run(() => Ui.WithForm(new FrViewBarcode { _a_P_TypeForm = false, _a_P_id = "1" }, f =>
+                    {
+                        f._a_P_JewCode = g18;
+                        rate18 = f._a_P_NerkhTala;
+                        f._a_P_JewCode = g20;
+                        rate20 = f._a_P_NerkhTala;
+                    }));
+                }
+                finally { Program.NerkhUrlApi = url; Telbelio.Menu.Utils.FrParameters._feeDarVazn = feeDarVazn; }
+            Assert.Equal(10000000d, rate18);
+            Assert.Equal(12000000d, rate20);
+        }
+
         [Fact]
         public void BarcodeLabelsArePrinted()
         {

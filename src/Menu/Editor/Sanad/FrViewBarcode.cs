@@ -671,7 +671,9 @@ namespace Telbelio.Menu.Editor.Sanad
             double jamArzesh = 0;
             double jamJam = 0;
             //!نرخ داخل سامانه
-            if (_a_P_Ayar == 833 && FrParameters._feeDarVazn)
+            // The rate follows the scanned piece's own purity; the purity box still shows the
+            // previous piece's until the rows below are read.
+            if (new _a_C_JFactor_db()._a_G_ListAllJFactor(this._a_P_JewCode).Select("ayar = 833").Length > 0 && FrParameters._feeDarVazn)
             {
                 // Any fetch or parse failure sets the rate to 0. That 0 then becomes the starting
                 // fee passed to the pricing call below.

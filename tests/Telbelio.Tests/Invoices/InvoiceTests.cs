@@ -165,6 +165,42 @@ namespace Telbelio.Tests.Invoices
             Assert.Equal("6615", typed);
         }
 
+        /// <summary>The line window's weighing list (FrBFactorList, reader mode, as FrRizFactor opens it) for an item of another barcode
+        /// type: a weight typed by hand a key at a time, then the box left, is recorded once and whole.</summary>
+        [Fact]
+        public void HandTypedWeightIsRecordedWhole()
+        {
+            Ui.Run(() =>
+            {
+                var b = new FrBFactorList { _a_P_TypeBarcode = 3, _a_P_RowIndex = 1, _a_P_ShoSanad = 840341, _a_P_KolNo = "840341", _a_P_KolOnv = "مشتری وزن",
+                    _a_P_CodeKala = "840341", _a_P_NameKala = "کالا وزن", _a_P_Date = "1404/06/01", _a_P_Time = "10:00:00", _a_P_id = "1", _a_P_TypeForm = false };
+                b._a_P_NoeSanadIndex = 2;
+                b._a_P_TypeTransaction = "INS";
+                b._a_G_SetStatusCtrl("2");
+                b._a_e_ins += (c, n, t, v, sg, k) => { };
+                Ui.OnShown<FrBFactorList>(f =>
+                {
+                    var box = (TextBox)f.GetType().GetField("_o_TxTBarcode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    box.Focus();
+                    int typed = 0;
+                    // a key every 400 ms, as a hand types; then the grid clicked and the window closed
+                    var keys = new Timer { Interval = 400 };
+                    keys.Tick += (o, e) =>
+                    {
+                        if (typed < 4) { Type(box, "12.5".Substring(typed++, 1)); return; }
+                        keys.Stop();
+                        ((Control)f.GetType().GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Focus();
+                        f.Close();
+                    };
+                    keys.Start();
+                });
+                b.ShowDialog();
+                b.Dispose();
+            });
+            Assert.Equal(1, (int)Scalar("SELECT COUNT(*) FROM FACTOR_RIZ WHERE sho_factor_riz=840341"));
+            Assert.Equal(12.5d, Convert.ToDouble(Scalar("SELECT vazn_riz FROM FACTOR_RIZ WHERE sho_factor_riz=840341")));
+        }
+
         /// <summary>A one-line sale invoice of item <paramref name="code"/> to <paramref name="kol"/>, saved as in SaleInvoiceIsRecorded.</summary>
         /// <remarks>The customer (under main account 66, beside the stock account 660603) and the item (750, on 660603, in the group of its first two digits)
         /// are made first in Frm1's account titles and goods.</remarks>

@@ -1203,9 +1203,10 @@ namespace Telbelio.Menu.Editor.Sanad
 
         private void timer2_Tick(object sender, EventArgs e)
         {
-            // Takes whatever text is in the box at the first tick after _isBarcodeOK is set. The
+            // Takes the text at the first tick after _isBarcodeOK is set once the box no longer
+            // has the focus, so a weight still being typed is not taken digit by digit. The
             // designer leaves timer2 at the default 100 ms interval.
-            if (_isBarcodeOK)
+            if (_isBarcodeOK && !_o_TxTBarcode.Focused)
                 _o_TxTBarcode_Leave(null, null);
         }
 

@@ -228,6 +228,41 @@ namespace Telbelio.Tests.Reports
             Assert.Contains("پرداخت", paid.Single(r => r.Contains(";100;")));
         }
 
+        /// <summary>An invoice of the cash box itself: its cash paid out counts against the cash received, and its cash received against the cash paid, as the lines behind the rows show.</summary>
+        [Fact]
+        public void BalanceSheetNetsTheCashBoxsOwnInvoiceAsItsLinesDo()
+        {
+            const string d = "1404/09/07";
+            Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
+            {
+                // 1,000,000 received from the buyer into the cash box, then the cash box's invoice: 400,000 paid and 150,000 received
+                Invoice(d, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 1000000d });
+                Invoice(d, "3", "100000", new object[] { "پرداخت", "10", "239211", 0d, 0d, 0d, 0d, 400000d }, new object[] { "دریافت", "10", "239211", 0d, 0d, 0d, 0d, 150000d });
+            }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            string[] sum = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
+                try
+                {
+                    f._a_P_Date1 = f._a_P_Date2 = d;
+                    Call(f, "_o_btnDisplay_Click");
+                    sum = Texts(Grid(f));
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            // cash received: the 1,000,000 less the 400,000 the cash box paid; cash paid: the 150,000 it received taken off
+            Assert.EndsWith(";600000", sum.Single(r => r.StartsWith("12;")));
+            Assert.EndsWith(";-150000", sum.Single(r => r.StartsWith("15;")));
+            var received = Rows(new Forms.Report2.Bilan.FrBilanKoli_Riz { _a_P_Row = 15, _a_P_Date1 = d, _a_P_Date2 = d, _a_P_TypeForm = false }, f => f._a_G_SetData());
+            // the lines behind the cash received: the cash box's payment taken off
+            Assert.EndsWith(";-400,000", received.Single(r => r.Contains(";پرداخت;")));
+        }
+
         [Fact]
         public void ProfitOfAnAccountAndSalesStatisticsShowTheMadePieces()
         {

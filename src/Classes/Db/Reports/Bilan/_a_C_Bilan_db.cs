@@ -879,8 +879,8 @@ namespace Telbelio.Classes.Db.Reports.Bilan
               AND(noe_factor = 'پرداخت')
     )
  AS aaa ";
-                // Cash and bank received row. Both parts sum jam positively; neither is negated.
-                // The item and account tests are the same as in detail case 15.
+                // Cash and bank received row. Receipts add and payments subtract, as in detail case
+                // 15, with the same item and account tests.
                 _L_str_SQL += @"  UNION 
  SELECT '12' 'radif','جمع دریافتی وجه نقد و بانک ' 'sharh',0 'vazn',0 'ayar',0 'vazn750',0 'karmozd',0 'darsad',0 'fee',0 'jam_karmozd',0 'jam_darsad',0 'jam_fee',ROUND(SUM(jam), 0) 'jam_sum' FROM
 (
@@ -891,7 +891,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
 
          UNION ALL 
 
-         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
+         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) * -1 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
         WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'پرداخت')
@@ -929,7 +929,7 @@ namespace Telbelio.Classes.Db.Reports.Bilan
 
          UNION ALL 
 
-         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) 'jam'
+         SELECT 0 'vazn1', 0 'vazn2', 0 'vazn11', 0 'vazn22', 0 'karmozd', 0 'darsad', SUM(jam) * -1 'jam'
         FROM(SELECT serial_factor, sho_sanad, kol_no, taraf, code_kala, noe_factor, marjoei, vazn, ayar, vazn750, karmozd 'karmozd', darsad 'darsad', jam FROM FACTOR WHERE date_sanad BETWEEN '" + Date1 + "' AND '" + Date2 + @"') as fact01
         WHERE((code_kala = '100' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')) OR(code_kala = '10' AND(SUBSTRING(kol_no, 1, 2) = '10' OR SUBSTRING(kol_no, 1, 2) = '11')))
               AND(noe_factor = 'دریافت')

@@ -236,6 +236,31 @@ namespace Telbelio.Tests.Ledgers
             Assert.Equal(new[] { "0", "300", "0" }, r.Select(x => x[0]).ToArray());
         }
 
+        /// <summary>The day's open card balances (F5 on the cash transfers, then Down on the typed name): a card settled by two
+        /// equal settlements has none left, a card settled by one of them has.</summary>
+        [Fact]
+        public void CardBalancesCountTwoEqualSettlementsOfADay()
+        {
+            const string day = "1404/10/21", name = "منبع p84";
+            foreach (var (kol, hesab, card, tiks) in new[] { ("840101", "8401011", "8401012", 2), ("840103", "8401031", "8401032", 1) })
+            {
+                var db = new Classes.Db.Sanad.Malgardani._a_C_Malgardani_db();
+                db._a_G_Insert(day, kol, name, "حساب p84", hesab, card, "بانک p84", "", "", "", "", "", "", "", "", "", "", 200000, "10", "DAR", 840101, "1");
+                db._a_G_Insert(day, kol, name, "حساب p84", hesab, card, "بانک p84", "", "", "", "", "", "", "", "", "", "", 200000, "10", "PAR", 840101, "1");
+                for (int i = 0; i < tiks; i++)
+                    db._a_G_Insert(day, kol, name, "حساب p84", hesab, card, "بانک p84", "", "", "840102", "مقصد p84", "حساب p84", hesab, card, "بانک p84", "", "", 100000, "10", "TIK", 840102, "1");
+            }
+            string[] cards = null;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalPop2 { _a_P_TypeTrans = true, _a_P_TypeCode = "10", _a_P_DAR_PAR = true, _a_P_Date = day, _a_P_ShoSanad = -1, _a_P_TypeTransMal = "TIK" }, f =>
+            {
+                f._a_P_KolOnvBes = name;
+                f.GetType().GetMethod("_o_btnAddCtrls_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                var list = f.GetType().GetField("_o_usCtrlList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                cards = Rows((DataGridView)list.GetType().GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Select(r => r[5]).Distinct().ToArray();
+            }));
+            Assert.Equal(new[] { "8401032" }, cards);
+        }
+
         [Fact]
         public void TrialBalanceBySubsidiaryAndInCurrency()
         {

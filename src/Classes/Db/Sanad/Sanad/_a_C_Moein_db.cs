@@ -416,17 +416,17 @@ namespace Telbelio.Classes.Db.Sanad.Sanad
         }
 
         /// <summary>
-        /// A weight that is empty or not an integer string returns 0, so 0 can mean either no
-        /// weight or an unreadable one.
+        /// A weight that is empty or not a number returns 0, so 0 can mean either no weight or an
+        /// unreadable one.
         /// </summary>
-        public int _a_G_getVaznPlastic(double ShoSanad)
+        public double _a_G_getVaznPlastic(double ShoSanad)
         {
             _o_cmd = new _a_C_mydb();
             string SQL = "SELECT vazn_pelastic FROM MOEIN WHERE sho_sanad=" + ShoSanad;
-            int VaznP = 0;
+            double VaznP = 0;
             try
             {
-                VaznP = Convert.ToInt32(_o_cmd._a_G_selectMax(SQL));
+                VaznP = Convert.ToDouble(_o_cmd._a_G_selectMax(SQL));
             }
             catch
             {

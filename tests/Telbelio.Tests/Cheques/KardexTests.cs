@@ -240,5 +240,33 @@ namespace Telbelio.Tests.Cheques
             var fee = Show(new Telbelio.Forms.Report2.Baresi.FrBaresiFee { _a_P_id = "1", _a_P_TypeForm = false }, f => { f._a_P_Date1 = D; f._a_P_Date2 = D; Call(f, "_o_btnDisplay_Click"); });
             Assert.Equal("5000", fee.Single(r => r.StartsWith("P9S2;")).Split(';')[12]);
         }
+
+        [Fact]
+        public void HeadCardsPrintedRightAfterTheDatesChangeCarryTheTotalsOfTheirRows()
+        {
+            string Print(Form f)
+            {
+                var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p9-prn-" + Guid.NewGuid().ToString("N"));
+                Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", dir);
+                try { Call(f, "_o_BtnPrn_Click"); } finally { Environment.SetEnvironmentVariable("STUB_PRINTER_DIR", null); }
+                return System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir).Single());
+            }
+            var prints = new System.Collections.Generic.List<string>();
+            Ui.Run(() =>
+            {
+                foreach (var f in new Form[] { Titles.TransferTests.FromMain<FrKardexKol>("toolKardex_Click"), Titles.TransferTests.FromMain<FrKardexKolGrp>("موجودیگروهبندیکالاToolStripMenuItem_Click") })
+                    try
+                    {
+                        Action<string> dates = d => { foreach (var n in new[] { "_a_P_Date1", "_a_P_Date2" }) f.GetType().GetProperty(n).SetValue(f, d); };
+                        f.GetType().GetProperty("_a_P_Code").SetValue(f, Party); dates(D); Call(f, "_o_btnDisplay_Click");
+                        // the party's day shown, then a day without movements typed in and printed at once, and printed again after Display
+                        dates("1396/03/09"); prints.Add(Print(f));
+                        Call(f, "_o_btnDisplay_Click"); prints.Add(Print(f));
+                    }
+                    finally { f.Close(); f.Dispose(); }
+            });
+            Assert.Equal(prints[1], prints[0]);
+            Assert.Equal(prints[3], prints[2]);
+        }
     }
 }

@@ -394,12 +394,15 @@ namespace Telbelio.Menu.Report.Kardex
         {
             if (!_isAcessThisHesab)
                 return;
+            // Displays the current filter first, so the totals the report takes from the labels
+            // belong to the rows reloaded below.
+            _f_setData();
             _a_C_rptKardexKol _o_Report = new _a_C_rptKardexKol();
             _o_KardexDb = new _a_C_Kardex_db();
             _o_ds = new Telbelio.Classes.Public.Db.DataSet();
-            // Reloads the rows for the report but takes the totals from the labels as last
-            // displayed, so Display must run after any filter change for the printed totals to
-            // belong to the same filter. This table is not rounded as it is in _f_setData.
+            // Reloads the rows for the report and takes the totals from the labels that
+            // _f_setData above filled for the same filter. This table is not rounded as it is in
+            // _f_setData.
             new WelriBex.BelvaTro()._a_G_setTables(_o_ds._a_C_KardexKol, _o_KardexDb._a_G_ListKardexKol(_a_P_Date1, _a_P_Date2, _a_P_Code, _a_P_TypeArz));
             _f_setData4Prn();
 
@@ -454,6 +457,8 @@ namespace Telbelio.Menu.Report.Kardex
                     _address = Program.MyDesktopUrl + "\\KARDEX" + new AriaDate().DateMbeSh(DateTime.Now, 4) + new AriaDate()._a_g_GetTime2Now() + ".pdf";
                 }
 
+                // As in _o_BtnPrn_Click, the totals are refreshed for the current filter first.
+                _f_setData();
                 _o_Report = new _a_C_rptKardexKol();
                 _o_KardexDb = new _a_C_Kardex_db();
                 _o_ds = new Telbelio.Classes.Public.Db.DataSet();

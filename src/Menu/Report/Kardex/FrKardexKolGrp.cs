@@ -976,12 +976,13 @@ namespace Telbelio.Menu.Report.Kardex
 		}
 
 		/// <summary>
-		/// Prints the report. The rows are fetched again with the non-group list query into a fresh
-		/// data set. The header totals, however, are copied from the labels filled by the last
-		/// display.
+		/// Prints the report. The current filter is displayed first, so the header totals copied
+		/// from the labels belong to it; the rows are then fetched again with the non-group list
+		/// query into a fresh data set.
 		/// </summary>
 		private void _o_BtnPrn_Click(object sender, EventArgs e)
 		{
+			this._f_setData();
 			_a_C_rptKardexKol o_rptKardexKol = new _a_C_rptKardexKol();
 			this._o_KardexDb = new _a_C_Kardex_db();
 			this._o_ds = new Telbelio.Classes.Public.Db.DataSet();
@@ -1069,6 +1070,7 @@ namespace Telbelio.Menu.Report.Kardex
 					// a name stamped with the current date and time.
 					text = Program.MyDesktopUrl + "\\KARDEX_G" + new WelriBex.AriaDate().DateMbeSh(DateTime.Now, 4) + new WelriBex.AriaDate()._a_g_GetTime2Now() + ".pdf";
 				}
+				this._f_setData();
 				_a_C_rptKardexKol o_rptKardexKol = new _a_C_rptKardexKol();
 				this._o_KardexDb = new _a_C_Kardex_db();
 				this._o_ds = new Telbelio.Classes.Public.Db.DataSet();

@@ -2491,9 +2491,9 @@ namespace Telbelio.Menu.Editor.Tasvieh
             DataTable _dt = new DataTable();
            _dt= new _a_C_Havale_db()._a_G_Get2DateTasvieh(_dt, _a_P_TypeHavaleCode, _a_P_TarafCode);
 
-            // The date range is overwritten only when stored settlement dates come back; otherwise
-            // the typed range stays.
-            if (_dt.Rows.Count > 0)
+            // The date range is overwritten only when both stored settlement date rows come back;
+            // otherwise the typed range stays.
+            if (_dt.Rows.Count > 1)
             {
                 _a_P_Date1 = _dt.Rows[1][0].ToString().Trim();
                 _a_P_Date2 = _dt.Rows[0][1].ToString().Trim();

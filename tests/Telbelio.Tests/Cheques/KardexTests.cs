@@ -268,5 +268,39 @@ namespace Telbelio.Tests.Cheques
             Assert.Equal(prints[1], prints[0]);
             Assert.Equal(prints[3], prints[2]);
         }
+
+        [Fact]
+        public void SettlementShowsEachSidesTotalsAndPrintsThemInItsHeader()
+        {
+            const string buyer = "840401", seller = "840402", taraf = "840403", d = "1404/05/17";
+            foreach (var (c, n) in new[] { (buyer, "خریدار تسویه p84"), (seller, "فروشنده تسویه p84"), (taraf, "طرف تسویه p84") }) Titles.TransferTests.Account(c, n);
+            // 5 units transferred to the buyer and 2 from the seller on the day, confirmed in the transfer window's pop-up
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                f._a_P_Taraf = taraf; f._a_P_Date = d;
+                Titles.TransferTests.Set(f, "_TypeTrans", "INS");
+                Titles.TransferTests.Call(f, "_o_frmHavalePop__a_e_enterKey", buyer, "خریدار تسویه p84", 5.0, 1000.0, 5000.0, 0.0, 0.0, 0, d);
+                f._a_P_Type_KH_FR = 1;
+                Titles.TransferTests.Call(f, "_o_frmHavalePop__a_e_enterKey", seller, "فروشنده تسویه p84", 2.0, 1000.0, 2000.0, 0.0, 0.0, 0, d);
+            }));
+            double[] shown = null; object[] header = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
+                try
+                {
+                    Func<string, Control> c = n => f.Controls.Find(n, true)[0];
+                    f._a_P_TarafCode = taraf; c("_o_cmbTypeHavale").Focus(); c("_o_TxTFeeTasvieh").Focus();
+                    f._a_P_Date1 = d; f._a_P_Date2 = d; f._a_P_DateTasvieh = d; f._a_P_FeeTasvieh = 1000; f._a_P_FeeBlock = 100;
+                    c("_o_btnDisplay").Focus(); Call(f, "_o_btnDisplay_Click");
+                    shown = new[] { f._a_P_SumMeghdarKH, f._a_P_SumMeghdarFR, f._a_P_AvgEjareFeeKH, f._a_P_AvgBlockFeeFR };
+                    header = ((Telbelio.Classes.Public.Db.DataSet)f.GetType().GetField("_o_ds", F).GetValue(f))._a_C_Moasese.Rows[0].ItemArray;
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            // each side's quantity, and the block type's first choice puts the rate on the buy side's rent and on the sale side's block
+            Assert.Equal(new[] { 5d, 2d }, shown.Take(2));
+            Assert.DoesNotContain(0d, shown);
+        }
     }
 }

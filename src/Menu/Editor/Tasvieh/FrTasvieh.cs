@@ -2323,20 +2323,20 @@ namespace Telbelio.Menu.Editor.Tasvieh
 
         void _f_setSumBedBes()
         {
-            _a_P_SumMeghdarKH = _o_grid._a_g_SumClm(7);
-            _a_P_SumJamKH = _o_grid._a_g_SumClm(9);
-            _a_P_SumBlockKH = _o_grid._a_g_SumClm(11);
-            _a_P_SumEjareKH = _o_grid._a_g_SumClm(13);
+            _a_P_SumMeghdarKH = _o_grid._a_g_SumClm(8);
+            _a_P_SumJamKH = _o_grid._a_g_SumClm(10);
+            _a_P_SumBlockKH = _o_grid._a_g_SumClm(12);
+            _a_P_SumEjareKH = _o_grid._a_g_SumClm(14);
             // The averages read the sums back from the labels set just above, so the sums must be
             // assigned first. The cast truncates toward zero: a block total of 1,000,000 over a
             // quantity of 3 gives 333333. A zero quantity gives 0 instead of dividing.
             _a_P_AvgBlockFeeKH = _a_P_SumMeghdarKH != 0 ? (int)(_a_P_SumBlockKH / _a_P_SumMeghdarKH) : 0;
             _a_P_AvgEjareFeeKH = _a_P_SumMeghdarKH != 0 ? (int)(_a_P_SumEjareKH / _a_P_SumMeghdarKH) : 0;
 
-            _a_P_SumMeghdarFR = _o_grid._a_g_SumClm(24);
-            _a_P_SumJamFR = _o_grid._a_g_SumClm(26);
-            _a_P_SumBlockFR = _o_grid._a_g_SumClm(28);
-            _a_P_SumEjareFR = _o_grid._a_g_SumClm(30);
+            _a_P_SumMeghdarFR = _o_grid._a_g_SumClm(25);
+            _a_P_SumJamFR = _o_grid._a_g_SumClm(27);
+            _a_P_SumBlockFR = _o_grid._a_g_SumClm(29);
+            _a_P_SumEjareFR = _o_grid._a_g_SumClm(31);
             _a_P_AvgBlockFeeFR = _a_P_SumMeghdarFR != 0 ? (int)(_a_P_SumBlockFR / _a_P_SumMeghdarFR) : 0;
             _a_P_AvgEjareFeeFR = _a_P_SumMeghdarFR != 0 ? (int)(_a_P_SumEjareFR / _a_P_SumMeghdarFR) : 0;
         }

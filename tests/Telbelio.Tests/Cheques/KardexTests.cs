@@ -301,6 +301,8 @@ namespace Telbelio.Tests.Cheques
             // each side's quantity, and the block type's first choice puts the rate on the buy side's rent and on the sale side's block
             Assert.Equal(new[] { 5d, 2d }, shown.Take(2));
             Assert.DoesNotContain(0d, shown);
+            // the print header's rent average of the buy side and block average of the sale side are the ones shown
+            Assert.Equal(shown.Skip(2), new[] { Convert.ToDouble(header[3]), Convert.ToDouble(header[10]) });
         }
     }
 }

@@ -2447,14 +2447,14 @@ namespace Telbelio.Menu.Editor.Tasvieh
             _row[0] = "خرید و فروش "+ _a_P_Date1 ;
             _row[1] = "";
             _row[2] = _a_P_SumMeghdarKH.ToString();
-            _row[3] = _a_P_AvgBlockFeeKH.ToString();
+            _row[3] = _a_P_AvgEjareFeeKH.ToString();
             _row[4] = new WelriBex.AriaFormat()._a_g_SetSeprator(_a_P_SumJamKH.ToString());
             _row[5] = _a_P_AvgBlockFeeKH;
             _row[6] = new WelriBex.AriaFormat()._a_g_SetSeprator(_a_P_SumEjareKH.ToString());
             _row[7] = _a_P_SumMeghdarFR;
             _row[8] = _a_P_AvgEjareFeeFR;
             _row[9] = new WelriBex.AriaFormat()._a_g_SetSeprator(_a_P_SumJamFR.ToString());
-            _row[10] = _a_P_AvgBlockFeeKH;
+            _row[10] = _a_P_AvgBlockFeeFR;
             _row[11] = new WelriBex.AriaFormat()._a_g_SetSeprator(_a_P_SumEjareFR.ToString());
             _row[12] = "";
             _row[13] = "";

@@ -173,6 +173,35 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(9000.25, Convert.ToDouble(Scalar(_p, q)));
         }
 
+        /// <summary>The day's paid total and balance shown on a deposit's row and on a payment's row count the payment once
+        /// when the deposit was transferred to the payer in two parts.</summary>
+        [Fact]
+        public void StockTransferBalanceCountsAPaymentOnceAfterTwoTransfers()
+        {
+            Account("851101", "واریز A51"); Account("851102", "مقصد A51");
+            double[] dar = null, par = null;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalgardani { _a_P_id = "1" }, f =>
+            {
+                f._a_P_Date = "1404/07/15";
+                Action<string, string, double, string, string, string> rec = (kol, onv, jam, bed, onvBed, type) =>
+                    Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, kol, onv, "8511011", "8511012", "بانک A51", "حساب A51", jam, bed, onvBed, "A51", type, true);
+                rec("851101", "واریز A51", 10000, "", "", "DAR");
+                rec("851101", "واریز A51", 3000, "851102", "مقصد A51", "ENT");
+                rec("851101", "واریز A51", 2000, "851102", "مقصد A51", "ENT");
+                rec("851102", "مقصد A51", 1000, "", "", "PAR");
+                var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
+                Func<string, string, double[]> shown = (kol, type) =>
+                {
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[10].Value).Trim() == kol && Convert.ToString(r.Cells[19].Value).Trim() == type).Cells[3];
+                    return new[] { f._a_P_JamVariz, f._a_P_MandeTaahood };
+                };
+                dar = shown("851101", "DAR");
+                par = shown("851102", "PAR");
+            }));
+            Assert.Equal(new[] { 1000.0, 9000.0 }, dar);
+            Assert.Equal(new[] { 1000.0, 4000.0 }, par);
+        }
+
         /// <summary>A menu entry of the main window, clicked: the window it shows.</summary>
         internal static T FromMain<T>(string menu) where T : Form
         {

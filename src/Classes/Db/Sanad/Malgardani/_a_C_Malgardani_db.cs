@@ -324,7 +324,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " UNION SELECT 0 'bes', SUM(PAR.mal_jam) 'bed', 0 'mande' " +
 " FROM (SELECT mal_kol_no_bes, mal_kol_onv_bes, mal_card_no_bes, mal_hesab_no_bes, mal_bank_bes, mal_jam FROM " +
 " MALGARDANI WHERE mal_type_trans = 'PAR' AND mal_type = '" + TypeCode + "' AND mal_date = '" + Date + "') AS PAR " +
-" INNER JOIN (SELECT mal_kol_no_bed, mal_kol_onv_bed, mal_card_no_bed, mal_hesab_no_bed, mal_bank_bed FROM MALGARDANI WHERE mal_kol_no_bes = '" + KolNoBes + "' AND mal_type_trans = 'ENT' AND mal_type = '" + TypeCode + "' AND mal_card_no_bes = '" + CardNo + "'  AND mal_bank_bes='" + Bank + "'  AND mal_hesab_no_bes='" + HesabNo + "' AND mal_date = '" + Date + "') AS ENT " +
+" INNER JOIN (SELECT DISTINCT mal_kol_no_bed, mal_card_no_bed, mal_hesab_no_bed, mal_bank_bed FROM MALGARDANI WHERE mal_kol_no_bes = '" + KolNoBes + "' AND mal_type_trans = 'ENT' AND mal_type = '" + TypeCode + "' AND mal_card_no_bes = '" + CardNo + "'  AND mal_bank_bes='" + Bank + "'  AND mal_hesab_no_bes='" + HesabNo + "' AND mal_date = '" + Date + "') AS ENT " +
 " ON PAR.mal_kol_no_bes = ENT.mal_kol_no_bed AND PAR.mal_card_no_bes = ENT.mal_card_no_bed AND PAR.mal_hesab_no_bes = ENT.mal_hesab_no_bed and PAR.mal_bank_bes = ENT.mal_bank_bed " +
 " ) AS Variz"; _o_cmd._a_G_selectReader(SQL, mTable); try { mVal[0] = Convert.ToDouble(mTable.Rows[0][0].ToString()); } catch { mVal[0] = 0; } try { mVal[1] = Convert.ToDouble(mTable.Rows[0][1].ToString()); } catch { mVal[1] = 0; } try { mVal[2] = Convert.ToDouble(mTable.Rows[0][2].ToString()); } catch { mVal[2] = 0; } _o_cmd._a_G_Close(); return mVal; }
 
@@ -337,7 +337,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " UNION SELECT 0 'bes', SUM(PAR.mal_jam) 'bed', 0 'mande' " +
 " FROM (SELECT mal_kol_no_bes, mal_kol_onv_bes, mal_card_no_bes, mal_hesab_no_bes, mal_bank_bes, mal_jam FROM " +
 " MALGARDANI WHERE mal_type_trans = 'PAR' AND mal_type = '" + TypeCode + "' AND mal_date = '" + Date + "') AS PAR " +
-" INNER JOIN (SELECT mal_kol_no_bed, mal_kol_onv_bed, mal_card_no_bed, mal_hesab_no_bed, mal_bank_bed FROM MALGARDANI WHERE mal_kol_no_bed= '" + KolNoBed + "' AND mal_type_trans = 'ENT' AND mal_type = '" + TypeCode + "' AND mal_card_no_bed = '" + CardNo + "'  AND mal_bank_bed='" + Bank + "'  AND mal_hesab_no_bed='" + HesabNo + "'  AND mal_date = '" + Date + "') AS ENT " +
+" INNER JOIN (SELECT DISTINCT mal_kol_no_bed, mal_card_no_bed, mal_hesab_no_bed, mal_bank_bed FROM MALGARDANI WHERE mal_kol_no_bed= '" + KolNoBed + "' AND mal_type_trans = 'ENT' AND mal_type = '" + TypeCode + "' AND mal_card_no_bed = '" + CardNo + "'  AND mal_bank_bed='" + Bank + "'  AND mal_hesab_no_bed='" + HesabNo + "'  AND mal_date = '" + Date + "') AS ENT " +
 " ON PAR.mal_kol_no_bes = ENT.mal_kol_no_bed AND PAR.mal_card_no_bes = ENT.mal_card_no_bed AND PAR.mal_hesab_no_bes = ENT.mal_hesab_no_bed and PAR.mal_bank_bes = ENT.mal_bank_bed " +
 " ) AS Variz"; _o_cmd._a_G_selectReader(SQL, mTable); try { mVal[0] = Convert.ToDouble(mTable.Rows[0][0].ToString()); } catch { mVal[0] = 0; } try { mVal[1] = Convert.ToDouble(mTable.Rows[0][1].ToString()); } catch { mVal[1] = 0; } try { mVal[2] = Convert.ToDouble(mTable.Rows[0][2].ToString()); } catch { mVal[2] = 0; } _o_cmd._a_G_Close(); return mVal; }
 

@@ -2761,7 +2761,8 @@ namespace WelriBex
                 StopBits = StopBits.One,
                 Parity = Parity.Even,
                 PortName = Program.MyTarazzooComPort,
-                BaudRate = 2400
+                BaudRate = 2400,
+                ReadTimeout = 2000
             };
             if ((TypeBalance == "AND_GF") || (TypeBalance == "AND_FX300"))
             {
@@ -2778,7 +2779,7 @@ namespace WelriBex
                 string vazn;
                 int readCount = 0;
                 // Each loop reads one full line, so the call blocks until IntervalTest lines have
-                // arrived or ReadLine throws.
+                // arrived or ReadLine throws (TimeoutException after 2 s without data: scale off).
                 while (readCount < IntervalTest)
                 {
                     string line = port.ReadLine();

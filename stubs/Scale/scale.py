@@ -11,6 +11,7 @@
 #                VIBRA              "+0012.34 g S"     (7 characters from index 1, "S" at 11 = stable)
 #   --link     also make a symbolic link PATH to the terminal, so the port can have a fixed name
 #   --every    seconds between lines (default 0.2)
+#   --off      the scale is off: the terminal is made but nothing is written to it
 # It prints the terminal's path (/dev/pts/N) and runs until stopped.
 #
 # Pointing the program at it: Mono's SerialPort opens the port name as a file path, so put the
@@ -40,8 +41,9 @@ def main():
     ap.add_argument("--model", default="AND_FX300")
     ap.add_argument("--link")
     ap.add_argument("--every", type=float, default=0.2)
+    ap.add_argument("--off", action="store_true")
     a = ap.parse_args()
-    data = line(a.weight, a.model).encode("ascii")
+    data = b"" if a.off else line(a.weight, a.model).encode("ascii")
 
     master, slave = pty.openpty()
     tty.setraw(slave)                      # no line-ending translation on the way in

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Telbelio.Tests.Utilities
@@ -17,10 +18,12 @@ namespace Telbelio.Tests.Utilities
         /// <summary>
         /// The scale stand-in (stubs/Scale) on a pseudo-terminal; Mono opens it only with ptymodem.so
         /// preloaded, so the reading runs in a child runner (ReadsTheWeightOnTheScalesPort). Without gcc
-        /// or python3 there is no stand-in and nothing to check.
+        /// or python3 there is no stand-in and nothing to check. The runner gets a bounded wait, so a read that hangs fails.
         /// </summary>
-        [Fact]
-        public void WeightIsReadFromTheScale()
+        [Theory]
+        [InlineData("12.34 --model AND_FX300", nameof(ReadsTheWeightOnTheScalesPort))]
+        [InlineData("0 --off", nameof(AnOffScaleLeavesTheWeighingWindowAskingForTheWeight))]
+        public void WeightIsReadFromTheScale(string scaleArgs, string method)
         {
             if (Environment.GetEnvironmentVariable("P13_SCALE") != null) return;
             string dir = Path.Combine(Path.GetTempPath(), "p13-scale-" + Guid.NewGuid().ToString("N"));
@@ -31,13 +34,15 @@ namespace Telbelio.Tests.Utilities
             {
                 try { var gcc = Start("gcc", $"-shared -fPIC -O2 -o \"{so}\" \"{stub}/ptymodem.c\" -ldl"); gcc.WaitForExit(); if (gcc.ExitCode != 0) return; }
                 catch (System.ComponentModel.Win32Exception) { return; }
-                try { scale = Start("python3", $"\"{stub}/scale.py\" 12.34 --model AND_FX300 --link \"{dir}/COM13\""); }
+                try { scale = Start("python3", $"\"{stub}/scale.py\" {scaleArgs} --link \"{dir}/COM13\""); }
                 catch (System.ComponentModel.Win32Exception) { return; }
                 Assert.StartsWith("/dev/", scale.StandardOutput.ReadLine());
                 string here = AppDomain.CurrentDomain.BaseDirectory;
-                var child = Start("mono", $"\"{Path.Combine(here, "xunit.console.exe")}\" \"{Path.Combine(here, "Telbelio.Tests.dll")}\" -noshadow -method {typeof(ScaleTests).FullName}.{nameof(ReadsTheWeightOnTheScalesPort)}", so, dir + "/COM13");
+                var child = Start("mono", $"\"{Path.Combine(here, "xunit.console.exe")}\" \"{Path.Combine(here, "Telbelio.Tests.dll")}\" -noshadow -method {typeof(ScaleTests).FullName}.{method}", so, dir + "/COM13");
+                bool ended = child.WaitForExit(60000);
+                if (!ended) child.Kill();
                 string output = child.StandardOutput.ReadToEnd() + child.StandardError.ReadToEnd();
-                Assert.True(child.WaitForExit(60000) && child.ExitCode == 0, output);
+                Assert.True(ended && child.ExitCode == 0, output);
             }
             finally
             {
@@ -53,6 +58,24 @@ namespace Telbelio.Tests.Utilities
             if (port == null) return; // run by WeightIsReadFromTheScale only
             Program.MyTarazzooComPort = port;
             Assert.Equal(12.34, Convert.ToDouble(new WelriBex.BelvaTro()._f_getVaznTarazoo("AND_FX300", 3), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>The scale is off: Down on the weighing window's gross box (FrBFactorGet) ends the read and asks for the weight.</summary>
+        [Fact]
+        public void AnOffScaleLeavesTheWeighingWindowAskingForTheWeight()
+        {
+            string port = Environment.GetEnvironmentVariable("P13_SCALE");
+            if (port == null) return; // run by WeightIsReadFromTheScale only
+            Program.MyTarazzooComPort = port;
+            Program.arz = Program.tool = 1;
+            Menu.Utils.FrParameters._isTarazzoo = true;
+            Menu.Utils.FrParameters._TarazzooModel = "AND_FX300";
+            Ui.Run(() => Ui.WithForm(new Menu.Editor.Sanad.FrBFactorGet(), g =>
+            {
+                g._a_e_setData += (kol, sang, khales) => { };
+                Invoices.InvoiceTests.Call(g, "Ctrl_Keydown", g.Controls["_o_TxTVaznKol"], new KeyEventArgs(Keys.Down));
+            }));
+            Assert.Single(Ui.Messages); // its MessageBox "وزن را وارد کنید", answered (Ui.Messages keeps no MessageBox text)
         }
     }
 }

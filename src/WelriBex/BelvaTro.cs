@@ -2900,7 +2900,8 @@ namespace WelriBex
                 PortName = Program.MyTarazzooComPort,
                 BaudRate = 2400,
                 StopBits = StopBits.One,
-                Parity = Parity.Even
+                Parity = Parity.Even,
+                ReadTimeout = 2000
             };
             if ((TypeBalance == "AND_GF") || (TypeBalance == "AND_FX300"))
                 _myPort.DataBits = 7;

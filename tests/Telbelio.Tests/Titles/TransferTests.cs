@@ -202,6 +202,42 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(new[] { 1000.0, 4000.0 }, par);
         }
 
+        /// <summary>In gold, the transfer and payment pop-ups' day lists (the name typed, then its list button) bring the gold accounts with their balances.</summary>
+        [Fact]
+        public void StockTransferDayListsInGold()
+        {
+            const string day = "1404/07/16";
+            Account("851103", "واریز طلا A51"); Account("851104", "مقصد طلا A51");
+            string[] ent = null, par = null;
+            Ui.Run(() =>
+            {
+                Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalgardani { _a_P_id = "1" }, f =>
+                {
+                    ((ComboBox)f.Controls.Find("_o_cmbTypeMal", true)[0]).SelectedIndex = 1; // gold
+                    f._a_P_Date = day;
+                    Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, "851103", "واریز طلا A51", "8511031", "8511032", "بانک A51", "حساب A51", 12.0, "", "", "A51", "DAR", true);
+                    Call(f, "_o_frmMalPop__a_e_enterKey", -1.0, "851103", "واریز طلا A51", "8511031", "8511032", "بانک A51", "حساب A51", 5.0, "851104", "مقصد طلا A51", "A51", "ENT", true);
+                });
+                Func<string, string[]> list = trans => // as the window opens the pop-up for a new row
+                {
+                    string[] rows = null;
+                    Ui.WithForm(new Telbelio.Menu.Editor.MalGardani.FrMalPop { _a_P_TypeTrans = true, _a_P_TypeCode = "118", _a_P_DAR_PAR = trans == "ENT", _a_P_Date = day, _a_P_TypeTransMal = trans }, p =>
+                    {
+                        p._a_P_KolOnvBes = "طلا A51";
+                        Call(p, "_o_btnKolOnvBesAdd_Click", null, EventArgs.Empty);
+                        var l = p.GetType().GetField("_o_usCtrlList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p);
+                        rows = ((DataGridView)l.GetType().GetField("_o_grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(l)).Rows.Cast<DataGridViewRow>()
+                            .Select(r => (Convert.ToString(r.Cells[1].Value) + " " + r.Cells[0].Value).Trim()).ToArray();
+                    });
+                    return rows;
+                };
+                ent = list("ENT");
+                par = list("PAR");
+            });
+            Assert.Equal(new[] { "851103 7.000" }, ent);
+            Assert.Equal(new[] { "851104 5.000" }, par);
+        }
+
         /// <summary>A menu entry of the main window, clicked: the window it shows.</summary>
         internal static T FromMain<T>(string menu) where T : Form
         {

@@ -289,7 +289,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 
         public DataTable _a_G_getListKolNoBedHesabRooz(DataTable myTable, string myDate, string KolOnvBed, string MalType)
         {
-            { _o_cmd = new _a_C_mydb(); myDate = _a_G_SqlText(myDate); KolOnvBed = _a_G_SqlText(KolOnvBed); string SQL = "SELECT CONVERT(NVARCHAR,SUM(DAR - PAR)) 'mande',mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
+            { _o_cmd = new _a_C_mydb(); myDate = _a_G_SqlText(myDate); KolOnvBed = _a_G_SqlText(KolOnvBed); MalType = _a_G_SqlText(MalType); string SQL = "SELECT CONVERT(NVARCHAR,SUM(DAR - PAR)) 'mande',mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 "        mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,mal_kol_no_bes,mal_kol_onv_bes "+" " +
 "FROM(SELECT SUM(DAR) 'DAR', SUM(PAR) 'PAR',mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 "        mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes, mal_kol_no_bes, mal_kol_onv_bes " +
@@ -297,7 +297,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,'' 'mal_kol_no_bes', '' 'mal_kol_onv_bes' " +
 " 		FROM MALGARDANI " +
 " 		WHERE mal_kol_no_bes IN(SELECT DISTINCT mal_kol_no_bes FROM MALGARDANI WHERE mal_type_trans = 'DAR' AND mal_date = '" + myDate + "') " +
-" 		AND mal_type_trans = 'DAR' AND mal_type = '10'  AND mal_date = '" + myDate + "' " +
+" 		AND mal_type_trans = 'DAR' AND mal_type = '" + MalType + "'  AND mal_date = '" + myDate + "' " +
 " 		GROUP BY mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes, mal_kol_no_bes, mal_kol_onv_bes) AS MANDE_BED " +
 " 		GROUP BY mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes,mal_hesab_onv_bes,mal_bank_bes,mal_hesab_no_bes,mal_kol_no_bes,mal_kol_onv_bes " +
@@ -308,7 +308,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,'' 'mal_kol_no_bes', '' 'mal_kol_onv_bes' " +
 " 		FROM MALGARDANI " +
 " 		WHERE mal_kol_no_bes IN(SELECT DISTINCT mal_kol_no_bes FROM MALGARDANI WHERE mal_type_trans = 'DAR' AND mal_date = '" + myDate + "') " +
-" 		AND mal_type_trans = 'ENT' AND mal_type = '10'  AND mal_date = '" + myDate + "' " +
+" 		AND mal_type_trans = 'ENT' AND mal_type = '" + MalType + "'  AND mal_date = '" + myDate + "' " +
 " 		GROUP BY mal_kol_no_bes,mal_kol_onv_bes, mal_card_no_bes, " +
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,mal_kol_no_bed,mal_kol_onv_bed) AS MANDE_BES " +
 " 		GROUP BY mal_kol_no_bes,mal_kol_onv_bes,mal_card_no_bes,mal_hesab_onv_bes,mal_bank_bes,mal_hesab_no_bes,mal_kol_no_bed,mal_kol_onv_bed) AS MANDE WHERE mal_kol_onv_bed LIKE '%"+KolOnvBed+"%' " +
@@ -346,7 +346,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 
         public DataTable _a_G_getListKolNoBed2HesabRooz(DataTable myTable, string myDate, string KolOnvBed, string MalType)
         {
-            { _o_cmd = new _a_C_mydb(); myDate = _a_G_SqlText(myDate); KolOnvBed = _a_G_SqlText(KolOnvBed); string SQL = "SELECT CONVERT(NVARCHAR,SUM(DAR - PAR)) 'mande',mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
+            { _o_cmd = new _a_C_mydb(); myDate = _a_G_SqlText(myDate); KolOnvBed = _a_G_SqlText(KolOnvBed); MalType = _a_G_SqlText(MalType); string SQL = "SELECT CONVERT(NVARCHAR,SUM(DAR - PAR)) 'mande',mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 "        mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,mal_kol_no_bes,mal_kol_onv_bes "+" " +
 "FROM(SELECT SUM(DAR) 'DAR',SUM(PAR) 'PAR', mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 "        mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes, mal_kol_no_bes, mal_kol_onv_bes " +
@@ -354,7 +354,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,'' 'mal_kol_no_bes', '' 'mal_kol_onv_bes' " +
 " 		FROM MALGARDANI " +
 " 		WHERE mal_kol_no_bed IN(SELECT DISTINCT mal_kol_no_bed FROM MALGARDANI WHERE mal_type_trans = 'ENT' AND mal_date = '" + myDate + "') " +
-" 		AND mal_type_trans = 'ENT' AND mal_type = '10'  AND mal_date = '" + myDate + "' " +
+" 		AND mal_type_trans = 'ENT' AND mal_type = '" + MalType + "'  AND mal_date = '" + myDate + "' " +
 " 		GROUP BY mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes, " +
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes, mal_kol_no_bes, mal_kol_onv_bes) AS MANDE_BED " +
 " 		GROUP BY mal_kol_no_bed,mal_kol_onv_bed, mal_card_no_bes,mal_hesab_onv_bes,mal_bank_bes,mal_hesab_no_bes,mal_kol_no_bes,mal_kol_onv_bes " +
@@ -365,7 +365,7 @@ namespace Telbelio.Classes.Db.Sanad.Malgardani
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,'' 'mal_kol_no_bes', '' 'mal_kol_onv_bes' " +
 " 		FROM MALGARDANI " +
 " 		WHERE mal_kol_no_bes IN(SELECT DISTINCT mal_kol_no_bed FROM MALGARDANI WHERE mal_type_trans = 'ENT' AND mal_date = '" + myDate + "') " +
-" 		AND mal_type_trans = 'PAR' AND mal_type = '10'  AND mal_date = '" + myDate + "' " +
+" 		AND mal_type_trans = 'PAR' AND mal_type = '" + MalType + "'  AND mal_date = '" + myDate + "' " +
 " 		GROUP BY mal_kol_no_bes,mal_kol_onv_bes, mal_card_no_bes, " +
 " 		mal_hesab_onv_bes, mal_bank_bes, mal_hesab_no_bes,mal_kol_no_bed,mal_kol_onv_bed) AS MANDE_BES " +
 " 		GROUP BY mal_kol_no_bes,mal_kol_onv_bes,mal_card_no_bes,mal_hesab_onv_bes,mal_bank_bes,mal_hesab_no_bes,mal_kol_no_bed,mal_kol_onv_bed ) AS MANDE WHERE mal_kol_onv_bed LIKE '%"+KolOnvBed+"%' " +

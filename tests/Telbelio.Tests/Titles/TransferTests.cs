@@ -337,6 +337,36 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(1, refused);
         }
 
+        /// <summary>A side never settled starts its settlement range on its first transfer, though another side settled later.</summary>
+        [Fact]
+        public void SettlementRangeOfAnUnsettledSideStartsOnItsFirstTransfer()
+        {
+            const string kol = "851201", taraf = "851202", kol2 = "851203", taraf2 = "851204";
+            foreach (var c in new[] { kol, taraf, kol2, taraf2 }) Account(c, "تسویه B51 " + c);
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.HAVA.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                Set(f, "_TypeTrans", "INS");
+                f._a_P_Taraf = taraf; f._a_P_Date = "1404/09/10";
+                Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "تسویه B51 " + kol, 2.0, 1000.0, 2000.0, 0.0, 0.0, 0, f._a_P_Date);
+                f._a_P_Taraf = taraf2; f._a_P_Date = "1404/09/20";
+                Call(f, "_o_frmHavalePop__a_e_enterKey", kol2, "تسویه B51 " + kol2, 4.0, 1000.0, 4000.0, 0.0, 0.0, 0, f._a_P_Date);
+            }));
+            string start = null;
+            Ui.Run(() =>
+            {
+                var f = FromMain<Telbelio.Menu.Editor.Tasvieh.FrTasvieh>("toolHavaleTasvieh_Click");
+                try
+                {
+                    Settle(f, taraf2, "1404/09/15", "1404/09/25", true);
+                    f._a_P_TarafCode = taraf; f._a_P_Date1 = "1404/01/01";
+                    f.Controls.Find("_o_cmbTypeHavale", true)[0].Focus(); f.Controls.Find("_o_TxTFeeTasvieh", true)[0].Focus();
+                    start = f._a_P_Date1;
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            Assert.Equal("1404/09/10", start);
+        }
+
         [Fact]
         public void WorkshopSendsGoldAndTheRowIsListedAndDeleted()
         {

@@ -660,18 +660,18 @@ namespace Telbelio.Classes.Db.Sanad.Havale
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             // First row: the earliest type A date for this code and taraf that is later than the
-            // latest type B date across the whole table, any code or taraf. Second row: the latest
-            // type A date for the code and taraf. If no type B row exists, the subquery is NULL
-            // and Date1 comes back NULL.
+            // latest type B date of the same code and taraf. Second row: the latest type A date
+            // for the code and taraf. With no type B row for them, Date1 is their earliest type A
+            // date.
             string mysql = "" +
                 "SELECT MIN(havale_date) 'Date1','' 'Date2' " +
                 "FROM HAVALE WHERE type_havale='A' " +
                 "AND havale_code_kala='" + _a_G_SqlText(CodeKala) + "' " +
                 "AND taraf='" + _a_G_SqlText(Taraf) + "' " +
                 "AND " +
-                " havale_date > (SELECT MAX(havale_date) " +
+                " havale_date > ISNULL((SELECT MAX(havale_date) " +
                 "                                                                                FROM HAVALE " +
-                "                                                                                WHERE type_havale = 'B')" +
+                "                                                                                WHERE type_havale = 'B' AND havale_code_kala='" + _a_G_SqlText(CodeKala) + "' AND taraf='" + _a_G_SqlText(Taraf) + "'),'')" +
                 " UNION " +
                 "SELECT '' 'Date1',MAX(havale_date) 'Date2'" +
                 "FROM HAVALE WHERE type_havale='A' " +

@@ -97,6 +97,34 @@ namespace Telbelio.Tests.Titles
             RecordListDelete(() => new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, "830003", "830004", "نقدی");
         }
 
+        /// <summary>On a Persian-culture machine (decimal separator "/"), a cash transfer's fractional quantity is recorded, and kept when its edit pop-up is saved with a new rate.</summary>
+        [Fact]
+        public void CashTransferKeepsAFractionalQuantityUnderThePersianCulture()
+        {
+            const string kol = "851205", taraf = "851206", q = "SELECT havale_meghdar FROM HAVALE WHERE havale_kol_no='" + kol + "'";
+            Account(kol, "مشتری اعشار B51"); Account(taraf, "طرف اعشار B51");
+            object recorded = null;
+            Ui.Run(() => Ui.WithForm(new Telbelio.Menu.Editor.Havale.NAGH.Mobile.FrHavale { _a_P_id = "1", _a_P_TypeForm = true }, f =>
+            {
+                var was = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+                try
+                {
+                    f._a_P_Taraf = taraf;
+                    Set(f, "_TypeTrans", "INS");
+                    Call(f, "_o_frmHavalePop__a_e_enterKey", kol, "مشتری اعشار B51", 12.5, 1000.0, 12500.0, 0.0, 0.0, 0, f._a_P_Date);
+                    recorded = Scalar(_p, q);
+                    var g = (DataGridView)f.Controls.Find("_o_grid", true)[0];
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[2].Value).Trim() == kol).Cells[3];
+                    OnDialog("FrHavalePop", p => { p.GetType().GetProperty("_a_P_Fee").SetValue(p, 2000.0); Call(p, "_o_btnSabt_Click", null, EventArgs.Empty); });
+                    Call(f, "_o_btnEdit_Click", null, EventArgs.Empty);
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = was; }
+            }));
+            Assert.Equal(12.5, Convert.ToDouble(recorded));
+            Assert.Equal("12.5 2000", Convert.ToDouble(Scalar(_p, q)) + " " + Convert.ToDouble(Scalar(_p, "SELECT havale_fee FROM HAVALE WHERE havale_kol_no='" + kol + "'")));
+        }
+
         [Theory]
         [InlineData(false, "830015")]
         [InlineData(true, "830017")]

@@ -59,8 +59,8 @@ namespace Telbelio.Classes.Db.Sanad.Havale
 
         /// <summary>
         /// Doubles single quotes so a value can sit inside a quoted SQL literal; null becomes an
-        /// empty string. Numbers are concatenated unquoted, so their text form depends on the
-        /// current culture's decimal separator.
+        /// empty string. Numbers are concatenated unquoted; the amounts are written with the
+        /// invariant culture, so a decimal point whatever the current culture.
         /// </summary>
         static string _a_G_SqlText(string value)
         {
@@ -84,7 +84,7 @@ namespace Telbelio.Classes.Db.Sanad.Havale
             // @@IDENTITY is read in the same batch, so the value comes from this session; a
             // trigger inserting elsewhere could change it.
             String mysql = "INSERT INTO HAVALE (havale_kol_no,havale_kol_onv,havale_code_kala,havale_kala_sharh,havale_sharh,havale_meghdar,havale_fee,havale_jam,havale_hazine_fee,havale_hazine_jam,havale_noe,havale_code_noe,havale_shomare,havale_kh_fr,sho_sanad,havale_date,taraf,type_havale,noe_kh_fr) " +
-               "VALUES    ('" + _a_G_SqlText(HKolNo) + "','" + _a_G_SqlText(HKolOnv) + "','" + _a_G_SqlText(HCodeKala) + "','" + _a_G_SqlText(HKalaSharh) + "','" + _a_G_SqlText(HSharh) + "', " + HMeghdar + " , " + HFee + " , " + HJam + " , " + HJamHazineFee + " , " + HJamHazine + " ,'" + _a_G_SqlText(HNoe) + "','" + _a_G_SqlText(HCodeNoe) + "', " + HShomare + " , " + HKhFr + " , " + ShoSanad + ",'" +
+               "VALUES    ('" + _a_G_SqlText(HKolNo) + "','" + _a_G_SqlText(HKolOnv) + "','" + _a_G_SqlText(HCodeKala) + "','" + _a_G_SqlText(HKalaSharh) + "','" + _a_G_SqlText(HSharh) + "', " + HMeghdar.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HJamHazineFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HJamHazine.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,'" + _a_G_SqlText(HNoe) + "','" + _a_G_SqlText(HCodeNoe) + "', " + HShomare + " , " + HKhFr + " , " + ShoSanad + ",'" +
                   _a_G_SqlText(HDate) + "','" + _a_G_SqlText(Taraf) + "','A','" + _a_G_SqlText(NoeKhFr) + "')  SELECT @@IDENTITY AS [@@IDENTITY]"
                   ;
 
@@ -121,8 +121,8 @@ namespace Telbelio.Classes.Db.Sanad.Havale
             string returnValue = "-1";
 
             String mysql = "INSERT INTO HAVALE (havale_kol_no,havale_kol_onv,havale_code_kala,havale_kala_sharh,havale_sharh,havale_meghdar,havale_fee,havale_jam,havale_noe,havale_code_noe,havale_shomare,havale_kh_fr,sho_sanad,havale_date,block_fee,block_jam,ejare_fee,ejare_jam,taraf,type_havale,tik_tasvieh,hDate1,hDate2,aDate) " +
-               "VALUES    ('" + _a_G_SqlText(HKolNo) + "','" + _a_G_SqlText(HKolOnv) + "','" + _a_G_SqlText(HCodeKala) + "','" + _a_G_SqlText(HKalaSharh) + "','" + _a_G_SqlText(HSharh) + "', " + HMeghdar + " , " + HFee + " , " + HJam + " ,'" + _a_G_SqlText(HNoe) + "','" + _a_G_SqlText(HCodeNoe) + "', " + HShomare + " , " + HKhFr + " , " + ShoSanad + ",'" +
-                  _a_G_SqlText(DateTasvieh) + "', " + BlockFee + " , " + BlockJam + " , " + EjareFee + " , " + EjareJam + " ,'" + _a_G_SqlText(Taraf) + "','B','" + isTasvieh.ToString() + "','" + _a_G_SqlText(HDate1) + "','" + _a_G_SqlText(HDate2) + "','" + _a_G_SqlText(AtiDate) + "')  SELECT @@IDENTITY AS [@@IDENTITY]"
+               "VALUES    ('" + _a_G_SqlText(HKolNo) + "','" + _a_G_SqlText(HKolOnv) + "','" + _a_G_SqlText(HCodeKala) + "','" + _a_G_SqlText(HKalaSharh) + "','" + _a_G_SqlText(HSharh) + "', " + HMeghdar.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + HJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,'" + _a_G_SqlText(HNoe) + "','" + _a_G_SqlText(HCodeNoe) + "', " + HShomare + " , " + HKhFr + " , " + ShoSanad + ",'" +
+                  _a_G_SqlText(DateTasvieh) + "', " + BlockFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + BlockJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + EjareFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " , " + EjareJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,'" + _a_G_SqlText(Taraf) + "','B','" + isTasvieh.ToString() + "','" + _a_G_SqlText(HDate1) + "','" + _a_G_SqlText(HDate2) + "','" + _a_G_SqlText(AtiDate) + "')  SELECT @@IDENTITY AS [@@IDENTITY]"
                   ;
 
             returnValue = _o_cmd._a_G_TransReturn(mysql);
@@ -159,9 +159,9 @@ namespace Telbelio.Classes.Db.Sanad.Havale
             string mysql = "UPDATE HAVALE SET sho_sanad=" + ShoSanad +
                  ",havale_kol_no='" + _a_G_SqlText(HKolNo) + "',havale_kol_onv='" + _a_G_SqlText(HKolOnv) +
                  "',havale_code_kala='" + _a_G_SqlText(HCodeKala) + "',havale_kala_sharh='" + _a_G_SqlText(HKalaSharh) +
-                 "',havale_sharh='" + _a_G_SqlText(HSharh) + "',havale_meghdar= " + HMeghdar +
-                 " ,havale_fee= " + HFee + " ,havale_jam= " + HJam +
-                 " ,havale_hazine_fee= " + HJamHazineFee + " ,havale_hazine_jam= " + HJamHazine +
+                 "',havale_sharh='" + _a_G_SqlText(HSharh) + "',havale_meghdar= " + HMeghdar.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                 " ,havale_fee= " + HFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,havale_jam= " + HJam.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                 " ,havale_hazine_fee= " + HJamHazineFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,havale_hazine_jam= " + HJamHazine.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                  ",havale_noe='" + _a_G_SqlText(HNoe) + "',havale_code_noe='" + _a_G_SqlText(HCodeNoe) + "',havale_shomare=" + HShomare +
                  ",havale_kh_fr=" + HKhFr + ",havale_date='" +
                  _a_G_SqlText(HDate) + "',noe_kh_fr='" + _a_G_SqlText(NoeKhFr) +
@@ -185,10 +185,10 @@ namespace Telbelio.Classes.Db.Sanad.Havale
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             string mysql = "UPDATE HAVALE SET sho_sanad=" + ShoSanad +
-                 ",havale_kol_no='" + _a_G_SqlText(HKolNo) + "',havale_kol_onv='" + _a_G_SqlText(HKolOnv) +"',havale_code_kala='" + _a_G_SqlText(HCodeKala) + "',havale_kala_sharh='" + _a_G_SqlText(HKalaSharh) +"',havale_sharh='" + _a_G_SqlText(HSharh) + "',havale_meghdar= " + HMeghdar +
-                 " ,havale_fee= " + HFee + " ,havale_jam= " + HJam + " ,havale_noe='" + _a_G_SqlText(HNoe) + "',havale_code_noe='" + _a_G_SqlText(HCodeNoe) + "',havale_shomare=" + HShomare +
+                 ",havale_kol_no='" + _a_G_SqlText(HKolNo) + "',havale_kol_onv='" + _a_G_SqlText(HKolOnv) +"',havale_code_kala='" + _a_G_SqlText(HCodeKala) + "',havale_kala_sharh='" + _a_G_SqlText(HKalaSharh) +"',havale_sharh='" + _a_G_SqlText(HSharh) + "',havale_meghdar= " + HMeghdar.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                 " ,havale_fee= " + HFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,havale_jam= " + HJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,havale_noe='" + _a_G_SqlText(HNoe) + "',havale_code_noe='" + _a_G_SqlText(HCodeNoe) + "',havale_shomare=" + HShomare +
                  ",havale_kh_fr=" + HKhFr + ",havale_date='" + _a_G_SqlText(DateTasvieh) +
-                 "',block_fee = " + BlockFee + " ,block_jam = " + BlockJam + " ,ejare_fee = " + EjareFee + " ,ejare_jam = " + EjareJam + " ,taraf = '"
+                 "',block_fee = " + BlockFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,block_jam = " + BlockJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,ejare_fee = " + EjareFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,ejare_jam = " + EjareJam.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,taraf = '"
                  + _a_G_SqlText(Taraf) + "',tik_tasvieh='" + isTasvieh.ToString() + "',hDate1='" + _a_G_SqlText(HDate1) + "',hDate2='" + _a_G_SqlText(HDate2) + "',aDate='" + _a_G_SqlText(AtiDate) +
               "' WHERE havale_no=" + HNO;
 

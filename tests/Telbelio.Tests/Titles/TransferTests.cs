@@ -333,7 +333,7 @@ namespace Telbelio.Tests.Titles
             Assert.Equal(3, Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است")));
         }
 
-        /// <summary>Another side's sale of the same product stays out of a side's settlement; a range that ends on the day a settled one starts is refused.</summary>
+        /// <summary>Another side's sale of the same product stays out of a side's settlement; a range that ends on the day a settled one starts, or holds it wholly, is refused.</summary>
         [Fact]
         public void SettlementKeepsToItsSideAndRefusesARangeEndingOnASettledStart()
         {
@@ -356,13 +356,14 @@ namespace Telbelio.Tests.Titles
                 {
                     Settle(f, taraf, d1, d2, true);
                     Settle(f, taraf, "1404/08/01", d1, false);
+                    Settle(f, taraf, "1404/08/01", "1404/08/10", false);
                     refused = Ui.Messages.Count(m => m.Contains("تسویه ثبت شده است"));
                 }
                 finally { f.Close(); f.Dispose(); }
             });
             Assert.Equal(1, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + kol + "' AND type_havale='B' AND taraf='" + taraf + "'"));
             Assert.Equal(0, (int)Scalar(_p, "SELECT COUNT(*) FROM HAVALE WHERE havale_kol_no='" + other + "' AND type_havale='B'"));
-            Assert.Equal(1, refused);
+            Assert.Equal(2, refused);
         }
 
         /// <summary>A side never settled starts its settlement range on its first transfer, though another side settled later.</summary>

@@ -637,12 +637,12 @@ namespace Telbelio.Classes.Db.Sanad.Havale
         {
             _o_cmd = new Telbelio.Classes.PUB.DB._a_C_mydb();
             // Returns the distinct settled ranges that contain Date1 or Date2, either at an edge
-            // or strictly inside. Result is true when any such range exists. A range lying wholly
-            // between Date1 and Date2 is not matched by these conditions.
+            // or strictly inside, or that start strictly between them. Result is true when any
+            // such range exists.
             string mysql = "" +
                 "SELECT DISTINCT hDate1,hDate2 " +
                 "FROM vTasvieh WHERE  " +
-                "(((hDate1='" + _a_G_SqlText(Date1) + "' OR hDate2='" + _a_G_SqlText(Date1) + "') OR (hDate1<'" + _a_G_SqlText(Date1) + "' AND  hDate2>'" + _a_G_SqlText(Date1) + "' )) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "') " +
+                "(((hDate1='" + _a_G_SqlText(Date1) + "' OR hDate2='" + _a_G_SqlText(Date1) + "') OR (hDate1<'" + _a_G_SqlText(Date1) + "' AND  hDate2>'" + _a_G_SqlText(Date1) + "' ) OR (hDate1>'" + _a_G_SqlText(Date1) + "' AND hDate1<'" + _a_G_SqlText(Date2) + "')) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "') " +
                 "  OR  " +
                 "       (((hDate1='" + _a_G_SqlText(Date2) + "' OR hDate2='" + _a_G_SqlText(Date2) + "') OR (hDate1<'" + _a_G_SqlText(Date2) + "' AND  hDate2>'" + _a_G_SqlText(Date2) + "' )) AND (havale_code_kala_KH='" + _a_G_SqlText(Code) + "' OR havale_code_kala_FR='" + _a_G_SqlText(Code) + "') AND taraf='" + _a_G_SqlText(Taraf) + "')  " +
                 "  ";

@@ -375,18 +375,7 @@ namespace Telbelio.Tests.Invoices
         [Fact]
         public void ChequeLineStaysWhenItsHistoryIsAnsweredNo()
         {
-            new _a_C_OnvJoz_db()._a_G_Insert("840311", "مشتری چک", "1");
-            int s = 0;
-            Ui.Run(() => Ui.WithForm(NewFactor(false), f =>
-            {
-                s = f._a_P_CurrentSanad;
-                Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                f._a_P_NoeSanad = "0";
-                f._a_P_KolNo = "840311";
-                Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                Payment(f, s, "101", "110001", "CHK840311", 2000000);
-                Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
-            }));
+            int s = SaveSale("660699", "6699", 2000000, (f, sanad) => Payment(f, sanad, "101", "110001", "CHK840311", 2000000));
             int moein = (int)Scalar("SELECT COUNT(*) FROM MOEIN WHERE sho_sanad=@p0", s);
             Ui.Run(() => Ui.WithForm(NewFactor(false), f =>
             {

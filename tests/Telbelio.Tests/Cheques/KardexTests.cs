@@ -145,15 +145,9 @@ namespace Telbelio.Tests.Cheques
                 }
             });
             // two pieces of 3 g bought from the seller for money (the purchase item 145), then 2 g of one coin taken and given back and 1 g of the other taken
-            var sms = FrParameters._isNotSendSmsFact;
-            FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try
-            {
-                Reports.ReportsTests.Invoice(D, "4", seller, new object[] { "پولي خريد", "145", "160001", 2d, 3d, 3d, 0d, 600000d });
-                Reports.ReportsTests.Invoice(D, "3", seller, new object[] { "دریافت", "1301", stock, 1d, 2d, 2d, 0d, 0d }, new object[] { "پرداخت", "1301", stock, 1d, 2d, 2d, 0d, 0d },
-                    new object[] { "دریافت", "1302", stock, 1d, 1d, 1d, 0d, 0d });
-            }
-            finally { FrParameters._isNotSendSmsFact = sms; }
+            Reports.ReportsTests.Invoice(D, "4", seller, new object[] { "پولي خريد", "145", "160001", 2d, 3d, 3d, 0d, 600000d });
+            Reports.ReportsTests.Invoice(D, "3", seller, new object[] { "دریافت", "1301", stock, 1d, 2d, 2d, 0d, 0d }, new object[] { "پرداخت", "1301", stock, 1d, 2d, 2d, 0d, 0d },
+                new object[] { "دریافت", "1302", stock, 1d, 1d, 1d, 0d, 0d });
             string[] kol = null, grp = null;
             Ui.Run(() =>
             {

@@ -79,17 +79,41 @@ namespace Telbelio.Tests.Reports
         /// <summary>The same, of the kind <paramref name="noe"/> (the kind box's index) to <paramref name="kol"/>.</summary>
         internal static void Invoice(string day, string noe, string kol, params object[][] lines)
         {
-            Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
+            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
+            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
+            try
             {
-                int sanad = f._a_P_CurrentSanad;
-                Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
-                f._a_P_Date = day; f._a_P_NoeSanad = noe; f._a_P_KolNo = kol;
-                Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
-                foreach (var l in lines)
-                    Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
-                        l[3], l[4], 750d, l[5], 0d, l[6], 0d, l[7], 0d, 0d, "", 0d, 0, "", "", "", l.Length > 8 && (bool)l[8], 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
-                Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
-            }));
+                Ui.Run(() => Ui.WithForm(Invoices.InvoiceTests.NewFactor(true), f =>
+                {
+                    int sanad = f._a_P_CurrentSanad;
+                    Invoices.InvoiceTests.Call(f, "_o_TxTSndNo_KeyDown", f, new KeyEventArgs(Keys.Return));
+                    f._a_P_Date = day; f._a_P_NoeSanad = noe; f._a_P_KolNo = kol;
+                    Invoices.InvoiceTests.Call(f, "_o_TxTTafNo_Leave", f, EventArgs.Empty);
+                    foreach (var l in lines)
+                        Invoices.InvoiceTests.Call(f, "_o_frmRizFactor__a_e_Insert", 0d, sanad, l[0], l[1], "", l[2], "", "", "", "", "", "", "", "",
+                            l[3], l[4], 750d, l[5], 0d, l[6], 0d, l[7], 0d, 0d, "", 0d, 0, "", "", "", l.Length > 8 && (bool)l[8], 0d, "ريال", "", 0d, 0d, false, 0d, 0d, 0d, "");
+                    Invoices.InvoiceTests.Call(f, "_o_btnSabt_Click", f, EventArgs.Empty);
+                }));
+            }
+            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+        }
+
+        /// <summary>The balance sheet Frm1 opens, displayed for <paramref name="day"/>: its rows.</summary>
+        static string[] BalanceSheet(string day)
+        {
+            string[] rows = null;
+            Ui.Run(() =>
+            {
+                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
+                try
+                {
+                    f._a_P_Date1 = f._a_P_Date2 = day;
+                    Call(f, "_o_btnDisplay_Click");
+                    rows = Texts(Grid(f));
+                }
+                finally { f.Close(); f.Dispose(); }
+            });
+            return rows;
         }
 
         const string SaleDay = "1404/09/10";
@@ -102,10 +126,7 @@ namespace Telbelio.Tests.Reports
             _sold = true;
             Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
             Editor("toolKala_Click", "24", "ساخته p31", g => TypeCell(g, "نوع", "کار تعدادی"), t => Pick(t, "2401", "انگشتر p31"));
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try { Invoice(SaleDay, new object[] { "پرداخت", "2401", "120000", 2d, 6d, 6d, 150000d, 900000d }); }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            Invoice(SaleDay, new object[] { "پرداخت", "2401", "120000", 2d, 6d, 6d, 150000d, 900000d });
         }
 
         /// <summary>The report Frm1's <paramref name="menu"/> opens, displayed for SaleDay: the captions it shows, then each row's shown cells.</summary>
@@ -135,20 +156,14 @@ namespace Telbelio.Tests.Reports
             Editor("toolOnvan_Click", "23", null, null, j => AddTitle(j, "خریدار p21", "239211"));
             Editor("toolKala_Click", "11", null, null, t => AddTitle(t, "طلای p21", "1121"));
             Editor("toolKala_Click", "21", "ساخته p21", g => TypeCell(g, "نوع", "کار تعدادی"), t => AddTitle(t, "انگشتر p21", "2101"));
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try
-            {
-                // day 1: 10 g of gold and two rings of 6 g with 900,000 labour paid out, 2,000,000 received in cash
-                Invoice(d1, new object[] { "پرداخت", "1121", "120000", 1d, 10d, 10d, 0d, 0d }, new object[] { "پرداخت", "2101", "120000", 2d, 6d, 6d, 150000d, 900000d },
-                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 2000000d });
-                // day 2: 4 g of gold and 500,000 in cash received
-                Invoice(d2, new object[] { "دریافت", "1121", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
-                // day 3, gold and cash only: 3 g of gold paid out, 2 g received and 300,000 in cash received
-                Invoice(d3, new object[] { "پرداخت", "1121", "120000", 1d, 3d, 3d, 0d, 0d }, new object[] { "دریافت", "1121", "160001", 1d, 2d, 2d, 0d, 0d },
-                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d });
-            }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            // day 1: 10 g of gold and two rings of 6 g with 900,000 labour paid out, 2,000,000 received in cash
+            Invoice(d1, new object[] { "پرداخت", "1121", "120000", 1d, 10d, 10d, 0d, 0d }, new object[] { "پرداخت", "2101", "120000", 2d, 6d, 6d, 150000d, 900000d },
+                new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 2000000d });
+            // day 2: 4 g of gold and 500,000 in cash received
+            Invoice(d2, new object[] { "دریافت", "1121", "160001", 1d, 4d, 4d, 0d, 0d }, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 500000d });
+            // day 3, gold and cash only: 3 g of gold paid out, 2 g received and 300,000 in cash received
+            Invoice(d3, new object[] { "پرداخت", "1121", "120000", 1d, 3d, 3d, 0d, 0d }, new object[] { "دریافت", "1121", "160001", 1d, 2d, 2d, 0d, 0d },
+                new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d });
             string[] sum = null, gold = null, lines = null;
             Ui.Run(() =>
             {
@@ -193,29 +208,12 @@ namespace Telbelio.Tests.Reports
             Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
             Editor("toolKala_Click", "11", null, null, t => Pick(t, "1121", "طلای p21"));
             Editor("toolKala_Click", "1", null, null, t => Pick(t, "100", "وجه p41"));
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try
-            {
-                // 5 g of gold received and the same 5 g given back as a return; 300,000 received in cash (10),
-                // 200,000 received and 700,000 paid out as item 100
-                Invoice(d, new object[] { "دریافت", "1121", "160001", 1d, 5d, 5d, 0d, 0d }, new object[] { "پرداخت", "1121", "120000", 1d, 5d, 5d, 0d, 0d, true },
-                    new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d }, new object[] { "دریافت", "100", "100000", 0d, 0d, 0d, 0d, 200000d },
-                    new object[] { "پرداخت", "100", "100000", 0d, 0d, 0d, 0d, 700000d });
-            }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
-            string[] sum = null;
-            Ui.Run(() =>
-            {
-                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
-                try
-                {
-                    f._a_P_Date1 = f._a_P_Date2 = d;
-                    Call(f, "_o_btnDisplay_Click");
-                    sum = Texts(Grid(f));
-                }
-                finally { f.Close(); f.Dispose(); }
-            });
+            // 5 g of gold received and the same 5 g given back as a return; 300,000 received in cash (10),
+            // 200,000 received and 700,000 paid out as item 100
+            Invoice(d, new object[] { "دریافت", "1121", "160001", 1d, 5d, 5d, 0d, 0d }, new object[] { "پرداخت", "1121", "120000", 1d, 5d, 5d, 0d, 0d, true },
+                new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 300000d }, new object[] { "دریافت", "100", "100000", 0d, 0d, 0d, 0d, 200000d },
+                new object[] { "پرداخت", "100", "100000", 0d, 0d, 0d, 0d, 700000d });
+            string[] sum = BalanceSheet(d);
             // the gold received nets to nothing, and the summary is still shown
             Assert.StartsWith("03;دریافت طلا;0;", sum.Single(r => r.StartsWith("03;")));
             // cash received: 300,000 and 200,000; cash paid: the 700,000 alone
@@ -234,27 +232,10 @@ namespace Telbelio.Tests.Reports
         {
             const string d = "1404/09/07";
             Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try
-            {
-                // 1,000,000 received from the buyer into the cash box, then the cash box's invoice: 400,000 paid and 150,000 received
-                Invoice(d, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 1000000d });
-                Invoice(d, "3", "100000", new object[] { "پرداخت", "10", "239211", 0d, 0d, 0d, 0d, 400000d }, new object[] { "دریافت", "10", "239211", 0d, 0d, 0d, 0d, 150000d });
-            }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
-            string[] sum = null;
-            Ui.Run(() =>
-            {
-                var f = Titles.TransferTests.FromMain<Forms.Report2.Bilan.FrBilanKoli>("ToolAmalKardDorei_Click");
-                try
-                {
-                    f._a_P_Date1 = f._a_P_Date2 = d;
-                    Call(f, "_o_btnDisplay_Click");
-                    sum = Texts(Grid(f));
-                }
-                finally { f.Close(); f.Dispose(); }
-            });
+            // 1,000,000 received from the buyer into the cash box, then the cash box's invoice: 400,000 paid and 150,000 received
+            Invoice(d, new object[] { "دریافت", "10", "100000", 0d, 0d, 0d, 0d, 1000000d });
+            Invoice(d, "3", "100000", new object[] { "پرداخت", "10", "239211", 0d, 0d, 0d, 0d, 400000d }, new object[] { "دریافت", "10", "239211", 0d, 0d, 0d, 0d, 150000d });
+            string[] sum = BalanceSheet(d);
             // cash received: the 1,000,000 less the 400,000 the cash box paid; cash paid: the 150,000 it received taken off
             Assert.EndsWith(";600000", sum.Single(r => r.StartsWith("12;")));
             Assert.EndsWith(";-150000", sum.Single(r => r.StartsWith("15;")));
@@ -288,10 +269,7 @@ namespace Telbelio.Tests.Reports
             // 5 g of an item of a group of type کار وزنی received from the buyer and paid back to him on one invoice
             Editor("toolOnvan_Click", "23", null, null, j => Pick(j, "239211", "خریدار p21"));
             Editor("toolKala_Click", "25", "ساخته p32", g => TypeCell(g, "نوع", "کار وزنی"), t => Pick(t, "2501", "دستبند p32"));
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try { Invoice(day, new object[] { "دریافت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d }, new object[] { "پرداخت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d }); }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            Invoice(day, new object[] { "دریافت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d }, new object[] { "پرداخت", "2501", "120000", 1d, 5d, 5d, 100000d, 500000d });
             // on either side, the percent and the fee a gram of the netted item are 0
             foreach (int side in new[] { 0, 1 })
             {
@@ -310,10 +288,7 @@ namespace Telbelio.Tests.Reports
             try { new Classes.Db.Onvan.Kala._a_C_Grp_db()._a_G_Insert("15", "سکه p21", "طلا", "1"); } catch { }
             new Classes.Db.Onvan.Kala._a_C_Tala_db()._a_G_Insert("امامی p21", "150", 750, 0, 0, 0, "15", 0, Data.Kala, 0, 0, 0, 0, 0, "", "", "", "", "ريال", "", "1");
             new Classes.Db.Utils.Ghimat._a_C_Ghimat_db()._a_G_Insert(day, "10:00", 0, 10000000, 0, 0, 0, 60000000, 0, 0, 0, 0, 0, 0);
-            var sms = Menu.Utils.FrParameters._isNotSendSmsFact;
-            Menu.Utils.FrParameters._isNotSendSmsFact = true; // the invoice SMS pop-up is the SMS part's job
-            try { Invoice(day, new object[] { "پرداخت", "150", "120000", 2d, 16.266d, 16.266d, 0d, 0d }); }
-            finally { Menu.Utils.FrParameters._isNotSendSmsFact = sms; }
+            Invoice(day, new object[] { "پرداخت", "150", "120000", 2d, 16.266d, 16.266d, 0d, 0d });
             double wage = -1;
             Ui.Run(() =>
             {
